@@ -1,0 +1,607 @@
+namespace SolvaNix
+{
+    public partial class Form1 : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Fills 30 consecutive match slots, KampRekke[91] through KampRekke[120], for one 16-team
+        /// group (Pulje) on day four. Each match takes two lookups in SerieTabell: first the home
+        /// team's seeding number, then the away team's. The pairings are fixed by seeding number,
+        /// not by team name, so the schedule follows whatever team currently holds each Nr in the
+        /// group. KampRekke must hold at least 121 entries, and every seeding number used here (1
+        /// to 16) must have a row for the current Pulje.
+        /// </summary>
+        public void Kamp_Rekke16E()
+        {
+            System.Data.OleDb.OleDbConnection myConnection;
+            // The one connection serves all 60 lookups and is closed only on the last line, so an
+            // exception in any lookup skips the Close call.
+            myConnection = new System.Data.OleDb.OleDbConnection(Connectionstring);
+            myConnection.Open();
+            // 91 is the first slot this method writes. Each match block ends with p++, so the 30
+            // blocks land in slots 91 to 120, and slot = 91 + the block's position in the order
+            // below. Reordering blocks moves matches to different slots.
+            int p = 91;
+            string str;
+            int nr;
+            System.Data.OleDb.OleDbCommand cmd = myConnection.CreateCommand();
+            // Pulje is put into the SQL text through ToString(), so the query sees its plain
+            // numeric text. Nr is fixed in the string, so this lookup always returns the team
+            // seeded 5 in the group.
+            cmd.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=5";
+            System.Data.OleDb.OleDbDataReader reader = cmd.ExecuteReader();
+            // The result of Read() is not checked. If no row matches Pulje and Nr, reading a
+            // column from the reader throws instead of leaving the slot empty. Only the first
+            // matching row is used.
+            reader.Read();
+            KampRekke[p].HomeTeam = reader["Lag"].ToString();
+            // Nr is read back and parsed, not copied from the constant, so it must hold integer
+            // text. For this block HomeTeamNumber becomes 5, the same seed as in the query.
+            KampRekke[p].HomeTeamNumber = int.Parse(reader["Nr"].ToString());
+            str = reader["Lag"].ToString();
+            nr = int.Parse(reader["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd1 = myConnection.CreateCommand();
+            cmd1.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=11";
+            System.Data.OleDb.OleDbDataReader reader1 = cmd1.ExecuteReader();
+            reader1.Read();
+            // The away side is filled from a separate query on the same connection. The home
+            // fields above are already set on the slot at this point.
+            KampRekke[p].AwayTeam = reader1["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader1["Nr"].ToString());
+            // Day2 is 4 for every slot this method writes. Courts rotate through 1, 2, 3 and 4,
+            // and each BaneNr is paired with the court name field of the same position (1 with
+            // Første_Bane, 2 with Andre_Bane, and so on). Both must be changed together to stay
+            // consistent.
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 1;
+            KampRekke[p].BaneNavn = Første_Bane;
+            // Advances to the next slot. Every match block has to end with this, or the next block
+            // overwrites the same slot.
+            p++;
+            System.Data.OleDb.OleDbCommand cmd2 = myConnection.CreateCommand();
+            cmd2.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=12";
+            System.Data.OleDb.OleDbDataReader reader2 = cmd2.ExecuteReader();
+            reader2.Read();
+            KampRekke[p].HomeTeam = reader2["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader2["Nr"].ToString());
+            str = reader2["Lag"].ToString();
+            nr = int.Parse(reader2["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd3 = myConnection.CreateCommand();
+            cmd3.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=9";
+            System.Data.OleDb.OleDbDataReader reader3 = cmd3.ExecuteReader();
+            reader3.Read();
+            KampRekke[p].AwayTeam = reader3["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader3["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            // Second court of the first group of four matches (slot 92). In each group of four,
+            // the BaneNr/BaneNavn pair is what places the match, not the slot index.
+            KampRekke[p].BaneNr = 2;
+            KampRekke[p].BaneNavn = Andre_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd4 = myConnection.CreateCommand();
+            cmd4.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=13";
+            System.Data.OleDb.OleDbDataReader reader4 = cmd4.ExecuteReader();
+            reader4.Read();
+            KampRekke[p].HomeTeam = reader4["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader4["Nr"].ToString());
+            str = reader4["Lag"].ToString();
+            nr = int.Parse(reader4["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd5 = myConnection.CreateCommand();
+            cmd5.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=10";
+            System.Data.OleDb.OleDbDataReader reader5 = cmd5.ExecuteReader();
+            reader5.Read();
+            KampRekke[p].AwayTeam = reader5["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader5["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            // Slot 93 goes on court 3, and slot 94 below goes on court 4. After that the rotation
+            // starts again at court 1 with slot 95.
+            KampRekke[p].BaneNr = 3;
+            KampRekke[p].BaneNavn = Tredje_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd6 = myConnection.CreateCommand();
+            // Seed 1 is home here and is looked up again later as away team in other blocks. Each
+            // block runs its own query, even when the seed was fetched before.
+            cmd6.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=1";
+            System.Data.OleDb.OleDbDataReader reader6 = cmd6.ExecuteReader();
+            reader6.Read();
+            KampRekke[p].HomeTeam = reader6["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader6["Nr"].ToString());
+            str = reader6["Lag"].ToString();
+            nr = int.Parse(reader6["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd7 = myConnection.CreateCommand();
+            cmd7.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=7";
+            System.Data.OleDb.OleDbDataReader reader7 = cmd7.ExecuteReader();
+            reader7.Read();
+            KampRekke[p].AwayTeam = reader7["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader7["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 4;
+            KampRekke[p].BaneNavn = Fjerde_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd8 = myConnection.CreateCommand();
+            cmd8.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=15";
+            System.Data.OleDb.OleDbDataReader reader8 = cmd8.ExecuteReader();
+            reader8.Read();
+            KampRekke[p].HomeTeam = reader8["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader8["Nr"].ToString());
+            str = reader8["Lag"].ToString();
+            nr = int.Parse(reader8["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd9 = myConnection.CreateCommand();
+            cmd9.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=1";
+            System.Data.OleDb.OleDbDataReader reader9 = cmd9.ExecuteReader();
+            reader9.Read();
+            KampRekke[p].AwayTeam = reader9["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader9["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            // Slot 95 starts the second run of the 1–2–3–4 court rotation. Slots 95, 99, 103 and
+            // so on each take court 1 in turn.
+            KampRekke[p].BaneNr = 1;
+            KampRekke[p].BaneNavn = Første_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd10 = myConnection.CreateCommand();
+            cmd10.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=2";
+            System.Data.OleDb.OleDbDataReader reader10 = cmd10.ExecuteReader();
+            reader10.Read();
+            KampRekke[p].HomeTeam = reader10["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader10["Nr"].ToString());
+            str = reader10["Lag"].ToString();
+            nr = int.Parse(reader10["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd11 = myConnection.CreateCommand();
+            cmd11.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=12";
+            System.Data.OleDb.OleDbDataReader reader11 = cmd11.ExecuteReader();
+            reader11.Read();
+            KampRekke[p].AwayTeam = reader11["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader11["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 2;
+            KampRekke[p].BaneNavn = Andre_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd12 = myConnection.CreateCommand();
+            cmd12.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=9";
+            System.Data.OleDb.OleDbDataReader reader12 = cmd12.ExecuteReader();
+            reader12.Read();
+            KampRekke[p].HomeTeam = reader12["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader12["Nr"].ToString());
+            str = reader12["Lag"].ToString();
+            nr = int.Parse(reader12["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd13 = myConnection.CreateCommand();
+            cmd13.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=14";
+            System.Data.OleDb.OleDbDataReader reader13 = cmd13.ExecuteReader();
+            reader13.Read();
+            KampRekke[p].AwayTeam = reader13["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader13["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 3;
+            KampRekke[p].BaneNavn = Tredje_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd14 = myConnection.CreateCommand();
+            cmd14.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=7";
+            System.Data.OleDb.OleDbDataReader reader14 = cmd14.ExecuteReader();
+            reader14.Read();
+            KampRekke[p].HomeTeam = reader14["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader14["Nr"].ToString());
+            str = reader14["Lag"].ToString();
+            nr = int.Parse(reader14["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd15 = myConnection.CreateCommand();
+            cmd15.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=13";
+            System.Data.OleDb.OleDbDataReader reader15 = cmd15.ExecuteReader();
+            reader15.Read();
+            KampRekke[p].AwayTeam = reader15["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader15["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 4;
+            KampRekke[p].BaneNavn = Fjerde_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd16 = myConnection.CreateCommand();
+            cmd16.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=12";
+            System.Data.OleDb.OleDbDataReader reader16 = cmd16.ExecuteReader();
+            reader16.Read();
+            KampRekke[p].HomeTeam = reader16["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader16["Nr"].ToString());
+            str = reader16["Lag"].ToString();
+            nr = int.Parse(reader16["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd17 = myConnection.CreateCommand();
+            cmd17.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=5";
+            System.Data.OleDb.OleDbDataReader reader17 = cmd17.ExecuteReader();
+            reader17.Read();
+            KampRekke[p].AwayTeam = reader17["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader17["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            // Slot 99, court 1. The next block starts at slot 100.
+            KampRekke[p].BaneNr = 1;
+            KampRekke[p].BaneNavn = Første_Bane;
+            p++;
+            KampRekke[p].HomeTeam = str;
+            System.Data.OleDb.OleDbCommand cmd18 = myConnection.CreateCommand();
+            // Slot 100 takes its home team from this query for seed 6. Any home team value set
+            // just before this line is replaced by the value read here.
+            cmd18.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=6";
+            System.Data.OleDb.OleDbDataReader reader18 = cmd18.ExecuteReader();
+            reader18.Read();
+            KampRekke[p].HomeTeam = reader18["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader18["Nr"].ToString());
+            str = reader18["Lag"].ToString();
+            nr = int.Parse(reader18["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd19 = myConnection.CreateCommand();
+            cmd19.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=11";
+            System.Data.OleDb.OleDbDataReader reader19 = cmd19.ExecuteReader();
+            reader19.Read();
+            KampRekke[p].AwayTeam = reader19["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader19["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 2;
+            KampRekke[p].BaneNavn = Andre_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd20 = myConnection.CreateCommand();
+            cmd20.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=16";
+            System.Data.OleDb.OleDbDataReader reader20 = cmd20.ExecuteReader();
+            reader20.Read();
+            KampRekke[p].HomeTeam = reader20["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader20["Nr"].ToString());
+            str = reader20["Lag"].ToString();
+            nr = int.Parse(reader20["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd21 = myConnection.CreateCommand();
+            cmd21.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=1";
+            System.Data.OleDb.OleDbDataReader reader21 = cmd21.ExecuteReader();
+            reader21.Read();
+            KampRekke[p].AwayTeam = reader21["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader21["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            // Slot 101 is on court 3. The four-court cycle restarts at court 1 with slot 103.
+            KampRekke[p].BaneNr = 3;
+            KampRekke[p].BaneNavn = Tredje_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd22 = myConnection.CreateCommand();
+            cmd22.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=4";
+            System.Data.OleDb.OleDbDataReader reader22 = cmd22.ExecuteReader();
+            reader22.Read();
+            KampRekke[p].HomeTeam = reader22["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader22["Nr"].ToString());
+            str = reader22["Lag"].ToString();
+            nr = int.Parse(reader22["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd23 = myConnection.CreateCommand();
+            cmd23.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=10";
+            System.Data.OleDb.OleDbDataReader reader23 = cmd23.ExecuteReader();
+            reader23.Read();
+            KampRekke[p].AwayTeam = reader23["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader23["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 4;
+            KampRekke[p].BaneNavn = Fjerde_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd24 = myConnection.CreateCommand();
+            cmd24.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=13";
+            System.Data.OleDb.OleDbDataReader reader24 = cmd24.ExecuteReader();
+            reader24.Read();
+            KampRekke[p].HomeTeam = reader24["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader24["Nr"].ToString());
+            str = reader24["Lag"].ToString();
+            nr = int.Parse(reader24["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd25 = myConnection.CreateCommand();
+            cmd25.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=5";
+            System.Data.OleDb.OleDbDataReader reader25 = cmd25.ExecuteReader();
+            reader25.Read();
+            KampRekke[p].AwayTeam = reader25["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader25["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            // Slot 103, court 1.
+            KampRekke[p].BaneNr = 1;
+            KampRekke[p].BaneNavn = Første_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd26 = myConnection.CreateCommand();
+            cmd26.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=9";
+            System.Data.OleDb.OleDbDataReader reader26 = cmd26.ExecuteReader();
+            reader26.Read();
+            KampRekke[p].HomeTeam = reader26["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader26["Nr"].ToString());
+            str = reader26["Lag"].ToString();
+            nr = int.Parse(reader26["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd27 = myConnection.CreateCommand();
+            cmd27.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=2";
+            System.Data.OleDb.OleDbDataReader reader27 = cmd27.ExecuteReader();
+            reader27.Read();
+            KampRekke[p].AwayTeam = reader27["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader27["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 2;
+            KampRekke[p].BaneNavn = Andre_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd28 = myConnection.CreateCommand();
+            cmd28.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=11";
+            System.Data.OleDb.OleDbDataReader reader28 = cmd28.ExecuteReader();
+            reader28.Read();
+            KampRekke[p].HomeTeam = reader28["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader28["Nr"].ToString());
+            str = reader28["Lag"].ToString();
+            nr = int.Parse(reader28["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd29 = myConnection.CreateCommand();
+            cmd29.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=12";
+            System.Data.OleDb.OleDbDataReader reader29 = cmd29.ExecuteReader();
+            reader29.Read();
+            KampRekke[p].AwayTeam = reader29["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader29["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 3;
+            KampRekke[p].BaneNavn = Tredje_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd30 = myConnection.CreateCommand();
+            cmd30.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=8";
+            System.Data.OleDb.OleDbDataReader reader30 = cmd30.ExecuteReader();
+            reader30.Read();
+            KampRekke[p].HomeTeam = reader30["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader30["Nr"].ToString());
+            str = reader30["Lag"].ToString();
+            nr = int.Parse(reader30["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd31 = myConnection.CreateCommand();
+            cmd31.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=14";
+            System.Data.OleDb.OleDbDataReader reader31 = cmd31.ExecuteReader();
+            reader31.Read();
+            KampRekke[p].AwayTeam = reader31["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader31["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 4;
+            KampRekke[p].BaneNavn = Fjerde_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd32 = myConnection.CreateCommand();
+            cmd32.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=8";
+            System.Data.OleDb.OleDbDataReader reader32 = cmd32.ExecuteReader();
+            reader32.Read();
+            KampRekke[p].HomeTeam = reader32["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader32["Nr"].ToString());
+            str = reader32["Lag"].ToString();
+            nr = int.Parse(reader32["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd33 = myConnection.CreateCommand();
+            cmd33.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=16";
+            System.Data.OleDb.OleDbDataReader reader33 = cmd33.ExecuteReader();
+            reader33.Read();
+            KampRekke[p].AwayTeam = reader33["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader33["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            // Slot 107, court 1.
+            KampRekke[p].BaneNr = 1;
+            KampRekke[p].BaneNavn = Første_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd34 = myConnection.CreateCommand();
+            cmd34.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=10";
+            System.Data.OleDb.OleDbDataReader reader34 = cmd34.ExecuteReader();
+            reader34.Read();
+            KampRekke[p].HomeTeam = reader34["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader34["Nr"].ToString());
+            str = reader34["Lag"].ToString();
+            nr = int.Parse(reader34["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd35 = myConnection.CreateCommand();
+            cmd35.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=15";
+            System.Data.OleDb.OleDbDataReader reader35 = cmd35.ExecuteReader();
+            reader35.Read();
+            KampRekke[p].AwayTeam = reader35["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader35["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 2;
+            KampRekke[p].BaneNavn = Andre_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd36 = myConnection.CreateCommand();
+            cmd36.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=4";
+            System.Data.OleDb.OleDbDataReader reader36 = cmd36.ExecuteReader();
+            reader36.Read();
+            KampRekke[p].HomeTeam = reader36["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader36["Nr"].ToString());
+            str = reader36["Lag"].ToString();
+            nr = int.Parse(reader36["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd37 = myConnection.CreateCommand();
+            cmd37.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=6";
+            System.Data.OleDb.OleDbDataReader reader37 = cmd37.ExecuteReader();
+            reader37.Read();
+            KampRekke[p].AwayTeam = reader37["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader37["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 3;
+            KampRekke[p].BaneNavn = Tredje_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd38 = myConnection.CreateCommand();
+            cmd38.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=7";
+            System.Data.OleDb.OleDbDataReader reader38 = cmd38.ExecuteReader();
+            reader38.Read();
+            KampRekke[p].HomeTeam = reader38["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader38["Nr"].ToString());
+            str = reader38["Lag"].ToString();
+            nr = int.Parse(reader38["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd39 = myConnection.CreateCommand();
+            cmd39.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=11";
+            System.Data.OleDb.OleDbDataReader reader39 = cmd39.ExecuteReader();
+            reader39.Read();
+            KampRekke[p].AwayTeam = reader39["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader39["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 4;
+            KampRekke[p].BaneNavn = Fjerde_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd40 = myConnection.CreateCommand();
+            cmd40.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=13";
+            System.Data.OleDb.OleDbDataReader reader40 = cmd40.ExecuteReader();
+            reader40.Read();
+            KampRekke[p].HomeTeam = reader40["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader40["Nr"].ToString());
+            str = reader40["Lag"].ToString();
+            nr = int.Parse(reader40["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd41 = myConnection.CreateCommand();
+            cmd41.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=15";
+            System.Data.OleDb.OleDbDataReader reader41 = cmd41.ExecuteReader();
+            reader41.Read();
+            KampRekke[p].AwayTeam = reader41["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader41["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            // Slot 111, court 1.
+            KampRekke[p].BaneNr = 1;
+            KampRekke[p].BaneNavn = Første_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd42 = myConnection.CreateCommand();
+            cmd42.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=8";
+            System.Data.OleDb.OleDbDataReader reader42 = cmd42.ExecuteReader();
+            reader42.Read();
+            KampRekke[p].HomeTeam = reader42["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader42["Nr"].ToString());
+            str = reader42["Lag"].ToString();
+            nr = int.Parse(reader42["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd43 = myConnection.CreateCommand();
+            cmd43.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=10";
+            System.Data.OleDb.OleDbDataReader reader43 = cmd43.ExecuteReader();
+            reader43.Read();
+            KampRekke[p].AwayTeam = reader43["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader43["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 2;
+            KampRekke[p].BaneNavn = Andre_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd44 = myConnection.CreateCommand();
+            cmd44.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=16";
+            System.Data.OleDb.OleDbDataReader reader44 = cmd44.ExecuteReader();
+            reader44.Read();
+            KampRekke[p].HomeTeam = reader44["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader44["Nr"].ToString());
+            str = reader44["Lag"].ToString();
+            nr = int.Parse(reader44["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd45 = myConnection.CreateCommand();
+            cmd45.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=6";
+            System.Data.OleDb.OleDbDataReader reader45 = cmd45.ExecuteReader();
+            reader45.Read();
+            KampRekke[p].AwayTeam = reader45["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader45["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 3;
+            KampRekke[p].BaneNavn = Tredje_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd46 = myConnection.CreateCommand();
+            cmd46.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=3";
+            System.Data.OleDb.OleDbDataReader reader46 = cmd46.ExecuteReader();
+            reader46.Read();
+            KampRekke[p].HomeTeam = reader46["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader46["Nr"].ToString());
+            str = reader46["Lag"].ToString();
+            nr = int.Parse(reader46["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd47 = myConnection.CreateCommand();
+            cmd47.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=14";
+            System.Data.OleDb.OleDbDataReader reader47 = cmd47.ExecuteReader();
+            reader47.Read();
+            KampRekke[p].AwayTeam = reader47["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader47["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 4;
+            KampRekke[p].BaneNavn = Fjerde_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd48 = myConnection.CreateCommand();
+            cmd48.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=15";
+            System.Data.OleDb.OleDbDataReader reader48 = cmd48.ExecuteReader();
+            reader48.Read();
+            KampRekke[p].HomeTeam = reader48["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader48["Nr"].ToString());
+            str = reader48["Lag"].ToString();
+            nr = int.Parse(reader48["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd49 = myConnection.CreateCommand();
+            cmd49.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=2";
+            System.Data.OleDb.OleDbDataReader reader49 = cmd49.ExecuteReader();
+            reader49.Read();
+            KampRekke[p].AwayTeam = reader49["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader49["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            // Slot 115, court 1.
+            KampRekke[p].BaneNr = 1;
+            KampRekke[p].BaneNavn = Første_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd50 = myConnection.CreateCommand();
+            cmd50.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=3";
+            System.Data.OleDb.OleDbDataReader reader50 = cmd50.ExecuteReader();
+            reader50.Read();
+            KampRekke[p].HomeTeam = reader50["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader50["Nr"].ToString());
+            str = reader50["Lag"].ToString();
+            nr = int.Parse(reader50["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd51 = myConnection.CreateCommand();
+            cmd51.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=16";
+            System.Data.OleDb.OleDbDataReader reader51 = cmd51.ExecuteReader();
+            reader51.Read();
+            KampRekke[p].AwayTeam = reader51["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader51["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 2;
+            KampRekke[p].BaneNavn = Andre_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd52 = myConnection.CreateCommand();
+            cmd52.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=4";
+            System.Data.OleDb.OleDbDataReader reader52 = cmd52.ExecuteReader();
+            reader52.Read();
+            KampRekke[p].HomeTeam = reader52["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader52["Nr"].ToString());
+            str = reader52["Lag"].ToString();
+            nr = int.Parse(reader52["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd53 = myConnection.CreateCommand();
+            cmd53.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=14";
+            System.Data.OleDb.OleDbDataReader reader53 = cmd53.ExecuteReader();
+            reader53.Read();
+            KampRekke[p].AwayTeam = reader53["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader53["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 3;
+            KampRekke[p].BaneNavn = Tredje_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd54 = myConnection.CreateCommand();
+            cmd54.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=8";
+            System.Data.OleDb.OleDbDataReader reader54 = cmd54.ExecuteReader();
+            reader54.Read();
+            KampRekke[p].HomeTeam = reader54["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader54["Nr"].ToString());
+            str = reader54["Lag"].ToString();
+            nr = int.Parse(reader54["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd55 = myConnection.CreateCommand();
+            cmd55.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=6";
+            System.Data.OleDb.OleDbDataReader reader55 = cmd55.ExecuteReader();
+            reader55.Read();
+            KampRekke[p].AwayTeam = reader55["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader55["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            KampRekke[p].BaneNr = 4;
+            KampRekke[p].BaneNavn = Fjerde_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd56 = myConnection.CreateCommand();
+            cmd56.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=9";
+            System.Data.OleDb.OleDbDataReader reader56 = cmd56.ExecuteReader();
+            reader56.Read();
+            KampRekke[p].HomeTeam = reader56["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader56["Nr"].ToString());
+            str = reader56["Lag"].ToString();
+            nr = int.Parse(reader56["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd57 = myConnection.CreateCommand();
+            cmd57.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=4";
+            System.Data.OleDb.OleDbDataReader reader57 = cmd57.ExecuteReader();
+            reader57.Read();
+            KampRekke[p].AwayTeam = reader57["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader57["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            // Slot 119, court 1. The block after it, slot 120, is the last one written.
+            KampRekke[p].BaneNr = 1;
+            KampRekke[p].BaneNavn = Første_Bane;
+            p++;
+            System.Data.OleDb.OleDbCommand cmd58 = myConnection.CreateCommand();
+            cmd58.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=2";
+            System.Data.OleDb.OleDbDataReader reader58 = cmd58.ExecuteReader();
+            reader58.Read();
+            KampRekke[p].HomeTeam = reader58["Lag"].ToString();
+            KampRekke[p].HomeTeamNumber = int.Parse(reader58["Nr"].ToString());
+            str = reader58["Lag"].ToString();
+            nr = int.Parse(reader58["Nr"].ToString());
+            System.Data.OleDb.OleDbCommand cmd59 = myConnection.CreateCommand();
+            cmd59.CommandText = "Select * from " + "SerieTabell where " + "Pulje=" + Pulje.ToString() + " And " + "Nr=3";
+            System.Data.OleDb.OleDbDataReader reader59 = cmd59.ExecuteReader();
+            reader59.Read();
+            KampRekke[p].AwayTeam = reader59["Lag"].ToString();
+            KampRekke[p].AwayTeamNumber = int.Parse(reader59["Nr"].ToString());
+            KampRekke[p].Day2 = 4;
+            // The final match, slot 120, is on court 2, so courts 3 and 4 get no match in this
+            // last round of the rotation.
+            KampRekke[p].BaneNr = 2;
+            KampRekke[p].BaneNavn = Andre_Bane;
+            p++;
+            // The connection is closed only after all 30 slots are filled. The readers opened
+            // above are not closed one by one before this.
+            myConnection.Close();
+        }
+    }
+}
