@@ -8,7 +8,6 @@ namespace SolvaNix
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.TabControl tabControl1;
 		private System.Windows.Forms.TextBox textBox20;
 		private System.Windows.Forms.ListBox listBox3;
 		private System.Windows.Forms.GroupBox groupBox21;
@@ -22,16 +21,6 @@ namespace SolvaNix
 		private System.Windows.Forms.ListView listView30;
 		
 		// Global Variables...
-		private String Språk_Valg;
-		public String Help_TopicID;
-		private String Connectionstring;
-		private Int32 Pulje;
-		private Int32 teamCount;
-		private Int32 Deltakere;
-		private Int32 Antall_Deltakere;
-		private String Deltaker_For_Sletting;
-		private String Pulje_Opsjon;
-		private String Valgt_Lag;
 		
 		// Procedure to repair the sequential numbers on the teams after the removal of one of them...
 		private void Ordne_Nummer(Int32 Pu)

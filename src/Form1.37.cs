@@ -13,16 +13,6 @@ namespace SolvaNix
 		private RadioButton radioButton43;
 		private CheckBox checkBox10;
 		private RadioButton radioButton94;
-		private int Teller;
-		private string Connectionstring;
-		private int Pulje;
-		private string Klasse;
-		private string Type_Spill;
-		private string TurneringsDato;
-		private int KampNr;
-		private int Antall_Kamper_ValgtBane;
-		private string Turnering;
-		private string Turnerings_Sted;
 
 		public void Dommerskjema10_BaneValg(int Valgt_Dag, int Valgt_Bane, int Opsjon)
 		{

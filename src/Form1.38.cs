@@ -14,23 +14,9 @@ namespace SolvaNix
 	{
 		private System.Windows.Forms.RadioButton radioButton41;
 		private System.Windows.Forms.RadioButton radioButton39;
-		private System.Windows.Forms.RadioButton radioButton45;
-		private System.Windows.Forms.RadioButton radioButton43;
-		private System.Windows.Forms.CheckBox checkBox10;
 		private System.Windows.Forms.RadioButton radioButton49;
 		private System.Windows.Forms.CheckBox checkBox12;
 		private System.Windows.Forms.CheckBox checkBox20;
-		private int Teller;
-		private string Connectionstring;
-		private int Pulje;
-		private string Klasse;
-		private string Type_Spill;
-		private string TurneringsDato;
-		private string Pulje_Opsjon;
-		private int KampNr;
-		private string Klubb_Valg;
-		private string Turnering;
-		private string Turnerings_Sted;
 
 		public void Dommerskjema20(int Fra, int Til, int Opsjon)
 		{

@@ -19,7 +19,6 @@ namespace SolvaNix
         public static string DatabasePath2;
         public static string PuljeOption;
         private bool TieBreak;
-        private TabControl tabControl1;
         private Panel panel1;
         private Button button4;
         private Panel panel294;
@@ -62,34 +61,6 @@ namespace SolvaNix
         private Button button44;
         private NumericUpDown numericUpDown19;
         private NumericUpDown numericUpDown20;
-        public string Versjon;
-        public string LisensNavn;
-        public string Lisensnr;
-        private bool LisensEndring;
-        private string Språk_Valg;
-        public Lisensdata[] Persoppl;
-        public BrukerOpsjoner[] Bruker_Opsjon;
-        private int Teller;
-        public string Help_TopicID;
-        private int Forsøk;
-        private string DBName;
-        private string Short_DBName;
-        private string Connectionstring;
-        private int Puljer;
-        private int Pulje;
-        private int teamCount;
-        private string Klasse;
-        private string Type_Klasse;
-        private string Type_Spill;
-        private string TurneringsDato;
-        private string TurneringSted;
-        private string TurneringsNavn;
-        private int TeamCount;
-        private string Pulje_Opsjon;
-        private string Dato_Dommerliste;
-        private string Turnering;
-        private string Turnerings_Dato;
-        private string Turnerings_Sted;
 
         private void button120_Click(object sender, EventArgs e)
         {

@@ -3,16 +3,7 @@ namespace SolvaNix
 {
     public partial class Form1 : Form
     {
-        private string Connectionstring;
-        private int Pulje;
-        private int teamCount;
-        private bool IsSecondDay;
-        private string Første_Bane;
-        private string Andre_Bane;
-        private string Tredje_Bane;
-        private string Fjerde_Bane;
         #region Decare KampRekke
-        public K_Rekke[] KampRekke;
         #endregion
         #region Kamp
         /// <summary>

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Runtime;
-using COMExcel = Microsoft.Office.Interop.Excel;
 
 namespace SolvaNix
 {

@@ -36,11 +36,11 @@ namespace SolvaNix
 
                 // The CLSID is cast to ADOX Catalog. Instances are made through Activator rather
                 // than with new, and the same pattern is used for Table at 37 and Column at 60.
-                Type catType=Type.GetTypeFromCLSID(new Guid("00000602-0000-0010-8000-00AA006D2EA4"));
+                Type catType=typeof(Catalog);
 
                 Catalog cat = (Catalog)Activator.CreateInstance(catType);
 
-                Type tableType = Type.GetTypeFromCLSID(new Guid("00000609-0000-0010-8000-00AA006D2EA4"));
+                Type tableType = typeof(Table);
 
                 Table Tabell_Baner = (Table)Activator.CreateInstance(tableType);
                 Table Tabell_CupLag = (Table)Activator.CreateInstance(tableType);
@@ -63,7 +63,7 @@ namespace SolvaNix
 
 
 
-                Type colType = Type.GetTypeFromCLSID(new Guid("0000061B-0000-0010-8000-00AA006D2EA4"));
+                Type colType = typeof(Column);
 
                 // This first instance is replaced at 65 before it is used. Every column gets its
                 // own fresh Column object, because a Column object can belong to only one table.

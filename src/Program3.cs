@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using ADOX;
-using ADODB;
 
 
 namespace SolvaNix
