@@ -44,59 +44,59 @@ namespace SolvaNix
 			// which gives pool1=4, pool2=5, pool3=6 and Ant_Rank_Puljer=3. A result above zero
 			// means another comma was found. int.Parse throws on an empty or non-numeric entry,
 			// and nothing in this method catches it.
-			comma1 = this.Instr(0, this.TextBox61.Text, ",", 0);
+			comma1 = Instr(0, this.TextBox61.Text, ",", 0);
 			if (comma1 > 0)
 			{
-				pool1 = int.Parse(this.StrLeft(this.TextBox61.Text, comma1));
+				pool1 = int.Parse(StrLeft(this.TextBox61.Text, comma1));
 				this.Ant_Rank_Puljer = 1;
-				comma2 = this.Instr(comma1 + 1, this.TextBox61.Text, ",", 0);
+				comma2 = Instr(comma1 + 1, this.TextBox61.Text, ",", 0);
 				if (comma2 > 0)
 				{
-					pool2 = int.Parse(this.StrMid(this.TextBox61.Text, comma1 + 1, comma2 - comma1 - 1));
+					pool2 = int.Parse(StrMid(this.TextBox61.Text, comma1 + 1, comma2 - comma1 - 1));
 					this.Ant_Rank_Puljer = 2;
-					comma3 = this.Instr(comma2 + 1, this.TextBox61.Text, ",", 0);
+					comma3 = Instr(comma2 + 1, this.TextBox61.Text, ",", 0);
 					if (comma3 > 0)
 					{
-						pool3 = int.Parse(this.StrMid(this.TextBox61.Text, comma2 + 1, comma3 - comma2 - 1));
+						pool3 = int.Parse(StrMid(this.TextBox61.Text, comma2 + 1, comma3 - comma2 - 1));
 						this.Ant_Rank_Puljer = 3;
-						comma4 = this.Instr(comma3 + 1, this.TextBox61.Text, ",", 0);
+						comma4 = Instr(comma3 + 1, this.TextBox61.Text, ",", 0);
 						if (comma4 > 0)
 						{
-							pool4 = int.Parse(this.StrMid(this.TextBox61.Text, comma3 + 1, comma4 - comma3 - 1));
+							pool4 = int.Parse(StrMid(this.TextBox61.Text, comma3 + 1, comma4 - comma3 - 1));
 							this.Ant_Rank_Puljer = 4;
-							comma5 = this.Instr(comma4 + 1, this.TextBox61.Text, ",", 0);
+							comma5 = Instr(comma4 + 1, this.TextBox61.Text, ",", 0);
 							if (comma5 > 0)
 							{
-								pool5 = int.Parse(this.StrMid(this.TextBox61.Text, comma4 + 1, comma5 - comma4 - 1));
+								pool5 = int.Parse(StrMid(this.TextBox61.Text, comma4 + 1, comma5 - comma4 - 1));
 								this.Ant_Rank_Puljer = 5;
-								comma6 = this.Instr(comma5 + 1, this.TextBox61.Text, ",", 0);
+								comma6 = Instr(comma5 + 1, this.TextBox61.Text, ",", 0);
 								if (comma6 > 0)
 								{
-									pool6 = int.Parse(this.StrMid(this.TextBox61.Text, comma5 + 1, comma6 - comma5 - 1));
+									pool6 = int.Parse(StrMid(this.TextBox61.Text, comma5 + 1, comma6 - comma5 - 1));
 									this.Ant_Rank_Puljer = 6;
-									comma7 = this.Instr(comma6 + 1, this.TextBox61.Text, ",", 0);
+									comma7 = Instr(comma6 + 1, this.TextBox61.Text, ",", 0);
 									if (comma7 > 0)
 									{
-										pool7 = int.Parse(this.StrMid(this.TextBox61.Text, comma6 + 1, comma7 - comma6 - 1));
+										pool7 = int.Parse(StrMid(this.TextBox61.Text, comma6 + 1, comma7 - comma6 - 1));
 										this.Ant_Rank_Puljer = 7;
-										comma8 = this.Instr(comma7 + 1, this.TextBox61.Text, ",", 0);
+										comma8 = Instr(comma7 + 1, this.TextBox61.Text, ",", 0);
 										if (comma8 > 0)
 										{
-											pool8 = int.Parse(this.StrMid(this.TextBox61.Text, comma7 + 1, comma8 - comma7 - 1));
+											pool8 = int.Parse(StrMid(this.TextBox61.Text, comma7 + 1, comma8 - comma7 - 1));
 											this.Ant_Rank_Puljer = 8;
-											comma9 = this.Instr(comma8 + 1, this.TextBox61.Text, ",", 0);
+											comma9 = Instr(comma8 + 1, this.TextBox61.Text, ",", 0);
 											if (comma9 > 0)
 											{
-												pool9 = int.Parse(this.StrMid(this.TextBox61.Text, comma8 + 1, comma9 - comma8 - 1));
+												pool9 = int.Parse(StrMid(this.TextBox61.Text, comma8 + 1, comma9 - comma8 - 1));
 												this.Ant_Rank_Puljer = 9;
-												comma10 = this.Instr(comma9 + 1, this.TextBox61.Text, ",", 0);
+												comma10 = Instr(comma9 + 1, this.TextBox61.Text, ",", 0);
 												// A comma after the tenth number means more than ten
 												// pools were given. Only the first ten are used, and
 												// Cancel leaves the method before the database is
 												// opened.
 												if (comma10 > 0)
 												{
-													pool10 = int.Parse(this.StrMid(this.TextBox61.Text, comma9 + 1, comma10 - comma9 - 1));
+													pool10 = int.Parse(StrMid(this.TextBox61.Text, comma9 + 1, comma10 - comma9 - 1));
 													this.Ant_Rank_Puljer = 10;
 													DialogResult dialogResult = MessageBox.Show("Antall puljer er flere enn det maksimale som er 10" + Environment.NewLine + "kun de 10 første angitte puljene vil bli brukt!" + Environment.NewLine + Environment.NewLine + "Svar OK for å fortsette med 10 puljer!" + Environment.NewLine + "Svar Avbryt [Cancel] for å avbryte!", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
 													if (dialogResult == DialogResult.Cancel)
@@ -109,55 +109,55 @@ namespace SolvaNix
 													// The last entry has no comma after it, so it runs
 													// from just past the previous comma to the end of
 													// the text.
-													pool10 = int.Parse(this.StrMid(this.TextBox61.Text, comma9 + 1, this.TextBox61.Text.Length - comma9 - 1));
+													pool10 = int.Parse(StrMid(this.TextBox61.Text, comma9 + 1, this.TextBox61.Text.Length - comma9 - 1));
 													this.Ant_Rank_Puljer = 10;
 												}
 											}
 											else
 											{
-												pool9 = int.Parse(this.StrMid(this.TextBox61.Text, comma8 + 1, this.TextBox61.Text.Length - comma8 - 1));
+												pool9 = int.Parse(StrMid(this.TextBox61.Text, comma8 + 1, this.TextBox61.Text.Length - comma8 - 1));
 												this.Ant_Rank_Puljer = 9;
 											}
 										}
 										else
 										{
-											pool8 = int.Parse(this.StrMid(this.TextBox61.Text, comma7 + 1, this.TextBox61.Text.Length - comma7 - 1));
+											pool8 = int.Parse(StrMid(this.TextBox61.Text, comma7 + 1, this.TextBox61.Text.Length - comma7 - 1));
 											this.Ant_Rank_Puljer = 8;
 										}
 									}
 									else
 									{
-										pool7 = int.Parse(this.StrMid(this.TextBox61.Text, comma6 + 1, this.TextBox61.Text.Length - comma6 - 1));
+										pool7 = int.Parse(StrMid(this.TextBox61.Text, comma6 + 1, this.TextBox61.Text.Length - comma6 - 1));
 										this.Ant_Rank_Puljer = 7;
 									}
 								}
 								else
 								{
-									pool6 = int.Parse(this.StrMid(this.TextBox61.Text, comma5 + 1, this.TextBox61.Text.Length - comma5 - 1));
+									pool6 = int.Parse(StrMid(this.TextBox61.Text, comma5 + 1, this.TextBox61.Text.Length - comma5 - 1));
 									this.Ant_Rank_Puljer = 6;
 								}
 							}
 							else
 							{
-								pool5 = int.Parse(this.StrMid(this.TextBox61.Text, comma4 + 1, this.TextBox61.Text.Length - comma4 - 1));
+								pool5 = int.Parse(StrMid(this.TextBox61.Text, comma4 + 1, this.TextBox61.Text.Length - comma4 - 1));
 								this.Ant_Rank_Puljer = 5;
 							}
 						}
 						else
 						{
-							pool4 = int.Parse(this.StrMid(this.TextBox61.Text, comma3 + 1, this.TextBox61.Text.Length - comma3 - 1));
+							pool4 = int.Parse(StrMid(this.TextBox61.Text, comma3 + 1, this.TextBox61.Text.Length - comma3 - 1));
 							this.Ant_Rank_Puljer = 4;
 						}
 					}
 					else
 					{
-						pool3 = int.Parse(this.StrMid(this.TextBox61.Text, comma2 + 1, this.TextBox61.Text.Length - comma2 - 1));
+						pool3 = int.Parse(StrMid(this.TextBox61.Text, comma2 + 1, this.TextBox61.Text.Length - comma2 - 1));
 						this.Ant_Rank_Puljer = 3;
 					}
 				}
 				else
 				{
-					pool2 = int.Parse(this.StrMid(this.TextBox61.Text, comma1 + 1, this.TextBox61.Text.Length - comma1 - 1));
+					pool2 = int.Parse(StrMid(this.TextBox61.Text, comma1 + 1, this.TextBox61.Text.Length - comma1 - 1));
 					this.Ant_Rank_Puljer = 2;
 				}
 			}

@@ -240,6 +240,7 @@ namespace SolvaNix
                 textBox71.Text = MyDataReader5["HLag"].ToString();
                 button109.Visible = true;
             }
+            myConnection.Close();
         }
         private void button109_Click(object sender, EventArgs e)
         {
@@ -265,6 +266,30 @@ namespace SolvaNix
                 Fyll_LV5();
                 button109.Visible = false;
             }
+        }
+        private void Fyll_LV5()
+        {
+            int Lag_Teller = 0;
+            listView23.Clear();
+            PopulateListView23();
+            System.Data.OleDb.OleDbConnection myConnection = new System.Data.OleDb.OleDbConnection(Connectionstring);
+            myConnection.Open();
+            System.Data.OleDb.OleDbCommand MyCommand3 = myConnection.CreateCommand();
+            MyCommand3.CommandText = "SELECT * FROM CupTabell Where XFinale=0 Order By Nr asc";
+            System.Data.OleDb.OleDbDataReader MyDataReader3 = MyCommand3.ExecuteReader(System.Data.CommandBehavior.Default);
+            while (MyDataReader3.Read())
+            {
+                Lag_Teller++;
+                E_CupLag[Lag_Teller].KampNr = int.Parse(MyDataReader3["Nr"].ToString());
+                E_CupLag[Lag_Teller].Team = MyDataReader3["HLag"].ToString();
+                E_CupLag[Lag_Teller].SecondTeam = MyDataReader3["BLag"].ToString();
+                ListViewItem item = new ListViewItem();
+                item.SubItems.Add((E_CupLag[Lag_Teller].KampNr - 100).ToString());
+                item.SubItems.Add(E_CupLag[Lag_Teller].Team);
+                item.SubItems.Add(E_CupLag[Lag_Teller].SecondTeam);
+                listView23.Items.Add(item);
+            }
+            myConnection.Close();
         }
         private void listView27_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
@@ -10,6 +11,37 @@ namespace SolvaNix
 {
     public partial class Form1 : Form
     {
+        /// <summary>
+        /// Reads the stored language into Språk_Valg, hands it to the result windows through l20
+        /// and sets the texts of every screen in that language.
+        /// </summary>
+        public void Languages()
+        {
+            OleDbConnection myConnection = new OleDbConnection(Connectionstring6);
+            myConnection.Open();
+
+            OleDbCommand myCommand = myConnection.CreateCommand();
+            myCommand.CommandText = "SELECT * FROM Lisensinfo";
+            OleDbDataReader myReader = myCommand.ExecuteReader();
+
+            if (myReader.HasRows)
+            {
+                myReader.Read();
+                Språk_Valg = myReader["Språk"].ToString();
+            }
+
+            myConnection.Close();
+            l20 = Språk_Valg;
+
+            Language_KO();
+            Language_Pulje();
+            Language_Endringer();
+            Language_ReklameTekst();
+            Language_VisResultat1();
+            Language_VisResultat2();
+            Laguage_Cup();
+        }
+
         /// <summary>
         /// Sets the group-play texts that depend on both the chosen language and whether the group
         /// holds teams or individual players. Any other value of Språk_Valg matches no branch, so

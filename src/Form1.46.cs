@@ -327,7 +327,7 @@ namespace SolvaNix
 
         private void button62_Click(object sender, EventArgs e)
         {
-            // The shared fields are all assigned before VisResult3 is created and shown, so the
+            // The shared fields are all assigned before VisResult1 is created and shown, so the
             // new window is opened only after the current title, group count, tournament,
             // connection and interval have been stored.
             SharedTitle = textBox47.Text;
@@ -352,7 +352,7 @@ namespace SolvaNix
             Radio32Selected = radioButton32.Checked;
             Radio52Selected = radioButton52.Checked;
             VisResult2_Open = true;
-            VisResult3 NyVis = new VisResult3();
+            VisResult1 NyVis = new VisResult1();
             NyVis.Show();
 
         }

@@ -177,7 +177,7 @@ namespace SolvaNix
 				VisPulje_Type = 2;
 				// A trailing comma is added so that even the last number in the list is followed
 				// by a separator.
-				PuljeValg = textBox47.Text + ",";
+				PuljeValg = textBox51.Text + ",";
 				Instr1 = Instr(0, PuljeValg, ",", 1);
 				if (Instr1 > 0)
 				{

@@ -524,7 +524,8 @@ namespace SolvaNix
 
         /// <summary>
         /// Switching tabs reloads the group data for the group chosen in comboBox1, which is stored
-        /// 1-based. Nothing is reloaded while no group is selected.
+        /// 1-based, and the cup final table when its page is shown. Nothing is reloaded while no
+        /// group is selected.
         /// </summary>
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -532,6 +533,10 @@ namespace SolvaNix
             {
                 Pulje = comboBox1.SelectedIndex + 1;
                 Last_Puljedata();
+                if (tabControl1.SelectedTab.Contains(listView23))
+                {
+                    Fyll_LV5();
+                }
             }
         }
 

@@ -50,7 +50,7 @@ namespace SolvaNix
                 int T_Pulje = Fra_Pulje;
                 Cursor = Cursors.WaitCursor;
                 string Dato = System.DateTime.Now.ToString();
-                Dato = this.StrLeft(Dato, 10) + "     SolvaNix -  ";
+                Dato = StrLeft(Dato, 10) + "     SolvaNix -  ";
                 // The connection is opened here because every PrintPage call runs its own query on
                 // it while p.Print() runs.
                 var myConnection = new OleDbConnection(Connectionstring);

@@ -22,7 +22,7 @@ namespace SolvaNix
                 {
                     numericUpDown19.Value = 0;
                     numericUpDown20.Value = 0;
-                    if (Språk_Valg.Equals("Engelsk"))
+                    if (Språk_Valg.Equals("English"))
                     {
                         MessageBox.Show("No Teams are chosen!", "Registration of Results", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -36,7 +36,7 @@ namespace SolvaNix
 
             if (textBox8.Text.Equals(""))
             {
-                if (Språk_Valg.Equals("Engelsk"))
+                if (Språk_Valg.Equals("English"))
                 {
                     MessageBox.Show("Team 1 is not chosen!", "Registration of Results", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -48,7 +48,7 @@ namespace SolvaNix
             else
             if (textBox7.Text.Equals(""))
             {
-                if (Språk_Valg.Equals("Engelsk"))
+                if (Språk_Valg.Equals("English"))
                 {
                     MessageBox.Show("Team 2 is not chosen!", "Registration of Results", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -63,7 +63,7 @@ namespace SolvaNix
                 // Serietabell row. The entry is refused, and the score is zeroed.
                 if (textBox7.Text.Equals(textBox8.Text))
                 {
-                    if (Språk_Valg.Equals("Engelsk"))
+                    if (Språk_Valg.Equals("English"))
                     {
                         MessageBox.Show("The same team is chosen twice!", "Registration of Results", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }

@@ -11,6 +11,35 @@ namespace SolvaNix
         public static bool HelpRequested;
         public static bool IsReady;
 
+        // Read by VisResult1, Kampoppsett and Program2; set by the screens that open them.
+        public static string SharedTitle;
+        public static int SharedPoolCount;
+        public static int SharedIntervalMinutes;
+        public static bool Radio32Selected;
+        public static bool Radio52Selected;
+        public static string DatabasePath;
+        public static string TournamentName;
+        public static string OrganizerName;
+        public static string TournamentVenue;
+        public static string TournamentDate;
+        public static int SelectedPoolNumber;
+
+        /// <summary>
+        /// l20 holds the chosen language for VisResult1; l8 the advertising text for Reklametekst.
+        /// </summary>
+        public static string l20;
+        public static string l8;
+
+        private bool Data_Endret;
+        private bool Pause;
+        private bool FantKamper;
+        private bool Valgt_Dommer;
+        private bool TieBreak2;
+        private bool PendingActionOne;
+        private bool RapportStatus;
+        private bool Nytt_Kampoppsett;
+        private bool KO_Med_Retur;
+        private bool ToPuljerTreBaner;
 
         public static int Form1Top;
 

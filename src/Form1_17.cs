@@ -573,7 +573,7 @@ namespace SolvaNix
                         return;
                     }
                 }
-                Trukket = bool.Parse(T_Trukket);
+                Trukket = int.Parse(T_Trukket) > 0;
                 if (Trukket) 
                 {
                     if (OlCon2Reader["Dag"].Equals(T_Trukket)) 
@@ -632,7 +632,7 @@ namespace SolvaNix
                 { item1.SubItems.Add(ReadListsCmd5["RankingNr"].ToString()); }
                 else
                 { item1.SubItems.Add(""); }
-                Trukket = bool.Parse(ReadListsCmd5["Trukket"].ToString());
+                Trukket = int.Parse(ReadListsCmd5["Trukket"].ToString()) > 0;
                 if (Trukket)
                 { item1.SubItems.Add(ReadListsCmd5["Trukket"].ToString()); }
                 else
@@ -725,7 +725,7 @@ namespace SolvaNix
                     item2.SubItems.Add("");
                     RankTeller = 0;
                 }
-                if (bool.Parse(Reader21["Trukket"].ToString()).Equals("")) 
+                if (int.Parse(Reader21["Trukket"].ToString()) > 0)
                 { 
                     item2.SubItems.Add(Reader21["Trukket"].ToString());
                     TrukketTeller = int.Parse(Reader21["Trukket"].ToString());

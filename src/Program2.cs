@@ -132,7 +132,7 @@ namespace SolvaNix
                 Tabell_CupPuljeData.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
 
                 col = (Column)Activator.CreateInstance(colType);
-                col.Name = "Rank_Nr";
+                col.Name = "RankingNr";
                 col.Type = DataTypeEnum.adInteger;
                 col.Attributes = ColumnAttributesEnum.adColNullable;
                 Tabell_CupPuljeData.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
@@ -230,6 +230,12 @@ namespace SolvaNix
 
                 col = (Column)Activator.CreateInstance(colType);
                 col.Name = "Pulje";
+                col.Type = DataTypeEnum.adInteger;
+                col.Attributes = ColumnAttributesEnum.adColNullable;
+                Tabell_CupTabell.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
+
+                col = (Column)Activator.CreateInstance(colType);
+                col.Name = "XFinale";
                 col.Type = DataTypeEnum.adInteger;
                 col.Attributes = ColumnAttributesEnum.adColNullable;
                 Tabell_CupTabell.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
@@ -572,6 +578,16 @@ namespace SolvaNix
                 Tabell_PuljeData.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
 
                 col = (Column)Activator.CreateInstance(colType);
+                col.Name = "Dag3Angitt";
+                col.Type = DataTypeEnum.adBoolean;
+                Tabell_PuljeData.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
+
+                col = (Column)Activator.CreateInstance(colType);
+                col.Name = "Dag4Angitt";
+                col.Type = DataTypeEnum.adBoolean;
+                Tabell_PuljeData.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
+
+                col = (Column)Activator.CreateInstance(colType);
                 col.Name = "Lag1Dag2";
                 col.Type = DataTypeEnum.adWChar;
                 col.DefinedSize = 100;
@@ -803,7 +819,7 @@ namespace SolvaNix
                 Tabell_Ranking.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
 
                 col = (Column)Activator.CreateInstance(colType);
-                col.Name = "Rank_Nr";
+                col.Name = "RankingNr";
                 col.Type = DataTypeEnum.adInteger;
                 col.Attributes = ColumnAttributesEnum.adColNullable;
                 Tabell_Ranking.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
@@ -843,6 +859,20 @@ namespace SolvaNix
 
                 col = (Column)Activator.CreateInstance(colType);
                 col.Name = "Klasse_Navn";
+                col.Type = DataTypeEnum.adWChar;
+                col.DefinedSize = 100;
+                col.Attributes = ColumnAttributesEnum.adColNullable;
+                Tabell_Ranking.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
+
+                col = (Column)Activator.CreateInstance(colType);
+                col.Name = "KlasseType";
+                col.Type = DataTypeEnum.adWChar;
+                col.DefinedSize = 100;
+                col.Attributes = ColumnAttributesEnum.adColNullable;
+                Tabell_Ranking.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
+
+                col = (Column)Activator.CreateInstance(colType);
+                col.Name = "KlasseNavn";
                 col.Type = DataTypeEnum.adWChar;
                 col.DefinedSize = 100;
                 col.Attributes = ColumnAttributesEnum.adColNullable;
@@ -1252,6 +1282,36 @@ namespace SolvaNix
 
                 col = (Column)Activator.CreateInstance(colType);
                 col.Name = "ToTrePoeng";
+                col.Type = DataTypeEnum.adInteger;
+                col.Attributes = ColumnAttributesEnum.adColNullable;
+                Tabell_Versjon.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
+
+                col = (Column)Activator.CreateInstance(colType);
+                col.Name = "ToTrePoeng_Boccia";
+                col.Type = DataTypeEnum.adInteger;
+                col.Attributes = ColumnAttributesEnum.adColNullable;
+                Tabell_Versjon.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
+
+                col = (Column)Activator.CreateInstance(colType);
+                col.Name = "ToTrePoeng_Curling";
+                col.Type = DataTypeEnum.adInteger;
+                col.Attributes = ColumnAttributesEnum.adColNullable;
+                Tabell_Versjon.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
+
+                col = (Column)Activator.CreateInstance(colType);
+                col.Name = "ToTrePoeng_Handball";
+                col.Type = DataTypeEnum.adInteger;
+                col.Attributes = ColumnAttributesEnum.adColNullable;
+                Tabell_Versjon.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
+
+                col = (Column)Activator.CreateInstance(colType);
+                col.Name = "ToTrePoeng_Fotball";
+                col.Type = DataTypeEnum.adInteger;
+                col.Attributes = ColumnAttributesEnum.adColNullable;
+                Tabell_Versjon.Columns.Append(col, DataTypeEnum.adVarWChar, 0);
+
+                col = (Column)Activator.CreateInstance(colType);
+                col.Name = "ToTrePoeng_Volleyball";
                 col.Type = DataTypeEnum.adInteger;
                 col.Attributes = ColumnAttributesEnum.adColNullable;
                 Tabell_Versjon.Columns.Append(col, DataTypeEnum.adVarWChar, 0);

@@ -1997,14 +1997,31 @@ namespace SolvaNix
 
         private void Nullstill_PuljeIndikator()
         {
+            foreach (CheckBox checkBox in panel1.Controls)
+            {
+                checkBox.Checked = false;
+            }
         }
 
         private void Nullstill_FargeValg()
         {
+            foreach (CheckBox checkBox in panel1.Controls)
+            {
+                checkBox.BackColor = System.Drawing.Color.Empty;
+                checkBox.UseVisualStyleBackColor = true;
+            }
         }
 
         private void Sett_Farge_PuljeIndikator(int PuljeNr)
         {
+            foreach (CheckBox checkBox in panel1.Controls)
+            {
+                if (checkBox.Text.Equals(PuljeNr.ToString()))
+                {
+                    checkBox.BackColor = System.Drawing.Color.MediumSpringGreen;
+                    checkBox.UseVisualStyleBackColor = false;
+                }
+            }
         }
 
         private void Sjekk_Maks_Puljer(int Maks_Puljer)
