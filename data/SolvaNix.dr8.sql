@@ -1,6 +1,6 @@
 -- SolvaNix.dr8: the tournament template that "Ny turnering" copies (Form1.43.cs,
 -- nyTurneringToolStripMenuItem_Click). The 17 tables of Program2.Create_New_DB with its column
--- names and types: INT for adInteger, YESNO for adBoolean, VARCHAR(n) for adWChar with
+-- names and types: INT for adInteger, YESNO DEFAULT 0 for adBoolean, VARCHAR(n) for adWChar with
 -- DefinedSize n. No table or column that the code names is missing from Program2.
 BEGIN TRANSACTION;
 
@@ -24,8 +24,8 @@ CREATE TABLE [CupPuljeData] (
     [EtterNavn] VARCHAR(100),
     [Klubb] VARCHAR(100),
     [Klasse_Navn] VARCHAR(100),
-    [Opt1] YESNO,
-    [Opt2] YESNO,
+    [Opt1] YESNO DEFAULT 0,
+    [Opt2] YESNO DEFAULT 0,
     [Pulje1] INT,
     [Pulje2] INT
 );
@@ -52,10 +52,10 @@ CREATE TABLE [Dommere] (
     [Dommer_ENavn] VARCHAR(100),
     [Dommer_Lag] VARCHAR(100),
     [Dommer_Kamper] INT,
-    [Dommer_Curling] YESNO,
-    [Dommer_Boccia] YESNO,
-    [Dommer_Fotball] YESNO,
-    [Dommer_Handball] YESNO
+    [Dommer_Curling] YESNO DEFAULT 0,
+    [Dommer_Boccia] YESNO DEFAULT 0,
+    [Dommer_Fotball] YESNO DEFAULT 0,
+    [Dommer_Handball] YESNO DEFAULT 0
 );
 
 CREATE TABLE [KampOppsett] (
@@ -78,8 +78,8 @@ CREATE TABLE [KampOppsett_FlereBaner] (
     [HLag] VARCHAR(100),
     [BLag] VARCHAR(100),
     [KampTid] VARCHAR(100),
-    [Status1] YESNO,
-    [Status2] YESNO,
+    [Status1] YESNO DEFAULT 0,
+    [Status2] YESNO DEFAULT 0,
     [Dag] INT,
     [Pulje] INT,
     [BaneNavn] VARCHAR(100)
@@ -96,7 +96,7 @@ CREATE TABLE [KampOppsett1] (
     [Dag] INT,
     [DommerNavn] VARCHAR(100),
     [PrintOrder] INT,
-    [PrintMarkert] YESNO,
+    [PrintMarkert] YESNO DEFAULT 0,
     [PrintFra] INT,
     [PrintTil] INT
 );
@@ -107,9 +107,9 @@ CREATE TABLE [PuljeData] (
     [TypeSpill] VARCHAR(70),
     [Baner1] VARCHAR(70),
     [Baner2] VARCHAR(70),
-    [Dag2Angitt] YESNO,
-    [Dag3Angitt] YESNO,
-    [Dag4Angitt] YESNO,
+    [Dag2Angitt] YESNO DEFAULT 0,
+    [Dag3Angitt] YESNO DEFAULT 0,
+    [Dag4Angitt] YESNO DEFAULT 0,
     [Lag1Dag2] VARCHAR(100),
     [NStartTid1] VARCHAR(70),
     [NIntervall1] VARCHAR(70),
@@ -137,12 +137,12 @@ CREATE TABLE [PuljeData] (
     [Fritekst2] VARCHAR(70),
     [Memo1] VARCHAR(70),
     [Memo2] VARCHAR(70),
-    [Tie_Break] YESNO,
+    [Tie_Break] YESNO DEFAULT 0,
     [Klasse_T] VARCHAR(70),
     [RankingListe] INT,
-    [KO_Opsjon1] YESNO,
-    [KO_Opsjon2] YESNO,
-    [KO_Opsjon3] YESNO
+    [KO_Opsjon1] YESNO DEFAULT 0,
+    [KO_Opsjon2] YESNO DEFAULT 0,
+    [KO_Opsjon3] YESNO DEFAULT 0
 );
 
 CREATE TABLE [Ranking] (
@@ -156,8 +156,8 @@ CREATE TABLE [Ranking] (
     [Klasse_Navn] VARCHAR(100),
     [KlasseType] VARCHAR(100),
     [KlasseNavn] VARCHAR(100),
-    [Opt1] YESNO,
-    [Opt2] YESNO,
+    [Opt1] YESNO DEFAULT 0,
+    [Opt2] YESNO DEFAULT 0,
     [Pulje1] INT,
     [Pulje2] INT
 );
@@ -168,9 +168,9 @@ CREATE TABLE [Ranking_KlData] (
     [KlasseType] VARCHAR(100),
     [KlasseNavn] VARCHAR(100),
     [SpillOpsjon] VARCHAR(100),
-    [TieBreak] YESNO,
-    [Lagspill] YESNO,
-    [Indispill] YESNO
+    [TieBreak] YESNO DEFAULT 0,
+    [Lagspill] YESNO DEFAULT 0,
+    [Indispill] YESNO DEFAULT 0
 );
 
 CREATE TABLE [Resultater] (
@@ -257,7 +257,7 @@ CREATE TABLE [Versjon] (
     [Memo3] VARCHAR(100),
     [Memo4] VARCHAR(100),
     [Memo5] VARCHAR(100),
-    [Opsjon1] YESNO,
+    [Opsjon1] YESNO DEFAULT 0,
     [Opsjon2] INT,
     [Opsjon3] VARCHAR(100)
 );

@@ -1182,5 +1182,48 @@ namespace SolvaNix
                 ForbindelseDB.Close();
             }
         }
+
+        /// <summary>
+        /// Used for 16 teams on 4 courts. Goes through the current group's matches by Kampnr, and
+        /// while a match shares a team with a lower-numbered match at the same KampTid and Dag, it
+        /// is moved on its own court to the slot Beregn_NesteKamp gives after that court's latest
+        /// KampTid, as Sjekk_Kampkollisjon12 to 15 move their chosen matches.
+        /// </summary>
+        public void Sjekk_Kampkollisjon16()
+        {
+            OleDbConnection ForbindelseDB = new OleDbConnection(Connectionstring);
+            ForbindelseDB.Open();
+            for (int Kampnr = 1; Kampnr <= Antall_Kamper; Kampnr++)
+            {
+                OleDbCommand Kollisjon = ForbindelseDB.CreateCommand();
+                Kollisjon.CommandText = "Select a.Kampnr from Kampoppsett_FlereBaner k, Kampoppsett_FlereBaner a where k.Pulje=? And k.Kampnr=? And a.Pulje=k.Pulje And a.Kampnr<k.Kampnr And a.KampTid=k.KampTid And a.Dag=k.Dag"
+                    + " And (a.HLag=k.HLag Or a.HLag=k.BLag Or a.BLag=k.HLag Or a.BLag=k.BLag)";
+                Kollisjon.Parameters.AddWithValue("?", Pulje);
+                Kollisjon.Parameters.AddWithValue("?", Kampnr);
+                OleDbDataReader Kollisjoner = Kollisjon.ExecuteReader();
+                while (Kollisjoner.HasRows)
+                {
+                    Kollisjoner.Close();
+                    OleDbCommand SisteKamp = ForbindelseDB.CreateCommand();
+                    SisteKamp.CommandText = "Select Max(a.KampTid) As SisteTid from Kampoppsett_FlereBaner k, Kampoppsett_FlereBaner a where k.Pulje=? And k.Kampnr=? And a.Pulje=k.Pulje And a.BaneNr=k.BaneNr";
+                    SisteKamp.Parameters.AddWithValue("?", Pulje);
+                    SisteKamp.Parameters.AddWithValue("?", Kampnr);
+                    OleDbDataReader TabellLeser = SisteKamp.ExecuteReader();
+                    TabellLeser.Read();
+                    Beregn_NesteKamp(TabellLeser["SisteTid"].ToString());
+                    TabellLeser.Close();
+
+                    OleDbCommand Flytt = ForbindelseDB.CreateCommand();
+                    Flytt.CommandText = "Update Kampoppsett_FlereBaner SET KampTid=? Where Pulje=? And Kampnr=?";
+                    Flytt.Parameters.AddWithValue("?", NyKampTid);
+                    Flytt.Parameters.AddWithValue("?", Pulje);
+                    Flytt.Parameters.AddWithValue("?", Kampnr);
+                    Flytt.ExecuteNonQuery();
+                    Kollisjoner = Kollisjon.ExecuteReader();
+                }
+                Kollisjoner.Close();
+            }
+            ForbindelseDB.Close();
+        }
     }
 }

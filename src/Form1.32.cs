@@ -310,8 +310,43 @@ namespace SolvaNix
             conn.Close();
         }
 
+        /// <summary>
+        /// Renumbers the current group's matches on day Dag in court order, by BaneNr and then
+        /// KampTid, going on from the number of matches on the earlier days. Rows are found by home
+        /// team, away team and time, as in the renumbering in Vis_Kampoppsett_DB.
+        /// </summary>
         public void Ordne_BaneNr(int Dag)
         {
+            OleDbConnection conn = new OleDbConnection(Connectionstring);
+            conn.Open();
+            OleDbCommand cmd = conn.CreateCommand();
+            cmd.CommandText = "Select Count(*) As Antall from Kampoppsett_FlereBaner where Pulje=? And Dag<?";
+            cmd.Parameters.AddWithValue("?", Pulje);
+            cmd.Parameters.AddWithValue("?", Dag);
+            OleDbDataReader dr1 = cmd.ExecuteReader(CommandBehavior.Default);
+            dr1.Read();
+            int KampNr = int.Parse(dr1["Antall"].ToString());
+            dr1.Close();
+
+            OleDbCommand cmd2 = conn.CreateCommand();
+            cmd2.CommandText = "Select HLag, BLag, KampTid from Kampoppsett_FlereBaner where Pulje=? And Dag=? ORDER BY BaneNr asc, KampTid asc, KampNr asc";
+            cmd2.Parameters.AddWithValue("?", Pulje);
+            cmd2.Parameters.AddWithValue("?", Dag);
+            OleDbDataReader dr = cmd2.ExecuteReader(CommandBehavior.Default);
+            while (dr.Read())
+            {
+                KampNr++;
+                OleDbCommand cmd3 = conn.CreateCommand();
+                cmd3.CommandText = "Update Kampoppsett_FlereBaner SET KampNr=? where Pulje=? And HLag=? And BLag=? And KampTid=?";
+                cmd3.Parameters.AddWithValue("?", KampNr);
+                cmd3.Parameters.AddWithValue("?", Pulje);
+                cmd3.Parameters.AddWithValue("?", dr["HLag"].ToString());
+                cmd3.Parameters.AddWithValue("?", dr["BLag"].ToString());
+                cmd3.Parameters.AddWithValue("?", dr["KampTid"].ToString());
+                cmd3.ExecuteNonQuery();
+            }
+            dr.Close();
+            conn.Close();
         }
 
         /// <summary>

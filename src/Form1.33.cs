@@ -902,6 +902,63 @@ namespace SolvaNix
         }
 
         /// <summary>
+        /// Moves match Kamp1Nr (Kamp1H against Kamp1B) to the earliest kick-off time listed by
+        /// Beregner_Tidsgrupper that has fewer than Antall_Baner matches on day Dag and none for
+        /// either team, onto the lowest court free at that time, and sets its day to Dag. The
+        /// search stops at the match's own time on that day, so the match is never moved later.
+        /// </summary>
+        public void Fyll_Opp_Ledige_Kamptider(int Dag)
+        {
+            Beregner_Tidsgrupper();
+            System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(Connectionstring);
+            conn.Open();
+            for (int Gruppe = 0; Gruppe <= Antall_TidsGrupper; Gruppe++)
+            {
+                bool EgenTid = false;
+                bool Opptatt = false;
+                bool[] BrukteBaner = new bool[7];
+                int Kamper = 0;
+                System.Data.OleDb.OleDbCommand cmd = conn.CreateCommand();
+                cmd.CommandText = "Select HLag, BLag, KampNr, BaneNr from Kampoppsett_FlereBaner where Pulje=? And KampTid=? And Dag=?";
+                cmd.Parameters.AddWithValue("?", Pulje);
+                cmd.Parameters.AddWithValue("?", TGruppe[Gruppe].KampTid);
+                cmd.Parameters.AddWithValue("?", Dag);
+                System.Data.OleDb.OleDbDataReader dr = cmd.ExecuteReader(System.Data.CommandBehavior.Default);
+                while (dr.Read())
+                {
+                    EgenTid = EgenTid || int.Parse(dr["KampNr"].ToString()) == Kamp1Nr;
+                    Opptatt = Opptatt || dr["HLag"].ToString() == Kamp1H || dr["HLag"].ToString() == Kamp1B || dr["BLag"].ToString() == Kamp1H || dr["BLag"].ToString() == Kamp1B;
+                    BrukteBaner[int.Parse(dr["BaneNr"].ToString())] = true;
+                    Kamper++;
+                }
+                dr.Close();
+                if (EgenTid)
+                {
+                    break;
+                }
+                if (!Opptatt && Kamper < Antall_Baner)
+                {
+                    int Bane = 1;
+                    while (BrukteBaner[Bane])
+                    {
+                        Bane++;
+                    }
+                    System.Data.OleDb.OleDbCommand cmd2 = conn.CreateCommand();
+                    cmd2.CommandText = "Update Kampoppsett_FlereBaner SET KampTid=?, Dag=?, BaneNr=?, BaneNavn=? Where Pulje=? And KampNr=?";
+                    cmd2.Parameters.AddWithValue("?", TGruppe[Gruppe].KampTid);
+                    cmd2.Parameters.AddWithValue("?", Dag);
+                    cmd2.Parameters.AddWithValue("?", Bane);
+                    cmd2.Parameters.AddWithValue("?", new string[] { "", Første_Bane, Andre_Bane, Tredje_Bane, Fjerde_Bane, Femte_Bane, Sjette_Bane }[Bane]);
+                    cmd2.Parameters.AddWithValue("?", Pulje);
+                    cmd2.Parameters.AddWithValue("?", Kamp1Nr);
+                    cmd2.ExecuteNonQuery();
+                    break;
+                }
+            }
+            conn.Close();
+        }
+
+        /// <summary>
         /// Resets slots 0 to 29, so KamperPrDag must have at least 30 entries. Teams stored at
         /// index 30 or higher are not cleared.
         /// </summary>

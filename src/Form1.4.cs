@@ -568,7 +568,7 @@ namespace SolvaNix
             // Everything the file feeds is blanked first, so a failed or partial read leaves empty
             // names, all options false and Lisens_OK false rather than values from an earlier
             // call.
-            string SS = "C:\\SolvaNix\\SolvaNix_System\\SolvaNix.$_$";
+            string SS = "C:/SolvaNix/SolvaNix_System/SolvaNix.$_$";
             string Streng1, S2;
             int int1, i, Sum;
             string LisensNr;

@@ -428,6 +428,29 @@ namespace SolvaNix
         }
         public void Ordne_KampNr()
         {
+            // Renumbers the current group's matches 1, 2, 3 and so on in playing order: by Dag,
+            // then KampTid, then BaneNr. Rows are found by home team, away team and time.
+            int KampNr = 1;
+            OleDbConnection conn = new OleDbConnection(Connectionstring);
+            conn.Open();
+            OleDbCommand cmd = conn.CreateCommand();
+            cmd.CommandText = "Select HLag, BLag, KampTid from Kampoppsett_FlereBaner where Pulje=? ORDER BY Dag asc, KampTid asc, BaneNr asc";
+            cmd.Parameters.AddWithValue("?", Pulje);
+            OleDbDataReader dr = cmd.ExecuteReader(CommandBehavior.Default);
+            while (dr.Read())
+            {
+                OleDbCommand cmd2 = conn.CreateCommand();
+                cmd2.CommandText = "Update Kampoppsett_FlereBaner SET KampNr=? where Pulje=? And HLag=? And BLag=? And KampTid=?";
+                cmd2.Parameters.AddWithValue("?", KampNr);
+                cmd2.Parameters.AddWithValue("?", Pulje);
+                cmd2.Parameters.AddWithValue("?", dr["HLag"].ToString());
+                cmd2.Parameters.AddWithValue("?", dr["BLag"].ToString());
+                cmd2.Parameters.AddWithValue("?", dr["KampTid"].ToString());
+                cmd2.ExecuteNonQuery();
+                KampNr++;
+            }
+            dr.Close();
+            conn.Close();
         }
 
         private void button60_Click(object sender, System.EventArgs e)
@@ -450,7 +473,7 @@ namespace SolvaNix
             if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 // The copy overwrites an existing file at the chosen path without asking.
-                File.Copy(@"C:\SolvaNix/SolvaNix_System/SolvaNix.dr8", saveFileDialog.FileName, true);
+                File.Copy(@"C:/SolvaNix/SolvaNix_System/SolvaNix.dr8", saveFileDialog.FileName, true);
             }
             else
             {

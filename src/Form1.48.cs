@@ -139,7 +139,7 @@ namespace SolvaNix
             {
                 OleDbConnection myConnection = new OleDbConnection(Connectionstring);
                 myConnection.Open();
-                SystemDB = @"C:\SolvaNix\SolvaNix_System\SolvaNix_Def.DRS";
+                SystemDB = @"C:/SolvaNix/SolvaNix_System/SolvaNix_Def.DRS";
                 if (Turnering.Equals(""))
                 {
                     MessageBox.Show("Turneringsnavn er ikke angitt!" + Environment.NewLine + "Angi dette under Turneringsdata/Grunndata og prøv igjen!", "Feilmelding", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -159,7 +159,7 @@ namespace SolvaNix
                 if (Opsjon.Equals(0))
                 {
                     //Skriv til standard sti
-                    DB_E3_Path = @"C:\SolvaNix\" + Turnering + ".drs";
+                    DB_E3_Path = @"C:/SolvaNix/" + Turnering + ".drs";
                     DBName4 = DB_E3_Path;
                     // The template database overwrites any earlier report with the same tournament
                     // name. The copy has to come before DB_Forbund_Init, because that opens the
@@ -202,7 +202,7 @@ namespace SolvaNix
                     {
                         //Skriv til skrivebord
                         string Dest = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-                        DB_E3_Path = @"C:\SolvaNix\" + Turnering + ".drs";
+                        DB_E3_Path = @"C:/SolvaNix/" + Turnering + ".drs";
                         DBName4 = DB_E3_Path;
                         System.IO.File.Copy(SystemDB, DB_E3_Path, true);
                         DB_Forbund_Init(); //Initierer Forbunds DB på ny sti
@@ -232,7 +232,7 @@ namespace SolvaNix
                 if (Opsjon.Equals(2))
                 {
                     string Dest = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-                    DB_E2_Path = @"C:\SolvaNix\Turneringsrapport\" + Turnering + ".drs";
+                    DB_E2_Path = @"C:/SolvaNix/Turneringsrapport/" + Turnering + ".drs";
                     DB_E3_Path = Dest + "/" + Turnering + ".drs";
                     // This message names the tournament file on the desktop rather than showing a
                     // full path.

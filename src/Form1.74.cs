@@ -266,6 +266,29 @@ namespace SolvaNix
         }
 
         /// <summary>
+        /// Numbers the 120 matches of the three-day layout for sixteen teams from 1 to
+        /// Antall_Kamper and gives each a court (To_Baner), as Kamp_rekke_X16 does for four courts:
+        /// with two groups on three courts, court 1 up to the match count in Kamper1 and 2 after it,
+        /// otherwise court (Teller - 1) % 4 + 1 with Day2 set to the same value.
+        /// </summary>
+        public void Kamp_rekke_X16_4Baner_3Dager()
+        {
+            for (int Teller = 1; Teller <= Antall_Kamper; Teller++)
+            {
+                KampRekke[Teller].MatchNumber = Teller;
+                if (ToPuljerTreBaner)
+                {
+                    KampRekke[Teller].To_Baner = Teller <= int.Parse(Kamper1.Text.ToString()) ? 1 : 2;
+                }
+                else
+                {
+                    KampRekke[Teller].To_Baner = (Teller - 1) % 4 + 1;
+                    KampRekke[Teller].Day2 = KampRekke[Teller].To_Baner;
+                }
+            }
+        }
+
+        /// <summary>
         /// Shows the current group's schedule in listView24, ordered by day, pitch and match, with
         /// a blank row inserted each time the day changes.
         /// </summary>

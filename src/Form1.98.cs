@@ -1173,6 +1173,48 @@ return;
         
         }
 
+        /// <summary>
+        /// Numbers the 105 matches of fifteen teams on three courts from 1 to Antall_Kamper and gives
+        /// each a court (To_Baner), as Kamp_rekke_X14_3Baner does: with two groups on three courts,
+        /// court 1 up to the match count in Kamper1 and 2 after it, otherwise court (Nr - 1) % 3 + 1
+        /// with Day2 set to the same value.
+        /// </summary>
+        public void Kamp_rekke_X15_3Baner()
+        {
+            for (int Nr = 1; Nr <= Antall_Kamper; Nr++)
+            {
+                KampRekke[Nr].MatchNumber = Nr;
+                if (ToPuljerTreBaner == true)
+                {
+                    KampRekke[Nr].To_Baner = Nr <= int.Parse(Kamper1.Text.ToString()) ? 1 : 2;
+                }
+                else
+                {
+                    KampRekke[Nr].To_Baner = (Nr - 1) % 3 + 1;
+                    KampRekke[Nr].Day2 = KampRekke[Nr].To_Baner;
+                }
+            }
+        }
 
+        /// <summary>
+        /// Numbers the 120 matches of sixteen teams on three courts in the same way as
+        /// Kamp_rekke_X15_3Baner.
+        /// </summary>
+        public void Kamp_rekke_X16_3Baner()
+        {
+            for (int Nr = 1; Nr <= Antall_Kamper; Nr++)
+            {
+                KampRekke[Nr].MatchNumber = Nr;
+                if (ToPuljerTreBaner == true)
+                {
+                    KampRekke[Nr].To_Baner = Nr <= int.Parse(Kamper1.Text.ToString()) ? 1 : 2;
+                }
+                else
+                {
+                    KampRekke[Nr].To_Baner = (Nr - 1) % 3 + 1;
+                    KampRekke[Nr].Day2 = KampRekke[Nr].To_Baner;
+                }
+            }
+        }
 	}
 }

@@ -1166,13 +1166,17 @@ namespace SolvaNix
             button4.UseVisualStyleBackColor = true;
             button4.Click += new System.EventHandler(button4_Click);
 
+            button5.Location = new System.Drawing.Point(10, 40);
             button5.Name = "button5";
+            button5.Size = new System.Drawing.Size(110, 23);
             button5.TabIndex = 39;
             button5.Text = "button5";
             button5.UseVisualStyleBackColor = true;
             button5.Click += new System.EventHandler(button5_Click);
 
+            button6.Location = new System.Drawing.Point(140, 40);
             button6.Name = "button6";
+            button6.Size = new System.Drawing.Size(110, 23);
             button6.TabIndex = 40;
             button6.Text = "button6";
             button6.UseVisualStyleBackColor = true;
@@ -2765,12 +2769,16 @@ namespace SolvaNix
             groupBox105.Text = "groupBox105";
 
             label1.AutoSize = true;
+            label1.Location = new System.Drawing.Point(270, 40);
             label1.Name = "label1";
+            label1.Size = new System.Drawing.Size(100, 13);
             label1.TabIndex = 246;
             label1.Text = "label1";
 
             label2.AutoSize = true;
+            label2.Location = new System.Drawing.Point(400, 40);
             label2.Name = "label2";
+            label2.Size = new System.Drawing.Size(100, 13);
             label2.TabIndex = 247;
             label2.Text = "label2";
 
@@ -4701,8 +4709,10 @@ namespace SolvaNix
             tabControl1.Controls.Add(tabPage18);
             tabControl1.Controls.Add(tabPage19);
             tabControl1.Controls.Add(tabPage20);
+            tabControl1.Location = new System.Drawing.Point(0, 75);
             tabControl1.Name = "tabControl1";
             tabControl1.SelectedIndex = 0;
+            tabControl1.Size = new System.Drawing.Size(1260, 800);
             tabControl1.TabIndex = 510;
             tabControl1.SelectedIndexChanged += new System.EventHandler(tabControl1_SelectedIndexChanged);
 

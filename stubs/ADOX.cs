@@ -33,10 +33,11 @@ namespace ADOX
         /// <summary>Makes a new, empty database file; an existing file is an error, as in ADOX.</summary>
         public object Create(string ConnectString)
         {
-            if (System.IO.File.Exists(OleDbConnection.DataSourceOf(ConnectString)))
+            string file = OleDbConnection.DataSourceOf(ConnectString);
+            if (System.IO.File.Exists(file))
                 throw new InvalidOperationException("Database already exists.");
+            Mono.Data.Sqlite.SqliteConnection.CreateFile(file);
             connection = ConnectString;
-            Execute("VACUUM");
             return connection;
         }
 
@@ -111,11 +112,12 @@ namespace ADOX
         public int DefinedSize { get; set; }
         public ColumnAttributesEnum Attributes { get; set; }
 
+        /// <summary>A Yes/No column is False where no value is given, as in Jet.</summary>
         internal string Definition()
         {
             switch (Type)
             {
-                case DataTypeEnum.adBoolean: return "[" + Name + "] YESNO";
+                case DataTypeEnum.adBoolean: return "[" + Name + "] YESNO DEFAULT 0";
                 case DataTypeEnum.adInteger: return "[" + Name + "] INT";
                 default: return "[" + Name + "] VARCHAR(" + (DefinedSize > 0 ? DefinedSize : 255) + ")";
             }

@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using SolvaNix;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SolvaNix.Tests
+{
+    /// <summary>
+    /// Drives Form1 as a user would, from behind the licence check: the form is made as Program
+    /// makes it, its Load (languages and the licence check) is not run, and the test sets the
+    /// state that opening a tournament leaves.
+    /// </summary>
+    internal static class Screen
+    {
+        private const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        /// <summary>A fresh working folder holding the program's folder C:/SolvaNix as the build lays it out.</summary>
+        public static string NewFolder()
+        {
+            string built = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
+            string root = Path.Combine(built, "../../../../bin/Debug/net48");
+            string dir = Path.Combine(Path.GetTempPath(), "solvanix-" + Guid.NewGuid().ToString("N"));
+            string system = Path.Combine(dir, "C:/SolvaNix/SolvaNix_System");
+            Directory.CreateDirectory(system);
+            foreach (string f in Directory.GetFiles(Path.Combine(root, "C:/SolvaNix/SolvaNix_System")))
+                File.Copy(f, Path.Combine(system, Path.GetFileName(f)));
+            Environment.CurrentDirectory = dir;
+            return dir;
+        }
+
+        public static T Get<T>(object o, string name)
+        {
+            FieldInfo f = o.GetType().GetField(name, All);
+            if (f != null)
+                return (T)f.GetValue(o);
+            return (T)o.GetType().GetProperty(name, All).GetValue(o);
+        }
+
+        public static void Set(object o, string name, object value)
+        {
+            o.GetType().GetField(name, All).SetValue(o, value);
+        }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            MethodInfo m = o.GetType().GetMethods(All).First(x => x.Name == name && x.GetParameters().Length == args.Length);
+            try
+            {
+                return m.Invoke(o, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>Runs a handler as its control's event does.</summary>
+        public static void Click(Form1 form, string handler)
+        {
+            Call(form, handler, form, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Runs the action and answers each message box it opens; returns the texts shown.
+        /// </summary>
+        public static List<string> Answer(DialogResult answer, Action action)
+        {
+            var shown = new List<string>();
+            Type box = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm");
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType() == box).ToList())
+                {
+                    shown.Add((string)box.GetField("msgbox_text", All).GetValue(f));
+                    f.DialogResult = answer;
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return shown;
+        }
+    }
+}
