@@ -23,7 +23,7 @@ namespace SolvaNix.Tests
         /// <summary>A fresh working folder holding the program's folder C:/SolvaNix as the build lays it out.</summary>
         public static string NewFolder()
         {
-            string built = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
+            string built = AppDomain.CurrentDomain.BaseDirectory;
             string root = Path.Combine(built, "../../../../bin/Debug/net48");
             string dir = Path.Combine(Path.GetTempPath(), "solvanix-" + Guid.NewGuid().ToString("N"));
             string system = Path.Combine(dir, "C:/SolvaNix/SolvaNix_System");

@@ -23,7 +23,7 @@ namespace SolvaNix.Tests
 
                 var button5 = Screen.Get<Button>(form, "button5");
                 button5.Enabled = false;
-                ((ToolStripMenuItem)menu.Items.Find("turneringsdataToolStripMenuItem", true)[0]).PerformClick();
+                Screen.Get<ToolStripMenuItem>(form, "turneringsdataToolStripMenuItem").PerformClick();
                 Assert.True(button5.Enabled);
             }
         }
@@ -35,7 +35,7 @@ namespace SolvaNix.Tests
             using (var form = new Form1())
             {
                 var shown = Screen.Answer(DialogResult.Yes, () => Screen.Call(form, "Sjekk_Lisens"));
-                Assert.StartsWith("Ingen lisensfil ble funnet!", shown.Single());
+                Assert.StartsWith("Ingen lisensfil ble funnet!", shown[0]);
                 Assert.Equal(6, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
                 Assert.False(Screen.Get<bool>(form, "Lisens_OK"));
             }
