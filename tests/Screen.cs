@@ -67,20 +67,38 @@ namespace SolvaNix.Tests
         }
 
         /// <summary>
-        /// Runs the action and answers each message box it opens; returns the texts shown.
+        /// Runs the action and answers each message box it opens; each file dialog it opens gets
+        /// the next of the files, chosen with OK. Returns the texts of the message boxes.
         /// </summary>
-        public static List<string> Answer(DialogResult answer, Action action)
+        public static List<string> Answer(DialogResult answer, Action action, params string[] files)
         {
             var shown = new List<string>();
+            var chosen = new Queue<string>(files);
+            var seen = new Dictionary<Form, DateTime>();
             Type box = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm");
-            var timer = new Timer { Interval = 50 };
+            var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType() == box).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    shown.Add((string)box.GetField("msgbox_text", All).GetValue(f));
-                    f.DialogResult = answer;
-                    f.Close();
+                    FieldInfo owner = f.GetType().GetField("owner", All);
+                    if (f.GetType() == box)
+                    {
+                        shown.Add((string)box.GetField("msgbox_text", All).GetValue(f));
+                        f.DialogResult = answer;
+                        f.Close();
+                    }
+                    else if (owner != null && owner.GetValue(f) is FileDialog dialog)
+                    {
+                        // The dialog's file view fills itself in the background: give it time.
+                        if (!seen.ContainsKey(f))
+                            seen[f] = DateTime.Now;
+                        if (DateTime.Now - seen[f] < TimeSpan.FromMilliseconds(600))
+                            continue;
+                        typeof(FileDialog).GetField("disable_form_closed_event", All).SetValue(dialog, true);
+                        dialog.FileName = chosen.Dequeue();
+                        f.DialogResult = DialogResult.OK;
+                    }
                 }
             };
             timer.Start();
