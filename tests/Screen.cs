@@ -34,6 +34,30 @@ namespace SolvaNix.Tests
             return dir;
         }
 
+        /// <summary>
+        /// A tournament file with data (tests/data/Turnering.sql on a copy of the template), in
+        /// the working folder.
+        /// </summary>
+        public static string Tournament(string name = "Turnering.dr8")
+        {
+            string file = Path.Combine(Environment.CurrentDirectory, name);
+            File.Copy("C:/SolvaNix/SolvaNix_System/SolvaNix.dr8", file);
+            string sql = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data/Turnering.sql"));
+            using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                new Mono.Data.Sqlite.SqliteCommand(sql, c).ExecuteNonQuery();
+            }
+            return file;
+        }
+
+        /// <summary>Opens the file as "Åpne turnering" does, behind the licence check.</summary>
+        public static List<string> Open(Form1 form, string file)
+        {
+            Set(form, "Lisens_OK", true);
+            return Answer(DialogResult.OK, () => Call(form, "Open_Database"), file);
+        }
+
         public static T Get<T>(object o, string name)
         {
             FieldInfo f = o.GetType().GetField(name, All);
