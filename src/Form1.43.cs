@@ -581,6 +581,7 @@ namespace SolvaNix
                 // This replaces the global connection string, so all later database work uses the
                 // new tournament file.
                 Connectionstring = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + DBName + ";User Id=admin;Password=;";
+                ConnectionString = Connectionstring;
 
                 // int.Parse throws on an empty or non-numeric group or team count, and nothing has
                 // been written to the database at that point.

@@ -392,8 +392,8 @@ namespace SolvaNix
             }
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.InitialDirectory = "C:\\SolvaNix";
-            openFileDialog1.FileName = "*.bcd;*bc7";
-            openFileDialog1.Filter = "RService7/10|*.bcd,*.bc7";
+            openFileDialog1.FileName = "*.bcd;*.bc7";
+            openFileDialog1.Filter = "RService7/10|*.bcd;*.bc7";
             if (openFileDialog1.ShowDialog() != DialogResult.OK)
                 return;
             this.DBName = openFileDialog1.FileName;

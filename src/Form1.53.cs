@@ -315,8 +315,8 @@ namespace SolvaNix
             tabControl1.SelectedIndex = 5;
             groupBox20.Visible = false; groupBox43.Visible = true; groupBox43.Left = 300;
             openFileDialog1.InitialDirectory = "C:/SolvaNix";
-            openFileDialog1.FileName = "*.bcd;*bc8";
-            openFileDialog1.Filter = "SolvaNix|*.bcd,*.bc8";
+            openFileDialog1.FileName = "*.bcd;*.bc8";
+            openFileDialog1.Filter = "SolvaNix|*.bcd;*.bc8";
             // Help_TopicID is set again after the dialog, whether or not a file was chosen.
             if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
@@ -474,6 +474,9 @@ namespace SolvaNix
                 // Rows with Pulje 0 are skipped. Equals compares the boxed value with an Int32
                 // zero, so it matches only when the column is read back as Int32.
                 if (reader3["Pulje"].Equals(0)) { }
+                // The rows are ordered by Pulje, and the copy stops at the first row of a group
+                // after Puljer, so every team of groups 1 to Puljer is copied.
+                else if (int.Parse(reader3["Pulje"].ToString()) > Puljer) break;
                 else
                 {
                     OleDbCommand cmd7 = conn.CreateCommand();
@@ -492,9 +495,6 @@ namespace SolvaNix
                     cmd7.Parameters.AddWithValue("?", reader3["TB_S"]?.ToString());
                     cmd7.Parameters.AddWithValue("?", reader3["TB_T"]?.ToString());
                     cmd7.ExecuteNonQuery();
-                    // The rows are ordered by Pulje, and the loop breaks after the first row whose
-                    // Pulje equals Puljer. Later rows with the same Pulje value are not copied.
-                    if (reader3["Pulje"].Equals(Puljer)) break;
                 }
             }
             OleDbCommand cmd10 = conn2.CreateCommand();
@@ -533,6 +533,7 @@ namespace SolvaNix
             while (reader6.Read())
             {
                 if (reader6["Pulje"].Equals(0)) { }
+                else if (int.Parse(reader6["Pulje"].ToString()) > Puljer) break;
                 else
                 {
                     OleDbCommand cmd13 = conn.CreateCommand();
@@ -543,7 +544,6 @@ namespace SolvaNix
                     cmd13.Parameters.AddWithValue("?", " " + reader6["Lag"]?.ToString());
                     cmd13.Parameters.AddWithValue("?", reader6["Deltaker"]?.ToString());
                     cmd13.ExecuteNonQuery();
-                    if (reader6["Pulje"].Equals(Puljer)) break;
                 }
             }
             OleDbCommand cmd14 = conn2.CreateCommand();

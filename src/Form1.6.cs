@@ -198,6 +198,16 @@ namespace SolvaNix
                     {
                         ToTrePoeng = int.Parse(myOleDbDataReader8["ToTrePoeng"].ToString());
                     }
+                    // Points for a win in boccia and in the other sports (Konfigurasjon), as
+                    // Oppdater_Kampdata counts them. Empty fields keep the current values.
+                    if (string.IsNullOrEmpty(myOleDbDataReader8["ToTrePoeng_Boccia"].ToString()).Equals(false))
+                    {
+                        ToTre_Boccia = int.Parse(myOleDbDataReader8["ToTrePoeng_Boccia"].ToString());
+                    }
+                    if (string.IsNullOrEmpty(myOleDbDataReader8["ToTrePoeng_Curling"].ToString()).Equals(false))
+                    {
+                        ToTre_Curling = int.Parse(myOleDbDataReader8["ToTrePoeng_Curling"].ToString());
+                    }
 
                 }
             }

@@ -34,8 +34,8 @@ namespace SolvaNix
             {
                 string createQuery;
 
-                // The CLSID is cast to ADOX Catalog. Instances are made through Activator rather
-                // than with new, and the same pattern is used for Table at 37 and Column at 60.
+                // Instances of ADOX Catalog are made through Activator rather than with new, and
+                // the same pattern is used for Table and Column below.
                 Type catType=typeof(Catalog);
 
                 Catalog cat = (Catalog)Activator.CreateInstance(catType);

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -5,6 +6,43 @@ namespace SolvaNix.Tests
 {
     public class DatabaseTests
     {
+        /// <summary>The first value the query gives in the SQLite file.</summary>
+        private static object Value(string file, string sql)
+        {
+            using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                return new Mono.Data.Sqlite.SqliteCommand(sql, c).ExecuteScalar();
+            }
+        }
+
+        /// <summary>Ny turnering: the template is copied to the chosen file, button59 saves the data.</summary>
+        private static string NewTournament(Form1 form, string name)
+        {
+            string file = Path.Combine(Directory.GetCurrentDirectory(), name);
+            Screen.Answer(DialogResult.OK, () => Screen.Click(form, "nyTurneringToolStripMenuItem_Click"), file);
+            Screen.Get<TextBox>(form, "textBox46").Text = "Sommerturnering";
+            Screen.Get<TextBox>(form, "textBox45").Text = "01.06.2027";
+            Screen.Get<TextBox>(form, "textBox44").Text = "Bergen";
+            Screen.Get<TextBox>(form, "textBox39").Text = "4";
+            Screen.Get<TextBox>(form, "textBox38").Text = "16";
+            Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button59_Click"));
+            return file;
+        }
+
+        [Fact]
+        public void New_tournament_copies_the_template_and_saves_the_tournament_data_into_Versjon()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                string file = NewTournament(form, "Sommer.bcd");
+                Assert.Equal(99L, Value(file, "SELECT COUNT(*) FROM PuljeData"));
+                Assert.Equal(1L, Value(file, "SELECT COUNT(*) FROM Versjon"));
+                Assert.Equal("Sommerturnering|Bergen|01.06.2027|4|16", Value(file, "SELECT TurneringsNavn || '|' || TurneringSted || '|' || TurneringsDato || '|' || Puljer || '|' || Lag FROM Versjon"));
+            }
+        }
+
         [Fact]
         public void Open_tournament_loads_the_groups_and_their_data()
         {
@@ -15,6 +53,109 @@ namespace SolvaNix.Tests
                 Assert.Equal(1, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
                 Assert.Equal(2, Screen.Get<ComboBox>(form, "comboBox1").Items.Count);
                 Assert.Equal("BC1", Screen.Get<ComboBox>(form, "comboBox2").Text);
+            }
+        }
+
+        [Fact]
+        public void Save_tournament_as_copies_the_open_file()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                string file = Screen.Tournament();
+                Screen.Open(form, file);
+                string copy = Path.Combine(Directory.GetCurrentDirectory(), "Kopi.bcd");
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "lagreTurneringSomToolStripMenuItem_Click"), copy);
+                Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(copy));
+            }
+        }
+
+        [Fact]
+        public void New_database_after_a_new_tournament_makes_all_tables_with_its_Versjon_row_and_Oppdater_DB_adds_Test1()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                string tournament = NewTournament(form, "Sommer.bcd");
+                string file = Path.Combine(Directory.GetCurrentDirectory(), "Ny.bcd");
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "lageNyDatabaseToolStripMenuItem_Click"), file);
+                Assert.Equal(13, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
+                Screen.Get<TextBox>(form, "textBox69").Text = "Høstturnering";
+                Screen.Get<TextBox>(form, "textBox70").Text = "Klubben";
+                Screen.Get<TextBox>(form, "textBox42").Text = "Trondheim";
+                Screen.Click(form, "button61_Click_1");
+
+                string schema = "SELECT group_concat(c, ' ') FROM (SELECT m.name || '.' || p.name || ':' || p.type AS c FROM sqlite_master m, pragma_table_info(m.name) p ORDER BY m.name, p.name)";
+                Assert.Equal(Value("C:/SolvaNix/SolvaNix_System/SolvaNix.dr8", schema), Value(file, schema));
+                Assert.Equal("Høstturnering|Klubben|Trondheim|4", Value(file, "SELECT TurneringsNavn || '|' || OpprettetAv || '|' || TurneringSted || '|' || Puljer FROM Versjon"));
+
+                Screen.Click(form, "oppdaterDBToolStripMenuItem_Click");
+                Assert.Equal(0L, Value(tournament, "SELECT COUNT(BaneNr) FROM Test1"));
+            }
+        }
+
+        [Fact]
+        public void Basic_data_shows_the_tournament_and_button17_saves_it()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                string file = Screen.Tournament();
+                Screen.Open(form, file);
+                Screen.Click(form, "grunndataForTurneringToolStripMenuItem_Click");
+                Assert.Equal("Vinterturnering", Screen.Get<TextBox>(form, "textBox9").Text);
+                Assert.Equal("14.12.2026", Screen.Get<TextBox>(form, "textBox10").Text);
+                Assert.Equal("Oslo", Screen.Get<TextBox>(form, "textBox11").Text);
+                Assert.Equal("2", Screen.Get<TextBox>(form, "textBox12").Text);
+
+                Screen.Get<TextBox>(form, "textBox9").Text = "Juleturnering";
+                Screen.Get<TextBox>(form, "textBox12").Text = "3";
+                var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17_Click"));
+                Assert.Equal(new[] { "Nye turneringsdata ble lagret" }, shown);
+                Assert.Equal("Juleturnering|Oslo|14.12.2026|3", Value(file, "SELECT TurneringsNavn || '|' || TurneringSted || '|' || TurneringsDato || '|' || Puljer FROM Versjon"));
+            }
+        }
+
+        [Fact]
+        public void Configuration_saves_2_points_for_a_boccia_win_and_the_result_count_gives_them()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                string file = Screen.Tournament();
+                Screen.Open(form, file);
+                Screen.Click(form, "konfigurasjonToolStripMenuItem_Click");
+                Screen.Get<RadioButton>(form, "radioButton7").Checked = true;
+                Screen.Click(form, "button23_Click");
+                Assert.Equal("2|3", Value(file, "SELECT ToTrePoeng_Boccia || '|' || ToTrePoeng_Curling FROM Versjon"));
+
+                Screen.Click(form, "innleggingAvResultaterToolStripMenuItem_Click");
+                Screen.Get<ComboBox>(form, "comboBox1").SelectedIndex = 0;
+                Screen.Get<TextBox>(form, "textBox8").Text = "Lag A";
+                Screen.Get<TextBox>(form, "textBox7").Text = "Lag B";
+                Screen.Get<NumericUpDown>(form, "numericUpDown19").Value = 5;
+                Screen.Get<NumericUpDown>(form, "numericUpDown20").Value = 3;
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13_Click"));
+                Assert.Equal(2, Value(file, "SELECT Poeng FROM SerieTabell WHERE Pulje = 1 AND Lag = 'Lag A'"));
+            }
+        }
+
+        [Fact]
+        public void Import_from_another_tournament_copies_its_groups_teams_and_referees_in()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                string other = Screen.Tournament("Vinter.bcd");
+                string file = NewTournament(form, "Sommer.bcd");
+                var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "importerDataFraAnnenTurneringTurneringToolStripMenuItem_Click"), other);
+                Assert.Single(shown);
+                Assert.Equal("Vinterturnering|2", Value(file, "SELECT TurneringsNavn || '|' || Puljer FROM Versjon"));
+                Assert.Equal(2L, Value(file, "SELECT COUNT(*) FROM PuljeData"));
+                Assert.Equal(10L, Value(file, "SELECT COUNT(*) FROM SerieTabell"));
+                Assert.Equal(4L, Value(file, "SELECT COUNT(*) FROM Deltakere"));
+                Assert.Equal(2L, Value(file, "SELECT COUNT(*) FROM Dommere"));
+                Assert.Equal(2, Screen.Get<ComboBox>(form, "comboBox1").Items.Count);
             }
         }
     }
