@@ -652,6 +652,8 @@ namespace SolvaNix
             textBox575 = new System.Windows.Forms.TextBox();
             timer1 = new System.Windows.Forms.Timer(components);
             timer2 = new System.Windows.Forms.Timer(components);
+            groupBox12 = new System.Windows.Forms.GroupBox();
+            groupBox13 = new System.Windows.Forms.GroupBox();
             tabPage1 = new System.Windows.Forms.TabPage();
             tabPage2 = new System.Windows.Forms.TabPage();
             tabPage3 = new System.Windows.Forms.TabPage();
@@ -750,6 +752,8 @@ namespace SolvaNix
             panel294.SuspendLayout();
             tabControl1.SuspendLayout();
             tabControl2.SuspendLayout();
+            groupBox12.SuspendLayout();
+            groupBox13.SuspendLayout();
             tabPage1.SuspendLayout();
             tabPage2.SuspendLayout();
             tabPage3.SuspendLayout();
@@ -1558,7 +1562,7 @@ namespace SolvaNix
             button58.UseVisualStyleBackColor = true;
             button58.Click += new System.EventHandler(button58_Click);
 
-            button59.Location = new System.Drawing.Point(122, 20);
+            button59.Location = new System.Drawing.Point(6, 20);
             button59.Name = "button59";
             button59.Size = new System.Drawing.Size(110, 23);
             button59.TabIndex = 88;
@@ -1566,7 +1570,7 @@ namespace SolvaNix
             button59.UseVisualStyleBackColor = true;
             button59.Click += new System.EventHandler(button59_Click);
 
-            button60.Location = new System.Drawing.Point(6, 20);
+            button60.Location = new System.Drawing.Point(122, 20);
             button60.Name = "button60";
             button60.Size = new System.Drawing.Size(110, 23);
             button60.TabIndex = 89;
@@ -2137,28 +2141,28 @@ namespace SolvaNix
             checkBox2.CheckedChanged += new System.EventHandler(checkBox2_CheckedChanged);
 
             checkBox3.AutoSize = true;
-            checkBox3.Location = new System.Drawing.Point(122, 6);
+            checkBox3.Location = new System.Drawing.Point(6, 20);
             checkBox3.Name = "checkBox3";
             checkBox3.Size = new System.Drawing.Size(150, 17);
             checkBox3.TabIndex = 162;
             checkBox3.Text = "checkBox3";
 
             checkBox4.AutoSize = true;
-            checkBox4.Location = new System.Drawing.Point(278, 6);
+            checkBox4.Location = new System.Drawing.Point(162, 20);
             checkBox4.Name = "checkBox4";
             checkBox4.Size = new System.Drawing.Size(150, 17);
             checkBox4.TabIndex = 163;
             checkBox4.Text = "checkBox4";
 
             checkBox5.AutoSize = true;
-            checkBox5.Location = new System.Drawing.Point(434, 6);
+            checkBox5.Location = new System.Drawing.Point(6, 43);
             checkBox5.Name = "checkBox5";
             checkBox5.Size = new System.Drawing.Size(150, 17);
             checkBox5.TabIndex = 164;
             checkBox5.Text = "checkBox5";
 
             checkBox6.AutoSize = true;
-            checkBox6.Location = new System.Drawing.Point(590, 6);
+            checkBox6.Location = new System.Drawing.Point(162, 43);
             checkBox6.Name = "checkBox6";
             checkBox6.Size = new System.Drawing.Size(150, 17);
             checkBox6.TabIndex = 165;
@@ -2282,7 +2286,7 @@ namespace SolvaNix
             comboBox4.Size = new System.Drawing.Size(121, 21);
             comboBox4.TabIndex = 182;
 
-            comboBox8.Location = new System.Drawing.Point(746, 6);
+            comboBox8.Location = new System.Drawing.Point(122, 6);
             comboBox8.Name = "comboBox8";
             comboBox8.Size = new System.Drawing.Size(121, 21);
             comboBox8.TabIndex = 183;
@@ -2300,58 +2304,52 @@ namespace SolvaNix
             groupBox1.TabIndex = 185;
             groupBox1.Text = "groupBox1";
 
-            groupBox2.Controls.Add(radioButton21);
             groupBox2.Location = new System.Drawing.Point(612, 643);
             groupBox2.Name = "groupBox2";
-            groupBox2.Size = new System.Drawing.Size(440, 47);
+            groupBox2.Size = new System.Drawing.Size(440, 30);
             groupBox2.TabIndex = 186;
             groupBox2.Text = "groupBox2";
 
             groupBox3.Controls.Add(button17);
-            groupBox3.Controls.Add(button59);
-            groupBox3.Controls.Add(textBox46);
-            groupBox3.Location = new System.Drawing.Point(384, 280);
+            groupBox3.Location = new System.Drawing.Point(636, 261);
             groupBox3.Name = "groupBox3";
             groupBox3.Size = new System.Drawing.Size(440, 53);
             groupBox3.TabIndex = 187;
             groupBox3.Text = "groupBox3";
 
-            groupBox4.Location = new System.Drawing.Point(6, 339);
+            groupBox4.Location = new System.Drawing.Point(6, 320);
             groupBox4.Name = "groupBox4";
             groupBox4.Size = new System.Drawing.Size(440, 30);
             groupBox4.TabIndex = 188;
             groupBox4.Text = "groupBox4";
 
-            groupBox5.Controls.Add(radioButton22);
             groupBox5.Location = new System.Drawing.Point(6, 899);
             groupBox5.Name = "groupBox5";
-            groupBox5.Size = new System.Drawing.Size(440, 47);
+            groupBox5.Size = new System.Drawing.Size(440, 30);
             groupBox5.TabIndex = 189;
             groupBox5.Text = "groupBox5";
 
-            groupBox6.Controls.Add(radioButton25);
             groupBox6.Location = new System.Drawing.Point(452, 899);
             groupBox6.Name = "groupBox6";
-            groupBox6.Size = new System.Drawing.Size(440, 47);
+            groupBox6.Size = new System.Drawing.Size(440, 30);
             groupBox6.TabIndex = 190;
             groupBox6.Text = "groupBox6";
 
-            groupBox7.Controls.Add(radioButton27);
-            groupBox7.Location = new System.Drawing.Point(6, 952);
+            groupBox7.Location = new System.Drawing.Point(6, 935);
             groupBox7.Name = "groupBox7";
-            groupBox7.Size = new System.Drawing.Size(440, 47);
+            groupBox7.Size = new System.Drawing.Size(440, 30);
             groupBox7.TabIndex = 191;
             groupBox7.Text = "groupBox7";
 
             groupBox8.Controls.Add(radioButton48);
-            groupBox8.Location = new System.Drawing.Point(452, 952);
+            groupBox8.Location = new System.Drawing.Point(452, 935);
             groupBox8.Name = "groupBox8";
             groupBox8.Size = new System.Drawing.Size(440, 47);
             groupBox8.TabIndex = 192;
             groupBox8.Text = "groupBox8";
 
             groupBox9.Controls.Add(radioButton81);
-            groupBox9.Location = new System.Drawing.Point(6, 1005);
+            groupBox9.Location = new System.Drawing.Point(6, 988);
             groupBox9.Name = "groupBox9";
             groupBox9.Size = new System.Drawing.Size(440, 47);
             groupBox9.TabIndex = 193;
@@ -2363,55 +2361,58 @@ namespace SolvaNix
             groupBox10.Controls.Add(radioButton85);
             groupBox10.Controls.Add(radioButton86);
             groupBox10.Controls.Add(radioButton87);
-            groupBox10.Location = new System.Drawing.Point(452, 1005);
+            groupBox10.Location = new System.Drawing.Point(452, 988);
             groupBox10.Name = "groupBox10";
             groupBox10.Size = new System.Drawing.Size(440, 93);
             groupBox10.TabIndex = 194;
             groupBox10.Text = "groupBox10";
 
             groupBox11.Controls.Add(radioButton89);
-            groupBox11.Location = new System.Drawing.Point(6, 1104);
+            groupBox11.Location = new System.Drawing.Point(6, 1087);
             groupBox11.Name = "groupBox11";
             groupBox11.Size = new System.Drawing.Size(440, 47);
             groupBox11.TabIndex = 195;
             groupBox11.Text = "groupBox11";
 
-            groupBox14.Controls.Add(radioButton7);
-            groupBox14.Controls.Add(radioButton10);
+            groupBox14.Controls.Add(radioButton11);
             groupBox14.Controls.Add(radioButton12);
-            groupBox14.Controls.Add(radioButton14);
-            groupBox14.Controls.Add(radioButton16);
-            groupBox14.Location = new System.Drawing.Point(510, 134);
+            groupBox14.Location = new System.Drawing.Point(6, 222);
             groupBox14.Name = "groupBox14";
-            groupBox14.Size = new System.Drawing.Size(440, 93);
+            groupBox14.Size = new System.Drawing.Size(440, 47);
             groupBox14.TabIndex = 196;
             groupBox14.Text = "groupBox14";
 
-            groupBox15.Controls.Add(radioButton8);
-            groupBox15.Location = new System.Drawing.Point(6, 233);
+            groupBox15.Controls.Add(radioButton13);
+            groupBox15.Controls.Add(radioButton14);
+            groupBox15.Location = new System.Drawing.Point(452, 222);
             groupBox15.Name = "groupBox15";
             groupBox15.Size = new System.Drawing.Size(440, 47);
             groupBox15.TabIndex = 197;
             groupBox15.Text = "groupBox15";
 
-            groupBox16.Controls.Add(radioButton9);
-            groupBox16.Location = new System.Drawing.Point(452, 233);
+            groupBox16.Controls.Add(radioButton15);
+            groupBox16.Controls.Add(radioButton16);
+            groupBox16.Location = new System.Drawing.Point(6, 275);
             groupBox16.Name = "groupBox16";
             groupBox16.Size = new System.Drawing.Size(440, 47);
             groupBox16.TabIndex = 198;
             groupBox16.Text = "groupBox16";
 
-            groupBox17.Controls.Add(radioButton11);
-            groupBox17.Location = new System.Drawing.Point(6, 286);
+            groupBox17.Controls.Add(radioButton17);
+            groupBox17.Controls.Add(radioButton18);
+            groupBox17.Location = new System.Drawing.Point(452, 275);
             groupBox17.Name = "groupBox17";
             groupBox17.Size = new System.Drawing.Size(440, 47);
             groupBox17.TabIndex = 199;
             groupBox17.Text = "groupBox17";
 
-            groupBox18.Controls.Add(radioButton13);
-            groupBox18.Location = new System.Drawing.Point(452, 286);
+            groupBox18.Controls.Add(checkBox3);
+            groupBox18.Controls.Add(checkBox4);
+            groupBox18.Controls.Add(checkBox5);
+            groupBox18.Controls.Add(checkBox6);
+            groupBox18.Location = new System.Drawing.Point(6, 328);
             groupBox18.Name = "groupBox18";
-            groupBox18.Size = new System.Drawing.Size(440, 47);
+            groupBox18.Size = new System.Drawing.Size(440, 70);
             groupBox18.TabIndex = 200;
             groupBox18.Text = "groupBox18";
 
@@ -2421,7 +2422,7 @@ namespace SolvaNix
             groupBox19.Controls.Add(radioButton5);
             groupBox19.Controls.Add(radioButton6);
             groupBox19.Controls.Add(radioButton19);
-            groupBox19.Location = new System.Drawing.Point(452, 1104);
+            groupBox19.Location = new System.Drawing.Point(452, 1087);
             groupBox19.Name = "groupBox19";
             groupBox19.Size = new System.Drawing.Size(440, 93);
             groupBox19.TabIndex = 201;
@@ -2434,35 +2435,39 @@ namespace SolvaNix
             groupBox20.TabIndex = 202;
             groupBox20.Text = "groupBox20";
 
-            groupBox21.Controls.Add(radioButton20);
             groupBox21.Location = new System.Drawing.Point(704, 458);
             groupBox21.Name = "groupBox21";
-            groupBox21.Size = new System.Drawing.Size(440, 47);
+            groupBox21.Size = new System.Drawing.Size(440, 30);
             groupBox21.TabIndex = 203;
             groupBox21.Text = "groupBox21";
 
+            groupBox22.Controls.Add(radioButton20);
+            groupBox22.Controls.Add(radioButton21);
+            groupBox22.Controls.Add(radioButton22);
             groupBox22.Controls.Add(radioButton23);
-            groupBox22.Location = new System.Drawing.Point(6, 511);
+            groupBox22.Controls.Add(radioButton24);
+            groupBox22.Controls.Add(radioButton25);
+            groupBox22.Controls.Add(radioButton26);
+            groupBox22.Controls.Add(radioButton27);
+            groupBox22.Location = new System.Drawing.Point(6, 507);
             groupBox22.Name = "groupBox22";
-            groupBox22.Size = new System.Drawing.Size(440, 47);
+            groupBox22.Size = new System.Drawing.Size(440, 116);
             groupBox22.TabIndex = 204;
             groupBox22.Text = "groupBox22";
 
-            groupBox23.Controls.Add(radioButton24);
-            groupBox23.Location = new System.Drawing.Point(452, 511);
+            groupBox23.Location = new System.Drawing.Point(452, 507);
             groupBox23.Name = "groupBox23";
-            groupBox23.Size = new System.Drawing.Size(440, 47);
+            groupBox23.Size = new System.Drawing.Size(440, 30);
             groupBox23.TabIndex = 205;
             groupBox23.Text = "groupBox23";
 
-            groupBox24.Controls.Add(radioButton26);
-            groupBox24.Location = new System.Drawing.Point(6, 564);
+            groupBox24.Location = new System.Drawing.Point(6, 629);
             groupBox24.Name = "groupBox24";
-            groupBox24.Size = new System.Drawing.Size(440, 47);
+            groupBox24.Size = new System.Drawing.Size(440, 30);
             groupBox24.TabIndex = 206;
             groupBox24.Text = "groupBox24";
 
-            groupBox25.Location = new System.Drawing.Point(452, 564);
+            groupBox25.Location = new System.Drawing.Point(452, 629);
             groupBox25.Name = "groupBox25";
             groupBox25.Size = new System.Drawing.Size(440, 30);
             groupBox25.TabIndex = 207;
@@ -2497,7 +2502,7 @@ namespace SolvaNix
             groupBox30.Text = "groupBox30";
 
             groupBox31.Controls.Add(radioButton90);
-            groupBox31.Location = new System.Drawing.Point(6, 1203);
+            groupBox31.Location = new System.Drawing.Point(6, 1186);
             groupBox31.Name = "groupBox31";
             groupBox31.Size = new System.Drawing.Size(440, 47);
             groupBox31.TabIndex = 212;
@@ -2510,14 +2515,14 @@ namespace SolvaNix
             groupBox32.Controls.Add(listView22);
             groupBox32.Controls.Add(radioButton36);
             groupBox32.Controls.Add(radioButton37);
-            groupBox32.Location = new System.Drawing.Point(452, 1203);
+            groupBox32.Location = new System.Drawing.Point(452, 1186);
             groupBox32.Name = "groupBox32";
             groupBox32.Size = new System.Drawing.Size(600, 319);
             groupBox32.TabIndex = 213;
             groupBox32.Text = "groupBox32";
 
             groupBox33.Controls.Add(radioButton91);
-            groupBox33.Location = new System.Drawing.Point(6, 1528);
+            groupBox33.Location = new System.Drawing.Point(6, 1511);
             groupBox33.Name = "groupBox33";
             groupBox33.Size = new System.Drawing.Size(440, 47);
             groupBox33.TabIndex = 214;
@@ -2545,14 +2550,14 @@ namespace SolvaNix
             groupBox35.Text = "groupBox35";
 
             groupBox36.Controls.Add(radioButton92);
-            groupBox36.Location = new System.Drawing.Point(452, 1528);
+            groupBox36.Location = new System.Drawing.Point(452, 1511);
             groupBox36.Name = "groupBox36";
             groupBox36.Size = new System.Drawing.Size(440, 47);
             groupBox36.TabIndex = 217;
             groupBox36.Text = "groupBox36";
 
             groupBox37.Controls.Add(radioButton94);
-            groupBox37.Location = new System.Drawing.Point(6, 1581);
+            groupBox37.Location = new System.Drawing.Point(6, 1564);
             groupBox37.Name = "groupBox37";
             groupBox37.Size = new System.Drawing.Size(440, 47);
             groupBox37.TabIndex = 218;
@@ -2566,13 +2571,13 @@ namespace SolvaNix
             groupBox38.Controls.Add(radioButton100);
             groupBox38.Controls.Add(radioButton101);
             groupBox38.Controls.Add(radioButton102);
-            groupBox38.Location = new System.Drawing.Point(452, 1581);
+            groupBox38.Location = new System.Drawing.Point(452, 1564);
             groupBox38.Name = "groupBox38";
             groupBox38.Size = new System.Drawing.Size(440, 116);
             groupBox38.TabIndex = 219;
             groupBox38.Text = "groupBox38";
 
-            groupBox39.Location = new System.Drawing.Point(6, 1703);
+            groupBox39.Location = new System.Drawing.Point(6, 1686);
             groupBox39.Name = "groupBox39";
             groupBox39.Size = new System.Drawing.Size(440, 30);
             groupBox39.TabIndex = 220;
@@ -2605,26 +2610,41 @@ namespace SolvaNix
             groupBox42.TabIndex = 223;
             groupBox42.Text = "groupBox42";
 
-            groupBox43.Location = new System.Drawing.Point(6, 617);
+            groupBox43.Location = new System.Drawing.Point(6, 665);
             groupBox43.Name = "groupBox43";
             groupBox43.Size = new System.Drawing.Size(440, 30);
             groupBox43.TabIndex = 224;
             groupBox43.Text = "groupBox43";
 
-            groupBox44.Location = new System.Drawing.Point(452, 617);
+            groupBox44.Location = new System.Drawing.Point(452, 665);
             groupBox44.Name = "groupBox44";
             groupBox44.Size = new System.Drawing.Size(440, 30);
             groupBox44.TabIndex = 225;
             groupBox44.Text = "groupBox44";
 
+            groupBox45.Controls.Add(button59);
             groupBox45.Controls.Add(button60);
-            groupBox45.Location = new System.Drawing.Point(6, 742);
+            groupBox45.Controls.Add(label45);
+            groupBox45.Controls.Add(label59);
+            groupBox45.Controls.Add(label60);
+            groupBox45.Controls.Add(label61);
+            groupBox45.Controls.Add(label62);
+            groupBox45.Controls.Add(label63);
+            groupBox45.Controls.Add(label64);
+            groupBox45.Controls.Add(label65);
+            groupBox45.Controls.Add(textBox37);
+            groupBox45.Controls.Add(textBox38);
+            groupBox45.Controls.Add(textBox39);
+            groupBox45.Controls.Add(textBox44);
+            groupBox45.Controls.Add(textBox45);
+            groupBox45.Controls.Add(textBox46);
+            groupBox45.Location = new System.Drawing.Point(452, 320);
             groupBox45.Name = "groupBox45";
-            groupBox45.Size = new System.Drawing.Size(440, 53);
+            groupBox45.Size = new System.Drawing.Size(440, 143);
             groupBox45.TabIndex = 226;
             groupBox45.Text = "groupBox45";
 
-            groupBox46.Location = new System.Drawing.Point(452, 1703);
+            groupBox46.Location = new System.Drawing.Point(452, 1686);
             groupBox46.Name = "groupBox46";
             groupBox46.Size = new System.Drawing.Size(440, 30);
             groupBox46.TabIndex = 227;
@@ -2689,7 +2709,7 @@ namespace SolvaNix
             groupBox59.TabIndex = 233;
             groupBox59.Text = "groupBox59";
 
-            groupBox62.Location = new System.Drawing.Point(6, 1739);
+            groupBox62.Location = new System.Drawing.Point(6, 1722);
             groupBox62.Name = "groupBox62";
             groupBox62.Size = new System.Drawing.Size(440, 30);
             groupBox62.TabIndex = 234;
@@ -2732,7 +2752,7 @@ namespace SolvaNix
             groupBox67.TabIndex = 239;
             groupBox67.Text = "groupBox67";
 
-            groupBox72.Location = new System.Drawing.Point(452, 1739);
+            groupBox72.Location = new System.Drawing.Point(452, 1722);
             groupBox72.Name = "groupBox72";
             groupBox72.Size = new System.Drawing.Size(440, 30);
             groupBox72.TabIndex = 240;
@@ -2896,7 +2916,7 @@ namespace SolvaNix
             label21.Text = "label21";
 
             label22.AutoSize = true;
-            label22.Location = new System.Drawing.Point(873, 6);
+            label22.Location = new System.Drawing.Point(249, 6);
             label22.Name = "label22";
             label22.Size = new System.Drawing.Size(100, 13);
             label22.TabIndex = 264;
@@ -2910,84 +2930,84 @@ namespace SolvaNix
             label23.Text = "label23";
 
             label28.AutoSize = true;
-            label28.Location = new System.Drawing.Point(979, 6);
+            label28.Location = new System.Drawing.Point(355, 6);
             label28.Name = "label28";
             label28.Size = new System.Drawing.Size(100, 13);
             label28.TabIndex = 266;
             label28.Text = "label28";
 
             label33.AutoSize = true;
-            label33.Location = new System.Drawing.Point(1085, 6);
+            label33.Location = new System.Drawing.Point(461, 6);
             label33.Name = "label33";
             label33.Size = new System.Drawing.Size(100, 13);
             label33.TabIndex = 267;
             label33.Text = "label33";
 
             label34.AutoSize = true;
-            label34.Location = new System.Drawing.Point(6, 35);
+            label34.Location = new System.Drawing.Point(567, 6);
             label34.Name = "label34";
             label34.Size = new System.Drawing.Size(100, 13);
             label34.TabIndex = 268;
             label34.Text = "label34";
 
             label35.AutoSize = true;
-            label35.Location = new System.Drawing.Point(112, 35);
+            label35.Location = new System.Drawing.Point(673, 6);
             label35.Name = "label35";
             label35.Size = new System.Drawing.Size(100, 13);
             label35.TabIndex = 269;
             label35.Text = "label35";
 
             label36.AutoSize = true;
-            label36.Location = new System.Drawing.Point(218, 35);
+            label36.Location = new System.Drawing.Point(779, 6);
             label36.Name = "label36";
             label36.Size = new System.Drawing.Size(100, 13);
             label36.TabIndex = 270;
             label36.Text = "label36";
 
             label37.AutoSize = true;
-            label37.Location = new System.Drawing.Point(324, 35);
+            label37.Location = new System.Drawing.Point(885, 6);
             label37.Name = "label37";
             label37.Size = new System.Drawing.Size(100, 13);
             label37.TabIndex = 271;
             label37.Text = "label37";
 
             label38.AutoSize = true;
-            label38.Location = new System.Drawing.Point(430, 35);
+            label38.Location = new System.Drawing.Point(991, 6);
             label38.Name = "label38";
             label38.Size = new System.Drawing.Size(100, 13);
             label38.TabIndex = 272;
             label38.Text = "label38";
 
             label39.AutoSize = true;
-            label39.Location = new System.Drawing.Point(536, 35);
+            label39.Location = new System.Drawing.Point(1097, 6);
             label39.Name = "label39";
             label39.Size = new System.Drawing.Size(100, 13);
             label39.TabIndex = 273;
             label39.Text = "label39";
 
             label40.AutoSize = true;
-            label40.Location = new System.Drawing.Point(642, 35);
+            label40.Location = new System.Drawing.Point(6, 35);
             label40.Name = "label40";
             label40.Size = new System.Drawing.Size(100, 13);
             label40.TabIndex = 274;
             label40.Text = "label40";
 
             label41.AutoSize = true;
-            label41.Location = new System.Drawing.Point(748, 35);
+            label41.Location = new System.Drawing.Point(112, 35);
             label41.Name = "label41";
             label41.Size = new System.Drawing.Size(100, 13);
             label41.TabIndex = 275;
             label41.Text = "label41";
 
             label42.AutoSize = true;
-            label42.Location = new System.Drawing.Point(854, 35);
+            label42.Location = new System.Drawing.Point(218, 35);
             label42.Name = "label42";
             label42.Size = new System.Drawing.Size(100, 13);
             label42.TabIndex = 276;
             label42.Text = "label42";
 
             label43.AutoSize = true;
-            label43.Location = new System.Drawing.Point(960, 35);
+            label43.Location = new System.Drawing.Point(324, 35);
             label43.Name = "label43";
             label43.Size = new System.Drawing.Size(100, 13);
             label43.TabIndex = 277;
@@ -3001,28 +3021,28 @@ namespace SolvaNix
             label44.Text = "label44";
 
             label45.AutoSize = true;
-            label45.Location = new System.Drawing.Point(970, 6);
+            label45.Location = new System.Drawing.Point(238, 20);
             label45.Name = "label45";
             label45.Size = new System.Drawing.Size(100, 13);
             label45.TabIndex = 279;
             label45.Text = "label45";
 
             label46.AutoSize = true;
-            label46.Location = new System.Drawing.Point(1076, 6);
+            label46.Location = new System.Drawing.Point(970, 6);
             label46.Name = "label46";
             label46.Size = new System.Drawing.Size(100, 13);
             label46.TabIndex = 280;
             label46.Text = "label46";
 
             label47.AutoSize = true;
-            label47.Location = new System.Drawing.Point(6, 35);
+            label47.Location = new System.Drawing.Point(1076, 6);
             label47.Name = "label47";
             label47.Size = new System.Drawing.Size(100, 13);
             label47.TabIndex = 281;
             label47.Text = "label47";
 
             label48.AutoSize = true;
-            label48.Location = new System.Drawing.Point(112, 35);
+            label48.Location = new System.Drawing.Point(6, 35);
             label48.Name = "label48";
             label48.Size = new System.Drawing.Size(100, 13);
             label48.TabIndex = 282;
@@ -3050,49 +3070,49 @@ namespace SolvaNix
             label58.Text = "label58";
 
             label59.AutoSize = true;
-            label59.Location = new System.Drawing.Point(218, 35);
+            label59.Location = new System.Drawing.Point(6, 49);
             label59.Name = "label59";
             label59.Size = new System.Drawing.Size(100, 13);
             label59.TabIndex = 286;
             label59.Text = "label59";
 
             label60.AutoSize = true;
-            label60.Location = new System.Drawing.Point(324, 35);
+            label60.Location = new System.Drawing.Point(112, 49);
             label60.Name = "label60";
             label60.Size = new System.Drawing.Size(100, 13);
             label60.TabIndex = 287;
             label60.Text = "label60";
 
             label61.AutoSize = true;
-            label61.Location = new System.Drawing.Point(430, 35);
+            label61.Location = new System.Drawing.Point(218, 49);
             label61.Name = "label61";
             label61.Size = new System.Drawing.Size(100, 13);
             label61.TabIndex = 288;
             label61.Text = "label61";
 
             label62.AutoSize = true;
-            label62.Location = new System.Drawing.Point(536, 35);
+            label62.Location = new System.Drawing.Point(324, 49);
             label62.Name = "label62";
             label62.Size = new System.Drawing.Size(100, 13);
             label62.TabIndex = 289;
             label62.Text = "label62";
 
             label63.AutoSize = true;
-            label63.Location = new System.Drawing.Point(642, 35);
+            label63.Location = new System.Drawing.Point(6, 68);
             label63.Name = "label63";
             label63.Size = new System.Drawing.Size(100, 13);
             label63.TabIndex = 290;
             label63.Text = "label63";
 
             label64.AutoSize = true;
-            label64.Location = new System.Drawing.Point(748, 35);
+            label64.Location = new System.Drawing.Point(112, 68);
             label64.Name = "label64";
             label64.Size = new System.Drawing.Size(100, 13);
             label64.TabIndex = 291;
             label64.Text = "label64";
 
             label65.AutoSize = true;
-            label65.Location = new System.Drawing.Point(854, 35);
+            label65.Location = new System.Drawing.Point(218, 68);
             label65.Name = "label65";
             label65.Size = new System.Drawing.Size(100, 13);
             label65.TabIndex = 292;
@@ -3400,42 +3420,42 @@ namespace SolvaNix
             label145.Text = "label145";
 
             label298.AutoSize = true;
-            label298.Location = new System.Drawing.Point(1066, 35);
+            label298.Location = new System.Drawing.Point(430, 35);
             label298.Name = "label298";
             label298.Size = new System.Drawing.Size(100, 13);
             label298.TabIndex = 336;
             label298.Text = "label298";
 
             label301.AutoSize = true;
-            label301.Location = new System.Drawing.Point(6, 54);
+            label301.Location = new System.Drawing.Point(536, 35);
             label301.Name = "label301";
             label301.Size = new System.Drawing.Size(100, 13);
             label301.TabIndex = 337;
             label301.Text = "label301";
 
             label302.AutoSize = true;
-            label302.Location = new System.Drawing.Point(112, 54);
+            label302.Location = new System.Drawing.Point(642, 35);
             label302.Name = "label302";
             label302.Size = new System.Drawing.Size(100, 13);
             label302.TabIndex = 338;
             label302.Text = "label302";
 
             label303.AutoSize = true;
-            label303.Location = new System.Drawing.Point(218, 54);
+            label303.Location = new System.Drawing.Point(748, 35);
             label303.Name = "label303";
             label303.Size = new System.Drawing.Size(100, 13);
             label303.TabIndex = 339;
             label303.Text = "label303";
 
             label304.AutoSize = true;
-            label304.Location = new System.Drawing.Point(324, 54);
+            label304.Location = new System.Drawing.Point(854, 35);
             label304.Name = "label304";
             label304.Size = new System.Drawing.Size(100, 13);
             label304.TabIndex = 340;
             label304.Text = "label304";
 
             label305.AutoSize = true;
-            label305.Location = new System.Drawing.Point(430, 54);
+            label305.Location = new System.Drawing.Point(960, 35);
             label305.Name = "label305";
             label305.Size = new System.Drawing.Size(100, 13);
             label305.TabIndex = 341;
@@ -3488,7 +3508,7 @@ namespace SolvaNix
 
             listView4.FullRowSelect = true;
             listView4.HideSelection = false;
-            listView4.Location = new System.Drawing.Point(6, 54);
+            listView4.Location = new System.Drawing.Point(112, 35);
             listView4.Name = "listView4";
             listView4.Size = new System.Drawing.Size(560, 220);
             listView4.TabIndex = 348;
@@ -3781,6 +3801,7 @@ namespace SolvaNix
 
             numericUpDown9.Location = new System.Drawing.Point(1138, 365);
             numericUpDown9.Maximum = new decimal(new int[] { 2400, 0, 0, 0 });
+            numericUpDown9.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             numericUpDown9.Name = "numericUpDown9";
             numericUpDown9.Size = new System.Drawing.Size(70, 20);
             numericUpDown9.TabIndex = 381;
@@ -3837,15 +3858,14 @@ namespace SolvaNix
 
             panel1.Controls.Add(textBox1);
             panel1.Controls.Add(textBox2);
-            panel1.Location = new System.Drawing.Point(6, 1775);
+            panel1.Location = new System.Drawing.Point(6, 1758);
             panel1.Name = "panel1";
             panel1.Size = new System.Drawing.Size(440, 36);
             panel1.TabIndex = 390;
 
-            panel2.Controls.Add(radioButton15);
-            panel2.Location = new System.Drawing.Point(6, 339);
+            panel2.Location = new System.Drawing.Point(452, 328);
             panel2.Name = "panel2";
-            panel2.Size = new System.Drawing.Size(440, 33);
+            panel2.Size = new System.Drawing.Size(440, 16);
             panel2.TabIndex = 391;
 
             panel3.Location = new System.Drawing.Point(6, 560);
@@ -3868,93 +3888,91 @@ namespace SolvaNix
             panel9.Size = new System.Drawing.Size(440, 16);
             panel9.TabIndex = 395;
 
-            panel10.Controls.Add(radioButton17);
-            panel10.Location = new System.Drawing.Point(452, 339);
+            panel10.Location = new System.Drawing.Point(6, 404);
             panel10.Name = "panel10";
-            panel10.Size = new System.Drawing.Size(440, 33);
+            panel10.Size = new System.Drawing.Size(440, 16);
             panel10.TabIndex = 396;
 
-            panel291.Controls.Add(radioButton18);
-            panel291.Location = new System.Drawing.Point(6, 378);
+            panel291.Location = new System.Drawing.Point(452, 404);
             panel291.Name = "panel291";
-            panel291.Size = new System.Drawing.Size(440, 33);
+            panel291.Size = new System.Drawing.Size(440, 16);
             panel291.TabIndex = 397;
 
-            panel292.Location = new System.Drawing.Point(452, 378);
+            panel292.Location = new System.Drawing.Point(6, 426);
             panel292.Name = "panel292";
             panel292.Size = new System.Drawing.Size(440, 16);
             panel292.TabIndex = 398;
 
-            panel293.Location = new System.Drawing.Point(6, 417);
+            panel293.Location = new System.Drawing.Point(452, 426);
             panel293.Name = "panel293";
             panel293.Size = new System.Drawing.Size(440, 16);
             panel293.TabIndex = 399;
 
-            panel294.Location = new System.Drawing.Point(452, 417);
+            panel294.Location = new System.Drawing.Point(6, 448);
             panel294.Name = "panel294";
             panel294.Size = new System.Drawing.Size(440, 16);
             panel294.TabIndex = 400;
 
-            pictureBox1.Location = new System.Drawing.Point(536, 54);
+            pictureBox1.Location = new System.Drawing.Point(1066, 35);
             pictureBox1.Name = "pictureBox1";
             pictureBox1.Size = new System.Drawing.Size(48, 48);
             pictureBox1.TabIndex = 401;
             pictureBox1.Click += new System.EventHandler(pictureBox1_Click);
 
-            pictureBox2.Location = new System.Drawing.Point(590, 54);
+            pictureBox2.Location = new System.Drawing.Point(1120, 35);
             pictureBox2.Name = "pictureBox2";
             pictureBox2.Size = new System.Drawing.Size(48, 48);
             pictureBox2.TabIndex = 402;
 
-            pictureBox3.Location = new System.Drawing.Point(644, 54);
+            pictureBox3.Location = new System.Drawing.Point(1174, 35);
             pictureBox3.Name = "pictureBox3";
             pictureBox3.Size = new System.Drawing.Size(48, 48);
             pictureBox3.TabIndex = 403;
             pictureBox3.Click += new System.EventHandler(pictureBox3_Click);
 
-            pictureBox4.Location = new System.Drawing.Point(698, 54);
+            pictureBox4.Location = new System.Drawing.Point(6, 89);
             pictureBox4.Name = "pictureBox4";
             pictureBox4.Size = new System.Drawing.Size(48, 48);
             pictureBox4.TabIndex = 404;
             pictureBox4.Click += new System.EventHandler(pictureBox4_Click);
 
-            pictureBox5.Location = new System.Drawing.Point(752, 54);
+            pictureBox5.Location = new System.Drawing.Point(60, 89);
             pictureBox5.Name = "pictureBox5";
             pictureBox5.Size = new System.Drawing.Size(48, 48);
             pictureBox5.TabIndex = 405;
             pictureBox5.Click += new System.EventHandler(pictureBox5_Click);
 
-            pictureBox6.Location = new System.Drawing.Point(806, 54);
+            pictureBox6.Location = new System.Drawing.Point(114, 89);
             pictureBox6.Name = "pictureBox6";
             pictureBox6.Size = new System.Drawing.Size(48, 48);
             pictureBox6.TabIndex = 406;
             pictureBox6.Click += new System.EventHandler(pictureBox6_Click);
 
-            pictureBox7.Location = new System.Drawing.Point(860, 54);
+            pictureBox7.Location = new System.Drawing.Point(168, 89);
             pictureBox7.Name = "pictureBox7";
             pictureBox7.Size = new System.Drawing.Size(48, 48);
             pictureBox7.TabIndex = 407;
             pictureBox7.Click += new System.EventHandler(pictureBox7_Click);
 
-            pictureBox8.Location = new System.Drawing.Point(914, 54);
+            pictureBox8.Location = new System.Drawing.Point(222, 89);
             pictureBox8.Name = "pictureBox8";
             pictureBox8.Size = new System.Drawing.Size(48, 48);
             pictureBox8.TabIndex = 408;
             pictureBox8.Click += new System.EventHandler(pictureBox8_Click);
 
-            pictureBox9.Location = new System.Drawing.Point(968, 54);
+            pictureBox9.Location = new System.Drawing.Point(276, 89);
             pictureBox9.Name = "pictureBox9";
             pictureBox9.Size = new System.Drawing.Size(48, 48);
             pictureBox9.TabIndex = 409;
             pictureBox9.Click += new System.EventHandler(pictureBox9_Click);
 
-            pictureBox10.Location = new System.Drawing.Point(1022, 54);
+            pictureBox10.Location = new System.Drawing.Point(330, 89);
             pictureBox10.Name = "pictureBox10";
             pictureBox10.Size = new System.Drawing.Size(48, 48);
             pictureBox10.TabIndex = 410;
             pictureBox10.Click += new System.EventHandler(pictureBox10_Click);
 
-            pictureBox11.Location = new System.Drawing.Point(1076, 54);
+            pictureBox11.Location = new System.Drawing.Point(384, 89);
             pictureBox11.Name = "pictureBox11";
             pictureBox11.Size = new System.Drawing.Size(48, 48);
             pictureBox11.TabIndex = 411;
@@ -4020,7 +4038,7 @@ namespace SolvaNix
             radioButton7.Text = "radioButton7";
 
             radioButton8.AutoSize = true;
-            radioButton8.Location = new System.Drawing.Point(6, 20);
+            radioButton8.Location = new System.Drawing.Point(162, 20);
             radioButton8.Name = "radioButton8";
             radioButton8.Size = new System.Drawing.Size(150, 17);
             radioButton8.TabIndex = 421;
@@ -4048,7 +4066,7 @@ namespace SolvaNix
             radioButton11.Text = "radioButton11";
 
             radioButton12.AutoSize = true;
-            radioButton12.Location = new System.Drawing.Point(6, 43);
+            radioButton12.Location = new System.Drawing.Point(162, 20);
             radioButton12.Name = "radioButton12";
             radioButton12.Size = new System.Drawing.Size(150, 17);
             radioButton12.TabIndex = 425;
@@ -4062,35 +4080,35 @@ namespace SolvaNix
             radioButton13.Text = "radioButton13";
 
             radioButton14.AutoSize = true;
-            radioButton14.Location = new System.Drawing.Point(162, 43);
+            radioButton14.Location = new System.Drawing.Point(162, 20);
             radioButton14.Name = "radioButton14";
             radioButton14.Size = new System.Drawing.Size(150, 17);
             radioButton14.TabIndex = 427;
             radioButton14.Text = "radioButton14";
 
             radioButton15.AutoSize = true;
-            radioButton15.Location = new System.Drawing.Point(6, 6);
+            radioButton15.Location = new System.Drawing.Point(6, 20);
             radioButton15.Name = "radioButton15";
             radioButton15.Size = new System.Drawing.Size(150, 17);
             radioButton15.TabIndex = 428;
             radioButton15.Text = "radioButton15";
 
             radioButton16.AutoSize = true;
-            radioButton16.Location = new System.Drawing.Point(6, 66);
+            radioButton16.Location = new System.Drawing.Point(162, 20);
             radioButton16.Name = "radioButton16";
             radioButton16.Size = new System.Drawing.Size(150, 17);
             radioButton16.TabIndex = 429;
             radioButton16.Text = "radioButton16";
 
             radioButton17.AutoSize = true;
-            radioButton17.Location = new System.Drawing.Point(6, 6);
+            radioButton17.Location = new System.Drawing.Point(6, 20);
             radioButton17.Name = "radioButton17";
             radioButton17.Size = new System.Drawing.Size(150, 17);
             radioButton17.TabIndex = 430;
             radioButton17.Text = "radioButton17";
 
             radioButton18.AutoSize = true;
-            radioButton18.Location = new System.Drawing.Point(6, 6);
+            radioButton18.Location = new System.Drawing.Point(162, 20);
             radioButton18.Name = "radioButton18";
             radioButton18.Size = new System.Drawing.Size(150, 17);
             radioButton18.TabIndex = 431;
@@ -4113,7 +4131,7 @@ namespace SolvaNix
             radioButton20.CheckedChanged += new System.EventHandler(radioButton20_CheckedChanged);
 
             radioButton21.AutoSize = true;
-            radioButton21.Location = new System.Drawing.Point(6, 20);
+            radioButton21.Location = new System.Drawing.Point(162, 20);
             radioButton21.Name = "radioButton21";
             radioButton21.Size = new System.Drawing.Size(150, 17);
             radioButton21.TabIndex = 434;
@@ -4121,7 +4139,7 @@ namespace SolvaNix
             radioButton21.CheckedChanged += new System.EventHandler(radioButton21_CheckedChanged);
 
             radioButton22.AutoSize = true;
-            radioButton22.Location = new System.Drawing.Point(6, 20);
+            radioButton22.Location = new System.Drawing.Point(6, 43);
             radioButton22.Name = "radioButton22";
             radioButton22.Size = new System.Drawing.Size(150, 17);
             radioButton22.TabIndex = 435;
@@ -4129,7 +4147,7 @@ namespace SolvaNix
             radioButton22.CheckedChanged += new System.EventHandler(radioButton22_CheckedChanged);
 
             radioButton23.AutoSize = true;
-            radioButton23.Location = new System.Drawing.Point(6, 20);
+            radioButton23.Location = new System.Drawing.Point(162, 43);
             radioButton23.Name = "radioButton23";
             radioButton23.Size = new System.Drawing.Size(150, 17);
             radioButton23.TabIndex = 436;
@@ -4137,7 +4155,7 @@ namespace SolvaNix
             radioButton23.CheckedChanged += new System.EventHandler(radioButton23_CheckedChanged);
 
             radioButton24.AutoSize = true;
-            radioButton24.Location = new System.Drawing.Point(6, 20);
+            radioButton24.Location = new System.Drawing.Point(6, 66);
             radioButton24.Name = "radioButton24";
             radioButton24.Size = new System.Drawing.Size(150, 17);
             radioButton24.TabIndex = 437;
@@ -4145,7 +4163,7 @@ namespace SolvaNix
             radioButton24.CheckedChanged += new System.EventHandler(radioButton24_CheckedChanged);
 
             radioButton25.AutoSize = true;
-            radioButton25.Location = new System.Drawing.Point(6, 20);
+            radioButton25.Location = new System.Drawing.Point(162, 66);
             radioButton25.Name = "radioButton25";
             radioButton25.Size = new System.Drawing.Size(150, 17);
             radioButton25.TabIndex = 438;
@@ -4153,7 +4171,7 @@ namespace SolvaNix
             radioButton25.CheckedChanged += new System.EventHandler(radioButton25_CheckedChanged);
 
             radioButton26.AutoSize = true;
-            radioButton26.Location = new System.Drawing.Point(6, 20);
+            radioButton26.Location = new System.Drawing.Point(6, 89);
             radioButton26.Name = "radioButton26";
             radioButton26.Size = new System.Drawing.Size(150, 17);
             radioButton26.TabIndex = 439;
@@ -4161,7 +4179,7 @@ namespace SolvaNix
             radioButton26.CheckedChanged += new System.EventHandler(radioButton26_CheckedChanged);
 
             radioButton27.AutoSize = true;
-            radioButton27.Location = new System.Drawing.Point(6, 20);
+            radioButton27.Location = new System.Drawing.Point(162, 89);
             radioButton27.Name = "radioButton27";
             radioButton27.Size = new System.Drawing.Size(150, 17);
             radioButton27.TabIndex = 440;
@@ -4754,43 +4772,43 @@ namespace SolvaNix
             textBox8.Size = new System.Drawing.Size(120, 20);
             textBox8.TabIndex = 516;
 
-            textBox9.Location = new System.Drawing.Point(572, 54);
+            textBox9.Location = new System.Drawing.Point(678, 35);
             textBox9.Name = "textBox9";
             textBox9.Size = new System.Drawing.Size(120, 20);
             textBox9.TabIndex = 517;
 
-            textBox10.Location = new System.Drawing.Point(698, 54);
+            textBox10.Location = new System.Drawing.Point(804, 35);
             textBox10.Name = "textBox10";
             textBox10.Size = new System.Drawing.Size(120, 20);
             textBox10.TabIndex = 518;
 
-            textBox11.Location = new System.Drawing.Point(824, 54);
+            textBox11.Location = new System.Drawing.Point(930, 35);
             textBox11.Name = "textBox11";
             textBox11.Size = new System.Drawing.Size(120, 20);
             textBox11.TabIndex = 519;
 
-            textBox12.Location = new System.Drawing.Point(950, 54);
+            textBox12.Location = new System.Drawing.Point(1056, 35);
             textBox12.Name = "textBox12";
             textBox12.Size = new System.Drawing.Size(120, 20);
             textBox12.TabIndex = 520;
             textBox12.Leave += new System.EventHandler(textBox12_Leave);
 
-            textBox13.Location = new System.Drawing.Point(1076, 54);
+            textBox13.Location = new System.Drawing.Point(6, 261);
             textBox13.Name = "textBox13";
             textBox13.Size = new System.Drawing.Size(120, 20);
             textBox13.TabIndex = 521;
 
-            textBox14.Location = new System.Drawing.Point(6, 280);
+            textBox14.Location = new System.Drawing.Point(132, 261);
             textBox14.Name = "textBox14";
             textBox14.Size = new System.Drawing.Size(120, 20);
             textBox14.TabIndex = 522;
 
-            textBox15.Location = new System.Drawing.Point(410, 591);
+            textBox15.Location = new System.Drawing.Point(258, 261);
             textBox15.Name = "textBox15";
             textBox15.Size = new System.Drawing.Size(120, 20);
             textBox15.TabIndex = 523;
 
-            textBox16.Location = new System.Drawing.Point(536, 591);
+            textBox16.Location = new System.Drawing.Point(384, 261);
             textBox16.Name = "textBox16";
             textBox16.Size = new System.Drawing.Size(120, 20);
             textBox16.TabIndex = 524;
@@ -4810,7 +4828,7 @@ namespace SolvaNix
             textBox19.Size = new System.Drawing.Size(120, 20);
             textBox19.TabIndex = 527;
 
-            textBox20.Location = new System.Drawing.Point(662, 591);
+            textBox20.Location = new System.Drawing.Point(410, 591);
             textBox20.Name = "textBox20";
             textBox20.Size = new System.Drawing.Size(120, 20);
             textBox20.TabIndex = 528;
@@ -4864,7 +4882,7 @@ namespace SolvaNix
             textBox30.Leave += new System.EventHandler(textBox30_Leave);
             textBox30.TextChanged += new System.EventHandler(textBox30_TextChanged);
 
-            textBox31.Location = new System.Drawing.Point(788, 591);
+            textBox31.Location = new System.Drawing.Point(536, 591);
             textBox31.Name = "textBox31";
             textBox31.Size = new System.Drawing.Size(120, 20);
             textBox31.TabIndex = 538;
@@ -4900,17 +4918,17 @@ namespace SolvaNix
             textBox36.TabIndex = 543;
             textBox36.Leave += new System.EventHandler(textBox36_Leave_1);
 
-            textBox37.Location = new System.Drawing.Point(132, 280);
+            textBox37.Location = new System.Drawing.Point(6, 87);
             textBox37.Name = "textBox37";
             textBox37.Size = new System.Drawing.Size(120, 20);
             textBox37.TabIndex = 544;
 
-            textBox38.Location = new System.Drawing.Point(572, 516);
+            textBox38.Location = new System.Drawing.Point(132, 87);
             textBox38.Name = "textBox38";
             textBox38.Size = new System.Drawing.Size(120, 20);
             textBox38.TabIndex = 545;
 
-            textBox39.Location = new System.Drawing.Point(698, 516);
+            textBox39.Location = new System.Drawing.Point(258, 87);
             textBox39.Name = "textBox39";
             textBox39.Size = new System.Drawing.Size(120, 20);
             textBox39.TabIndex = 546;
@@ -4930,22 +4948,22 @@ namespace SolvaNix
             textBox42.Size = new System.Drawing.Size(120, 20);
             textBox42.TabIndex = 549;
 
-            textBox43.Location = new System.Drawing.Point(914, 591);
+            textBox43.Location = new System.Drawing.Point(662, 591);
             textBox43.Name = "textBox43";
             textBox43.Size = new System.Drawing.Size(120, 20);
             textBox43.TabIndex = 550;
 
-            textBox44.Location = new System.Drawing.Point(824, 516);
+            textBox44.Location = new System.Drawing.Point(6, 113);
             textBox44.Name = "textBox44";
             textBox44.Size = new System.Drawing.Size(120, 20);
             textBox44.TabIndex = 551;
 
-            textBox45.Location = new System.Drawing.Point(950, 516);
+            textBox45.Location = new System.Drawing.Point(132, 113);
             textBox45.Name = "textBox45";
             textBox45.Size = new System.Drawing.Size(120, 20);
             textBox45.TabIndex = 552;
 
-            textBox46.Location = new System.Drawing.Point(238, 20);
+            textBox46.Location = new System.Drawing.Point(258, 113);
             textBox46.Name = "textBox46";
             textBox46.Size = new System.Drawing.Size(120, 20);
             textBox46.TabIndex = 553;
@@ -4995,7 +5013,7 @@ namespace SolvaNix
             textBox65.Size = new System.Drawing.Size(120, 20);
             textBox65.TabIndex = 562;
 
-            textBox66.Location = new System.Drawing.Point(258, 280);
+            textBox66.Location = new System.Drawing.Point(510, 261);
             textBox66.Name = "textBox66";
             textBox66.Size = new System.Drawing.Size(120, 20);
             textBox66.TabIndex = 563;
@@ -5120,107 +5138,107 @@ namespace SolvaNix
             textBox97.Size = new System.Drawing.Size(120, 20);
             textBox97.TabIndex = 587;
 
-            textBox98.Location = new System.Drawing.Point(1040, 591);
+            textBox98.Location = new System.Drawing.Point(788, 591);
             textBox98.Name = "textBox98";
             textBox98.Size = new System.Drawing.Size(120, 20);
             textBox98.TabIndex = 588;
 
-            textBox99.Location = new System.Drawing.Point(6, 617);
+            textBox99.Location = new System.Drawing.Point(914, 591);
             textBox99.Name = "textBox99";
             textBox99.Size = new System.Drawing.Size(120, 20);
             textBox99.TabIndex = 589;
 
-            textBox100.Location = new System.Drawing.Point(132, 617);
+            textBox100.Location = new System.Drawing.Point(1040, 591);
             textBox100.Name = "textBox100";
             textBox100.Size = new System.Drawing.Size(120, 20);
             textBox100.TabIndex = 590;
 
-            textBox101.Location = new System.Drawing.Point(258, 617);
+            textBox101.Location = new System.Drawing.Point(6, 617);
             textBox101.Name = "textBox101";
             textBox101.Size = new System.Drawing.Size(120, 20);
             textBox101.TabIndex = 591;
 
-            textBox102.Location = new System.Drawing.Point(384, 617);
+            textBox102.Location = new System.Drawing.Point(132, 617);
             textBox102.Name = "textBox102";
             textBox102.Size = new System.Drawing.Size(120, 20);
             textBox102.TabIndex = 592;
 
-            textBox103.Location = new System.Drawing.Point(510, 617);
+            textBox103.Location = new System.Drawing.Point(258, 617);
             textBox103.Name = "textBox103";
             textBox103.Size = new System.Drawing.Size(120, 20);
             textBox103.TabIndex = 593;
 
-            textBox104.Location = new System.Drawing.Point(636, 617);
+            textBox104.Location = new System.Drawing.Point(384, 617);
             textBox104.Name = "textBox104";
             textBox104.Size = new System.Drawing.Size(120, 20);
             textBox104.TabIndex = 594;
 
-            textBox105.Location = new System.Drawing.Point(762, 617);
+            textBox105.Location = new System.Drawing.Point(510, 617);
             textBox105.Name = "textBox105";
             textBox105.Size = new System.Drawing.Size(120, 20);
             textBox105.TabIndex = 595;
 
-            textBox561.Location = new System.Drawing.Point(6, 108);
+            textBox561.Location = new System.Drawing.Point(438, 89);
             textBox561.Name = "textBox561";
             textBox561.Size = new System.Drawing.Size(120, 20);
             textBox561.TabIndex = 596;
 
-            textBox562.Location = new System.Drawing.Point(132, 108);
+            textBox562.Location = new System.Drawing.Point(564, 89);
             textBox562.Name = "textBox562";
             textBox562.Size = new System.Drawing.Size(120, 20);
             textBox562.TabIndex = 597;
 
-            textBox563.Location = new System.Drawing.Point(258, 108);
+            textBox563.Location = new System.Drawing.Point(690, 89);
             textBox563.Name = "textBox563";
             textBox563.Size = new System.Drawing.Size(120, 20);
             textBox563.TabIndex = 598;
 
-            textBox564.Location = new System.Drawing.Point(384, 108);
+            textBox564.Location = new System.Drawing.Point(816, 89);
             textBox564.Name = "textBox564";
             textBox564.Size = new System.Drawing.Size(120, 20);
             textBox564.TabIndex = 599;
 
-            textBox565.Location = new System.Drawing.Point(510, 108);
+            textBox565.Location = new System.Drawing.Point(942, 89);
             textBox565.Name = "textBox565";
             textBox565.Size = new System.Drawing.Size(120, 20);
             textBox565.TabIndex = 600;
 
-            textBox566.Location = new System.Drawing.Point(636, 108);
+            textBox566.Location = new System.Drawing.Point(1068, 89);
             textBox566.Name = "textBox566";
             textBox566.Size = new System.Drawing.Size(120, 20);
             textBox566.TabIndex = 601;
 
-            textBox567.Location = new System.Drawing.Point(762, 108);
+            textBox567.Location = new System.Drawing.Point(6, 143);
             textBox567.Name = "textBox567";
             textBox567.Size = new System.Drawing.Size(120, 20);
             textBox567.TabIndex = 602;
 
-            textBox568.Location = new System.Drawing.Point(888, 108);
+            textBox568.Location = new System.Drawing.Point(132, 143);
             textBox568.Name = "textBox568";
             textBox568.Size = new System.Drawing.Size(120, 20);
             textBox568.TabIndex = 603;
 
-            textBox569.Location = new System.Drawing.Point(1014, 108);
+            textBox569.Location = new System.Drawing.Point(258, 143);
             textBox569.Name = "textBox569";
             textBox569.Size = new System.Drawing.Size(120, 20);
             textBox569.TabIndex = 604;
 
-            textBox570.Location = new System.Drawing.Point(6, 134);
+            textBox570.Location = new System.Drawing.Point(384, 143);
             textBox570.Name = "textBox570";
             textBox570.Size = new System.Drawing.Size(120, 20);
             textBox570.TabIndex = 605;
 
-            textBox571.Location = new System.Drawing.Point(132, 134);
+            textBox571.Location = new System.Drawing.Point(510, 143);
             textBox571.Name = "textBox571";
             textBox571.Size = new System.Drawing.Size(120, 20);
             textBox571.TabIndex = 606;
 
-            textBox572.Location = new System.Drawing.Point(258, 134);
+            textBox572.Location = new System.Drawing.Point(636, 143);
             textBox572.Name = "textBox572";
             textBox572.Size = new System.Drawing.Size(120, 20);
             textBox572.TabIndex = 607;
 
-            textBox575.Location = new System.Drawing.Point(384, 134);
+            textBox575.Location = new System.Drawing.Point(762, 143);
             textBox575.Name = "textBox575";
             textBox575.Size = new System.Drawing.Size(120, 20);
             textBox575.TabIndex = 608;
@@ -5228,6 +5246,22 @@ namespace SolvaNix
             timer1.Tick += new System.EventHandler(timer1_Tick);
 
             timer2.Tick += new System.EventHandler(timer2_Tick);
+
+            groupBox12.Controls.Add(radioButton7);
+            groupBox12.Controls.Add(radioButton8);
+            groupBox12.Location = new System.Drawing.Point(6, 169);
+            groupBox12.Name = "groupBox12";
+            groupBox12.Size = new System.Drawing.Size(440, 47);
+            groupBox12.TabIndex = 611;
+            groupBox12.Text = "Boccia";
+
+            groupBox13.Controls.Add(radioButton9);
+            groupBox13.Controls.Add(radioButton10);
+            groupBox13.Location = new System.Drawing.Point(452, 169);
+            groupBox13.Name = "groupBox13";
+            groupBox13.Size = new System.Drawing.Size(440, 47);
+            groupBox13.TabIndex = 612;
+            groupBox13.Text = "Curling";
 
             tabPage1.Controls.Add(Button34);
             tabPage1.Controls.Add(Button35);
@@ -5249,19 +5283,14 @@ namespace SolvaNix
             tabPage1.Controls.Add(button130);
             tabPage1.Controls.Add(button131);
             tabPage1.Controls.Add(button133);
-            tabPage1.Controls.Add(groupBox45);
             tabPage1.Controls.Add(listView10);
             tabPage1.Controls.Add(listView11);
             tabPage1.Controls.Add(listView12);
             tabPage1.Controls.Add(listView13);
             tabPage1.Controls.Add(listView14);
-            tabPage1.Controls.Add(textBox38);
-            tabPage1.Controls.Add(textBox39);
-            tabPage1.Controls.Add(textBox44);
-            tabPage1.Controls.Add(textBox45);
             tabPage1.Name = "tabPage1";
             tabPage1.AutoScroll = true;
-            tabPage1.TabIndex = 611;
+            tabPage1.TabIndex = 613;
             tabPage1.Text = "Start";
 
             tabPage2.Controls.Add(button2);
@@ -5275,7 +5304,7 @@ namespace SolvaNix
             tabPage2.Controls.Add(comboBox1);
             tabPage2.Name = "tabPage2";
             tabPage2.AutoScroll = true;
-            tabPage2.TabIndex = 612;
+            tabPage2.TabIndex = 614;
             tabPage2.Text = "Resultater";
 
             tabPage3.Controls.Add(button62);
@@ -5296,7 +5325,7 @@ namespace SolvaNix
             tabPage3.Controls.Add(textBox48);
             tabPage3.Name = "tabPage3";
             tabPage3.AutoScroll = true;
-            tabPage3.TabIndex = 613;
+            tabPage3.TabIndex = 615;
             tabPage3.Text = "Skjerm";
 
             tabPage4.Controls.Add(ComboBox5);
@@ -5335,7 +5364,7 @@ namespace SolvaNix
             tabPage4.Controls.Add(radioButton80);
             tabPage4.Name = "tabPage4";
             tabPage4.AutoScroll = true;
-            tabPage4.TabIndex = 614;
+            tabPage4.TabIndex = 616;
             tabPage4.Text = "Ranking";
 
             tabPage5.Controls.Add(Button36);
@@ -5365,7 +5394,7 @@ namespace SolvaNix
             tabPage5.Controls.Add(textBox50);
             tabPage5.Name = "tabPage5";
             tabPage5.AutoScroll = true;
-            tabPage5.TabIndex = 615;
+            tabPage5.TabIndex = 617;
             tabPage5.Text = "Dommere";
 
             tabPage6.Controls.Add(button26);
@@ -5388,15 +5417,13 @@ namespace SolvaNix
             tabPage6.Controls.Add(textBox19);
             tabPage6.Name = "tabPage6";
             tabPage6.AutoScroll = true;
-            tabPage6.TabIndex = 616;
+            tabPage6.TabIndex = 618;
             tabPage6.Text = "Endring";
 
             tabPage7.Controls.Add(button23);
-            tabPage7.Controls.Add(checkBox3);
-            tabPage7.Controls.Add(checkBox4);
-            tabPage7.Controls.Add(checkBox5);
-            tabPage7.Controls.Add(checkBox6);
             tabPage7.Controls.Add(comboBox8);
+            tabPage7.Controls.Add(groupBox12);
+            tabPage7.Controls.Add(groupBox13);
             tabPage7.Controls.Add(groupBox14);
             tabPage7.Controls.Add(groupBox15);
             tabPage7.Controls.Add(groupBox16);
@@ -5453,7 +5480,7 @@ namespace SolvaNix
             tabPage7.Controls.Add(textBox575);
             tabPage7.Name = "tabPage7";
             tabPage7.AutoScroll = true;
-            tabPage7.TabIndex = 617;
+            tabPage7.TabIndex = 619;
             tabPage7.Text = "Konfigurasjon";
 
             tabPage8.Controls.Add(button105);
@@ -5530,12 +5557,13 @@ namespace SolvaNix
             tabPage8.Controls.Add(textBox97);
             tabPage8.Name = "tabPage8";
             tabPage8.AutoScroll = true;
-            tabPage8.TabIndex = 618;
+            tabPage8.TabIndex = 620;
             tabPage8.Text = "Kampoppsett";
 
             tabPage9.Controls.Add(button16);
             tabPage9.Controls.Add(groupBox3);
             tabPage9.Controls.Add(groupBox4);
+            tabPage9.Controls.Add(groupBox45);
             tabPage9.Controls.Add(label13);
             tabPage9.Controls.Add(label14);
             tabPage9.Controls.Add(label15);
@@ -5544,17 +5572,9 @@ namespace SolvaNix
             tabPage9.Controls.Add(label18);
             tabPage9.Controls.Add(label19);
             tabPage9.Controls.Add(label44);
-            tabPage9.Controls.Add(label45);
             tabPage9.Controls.Add(label46);
             tabPage9.Controls.Add(label47);
             tabPage9.Controls.Add(label48);
-            tabPage9.Controls.Add(label59);
-            tabPage9.Controls.Add(label60);
-            tabPage9.Controls.Add(label61);
-            tabPage9.Controls.Add(label62);
-            tabPage9.Controls.Add(label63);
-            tabPage9.Controls.Add(label64);
-            tabPage9.Controls.Add(label65);
             tabPage9.Controls.Add(listView4);
             tabPage9.Controls.Add(textBox9);
             tabPage9.Controls.Add(textBox10);
@@ -5562,11 +5582,12 @@ namespace SolvaNix
             tabPage9.Controls.Add(textBox12);
             tabPage9.Controls.Add(textBox13);
             tabPage9.Controls.Add(textBox14);
-            tabPage9.Controls.Add(textBox37);
+            tabPage9.Controls.Add(textBox15);
+            tabPage9.Controls.Add(textBox16);
             tabPage9.Controls.Add(textBox66);
             tabPage9.Name = "tabPage9";
             tabPage9.AutoScroll = true;
-            tabPage9.TabIndex = 619;
+            tabPage9.TabIndex = 621;
             tabPage9.Text = "Puljedata";
 
             tabPage10.Controls.Add(button61);
@@ -5575,7 +5596,7 @@ namespace SolvaNix
             tabPage10.Controls.Add(textBox51);
             tabPage10.Name = "tabPage10";
             tabPage10.AutoScroll = true;
-            tabPage10.TabIndex = 620;
+            tabPage10.TabIndex = 622;
             tabPage10.Text = "Visning";
 
             tabPage14.Controls.Add(button69);
@@ -5590,7 +5611,7 @@ namespace SolvaNix
             tabPage14.Controls.Add(textBox49);
             tabPage14.Name = "tabPage14";
             tabPage14.AutoScroll = true;
-            tabPage14.TabIndex = 621;
+            tabPage14.TabIndex = 623;
             tabPage14.Text = "Reklame";
 
             tabPage15.Controls.Add(button55);
@@ -5614,13 +5635,13 @@ namespace SolvaNix
             tabPage15.Controls.Add(textBox65);
             tabPage15.Name = "tabPage15";
             tabPage15.AutoScroll = true;
-            tabPage15.TabIndex = 622;
+            tabPage15.TabIndex = 624;
             tabPage15.Text = "Utskrift";
 
             tabPage17.Controls.Add(listView18);
             tabPage17.Name = "tabPage17";
             tabPage17.AutoScroll = true;
-            tabPage17.TabIndex = 623;
+            tabPage17.TabIndex = 625;
             tabPage17.Text = "Rapport";
 
             tabPage18.Controls.Add(textBox42);
@@ -5629,18 +5650,18 @@ namespace SolvaNix
             tabPage18.Controls.Add(textBox70);
             tabPage18.Name = "tabPage18";
             tabPage18.AutoScroll = true;
-            tabPage18.TabIndex = 624;
+            tabPage18.TabIndex = 626;
             tabPage18.Text = "Database";
 
             tabPage19.Name = "tabPage19";
             tabPage19.AutoScroll = true;
-            tabPage19.TabIndex = 625;
+            tabPage19.TabIndex = 627;
             tabPage19.Text = "-";
 
             tabPage20.Controls.Add(listBox2);
             tabPage20.Name = "tabPage20";
             tabPage20.AutoScroll = true;
-            tabPage20.TabIndex = 626;
+            tabPage20.TabIndex = 628;
             tabPage20.Text = "Versjoner";
 
             tabPage11.Controls.Add(Button12);
@@ -5723,8 +5744,6 @@ namespace SolvaNix
             tabPage11.Controls.Add(panel1);
             tabPage11.Controls.Add(textBox7);
             tabPage11.Controls.Add(textBox8);
-            tabPage11.Controls.Add(textBox15);
-            tabPage11.Controls.Add(textBox16);
             tabPage11.Controls.Add(textBox20);
             tabPage11.Controls.Add(textBox31);
             tabPage11.Controls.Add(textBox43);
@@ -5738,22 +5757,22 @@ namespace SolvaNix
             tabPage11.Controls.Add(textBox105);
             tabPage11.Name = "tabPage11";
             tabPage11.AutoScroll = true;
-            tabPage11.TabIndex = 627;
+            tabPage11.TabIndex = 629;
             tabPage11.Text = "Kampoppsett";
 
             tabPage13.Name = "tabPage13";
             tabPage13.AutoScroll = true;
-            tabPage13.TabIndex = 628;
+            tabPage13.TabIndex = 630;
             tabPage13.Text = "Opsjoner";
 
             tabPage12.Name = "tabPage12";
             tabPage12.AutoScroll = true;
-            tabPage12.TabIndex = 629;
+            tabPage12.TabIndex = 631;
             tabPage12.Text = "Dommerskjema";
 
             tabPage16.Name = "tabPage16";
             tabPage16.AutoScroll = true;
-            tabPage16.TabIndex = 630;
+            tabPage16.TabIndex = 632;
             tabPage16.Text = "Spilleplan";
 
             tabPage22.Controls.Add(Kamper1);
@@ -5806,7 +5825,7 @@ namespace SolvaNix
             tabPage22.Controls.Add(textBox41);
             tabPage22.Name = "tabPage22";
             tabPage22.AutoScroll = true;
-            tabPage22.TabIndex = 631;
+            tabPage22.TabIndex = 633;
             tabPage22.Text = "Kampoppsett 4x4";
 
             tabPage23.Controls.Add(button49);
@@ -5814,7 +5833,7 @@ namespace SolvaNix
             tabPage23.Controls.Add(button51);
             tabPage23.Name = "tabPage23";
             tabPage23.AutoScroll = true;
-            tabPage23.TabIndex = 632;
+            tabPage23.TabIndex = 634;
             tabPage23.Text = "Utskrift";
 
             tabPage24.Controls.Add(button106);
@@ -5829,7 +5848,7 @@ namespace SolvaNix
             tabPage24.Controls.Add(listView28);
             tabPage24.Name = "tabPage24";
             tabPage24.AutoScroll = true;
-            tabPage24.TabIndex = 633;
+            tabPage24.TabIndex = 635;
             tabPage24.Text = "Kamper pr dag";
 
             AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
@@ -5993,6 +6012,10 @@ namespace SolvaNix
             panel294.PerformLayout();
             tabControl1.ResumeLayout(false);
             tabControl2.ResumeLayout(false);
+            groupBox12.ResumeLayout(false);
+            groupBox12.PerformLayout();
+            groupBox13.ResumeLayout(false);
+            groupBox13.PerformLayout();
             tabPage1.ResumeLayout(false);
             tabPage1.PerformLayout();
             tabPage2.ResumeLayout(false);
@@ -6623,6 +6646,8 @@ namespace SolvaNix
         private TextBox textBox105;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Timer timer2;
+        private GroupBox groupBox12;
+        private GroupBox groupBox13;
         private TabPage tabPage1;
         private TabPage tabPage2;
         private TabPage tabPage3;
