@@ -13,8 +13,8 @@ namespace SolvaNix
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Prints groups starting at Fra_Pulje, one group per page, and stops after Til_Pulje pages
-        /// have been printed. Example: Fra_Pulje=1 and Til_Pulje=3 prints groups 1, 2 and 3.
+        /// Prints groups Fra_Pulje to Til_Pulje, one group per page. Example: Fra_Pulje=3 and
+        /// Til_Pulje=5 prints groups 3, 4 and 5.
         /// </summary>
         private void Print_Resultater(int Fra_Pulje, int Til_Pulje)
         {
@@ -41,8 +41,8 @@ namespace SolvaNix
             // the page handler and keeps its value across pages.
             int Neste = 18;
             int PlassNr=0;
-            // Teller counts the pages already printed. It is compared with Til_Pulje to end the
-            // job and with 62, 124, 186, 248 and 310 to choose the footer branch.
+            // Teller counts the pages already printed. It is compared with the size of the group
+            // range to end the job and with 62, 124, 186, 248 and 310 to choose the footer branch.
             int Teller = 0;
             // T_Pulje is the group printed on the current page. It moves forward by one after each
             // page.
@@ -138,9 +138,9 @@ namespace SolvaNix
                         // Example: 18 becomes 33 on the first page and 48 on the second, so later
                         // pages start lower.
                         Neste = Neste + 15;
-                        // FørsteRad is set from the page count before the query. This decides
-                        // which Nr values the query skips on this page.
-                        FørsteRad = Teller;
+                        // Every result of the group is read (Nr above 0). Nr numbers the results
+                        // of all groups together, so it says nothing about the pages printed.
+                        FørsteRad = 0;
 
                         OleDbCommand myOleDbCommand = myConnection.CreateCommand();
 
@@ -236,7 +236,7 @@ namespace SolvaNix
                             // Each row moves 17 units down.
                             y3 = y3 + 17;
                             // FørsteRad is updated from the row just drawn. The query for the next
-                            // page, though, sets it again from Teller.
+                            // page, though, sets it again to 0.
                             FørsteRad = int.Parse(myOleDbDataReader["Nr"].ToString()) + 1;
 
                             // Below 62 pages the loop simply continues. At exactly 62, 124, 186,
@@ -419,14 +419,13 @@ namespace SolvaNix
                         }
 
                         // Teller counts this page only after its content and footer are drawn. The
-                        // test below therefore compares the number of finished pages with
-                        // Til_Pulje.
+                        // test below therefore compares the number of finished pages with the
+                        // number of groups from Fra_Pulje to Til_Pulje.
                         Teller = Teller +1;
 
-                        // The job ends once Til_Pulje pages are finished. Otherwise the next page
-                        // prints the following group. If Teller has already passed Til_Pulje, this
-                        // test is never true again.
-                        if (Teller == Til_Pulje)
+                        // The job ends once the page of group Til_Pulje is finished. Otherwise the
+                        // next page prints the following group.
+                        if (Teller == Til_Pulje - Fra_Pulje + 1)
                         {
                             e1.HasMorePages = false;
                         }

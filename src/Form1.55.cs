@@ -18,10 +18,8 @@ namespace SolvaNix
     {
 
         /// <summary>
-        /// Prints the league table for one group per page, starting at Fra_Pulje. The page loop
-        /// stops once Til_Pulje pages are printed, so Til_Pulje is a page count, not a group
-        /// number. With Fra_Pulje = 1 and Til_Pulje = 3, groups 1, 2 and 3 are printed; with
-        /// Fra_Pulje = 2 and Til_Pulje = 3, groups 2, 3 and 4 are printed.
+        /// Prints the league table for one group per page, groups Fra_Pulje to Til_Pulje. With
+        /// Fra_Pulje = 2 and Til_Pulje = 3, groups 2 and 3 are printed.
         /// </summary>
         private void Print_SerieTabellen(int Fra_Pulje, int Til_Pulje)
         {
@@ -214,7 +212,7 @@ namespace SolvaNix
 
                         // The last page turns off HasMorePages, so Print() raises no more
                         // PrintPage events.
-                        if (Teller == Til_Pulje)
+                        if (Teller == Til_Pulje - Fra_Pulje + 1)
                         {
                             e1.HasMorePages = false;
                             // The footer is the same on every page: a rule, the date from the

@@ -55,9 +55,9 @@ namespace SolvaNix
                     p.PrintPage += delegate (object sender1, PrintPageEventArgs e1)
                     {
                         // The closure variables live for the whole print job, so the table cursor
-                        // and placing are reset at the start of each page. Placings start at 2
-                        // because PlassNr is set to 1 and then incremented before the first row.
-                        y2 = 60; PlassNr = 1;
+                        // and placing are reset at the start of each page. Placings start at 1
+                        // because PlassNr is incremented before the first row.
+                        y2 = 60; PlassNr = 0;
                         e1.Graphics.DrawString(Turnering + " - Pulje: " + T_Pulje.ToString(), new Font("Arial", 11, FontStyle.Bold | FontStyle.Underline), new SolidBrush(System.Drawing.Color.Black), new RectangleF(220, y1, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                         Font printFont = new Font("Arial", 9, FontStyle.Underline);
                         e1.Graphics.DrawString("Nr.", printFont, new SolidBrush(System.Drawing.Color.Black), new RectangleF(x1, y2, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
@@ -157,10 +157,9 @@ namespace SolvaNix
                         // The Neste offset is added to every result row's y position. It grows by
                         // 15 on each page and is only reset to 25 when the page advances.
                         Neste = Neste + 15;
-                        // Only results with Nr greater than Teller are selected. Teller counts the
-                        // pages already printed, so on the first page every result with Nr above 0
-                        // is included.
-                        Første_Kamp = Teller;
+                        // Every result of the pool is selected (Nr above 0). Nr numbers the results
+                        // of all pools together, so it says nothing about the pages printed.
+                        Første_Kamp = 0;
                         OleDbCommand myCommand;
                         myCommand = myConnection.CreateCommand();
                         // The parameters are positional, so Pulje must be added before Nr to match
@@ -217,11 +216,10 @@ namespace SolvaNix
                             Første_Kamp = Int32.Parse(MyReader["Nr"].ToString()) + 1;
                         }
                         // Teller counts the pages printed, and printing stops when it reaches
-                        // Til_Pulje. The page count therefore equals Til_Pulje, not the size of
-                        // the pool range. Example: Fra_Pulje 2 and Til_Pulje 3 print pools 2, 3
-                        // and 4.
+                        // the size of the pool range. Example: Fra_Pulje 2 and Til_Pulje 3 print
+                        // pools 2 and 3.
                         Teller = Teller + 1;
-                        if (Teller == Til_Pulje)
+                        if (Teller == Til_Pulje - Fra_Pulje + 1)
                         {
                             e1.HasMorePages = false;
                             // The footer is drawn at fixed positions near the bottom of a portrait

@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SolvaNix.Tests
+{
+    /// <summary>
+    /// Printouts land as PDFs from the cups-pdf printer (README, Printing); each test reads the
+    /// text of the pages that land.
+    /// </summary>
+    public class PrintTests
+    {
+        [Fact]
+        public void Series_tables_print_one_page_for_each_group_of_the_range()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                Screen.Open(form, Screen.Tournament());
+                var pages = PrintResults(form, "radioButton105", 2, 2);
+                Assert.Single(pages);
+                Assert.Contains("Vinterturnering - Pulje: 2", pages[0]);
+                Assert.Matches(@"1\s+Lag G", pages[0]);
+            }
+        }
+
+        [Fact]
+        public void Results_print_every_result_of_each_group_of_the_range()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                Screen.Open(form, Screen.Tournament());
+                EnterResultInGroup2(form);
+                var pages = PrintResults(form, "radioButton106", 1, 2);
+                Assert.Equal(2, pages.Count);
+                Assert.Contains("Vinterturnering - Pulje: 1", pages[0]);
+                Assert.Contains("Vinterturnering - Pulje: 2", pages[1]);
+                Assert.Matches(@"Lag G\s+Lag H\s+4 - 2", pages[1]);
+            }
+        }
+
+        [Fact]
+        public void Tables_with_results_print_the_group_ranked_from_1_above_its_results()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                Screen.Open(form, Screen.Tournament());
+                EnterResultInGroup2(form);
+                var pages = PrintResults(form, "radioButton107", 2, 2);
+                Assert.Single(pages);
+                Assert.Contains("Vinterturnering - Pulje: 2", pages[0]);
+                Assert.Matches(@"1\s+Lag G\s+1\s+1\s+0\s+0\s+4\s+2\s+3", pages[0]);
+                Assert.Matches(@"Lag G\s+Lag H\s+4 - 2", pages[0]);
+            }
+        }
+
+        [Fact]
+        public void The_schedule_screen_prints_the_schedule_the_team_plan_the_matches_per_day_and_referee_forms()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                string file = Screen.Tournament();
+                Screen.Open(form, file);
+                Screen.Click(form, "kampOppsettToolStripMenuItem_Click");
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44_Click")));
+                var matches = new List<string[]>();
+                using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + file))
+                {
+                    c.Open();
+                    var r = new Mono.Data.Sqlite.SqliteCommand("SELECT HLag, BLag FROM Kampoppsett_FlereBaner WHERE Pulje = 1 ORDER BY KampNr", c).ExecuteReader();
+                    while (r.Read())
+                        matches.Add(new[] { r.GetString(0), r.GetString(1) });
+                }
+                Assert.Equal(15, matches.Count);
+
+                string schedule = Assert.Single(Print(() => Screen.Click(form, "button45_Click")));
+                Assert.Contains("Kampoppsett - Pulje : 1", schedule);
+                Assert.Equal(15, Regex.Matches(schedule, @"Lag [A-F]\s+Lag [A-F]").Count);
+
+                string plan = Assert.Single(Print(() => Screen.Click(form, "button58_Click")));
+                Assert.Contains("Oversikt over spilleplan for kampoppsett i Pulje 1", plan);
+                Assert.Equal(30, Regex.Matches(plan, @"Lag [A-F]\s+Lag [A-F]").Count);
+
+                string perDay = Assert.Single(Print(() => Screen.Click(form, "button52_Click")));
+                Assert.Equal(6, Regex.Matches(perDay, @"Lag [A-F]\s+5\s+0").Count);
+
+                Screen.Get<TextBox>(form, "textBox40").Text = "1";
+                Screen.Get<TextBox>(form, "textBox41").Text = "3";
+                var forms = Print(() => Screen.Click(form, "button54_Click"));
+                Assert.Equal(3, forms.Count);
+                for (int i = 0; i < 3; i++)
+                {
+                    Assert.Contains("Dommerskjema for Boccia", forms[i]);
+                    Assert.Contains(matches[i][0], forms[i]);
+                    Assert.Contains(matches[i][1], forms[i]);
+                }
+            }
+        }
+
+        /// <summary>Enters Lag G 4 - Lag H 2 in group 2 on the result screen.</summary>
+        private static void EnterResultInGroup2(Form1 form)
+        {
+            Screen.Get<ComboBox>(form, "comboBox1").SelectedIndex = 1;
+            Screen.Get<TextBox>(form, "textBox8").Text = "Lag G";
+            Screen.Get<TextBox>(form, "textBox7").Text = "Lag H";
+            Screen.Get<NumericUpDown>(form, "numericUpDown19").Value = 4;
+            Screen.Get<NumericUpDown>(form, "numericUpDown20").Value = 2;
+            Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13_Click")));
+        }
+
+        /// <summary>Prints from the result-print screen: the chosen printout for groups from-to.</summary>
+        private static List<string> PrintResults(Form1 form, string choice, int from, int to)
+        {
+            Screen.Get<RadioButton>(form, choice).Checked = true;
+            Screen.Get<NumericUpDown>(form, "numericUpDown15").Value = to;
+            Screen.Get<NumericUpDown>(form, "numericUpDown14").Value = from;
+            return Print(() => Screen.Click(form, "button97_Click"));
+        }
+
+        /// <summary>
+        /// Runs the action, confirming its print dialog and answering message boxes (none are
+        /// expected), and returns the text of each page of the PDF that the job leaves in ~/PDF.
+        /// cups-pdf names every job alike, so the job's PDF is the one written after the start.
+        /// </summary>
+        private static List<string> Print(Action action)
+        {
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(dir);
+            var before = Directory.GetFiles(dir, "*.pdf").ToDictionary(f => f, File.GetLastWriteTimeUtc);
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    FieldInfo owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (owner != null && owner.GetValue(f) is PrintDialog dialog)
+                        typeof(PrintDialog).GetMethod("OnClickOkButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { f, EventArgs.Empty });
+                }
+            };
+            timer.Start();
+            try
+            {
+                Assert.Empty(Screen.Answer(DialogResult.OK, action));
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            // cups-pdf writes the file after the job has left the program.
+            for (int i = 0; i < 120; i++)
+            {
+                Thread.Sleep(500);
+                string pdf = Directory.GetFiles(dir, "*.pdf").FirstOrDefault(f => !before.TryGetValue(f, out DateTime t) || t != File.GetLastWriteTimeUtc(f));
+                string text = pdf == null ? null : PdfText(pdf);
+                if (text != null)
+                    return text.Split('\f').Reverse().Skip(1).Reverse().ToList();
+            }
+            throw new TimeoutException("No PDF landed in " + dir);
+        }
+
+        /// <summary>The PDF's text, pages ending in form feeds (pdftotext, poppler-utils); null while it is unreadable.</summary>
+        private static string PdfText(string pdf)
+        {
+            var info = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            using (Process p = Process.Start(info))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return p.ExitCode == 0 ? output : null;
+            }
+        }
+    }
+}
