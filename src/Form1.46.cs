@@ -461,10 +461,10 @@ namespace SolvaNix
                 int J = 0;
 
                 // In list mode the sixth entry acts as the threshold. Any current group at or
-                // above it ends the first page.
+                // above it ends the first page; a list of fewer than six groups has one page.
                 J = E_Valg[6].Valg;
 
-                if (Temp_Pulje >= J)
+                if (J > 0 && Temp_Pulje >= J)
                 {
                     Neste_Runde = true;
                     // Teller4 and the Karusell start are both T_Pulje2 minus 5. For example,

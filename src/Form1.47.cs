@@ -87,11 +87,11 @@ namespace SolvaNix
 			// Both tables are cleared before parsing, so groups picked in an earlier call never
 			// stay selected. This loop starts at 0, while the loops that fill the tables run from
 			// 1 to Puljer. E_Pulje must therefore hold at least Puljer + 1 entries.
-			for (int le = 0; le < Puljer; le++)
+			for (int le = 0; le < Puljer + 1; le++)
 			{
 				E_Pulje[le].PuljeNr = false;
 			}
-			for (int k3 = 0; k3 < Puljer; k3++)
+			for (int k3 = 0; k3 < Puljer + 1; k3++)
 			{
 				E_Valg[k3].Valg = 0;
 			}

@@ -654,6 +654,7 @@ namespace SolvaNix
             timer2 = new System.Windows.Forms.Timer(components);
             groupBox12 = new System.Windows.Forms.GroupBox();
             groupBox13 = new System.Windows.Forms.GroupBox();
+            groupBox26 = new System.Windows.Forms.GroupBox();
             tabPage1 = new System.Windows.Forms.TabPage();
             tabPage2 = new System.Windows.Forms.TabPage();
             tabPage3 = new System.Windows.Forms.TabPage();
@@ -754,6 +755,7 @@ namespace SolvaNix
             tabControl2.SuspendLayout();
             groupBox12.SuspendLayout();
             groupBox13.SuspendLayout();
+            groupBox26.SuspendLayout();
             tabPage1.SuspendLayout();
             tabPage2.SuspendLayout();
             tabPage3.SuspendLayout();
@@ -2650,8 +2652,6 @@ namespace SolvaNix
             groupBox46.TabIndex = 227;
             groupBox46.Text = "groupBox46";
 
-            groupBox47.Controls.Add(radioButton32);
-            groupBox47.Controls.Add(radioButton52);
             groupBox47.Controls.Add(radioButton53);
             groupBox47.Controls.Add(radioButton54);
             groupBox47.Controls.Add(radioButton55);
@@ -2660,25 +2660,25 @@ namespace SolvaNix
             groupBox47.Controls.Add(radioButton58);
             groupBox47.Controls.Add(radioButton59);
             groupBox47.Controls.Add(radioButton60);
-            groupBox47.Location = new System.Drawing.Point(238, 35);
+            groupBox47.Location = new System.Drawing.Point(684, 35);
             groupBox47.Name = "groupBox47";
-            groupBox47.Size = new System.Drawing.Size(440, 139);
+            groupBox47.Size = new System.Drawing.Size(440, 116);
             groupBox47.TabIndex = 228;
             groupBox47.Text = "groupBox47";
 
-            groupBox48.Location = new System.Drawing.Point(684, 35);
+            groupBox48.Location = new System.Drawing.Point(6, 157);
             groupBox48.Name = "groupBox48";
             groupBox48.Size = new System.Drawing.Size(440, 30);
             groupBox48.TabIndex = 229;
             groupBox48.Text = "groupBox48";
 
-            groupBox49.Location = new System.Drawing.Point(6, 180);
+            groupBox49.Location = new System.Drawing.Point(452, 157);
             groupBox49.Name = "groupBox49";
             groupBox49.Size = new System.Drawing.Size(440, 30);
             groupBox49.TabIndex = 230;
             groupBox49.Text = "groupBox49";
 
-            groupBox51.Location = new System.Drawing.Point(452, 180);
+            groupBox51.Location = new System.Drawing.Point(6, 193);
             groupBox51.Name = "groupBox51";
             groupBox51.Size = new System.Drawing.Size(440, 30);
             groupBox51.TabIndex = 231;
@@ -4343,15 +4343,16 @@ namespace SolvaNix
             radioButton52.CheckedChanged += new System.EventHandler(radioButton52_CheckedChanged);
 
             radioButton53.AutoSize = true;
-            radioButton53.Location = new System.Drawing.Point(6, 43);
+            radioButton53.Location = new System.Drawing.Point(6, 20);
             radioButton53.Name = "radioButton53";
             radioButton53.Size = new System.Drawing.Size(150, 17);
             radioButton53.TabIndex = 461;
             radioButton53.Text = "radioButton53";
+            radioButton53.Checked = true;
             radioButton53.CheckedChanged += new System.EventHandler(radioButton53_CheckedChanged);
 
             radioButton54.AutoSize = true;
-            radioButton54.Location = new System.Drawing.Point(162, 43);
+            radioButton54.Location = new System.Drawing.Point(162, 20);
             radioButton54.Name = "radioButton54";
             radioButton54.Size = new System.Drawing.Size(150, 17);
             radioButton54.TabIndex = 462;
@@ -4359,7 +4360,7 @@ namespace SolvaNix
             radioButton54.CheckedChanged += new System.EventHandler(radioButton54_CheckedChanged);
 
             radioButton55.AutoSize = true;
-            radioButton55.Location = new System.Drawing.Point(6, 66);
+            radioButton55.Location = new System.Drawing.Point(6, 43);
             radioButton55.Name = "radioButton55";
             radioButton55.Size = new System.Drawing.Size(150, 17);
             radioButton55.TabIndex = 463;
@@ -4367,7 +4368,7 @@ namespace SolvaNix
             radioButton55.CheckedChanged += new System.EventHandler(radioButton55_CheckedChanged);
 
             radioButton56.AutoSize = true;
-            radioButton56.Location = new System.Drawing.Point(162, 66);
+            radioButton56.Location = new System.Drawing.Point(162, 43);
             radioButton56.Name = "radioButton56";
             radioButton56.Size = new System.Drawing.Size(150, 17);
             radioButton56.TabIndex = 464;
@@ -4375,28 +4376,28 @@ namespace SolvaNix
             radioButton56.CheckedChanged += new System.EventHandler(radioButton56_CheckedChanged);
 
             radioButton57.AutoSize = true;
-            radioButton57.Location = new System.Drawing.Point(6, 89);
+            radioButton57.Location = new System.Drawing.Point(6, 66);
             radioButton57.Name = "radioButton57";
             radioButton57.Size = new System.Drawing.Size(150, 17);
             radioButton57.TabIndex = 465;
             radioButton57.Text = "radioButton57";
 
             radioButton58.AutoSize = true;
-            radioButton58.Location = new System.Drawing.Point(162, 89);
+            radioButton58.Location = new System.Drawing.Point(162, 66);
             radioButton58.Name = "radioButton58";
             radioButton58.Size = new System.Drawing.Size(150, 17);
             radioButton58.TabIndex = 466;
             radioButton58.Text = "radioButton58";
 
             radioButton59.AutoSize = true;
-            radioButton59.Location = new System.Drawing.Point(6, 112);
+            radioButton59.Location = new System.Drawing.Point(6, 89);
             radioButton59.Name = "radioButton59";
             radioButton59.Size = new System.Drawing.Size(150, 17);
             radioButton59.TabIndex = 467;
             radioButton59.Text = "radioButton59";
 
             radioButton60.AutoSize = true;
-            radioButton60.Location = new System.Drawing.Point(162, 112);
+            radioButton60.Location = new System.Drawing.Point(162, 89);
             radioButton60.Name = "radioButton60";
             radioButton60.Size = new System.Drawing.Size(150, 17);
             radioButton60.TabIndex = 468;
@@ -5263,6 +5264,14 @@ namespace SolvaNix
             groupBox13.TabIndex = 612;
             groupBox13.Text = "Curling";
 
+            groupBox26.Controls.Add(radioButton32);
+            groupBox26.Controls.Add(radioButton52);
+            groupBox26.Location = new System.Drawing.Point(238, 35);
+            groupBox26.Name = "groupBox26";
+            groupBox26.Size = new System.Drawing.Size(440, 47);
+            groupBox26.TabIndex = 613;
+            groupBox26.Text = "Skjermbilde";
+
             tabPage1.Controls.Add(Button34);
             tabPage1.Controls.Add(Button35);
             tabPage1.Controls.Add(button24);
@@ -5290,7 +5299,7 @@ namespace SolvaNix
             tabPage1.Controls.Add(listView14);
             tabPage1.Name = "tabPage1";
             tabPage1.AutoScroll = true;
-            tabPage1.TabIndex = 613;
+            tabPage1.TabIndex = 614;
             tabPage1.Text = "Start";
 
             tabPage2.Controls.Add(button2);
@@ -5304,7 +5313,7 @@ namespace SolvaNix
             tabPage2.Controls.Add(comboBox1);
             tabPage2.Name = "tabPage2";
             tabPage2.AutoScroll = true;
-            tabPage2.TabIndex = 614;
+            tabPage2.TabIndex = 615;
             tabPage2.Text = "Resultater";
 
             tabPage3.Controls.Add(button62);
@@ -5314,6 +5323,7 @@ namespace SolvaNix
             tabPage3.Controls.Add(button66);
             tabPage3.Controls.Add(button67);
             tabPage3.Controls.Add(button102);
+            tabPage3.Controls.Add(groupBox26);
             tabPage3.Controls.Add(groupBox47);
             tabPage3.Controls.Add(groupBox48);
             tabPage3.Controls.Add(groupBox49);
@@ -5325,7 +5335,7 @@ namespace SolvaNix
             tabPage3.Controls.Add(textBox48);
             tabPage3.Name = "tabPage3";
             tabPage3.AutoScroll = true;
-            tabPage3.TabIndex = 615;
+            tabPage3.TabIndex = 616;
             tabPage3.Text = "Skjerm";
 
             tabPage4.Controls.Add(ComboBox5);
@@ -5364,7 +5374,7 @@ namespace SolvaNix
             tabPage4.Controls.Add(radioButton80);
             tabPage4.Name = "tabPage4";
             tabPage4.AutoScroll = true;
-            tabPage4.TabIndex = 616;
+            tabPage4.TabIndex = 617;
             tabPage4.Text = "Ranking";
 
             tabPage5.Controls.Add(Button36);
@@ -5394,7 +5404,7 @@ namespace SolvaNix
             tabPage5.Controls.Add(textBox50);
             tabPage5.Name = "tabPage5";
             tabPage5.AutoScroll = true;
-            tabPage5.TabIndex = 617;
+            tabPage5.TabIndex = 618;
             tabPage5.Text = "Dommere";
 
             tabPage6.Controls.Add(button26);
@@ -5417,7 +5427,7 @@ namespace SolvaNix
             tabPage6.Controls.Add(textBox19);
             tabPage6.Name = "tabPage6";
             tabPage6.AutoScroll = true;
-            tabPage6.TabIndex = 618;
+            tabPage6.TabIndex = 619;
             tabPage6.Text = "Endring";
 
             tabPage7.Controls.Add(button23);
@@ -5480,7 +5490,7 @@ namespace SolvaNix
             tabPage7.Controls.Add(textBox575);
             tabPage7.Name = "tabPage7";
             tabPage7.AutoScroll = true;
-            tabPage7.TabIndex = 619;
+            tabPage7.TabIndex = 620;
             tabPage7.Text = "Konfigurasjon";
 
             tabPage8.Controls.Add(button105);
@@ -5557,7 +5567,7 @@ namespace SolvaNix
             tabPage8.Controls.Add(textBox97);
             tabPage8.Name = "tabPage8";
             tabPage8.AutoScroll = true;
-            tabPage8.TabIndex = 620;
+            tabPage8.TabIndex = 621;
             tabPage8.Text = "Kampoppsett";
 
             tabPage9.Controls.Add(button16);
@@ -5587,7 +5597,7 @@ namespace SolvaNix
             tabPage9.Controls.Add(textBox66);
             tabPage9.Name = "tabPage9";
             tabPage9.AutoScroll = true;
-            tabPage9.TabIndex = 621;
+            tabPage9.TabIndex = 622;
             tabPage9.Text = "Puljedata";
 
             tabPage10.Controls.Add(button61);
@@ -5596,7 +5606,7 @@ namespace SolvaNix
             tabPage10.Controls.Add(textBox51);
             tabPage10.Name = "tabPage10";
             tabPage10.AutoScroll = true;
-            tabPage10.TabIndex = 622;
+            tabPage10.TabIndex = 623;
             tabPage10.Text = "Visning";
 
             tabPage14.Controls.Add(button69);
@@ -5611,7 +5621,7 @@ namespace SolvaNix
             tabPage14.Controls.Add(textBox49);
             tabPage14.Name = "tabPage14";
             tabPage14.AutoScroll = true;
-            tabPage14.TabIndex = 623;
+            tabPage14.TabIndex = 624;
             tabPage14.Text = "Reklame";
 
             tabPage15.Controls.Add(button55);
@@ -5635,13 +5645,13 @@ namespace SolvaNix
             tabPage15.Controls.Add(textBox65);
             tabPage15.Name = "tabPage15";
             tabPage15.AutoScroll = true;
-            tabPage15.TabIndex = 624;
+            tabPage15.TabIndex = 625;
             tabPage15.Text = "Utskrift";
 
             tabPage17.Controls.Add(listView18);
             tabPage17.Name = "tabPage17";
             tabPage17.AutoScroll = true;
-            tabPage17.TabIndex = 625;
+            tabPage17.TabIndex = 626;
             tabPage17.Text = "Rapport";
 
             tabPage18.Controls.Add(textBox42);
@@ -5650,18 +5660,18 @@ namespace SolvaNix
             tabPage18.Controls.Add(textBox70);
             tabPage18.Name = "tabPage18";
             tabPage18.AutoScroll = true;
-            tabPage18.TabIndex = 626;
+            tabPage18.TabIndex = 627;
             tabPage18.Text = "Database";
 
             tabPage19.Name = "tabPage19";
             tabPage19.AutoScroll = true;
-            tabPage19.TabIndex = 627;
+            tabPage19.TabIndex = 628;
             tabPage19.Text = "-";
 
             tabPage20.Controls.Add(listBox2);
             tabPage20.Name = "tabPage20";
             tabPage20.AutoScroll = true;
-            tabPage20.TabIndex = 628;
+            tabPage20.TabIndex = 629;
             tabPage20.Text = "Versjoner";
 
             tabPage11.Controls.Add(Button12);
@@ -5757,22 +5767,22 @@ namespace SolvaNix
             tabPage11.Controls.Add(textBox105);
             tabPage11.Name = "tabPage11";
             tabPage11.AutoScroll = true;
-            tabPage11.TabIndex = 629;
+            tabPage11.TabIndex = 630;
             tabPage11.Text = "Kampoppsett";
 
             tabPage13.Name = "tabPage13";
             tabPage13.AutoScroll = true;
-            tabPage13.TabIndex = 630;
+            tabPage13.TabIndex = 631;
             tabPage13.Text = "Opsjoner";
 
             tabPage12.Name = "tabPage12";
             tabPage12.AutoScroll = true;
-            tabPage12.TabIndex = 631;
+            tabPage12.TabIndex = 632;
             tabPage12.Text = "Dommerskjema";
 
             tabPage16.Name = "tabPage16";
             tabPage16.AutoScroll = true;
-            tabPage16.TabIndex = 632;
+            tabPage16.TabIndex = 633;
             tabPage16.Text = "Spilleplan";
 
             tabPage22.Controls.Add(Kamper1);
@@ -5825,7 +5835,7 @@ namespace SolvaNix
             tabPage22.Controls.Add(textBox41);
             tabPage22.Name = "tabPage22";
             tabPage22.AutoScroll = true;
-            tabPage22.TabIndex = 633;
+            tabPage22.TabIndex = 634;
             tabPage22.Text = "Kampoppsett 4x4";
 
             tabPage23.Controls.Add(button49);
@@ -5833,7 +5843,7 @@ namespace SolvaNix
             tabPage23.Controls.Add(button51);
             tabPage23.Name = "tabPage23";
             tabPage23.AutoScroll = true;
-            tabPage23.TabIndex = 634;
+            tabPage23.TabIndex = 635;
             tabPage23.Text = "Utskrift";
 
             tabPage24.Controls.Add(button106);
@@ -5848,7 +5858,7 @@ namespace SolvaNix
             tabPage24.Controls.Add(listView28);
             tabPage24.Name = "tabPage24";
             tabPage24.AutoScroll = true;
-            tabPage24.TabIndex = 635;
+            tabPage24.TabIndex = 636;
             tabPage24.Text = "Kamper pr dag";
 
             AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
@@ -6016,6 +6026,8 @@ namespace SolvaNix
             groupBox12.PerformLayout();
             groupBox13.ResumeLayout(false);
             groupBox13.PerformLayout();
+            groupBox26.ResumeLayout(false);
+            groupBox26.PerformLayout();
             tabPage1.ResumeLayout(false);
             tabPage1.PerformLayout();
             tabPage2.ResumeLayout(false);
@@ -6648,6 +6660,7 @@ namespace SolvaNix
         private System.Windows.Forms.Timer timer2;
         private GroupBox groupBox12;
         private GroupBox groupBox13;
+        private GroupBox groupBox26;
         private TabPage tabPage1;
         private TabPage tabPage2;
         private TabPage tabPage3;

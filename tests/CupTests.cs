@@ -1,0 +1,103 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace SolvaNix.Tests
+{
+    public class CupTests
+    {
+        [Fact]
+        public void The_cup_screen_lists_the_final_table_corrects_a_team_and_prints_it()
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            // The cup draw is not in the program: its final table is the input here.
+            Sql(file, "INSERT INTO CupTabell (Nr, HLag, BLag, XFinale) VALUES (101, 'Lag A', 'Klubb 1', 0), (102, 'Lag B', 'Klubb 2', 0), (103, 'Lag C', 'Klubb 3', 0)");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Get<ComboBox>(form, "comboBox1").SelectedIndex = 0;
+                Screen.Get<TabControl>(form, "tabControl1").SelectedIndex = 7;
+                // Unshown, the tab control raises no SelectedIndexChanged: its handler runs as the event does.
+                Screen.Click(form, "tabControl1_SelectedIndexChanged");
+                var list = Screen.Get<ListView>(form, "listView23");
+                Assert.Equal(new[] { "1 Lag A Klubb 1", "2 Lag B Klubb 2", "3 Lag C Klubb 3" }, Rows(list));
+
+                // Mono's ListView keeps a selection only once its window exists, as on screen.
+                Assert.NotEqual(IntPtr.Zero, list.Handle);
+                list.Items[1].Selected = true;
+                Screen.Click(form, "listView23_Click");
+                var team = Screen.Get<TextBox>(form, "textBox71");
+                Assert.Equal("Lag B", team.Text);
+                team.Text = "Lag X";
+                Screen.Click(form, "button109_Click");
+                Assert.Equal("Lag X", Sql(file, "SELECT HLag FROM CupTabell WHERE Nr = 102"));
+                Assert.Equal(new[] { "1 Lag A Klubb 1", "2 Lag X Klubb 2", "3 Lag C Klubb 3" }, Rows(list));
+
+                string page = Print(() => Screen.Click(form, "button110_Click"));
+                Assert.Contains("Slutt tabell for cup spill", page);
+                Assert.Matches(@"2\s+Lag X\s+Klubb 2", page);
+            }
+        }
+
+        private static string[] Rows(ListView list)
+        {
+            return list.Items.Cast<ListViewItem>().Select(i => string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(s => s.Text))).ToArray();
+        }
+
+        private static object Sql(string file, string sql)
+        {
+            using (var c = new SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                return new SqliteCommand(sql, c).ExecuteScalar();
+            }
+        }
+
+        /// <summary>Runs the action, confirming its print dialog, and returns the text of the PDF that cups-pdf leaves in ~/PDF.</summary>
+        private static string Print(Action action)
+        {
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(dir);
+            var before = Directory.GetFiles(dir, "*.pdf").ToDictionary(f => f, File.GetLastWriteTimeUtc);
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) is PrintDialog dialog)
+                        typeof(PrintDialog).GetMethod("OnClickOkButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { f, EventArgs.Empty });
+            };
+            timer.Start();
+            try
+            {
+                Assert.Empty(Screen.Answer(DialogResult.OK, action));
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            for (int i = 0; i < 120; i++)
+            {
+                Thread.Sleep(500);
+                string pdf = Directory.GetFiles(dir, "*.pdf").FirstOrDefault(f => !before.TryGetValue(f, out DateTime t) || t != File.GetLastWriteTimeUtc(f));
+                if (pdf == null)
+                    continue;
+                var info = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+                using (Process p = Process.Start(info))
+                {
+                    string text = p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                    if (p.ExitCode == 0)
+                        return text;
+                }
+            }
+            throw new TimeoutException("No PDF landed in " + dir);
+        }
+    }
+}

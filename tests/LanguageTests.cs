@@ -1,0 +1,36 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace SolvaNix.Tests
+{
+    public class LanguageTests
+    {
+        [Fact]
+        public void A_language_chosen_in_Konfigurasjon_is_stored_applied_and_loaded_at_the_next_start()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                Screen.Open(form, Screen.Tournament());
+                Screen.Click(form, "pictureBox1_Click");
+                Screen.Get<ComboBox>(form, "comboBox8").SelectedItem = "English";
+
+                Assert.Equal("English", Form1.l20);
+                Assert.StartsWith("Competition Schedule", Screen.Get<Label>(form, "label12").Text);
+                Assert.Equal("Number of teams:", Screen.Get<Label>(form, "label89").Text);
+                Assert.Equal("Execute Update", Screen.Get<Button>(form, "button26").Text);
+                Assert.Equal("Final result", Screen.Get<GroupBox>(form, "groupBox105").Text);
+                Assert.Equal("Exit", Screen.Get<Button>(form, "button102").Text);
+            }
+            using (var form = new Form1())
+            {
+                var shown = Screen.Answer(DialogResult.Yes, () => Screen.Call(form, "Form1_Load", form, System.EventArgs.Empty));
+                Assert.StartsWith("No license file found!", shown[0]);
+                Assert.Equal("Execute Update", Screen.Get<Button>(form, "button26").Text);
+
+                shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13_Click"));
+                Assert.Equal(new[] { "No Teams are chosen!" }, shown);
+            }
+        }
+    }
+}

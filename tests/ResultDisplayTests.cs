@@ -1,0 +1,107 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SolvaNix.Tests
+{
+    public class ResultDisplayTests
+    {
+        [Fact]
+        public void The_results_window_and_the_carousel_show_the_chosen_groups_and_move_on()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                Screen.Call(form, "Languages");
+                Screen.Open(form, Screen.Tournament());
+                // Groups 3-5 through Grunndata and one team each through the group screen.
+                Screen.Get<TextBox>(form, "textBox12").Text = "5";
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17_Click"));
+                foreach (int group in new[] { 3, 4, 5 })
+                {
+                    Screen.Set(form, "Pulje", group);
+                    Screen.Get<TextBox>(form, "textBox15").Text = "Lag " + group;
+                    Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button18_Click")));
+                }
+                Screen.Get<RadioButton>(form, "radioButton53").Checked = true;
+
+                Screen.Get<TextBox>(form, "textBox47").Text = "1-4";
+                using (VisResult1 window = Opened(() => Screen.Click(form, "button63_Click_1")))
+                    Assert.Equal(new[] { "Lag A", "Lag G", "Lag 3", "Lag 4", "" }, FirstTeams(window, "listView4", "listView5", "listView6", "listView1", "listView2"));
+
+                Screen.Get<TextBox>(form, "textBox51").Text = "2,3,5";
+                Screen.Click(form, "button82_Click");
+                Assert.Equal(new[] { "Lag G", "Lag 3", "Lag 5", "" }, FirstTeams(form, "listView9", "listView11", "listView12", "listView13"));
+                Screen.Get<TextBox>(form, "textBox51").Text = "1-4";
+                Screen.Click(form, "button82_Click");
+                Assert.Equal(new[] { "Lag A", "Lag G", "Lag 3", "Lag 4", "" }, FirstTeams(form, "listView9", "listView11", "listView12", "listView13", "listView14"));
+                Screen.Click(form, "button77_Click");
+
+                Screen.Get<TextBox>(form, "textBox47").Text = "2,3,5";
+                using (VisResult1 window = Opened(() => Screen.Click(form, "button62_Click")))
+                {
+                    Assert.Equal(new[] { "Lag G", "Lag 3", "Lag 5", "" }, FirstTeams(window, "listView4", "listView5", "listView6", "listView1"));
+                    Screen.Call(window, "timer1_Tick", window, EventArgs.Empty);
+                    var marked = Screen.Get<Panel>(window, "panel1").Controls.Cast<CheckBox>().Where(c => !c.UseVisualStyleBackColor).Select(c => c.Text);
+                    Assert.Equal(new[] { "2", "3", "5" }, marked.OrderBy(t => t));
+                }
+            }
+        }
+
+        [Fact]
+        public void Advertising_texts_are_saved_fetched_and_shown_until_stopped()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                Screen.Call(form, "Languages");
+                Screen.Open(form, Screen.Tournament());
+                Screen.Click(form, "button67_Click");
+                var text = Screen.Get<TextBox>(form, "textBox49");
+                for (int i = 1; i <= 3; i++)
+                {
+                    text.Text = "Reklame " + i;
+                    Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button" + (69 + i) + "_Click")));
+                }
+                for (int i = 1; i <= 3; i++)
+                {
+                    Screen.Click(form, "button" + (72 + i) + "_Click");
+                    Assert.Equal("Reklame " + i, text.Text);
+                }
+
+                Screen.Click(form, "button69_Click");
+                Reklametekst window = Application.OpenForms.OfType<Reklametekst>().Single();
+                Assert.Equal("Reklame 3", Screen.Get<Label>(window, "label1").Text);
+                Assert.Equal(SystemInformation.PrimaryMonitorSize.Width, window.Left);
+                Screen.Click(form, "button102_Click");
+                Pump(() => window.IsDisposed);
+                Assert.False(Form1.IsReady);
+            }
+        }
+
+        /// <summary>Runs the action and returns the results window it opened.</summary>
+        private static VisResult1 Opened(Action action)
+        {
+            Assert.Empty(Screen.Answer(DialogResult.OK, action));
+            return Application.OpenForms.OfType<VisResult1>().Single();
+        }
+
+        /// <summary>The first team of each group table (empty for a table that shows no group).</summary>
+        private static string[] FirstTeams(Form form, params string[] lists)
+        {
+            return lists.Select(n => Screen.Get<ListView>(form, n).Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text).FirstOrDefault() ?? "").ToArray();
+        }
+
+        private static void Pump(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            Assert.True(done());
+        }
+    }
+}
