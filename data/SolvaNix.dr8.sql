@@ -51,7 +51,7 @@ CREATE TABLE [Dommere] (
     [Dommer_FNavn] VARCHAR(100),
     [Dommer_ENavn] VARCHAR(100),
     [Dommer_Lag] VARCHAR(100),
-    [Dommer_Kamper] INT,
+    [Dommer_Kamper] INT DEFAULT 0,
     [Dommer_Curling] YESNO DEFAULT 0,
     [Dommer_Boccia] YESNO DEFAULT 0,
     [Dommer_Fotball] YESNO DEFAULT 0,

@@ -63,7 +63,7 @@ namespace SolvaNix
                 // The loop starts from 1 because KlasseNr is taken directly from the counter.
                 // Classes are numbered 1 upward in the order they are inserted.
                 i = 1;
-                while (i < 31)
+                while (i < 30)
                 {
                     KlasseNr = i;
                     // The number ranges decide sport and class type. 1 to 10 are boccia senior, 11

@@ -174,18 +174,21 @@ namespace SolvaNix
 			OleDbCommand oleDbCommand = oleDbConnection.CreateCommand();
 			// Renumbers every match as 1, 2, 3 and so on, in order of Dag and then BaneNr. Each
 			// update is matched on the old KampNr while the reader is still open on the same
-			// connection.
+			// connection; the new numbers are written negative first, so that none of them meets
+			// an old number not yet renumbered, and turned positive after the loop.
 			oleDbCommand.CommandText = "SELECT * from Kampoppsett Order By Dag asc, BaneNr asc";
 			OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader(CommandBehavior.Default);
 			while (oleDbDataReader.Read())
 			{
 				this.Teller++;
 				OleDbCommand oleDbCommand2 = oleDbConnection.CreateCommand();
-				oleDbCommand2.CommandText = "Update Kampoppsett SET KampNr=" + this.Teller.ToString() + " where KampNr=?";
+				oleDbCommand2.CommandText = "Update Kampoppsett SET KampNr=-" + this.Teller.ToString() + " where KampNr=?";
 				oleDbCommand2.Parameters.AddWithValue("?", oleDbDataReader["KampNr"]);
 				oleDbCommand2.ExecuteNonQuery();
 			}
 			oleDbDataReader.Close();
+			oleDbCommand.CommandText = "Update Kampoppsett SET KampNr=-KampNr where KampNr<0";
+			oleDbCommand.ExecuteNonQuery();
 			int matchOffset = 0;
 			int reverse = 0;
 			int ant_Rank_Puljer = this.Ant_Rank_Puljer;

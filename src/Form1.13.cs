@@ -596,8 +596,10 @@ namespace SolvaNix
             OleDbCommand Ocmd1 = C.CreateCommand();
             Ocmd1.CommandText = "SELECT * from Serietabell WHERE Pulje=" + Pulje.ToString();
             OleDbDataReader Oreader1 = Ocmd1.ExecuteReader(CommandBehavior.Default);
+            Teller = 0; // counts the group's teams, so the new one is numbered after them
             while (Oreader1.Read())
             {
+                Teller++;
                 // The duplicate check ignores case, so "Lag A" and "LAG A" count as the same team.
                 // If Språk_Valg matches none of the branches, no return happens and the duplicate
                 // is inserted anyway.

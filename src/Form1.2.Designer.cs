@@ -506,6 +506,7 @@ namespace SolvaNix
         private void versjonshåndteringToolStripMenuItem_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedIndex = 15;
+            listBox2.Items.Clear();
             listBox2.Items.Add("Versjon 10.0: Første versjon lansert internt, mest mulig identisk med RService7, ca 2020");
             listBox2.Items.Add("Versjon 10.1: Definert lisenshåndtering av både gammel 8-sifret og ny 10-sifret lisensmetode - April 2023");
             listBox2.Items.Add("Versjon 10.1: Oppdatert kampoppsett for spill over 4 dager etter ønske fra Per Hansen - Juli-September 2023 - Installert av Per 3. oktober 2023 ifm Vestlandsserien 2023-2024");

@@ -404,8 +404,8 @@ namespace SolvaNix
                 MessageBox.Show("Noe gikk visst galt ved oppdatering av bortelaget!!", "Resultater", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
 
-            // The new Resultater Nr is the current row count plus one. With 12 stored results the
-            // new row gets Nr 13.
+            // The new Resultater Nr is the highest stored Nr plus one. With Nr 1 to 12 stored the
+            // new row gets Nr 13, and a number left by a deleted match is not given again.
             NyeKamper = 0;
 
             OleDbCommand query = Kampdata.CreateCommand();
@@ -413,7 +413,7 @@ namespace SolvaNix
             OleDbDataReader reader2 = query.ExecuteReader(CommandBehavior.Default);
             while (reader2.Read())
             {
-                NyeKamper++;
+                NyeKamper = Math.Max(NyeKamper, Int32.Parse(reader2["Nr"].ToString()));
             }
             reader2.Close();
 
@@ -606,9 +606,6 @@ namespace SolvaNix
 
             ComboBox5.Items.Add("BOCCIA");
             ComboBox5.Items.Add("CURLING");
-            // The sport is preset to BOCCIA here, so the check below always takes the boccia
-            // branch on this call.
-            ComboBox5.Text = "BOCCIA";
 
             ComboBox6.Items.Add("1. Klasse 1 (BC1)");
             ComboBox6.Items.Add("2. Klasse 1 (BC2)");
@@ -649,6 +646,9 @@ namespace SolvaNix
             ComboBox11.Items.Add("32. Klasse Åpen");
 
             ComboBox12.Items.Add("33. Klasse Junior");
+            // The sport is preset to BOCCIA here, after the class lists that loading the class
+            // reads, so the check below always takes the boccia branch on this call.
+            ComboBox5.Text = "BOCCIA";
 
             // ComboBox7 is rebuilt per sport. Boccia fills entries 1-24 (senior then junior);
             // everything else fills the curling entries 25-35.

@@ -655,6 +655,8 @@ namespace SolvaNix
             groupBox12 = new System.Windows.Forms.GroupBox();
             groupBox13 = new System.Windows.Forms.GroupBox();
             groupBox26 = new System.Windows.Forms.GroupBox();
+            groupBox55 = new System.Windows.Forms.GroupBox();
+            groupBox56 = new System.Windows.Forms.GroupBox();
             tabPage1 = new System.Windows.Forms.TabPage();
             tabPage2 = new System.Windows.Forms.TabPage();
             tabPage3 = new System.Windows.Forms.TabPage();
@@ -756,6 +758,8 @@ namespace SolvaNix
             groupBox12.SuspendLayout();
             groupBox13.SuspendLayout();
             groupBox26.SuspendLayout();
+            groupBox55.SuspendLayout();
+            groupBox56.SuspendLayout();
             tabPage1.SuspendLayout();
             tabPage2.SuspendLayout();
             tabPage3.SuspendLayout();
@@ -919,7 +923,7 @@ namespace SolvaNix
             Button12.UseVisualStyleBackColor = true;
             Button12.Click += new System.EventHandler(Button12_Click);
 
-            Button34.Location = new System.Drawing.Point(6, 6);
+            Button34.Location = new System.Drawing.Point(122, 6);
             Button34.Name = "Button34";
             Button34.Size = new System.Drawing.Size(110, 23);
             Button34.TabIndex = 1;
@@ -927,7 +931,7 @@ namespace SolvaNix
             Button34.UseVisualStyleBackColor = true;
             Button34.Click += new System.EventHandler(Button34_Click);
 
-            Button35.Location = new System.Drawing.Point(122, 6);
+            Button35.Location = new System.Drawing.Point(238, 6);
             Button35.Name = "Button35";
             Button35.Size = new System.Drawing.Size(110, 23);
             Button35.TabIndex = 2;
@@ -943,7 +947,7 @@ namespace SolvaNix
             Button36.UseVisualStyleBackColor = true;
             Button36.Click += new System.EventHandler(Button36_Click);
 
-            Button43.Location = new System.Drawing.Point(122, 6);
+            Button43.Location = new System.Drawing.Point(354, 6);
             Button43.Name = "Button43";
             Button43.Size = new System.Drawing.Size(110, 23);
             Button43.TabIndex = 4;
@@ -952,7 +956,7 @@ namespace SolvaNix
             Button43.Click += new System.EventHandler(Button43_Click);
 
             CheckBox1.AutoSize = true;
-            CheckBox1.Location = new System.Drawing.Point(238, 6);
+            CheckBox1.Location = new System.Drawing.Point(470, 6);
             CheckBox1.Name = "CheckBox1";
             CheckBox1.Size = new System.Drawing.Size(150, 17);
             CheckBox1.TabIndex = 5;
@@ -1053,6 +1057,7 @@ namespace SolvaNix
             RadioButton1.Size = new System.Drawing.Size(150, 17);
             RadioButton1.TabIndex = 19;
             RadioButton1.Text = "RadioButton1";
+            RadioButton1.Checked = true;
 
             RadioButton2.AutoSize = true;
             RadioButton2.Location = new System.Drawing.Point(162, 20);
@@ -1077,25 +1082,25 @@ namespace SolvaNix
             RadioButton47.Text = "RadioButton47";
             RadioButton47.CheckedChanged += new System.EventHandler(RadioButton47_CheckedChanged);
 
-            TextBox4.Location = new System.Drawing.Point(394, 6);
+            TextBox4.Location = new System.Drawing.Point(6, 6);
             TextBox4.Name = "TextBox4";
             TextBox4.Size = new System.Drawing.Size(120, 20);
             TextBox4.TabIndex = 23;
             TextBox4.TextChanged += new System.EventHandler(TextBox4_TextChanged);
 
-            TextBox5.Location = new System.Drawing.Point(520, 6);
+            TextBox5.Location = new System.Drawing.Point(626, 6);
             TextBox5.Name = "TextBox5";
             TextBox5.Size = new System.Drawing.Size(120, 20);
             TextBox5.TabIndex = 24;
 
-            TextBox6.Location = new System.Drawing.Point(646, 6);
+            TextBox6.Location = new System.Drawing.Point(752, 6);
             TextBox6.Name = "TextBox6";
             TextBox6.Size = new System.Drawing.Size(120, 20);
             TextBox6.TabIndex = 25;
             TextBox6.Leave += new System.EventHandler(TextBox6_Leave);
             TextBox6.TextChanged += new System.EventHandler(TextBox6_TextChanged);
 
-            TextBox28.Location = new System.Drawing.Point(772, 6);
+            TextBox28.Location = new System.Drawing.Point(878, 6);
             TextBox28.Name = "TextBox28";
             TextBox28.Size = new System.Drawing.Size(120, 20);
             TextBox28.TabIndex = 26;
@@ -1140,7 +1145,7 @@ namespace SolvaNix
             TextBox61.Size = new System.Drawing.Size(120, 20);
             TextBox61.TabIndex = 34;
 
-            button1.Location = new System.Drawing.Point(898, 6);
+            button1.Location = new System.Drawing.Point(1004, 6);
             button1.Name = "button1";
             button1.Size = new System.Drawing.Size(110, 23);
             button1.TabIndex = 35;
@@ -1148,7 +1153,7 @@ namespace SolvaNix
             button1.UseVisualStyleBackColor = true;
             button1.Click += new System.EventHandler(button1_Click);
 
-            button2.Location = new System.Drawing.Point(6, 6);
+            button2.Location = new System.Drawing.Point(1120, 6);
             button2.Name = "button2";
             button2.Size = new System.Drawing.Size(110, 23);
             button2.TabIndex = 36;
@@ -1156,7 +1161,7 @@ namespace SolvaNix
             button2.UseVisualStyleBackColor = true;
             button2.Click += new System.EventHandler(button2_Click);
 
-            button3.Location = new System.Drawing.Point(122, 6);
+            button3.Location = new System.Drawing.Point(6, 35);
             button3.Name = "button3";
             button3.Size = new System.Drawing.Size(110, 23);
             button3.TabIndex = 37;
@@ -1164,7 +1169,7 @@ namespace SolvaNix
             button3.UseVisualStyleBackColor = true;
             button3.Click += new System.EventHandler(button3_Click);
 
-            button4.Location = new System.Drawing.Point(1014, 6);
+            button4.Location = new System.Drawing.Point(132, 6);
             button4.Name = "button4";
             button4.Size = new System.Drawing.Size(110, 23);
             button4.TabIndex = 38;
@@ -1204,7 +1209,7 @@ namespace SolvaNix
             button8.UseVisualStyleBackColor = true;
             button8.Click += new System.EventHandler(button8_Click);
 
-            button9.Location = new System.Drawing.Point(238, 6);
+            button9.Location = new System.Drawing.Point(122, 35);
             button9.Name = "button9";
             button9.Size = new System.Drawing.Size(110, 23);
             button9.TabIndex = 43;
@@ -1212,7 +1217,7 @@ namespace SolvaNix
             button9.UseVisualStyleBackColor = true;
             button9.Click += new System.EventHandler(button9_Click);
 
-            button10.Location = new System.Drawing.Point(354, 6);
+            button10.Location = new System.Drawing.Point(238, 35);
             button10.Name = "button10";
             button10.Size = new System.Drawing.Size(110, 23);
             button10.TabIndex = 44;
@@ -1220,7 +1225,7 @@ namespace SolvaNix
             button10.UseVisualStyleBackColor = true;
             button10.Click += new System.EventHandler(button10_Click);
 
-            button11.Location = new System.Drawing.Point(6, 35);
+            button11.Location = new System.Drawing.Point(248, 6);
             button11.Name = "button11";
             button11.Size = new System.Drawing.Size(110, 23);
             button11.TabIndex = 45;
@@ -1228,7 +1233,7 @@ namespace SolvaNix
             button11.UseVisualStyleBackColor = true;
             button11.Click += new System.EventHandler(button11_Click);
 
-            button13.Location = new System.Drawing.Point(122, 35);
+            button13.Location = new System.Drawing.Point(354, 35);
             button13.Name = "button13";
             button13.Size = new System.Drawing.Size(110, 23);
             button13.TabIndex = 46;
@@ -1236,7 +1241,7 @@ namespace SolvaNix
             button13.UseVisualStyleBackColor = true;
             button13.Click += new System.EventHandler(button13_Click);
 
-            button14.Location = new System.Drawing.Point(238, 35);
+            button14.Location = new System.Drawing.Point(364, 6);
             button14.Name = "button14";
             button14.Size = new System.Drawing.Size(110, 23);
             button14.TabIndex = 47;
@@ -1244,7 +1249,7 @@ namespace SolvaNix
             button14.UseVisualStyleBackColor = true;
             button14.Click += new System.EventHandler(button14_Click);
 
-            button15.Location = new System.Drawing.Point(354, 35);
+            button15.Location = new System.Drawing.Point(470, 35);
             button15.Name = "button15";
             button15.Size = new System.Drawing.Size(110, 23);
             button15.TabIndex = 48;
@@ -1268,7 +1273,7 @@ namespace SolvaNix
             button17.UseVisualStyleBackColor = true;
             button17.Click += new System.EventHandler(button17_Click);
 
-            button18.Location = new System.Drawing.Point(470, 35);
+            button18.Location = new System.Drawing.Point(6, 20);
             button18.Name = "button18";
             button18.Size = new System.Drawing.Size(110, 23);
             button18.TabIndex = 51;
@@ -1276,7 +1281,7 @@ namespace SolvaNix
             button18.UseVisualStyleBackColor = true;
             button18.Click += new System.EventHandler(button18_Click);
 
-            button19.Location = new System.Drawing.Point(586, 35);
+            button19.Location = new System.Drawing.Point(6, 20);
             button19.Name = "button19";
             button19.Size = new System.Drawing.Size(110, 23);
             button19.TabIndex = 52;
@@ -1284,7 +1289,7 @@ namespace SolvaNix
             button19.UseVisualStyleBackColor = true;
             button19.Click += new System.EventHandler(button19_Click);
 
-            button20.Location = new System.Drawing.Point(702, 35);
+            button20.Location = new System.Drawing.Point(122, 20);
             button20.Name = "button20";
             button20.Size = new System.Drawing.Size(110, 23);
             button20.TabIndex = 53;
@@ -1292,7 +1297,7 @@ namespace SolvaNix
             button20.UseVisualStyleBackColor = true;
             button20.Click += new System.EventHandler(button20_Click);
 
-            button21.Location = new System.Drawing.Point(818, 35);
+            button21.Location = new System.Drawing.Point(6, 20);
             button21.Name = "button21";
             button21.Size = new System.Drawing.Size(110, 23);
             button21.TabIndex = 54;
@@ -1300,7 +1305,7 @@ namespace SolvaNix
             button21.UseVisualStyleBackColor = true;
             button21.Click += new System.EventHandler(button21_Click);
 
-            button22.Location = new System.Drawing.Point(470, 6);
+            button22.Location = new System.Drawing.Point(586, 35);
             button22.Name = "button22";
             button22.Size = new System.Drawing.Size(110, 23);
             button22.TabIndex = 55;
@@ -1316,7 +1321,7 @@ namespace SolvaNix
             button23.UseVisualStyleBackColor = true;
             button23.Click += new System.EventHandler(button23_Click);
 
-            button24.Location = new System.Drawing.Point(238, 6);
+            button24.Location = new System.Drawing.Point(6, 6);
             button24.Name = "button24";
             button24.Size = new System.Drawing.Size(110, 23);
             button24.TabIndex = 57;
@@ -1324,7 +1329,7 @@ namespace SolvaNix
             button24.UseVisualStyleBackColor = true;
             button24.Click += new System.EventHandler(button24_Click);
 
-            button25.Location = new System.Drawing.Point(934, 35);
+            button25.Location = new System.Drawing.Point(6, 20);
             button25.Name = "button25";
             button25.Size = new System.Drawing.Size(110, 23);
             button25.TabIndex = 58;
@@ -1348,7 +1353,7 @@ namespace SolvaNix
             button27.UseVisualStyleBackColor = true;
             button27.Click += new System.EventHandler(button27_Click);
 
-            button28.Location = new System.Drawing.Point(586, 6);
+            button28.Location = new System.Drawing.Point(702, 35);
             button28.Name = "button28";
             button28.Size = new System.Drawing.Size(110, 23);
             button28.TabIndex = 61;
@@ -1388,7 +1393,7 @@ namespace SolvaNix
             button32.UseVisualStyleBackColor = true;
             button32.Click += new System.EventHandler(button32_Click);
 
-            button33.Location = new System.Drawing.Point(354, 6);
+            button33.Location = new System.Drawing.Point(122, 6);
             button33.Name = "button33";
             button33.Size = new System.Drawing.Size(110, 23);
             button33.TabIndex = 66;
@@ -1436,7 +1441,7 @@ namespace SolvaNix
             button41.UseVisualStyleBackColor = true;
             button41.Click += new System.EventHandler(button41_Click);
 
-            button42.Location = new System.Drawing.Point(1050, 35);
+            button42.Location = new System.Drawing.Point(122, 35);
             button42.Name = "button42";
             button42.Size = new System.Drawing.Size(110, 23);
             button42.TabIndex = 72;
@@ -1444,7 +1449,7 @@ namespace SolvaNix
             button42.UseVisualStyleBackColor = true;
             button42.Click += new System.EventHandler(button42_Click);
 
-            button44.Location = new System.Drawing.Point(6, 64);
+            button44.Location = new System.Drawing.Point(480, 6);
             button44.Name = "button44";
             button44.Size = new System.Drawing.Size(110, 23);
             button44.TabIndex = 73;
@@ -1460,7 +1465,7 @@ namespace SolvaNix
             button45.UseVisualStyleBackColor = true;
             button45.Click += new System.EventHandler(button45_Click);
 
-            button46.Location = new System.Drawing.Point(702, 6);
+            button46.Location = new System.Drawing.Point(818, 35);
             button46.Name = "button46";
             button46.Size = new System.Drawing.Size(110, 23);
             button46.TabIndex = 75;
@@ -1468,7 +1473,7 @@ namespace SolvaNix
             button46.UseVisualStyleBackColor = true;
             button46.Click += new System.EventHandler(button46_Click);
 
-            button47.Location = new System.Drawing.Point(818, 6);
+            button47.Location = new System.Drawing.Point(934, 35);
             button47.Name = "button47";
             button47.Size = new System.Drawing.Size(110, 23);
             button47.TabIndex = 76;
@@ -1556,7 +1561,7 @@ namespace SolvaNix
             button57.UseVisualStyleBackColor = true;
             button57.Click += new System.EventHandler(button57_Click);
 
-            button58.Location = new System.Drawing.Point(122, 64);
+            button58.Location = new System.Drawing.Point(596, 6);
             button58.Name = "button58";
             button58.Size = new System.Drawing.Size(110, 23);
             button58.TabIndex = 87;
@@ -1636,7 +1641,7 @@ namespace SolvaNix
             button67.UseVisualStyleBackColor = true;
             button67.Click += new System.EventHandler(button67_Click);
 
-            button68.Location = new System.Drawing.Point(470, 6);
+            button68.Location = new System.Drawing.Point(238, 6);
             button68.Name = "button68";
             button68.Size = new System.Drawing.Size(110, 23);
             button68.TabIndex = 97;
@@ -1708,7 +1713,7 @@ namespace SolvaNix
             button76.UseVisualStyleBackColor = true;
             button76.Click += new System.EventHandler(button76_Click);
 
-            button77.Location = new System.Drawing.Point(586, 6);
+            button77.Location = new System.Drawing.Point(354, 6);
             button77.Name = "button77";
             button77.Size = new System.Drawing.Size(110, 23);
             button77.TabIndex = 106;
@@ -1716,7 +1721,7 @@ namespace SolvaNix
             button77.UseVisualStyleBackColor = true;
             button77.Click += new System.EventHandler(button77_Click);
 
-            button78.Location = new System.Drawing.Point(702, 6);
+            button78.Location = new System.Drawing.Point(470, 6);
             button78.Name = "button78";
             button78.Size = new System.Drawing.Size(110, 23);
             button78.TabIndex = 107;
@@ -1812,7 +1817,7 @@ namespace SolvaNix
             button90.UseVisualStyleBackColor = true;
             button90.Click += new System.EventHandler(button90_Click);
 
-            button91.Location = new System.Drawing.Point(818, 6);
+            button91.Location = new System.Drawing.Point(586, 6);
             button91.Name = "button91";
             button91.Size = new System.Drawing.Size(110, 23);
             button91.TabIndex = 119;
@@ -1820,7 +1825,7 @@ namespace SolvaNix
             button91.UseVisualStyleBackColor = true;
             button91.Click += new System.EventHandler(button91_Click);
 
-            button92.Location = new System.Drawing.Point(934, 6);
+            button92.Location = new System.Drawing.Point(702, 6);
             button92.Name = "button92";
             button92.Size = new System.Drawing.Size(110, 23);
             button92.TabIndex = 120;
@@ -1828,7 +1833,7 @@ namespace SolvaNix
             button92.UseVisualStyleBackColor = true;
             button92.Click += new System.EventHandler(button92_Click);
 
-            button93.Location = new System.Drawing.Point(1050, 6);
+            button93.Location = new System.Drawing.Point(818, 6);
             button93.Name = "button93";
             button93.Size = new System.Drawing.Size(110, 23);
             button93.TabIndex = 121;
@@ -1836,7 +1841,7 @@ namespace SolvaNix
             button93.UseVisualStyleBackColor = true;
             button93.Click += new System.EventHandler(button93_Click);
 
-            button96.Location = new System.Drawing.Point(6, 35);
+            button96.Location = new System.Drawing.Point(934, 6);
             button96.Name = "button96";
             button96.Size = new System.Drawing.Size(110, 23);
             button96.TabIndex = 122;
@@ -1852,7 +1857,7 @@ namespace SolvaNix
             button97.UseVisualStyleBackColor = true;
             button97.Click += new System.EventHandler(button97_Click);
 
-            button98.Location = new System.Drawing.Point(122, 35);
+            button98.Location = new System.Drawing.Point(238, 35);
             button98.Name = "button98";
             button98.Size = new System.Drawing.Size(110, 23);
             button98.TabIndex = 124;
@@ -1860,7 +1865,7 @@ namespace SolvaNix
             button98.UseVisualStyleBackColor = true;
             button98.Click += new System.EventHandler(button98_Click);
 
-            button99.Location = new System.Drawing.Point(238, 64);
+            button99.Location = new System.Drawing.Point(1050, 35);
             button99.Name = "button99";
             button99.Size = new System.Drawing.Size(110, 23);
             button99.TabIndex = 125;
@@ -1892,7 +1897,7 @@ namespace SolvaNix
             button102.UseVisualStyleBackColor = true;
             button102.Click += new System.EventHandler(button102_Click);
 
-            button103.Location = new System.Drawing.Point(122, 35);
+            button103.Location = new System.Drawing.Point(1050, 6);
             button103.Name = "button103";
             button103.Size = new System.Drawing.Size(110, 23);
             button103.TabIndex = 129;
@@ -1900,7 +1905,7 @@ namespace SolvaNix
             button103.UseVisualStyleBackColor = true;
             button103.Click += new System.EventHandler(button103_Click);
 
-            button104.Location = new System.Drawing.Point(354, 64);
+            button104.Location = new System.Drawing.Point(712, 6);
             button104.Name = "button104";
             button104.Size = new System.Drawing.Size(110, 23);
             button104.TabIndex = 130;
@@ -1923,7 +1928,7 @@ namespace SolvaNix
             button106.UseVisualStyleBackColor = true;
             button106.Click += new System.EventHandler(button106_Click);
 
-            button107.Location = new System.Drawing.Point(470, 64);
+            button107.Location = new System.Drawing.Point(828, 6);
             button107.Name = "button107";
             button107.Size = new System.Drawing.Size(110, 23);
             button107.TabIndex = 133;
@@ -1931,7 +1936,7 @@ namespace SolvaNix
             button107.UseVisualStyleBackColor = true;
             button107.Click += new System.EventHandler(button107_Click);
 
-            button108.Location = new System.Drawing.Point(586, 64);
+            button108.Location = new System.Drawing.Point(944, 6);
             button108.Name = "button108";
             button108.Size = new System.Drawing.Size(110, 23);
             button108.TabIndex = 134;
@@ -2018,7 +2023,7 @@ namespace SolvaNix
             button119.Text = "button119";
             button119.UseVisualStyleBackColor = true;
 
-            button120.Location = new System.Drawing.Point(238, 35);
+            button120.Location = new System.Drawing.Point(6, 35);
             button120.Name = "button120";
             button120.Size = new System.Drawing.Size(110, 23);
             button120.TabIndex = 146;
@@ -2040,7 +2045,7 @@ namespace SolvaNix
             button122.Text = "button122";
             button122.UseVisualStyleBackColor = true;
 
-            button123.Location = new System.Drawing.Point(354, 35);
+            button123.Location = new System.Drawing.Point(122, 35);
             button123.Name = "button123";
             button123.Size = new System.Drawing.Size(110, 23);
             button123.TabIndex = 149;
@@ -2055,7 +2060,7 @@ namespace SolvaNix
             button124.Text = "button124";
             button124.UseVisualStyleBackColor = true;
 
-            button125.Location = new System.Drawing.Point(470, 35);
+            button125.Location = new System.Drawing.Point(238, 35);
             button125.Name = "button125";
             button125.Size = new System.Drawing.Size(110, 23);
             button125.TabIndex = 151;
@@ -2063,7 +2068,7 @@ namespace SolvaNix
             button125.UseVisualStyleBackColor = true;
             button125.Click += new System.EventHandler(button125_Click);
 
-            button126.Location = new System.Drawing.Point(586, 35);
+            button126.Location = new System.Drawing.Point(354, 35);
             button126.Name = "button126";
             button126.Size = new System.Drawing.Size(110, 23);
             button126.TabIndex = 152;
@@ -2071,7 +2076,7 @@ namespace SolvaNix
             button126.UseVisualStyleBackColor = true;
             button126.Click += new System.EventHandler(button126_Click);
 
-            button129.Location = new System.Drawing.Point(702, 35);
+            button129.Location = new System.Drawing.Point(470, 35);
             button129.Name = "button129";
             button129.Size = new System.Drawing.Size(110, 23);
             button129.TabIndex = 153;
@@ -2079,7 +2084,7 @@ namespace SolvaNix
             button129.UseVisualStyleBackColor = true;
             button129.Click += new System.EventHandler(button129_Click);
 
-            button130.Location = new System.Drawing.Point(818, 35);
+            button130.Location = new System.Drawing.Point(586, 35);
             button130.Name = "button130";
             button130.Size = new System.Drawing.Size(110, 23);
             button130.TabIndex = 154;
@@ -2087,7 +2092,7 @@ namespace SolvaNix
             button130.UseVisualStyleBackColor = true;
             button130.Click += new System.EventHandler(button130_Click);
 
-            button131.Location = new System.Drawing.Point(934, 35);
+            button131.Location = new System.Drawing.Point(702, 35);
             button131.Name = "button131";
             button131.Size = new System.Drawing.Size(110, 23);
             button131.TabIndex = 155;
@@ -2102,7 +2107,7 @@ namespace SolvaNix
             button132.Text = "button132";
             button132.UseVisualStyleBackColor = true;
 
-            button133.Location = new System.Drawing.Point(1050, 35);
+            button133.Location = new System.Drawing.Point(818, 35);
             button133.Name = "button133";
             button133.Size = new System.Drawing.Size(110, 23);
             button133.TabIndex = 157;
@@ -2110,7 +2115,7 @@ namespace SolvaNix
             button133.UseVisualStyleBackColor = true;
             button133.Click += new System.EventHandler(button133_Click);
 
-            button134.Location = new System.Drawing.Point(702, 64);
+            button134.Location = new System.Drawing.Point(1060, 6);
             button134.Name = "button134";
             button134.Size = new System.Drawing.Size(110, 23);
             button134.TabIndex = 158;
@@ -2118,7 +2123,7 @@ namespace SolvaNix
             button134.UseVisualStyleBackColor = true;
             button134.Click += new System.EventHandler(button134_Click);
 
-            button135.Location = new System.Drawing.Point(818, 64);
+            button135.Location = new System.Drawing.Point(6, 35);
             button135.Name = "button135";
             button135.Size = new System.Drawing.Size(110, 23);
             button135.TabIndex = 159;
@@ -2126,7 +2131,7 @@ namespace SolvaNix
             button135.UseVisualStyleBackColor = true;
             button135.Click += new System.EventHandler(button135_Click);
 
-            button136.Location = new System.Drawing.Point(934, 64);
+            button136.Location = new System.Drawing.Point(6, 64);
             button136.Name = "button136";
             button136.Size = new System.Drawing.Size(110, 23);
             button136.TabIndex = 160;
@@ -2135,7 +2140,7 @@ namespace SolvaNix
             button136.Click += new System.EventHandler(button136_Click);
 
             checkBox2.AutoSize = true;
-            checkBox2.Location = new System.Drawing.Point(1050, 64);
+            checkBox2.Location = new System.Drawing.Point(6, 20);
             checkBox2.Name = "checkBox2";
             checkBox2.Size = new System.Drawing.Size(150, 17);
             checkBox2.TabIndex = 161;
@@ -2171,21 +2176,21 @@ namespace SolvaNix
             checkBox6.Text = "checkBox6";
 
             checkBox7.AutoSize = true;
-            checkBox7.Location = new System.Drawing.Point(238, 35);
+            checkBox7.Location = new System.Drawing.Point(354, 35);
             checkBox7.Name = "checkBox7";
             checkBox7.Size = new System.Drawing.Size(150, 17);
             checkBox7.TabIndex = 166;
             checkBox7.Text = "checkBox7";
 
             checkBox8.AutoSize = true;
-            checkBox8.Location = new System.Drawing.Point(394, 35);
+            checkBox8.Location = new System.Drawing.Point(510, 35);
             checkBox8.Name = "checkBox8";
             checkBox8.Size = new System.Drawing.Size(150, 17);
             checkBox8.TabIndex = 167;
             checkBox8.Text = "checkBox8";
 
             checkBox9.AutoSize = true;
-            checkBox9.Location = new System.Drawing.Point(6, 93);
+            checkBox9.Location = new System.Drawing.Point(122, 35);
             checkBox9.Name = "checkBox9";
             checkBox9.Size = new System.Drawing.Size(150, 17);
             checkBox9.TabIndex = 168;
@@ -2214,7 +2219,7 @@ namespace SolvaNix
             checkBox12.CheckedChanged += new System.EventHandler(checkBox12_CheckedChanged);
 
             checkBox18.AutoSize = true;
-            checkBox18.Location = new System.Drawing.Point(162, 93);
+            checkBox18.Location = new System.Drawing.Point(278, 35);
             checkBox18.Name = "checkBox18";
             checkBox18.Size = new System.Drawing.Size(150, 17);
             checkBox18.TabIndex = 172;
@@ -2222,7 +2227,7 @@ namespace SolvaNix
             checkBox18.CheckedChanged += new System.EventHandler(checkBox18_CheckedChanged);
 
             checkBox19.AutoSize = true;
-            checkBox19.Location = new System.Drawing.Point(318, 93);
+            checkBox19.Location = new System.Drawing.Point(434, 35);
             checkBox19.Name = "checkBox19";
             checkBox19.Size = new System.Drawing.Size(150, 17);
             checkBox19.TabIndex = 173;
@@ -2260,30 +2265,30 @@ namespace SolvaNix
             checkBox23.CheckedChanged += new System.EventHandler(checkBox23_CheckedChanged);
 
             checkBox24.AutoSize = true;
-            checkBox24.Location = new System.Drawing.Point(474, 93);
+            checkBox24.Location = new System.Drawing.Point(590, 35);
             checkBox24.Name = "checkBox24";
             checkBox24.Size = new System.Drawing.Size(150, 17);
             checkBox24.TabIndex = 178;
             checkBox24.Text = "checkBox24";
 
-            comboBox1.Location = new System.Drawing.Point(934, 6);
+            comboBox1.Location = new System.Drawing.Point(122, 64);
             comboBox1.Name = "comboBox1";
             comboBox1.Size = new System.Drawing.Size(121, 21);
             comboBox1.TabIndex = 179;
             comboBox1.SelectedIndexChanged += new System.EventHandler(comboBox1_SelectedIndexChanged);
 
-            comboBox2.Location = new System.Drawing.Point(630, 93);
+            comboBox2.Location = new System.Drawing.Point(6, 20);
             comboBox2.Name = "comboBox2";
             comboBox2.Size = new System.Drawing.Size(121, 21);
             comboBox2.TabIndex = 180;
             comboBox2.SelectedIndexChanged += new System.EventHandler(comboBox2_SelectedIndexChanged);
 
-            comboBox3.Location = new System.Drawing.Point(757, 93);
+            comboBox3.Location = new System.Drawing.Point(6, 20);
             comboBox3.Name = "comboBox3";
             comboBox3.Size = new System.Drawing.Size(121, 21);
             comboBox3.TabIndex = 181;
 
-            comboBox4.Location = new System.Drawing.Point(238, 6);
+            comboBox4.Location = new System.Drawing.Point(6, 20);
             comboBox4.Name = "comboBox4";
             comboBox4.Size = new System.Drawing.Size(121, 21);
             comboBox4.TabIndex = 182;
@@ -2294,85 +2299,110 @@ namespace SolvaNix
             comboBox8.TabIndex = 183;
             comboBox8.SelectedIndexChanged += new System.EventHandler(comboBox8_SelectedIndexChanged);
 
-            comboBox13.Location = new System.Drawing.Point(365, 6);
+            comboBox13.Location = new System.Drawing.Point(6, 20);
             comboBox13.Name = "comboBox13";
             comboBox13.Size = new System.Drawing.Size(121, 21);
             comboBox13.TabIndex = 184;
 
             groupBox1.Controls.Add(ListView2);
-            groupBox1.Location = new System.Drawing.Point(6, 643);
+            groupBox1.Location = new System.Drawing.Point(510, 516);
             groupBox1.Name = "groupBox1";
             groupBox1.Size = new System.Drawing.Size(600, 250);
             groupBox1.TabIndex = 185;
             groupBox1.Text = "groupBox1";
 
-            groupBox2.Location = new System.Drawing.Point(612, 643);
+            groupBox2.Location = new System.Drawing.Point(6, 516);
             groupBox2.Name = "groupBox2";
             groupBox2.Size = new System.Drawing.Size(440, 30);
             groupBox2.TabIndex = 186;
             groupBox2.Text = "groupBox2";
 
             groupBox3.Controls.Add(button17);
-            groupBox3.Location = new System.Drawing.Point(636, 261);
+            groupBox3.Location = new System.Drawing.Point(384, 261);
             groupBox3.Name = "groupBox3";
             groupBox3.Size = new System.Drawing.Size(440, 53);
             groupBox3.TabIndex = 187;
             groupBox3.Text = "groupBox3";
 
+            groupBox4.Controls.Add(button21);
+            groupBox4.Controls.Add(groupBox5);
+            groupBox4.Controls.Add(groupBox6);
+            groupBox4.Controls.Add(groupBox7);
+            groupBox4.Controls.Add(groupBox8);
+            groupBox4.Controls.Add(groupBox9);
+            groupBox4.Controls.Add(groupBox10);
+            groupBox4.Controls.Add(groupBox11);
+            groupBox4.Controls.Add(groupBox19);
+            groupBox4.Controls.Add(label12);
+            groupBox4.Controls.Add(label20);
             groupBox4.Location = new System.Drawing.Point(6, 320);
             groupBox4.Name = "groupBox4";
-            groupBox4.Size = new System.Drawing.Size(440, 30);
+            groupBox4.Size = new System.Drawing.Size(440, 774);
             groupBox4.TabIndex = 188;
             groupBox4.Text = "groupBox4";
 
-            groupBox5.Location = new System.Drawing.Point(6, 899);
+            groupBox5.Controls.Add(button18);
+            groupBox5.Controls.Add(textBox15);
+            groupBox5.Location = new System.Drawing.Point(6, 49);
             groupBox5.Name = "groupBox5";
-            groupBox5.Size = new System.Drawing.Size(440, 30);
+            groupBox5.Size = new System.Drawing.Size(440, 53);
             groupBox5.TabIndex = 189;
             groupBox5.Text = "groupBox5";
 
-            groupBox6.Location = new System.Drawing.Point(452, 899);
+            groupBox6.Controls.Add(textBox16);
+            groupBox6.Location = new System.Drawing.Point(6, 108);
             groupBox6.Name = "groupBox6";
-            groupBox6.Size = new System.Drawing.Size(440, 30);
+            groupBox6.Size = new System.Drawing.Size(440, 50);
             groupBox6.TabIndex = 190;
             groupBox6.Text = "groupBox6";
 
-            groupBox7.Location = new System.Drawing.Point(6, 935);
+            groupBox7.Controls.Add(comboBox3);
+            groupBox7.Location = new System.Drawing.Point(6, 164);
             groupBox7.Name = "groupBox7";
-            groupBox7.Size = new System.Drawing.Size(440, 30);
+            groupBox7.Size = new System.Drawing.Size(440, 51);
             groupBox7.TabIndex = 191;
             groupBox7.Text = "groupBox7";
 
+            groupBox8.Controls.Add(comboBox2);
             groupBox8.Controls.Add(radioButton48);
-            groupBox8.Location = new System.Drawing.Point(452, 935);
+            groupBox8.Location = new System.Drawing.Point(6, 221);
             groupBox8.Name = "groupBox8";
-            groupBox8.Size = new System.Drawing.Size(440, 47);
+            groupBox8.Size = new System.Drawing.Size(440, 51);
             groupBox8.TabIndex = 192;
             groupBox8.Text = "groupBox8";
 
+            groupBox9.Controls.Add(button25);
+            groupBox9.Controls.Add(label21);
+            groupBox9.Controls.Add(listBox3);
             groupBox9.Controls.Add(radioButton81);
-            groupBox9.Location = new System.Drawing.Point(6, 988);
+            groupBox9.Location = new System.Drawing.Point(6, 278);
             groupBox9.Name = "groupBox9";
-            groupBox9.Size = new System.Drawing.Size(440, 47);
+            groupBox9.Size = new System.Drawing.Size(440, 203);
             groupBox9.TabIndex = 193;
             groupBox9.Text = "groupBox9";
 
+            groupBox10.Controls.Add(button19);
+            groupBox10.Controls.Add(button20);
             groupBox10.Controls.Add(radioButton82);
             groupBox10.Controls.Add(radioButton83);
             groupBox10.Controls.Add(radioButton84);
             groupBox10.Controls.Add(radioButton85);
             groupBox10.Controls.Add(radioButton86);
             groupBox10.Controls.Add(radioButton87);
-            groupBox10.Location = new System.Drawing.Point(452, 988);
+            groupBox10.Controls.Add(textBox20);
+            groupBox10.Location = new System.Drawing.Point(6, 487);
             groupBox10.Name = "groupBox10";
-            groupBox10.Size = new System.Drawing.Size(440, 93);
+            groupBox10.Size = new System.Drawing.Size(440, 125);
             groupBox10.TabIndex = 194;
             groupBox10.Text = "groupBox10";
 
+            groupBox11.Controls.Add(checkBox2);
+            groupBox11.Controls.Add(radioButton5);
+            groupBox11.Controls.Add(radioButton6);
             groupBox11.Controls.Add(radioButton89);
-            groupBox11.Location = new System.Drawing.Point(6, 1087);
+            groupBox11.Location = new System.Drawing.Point(6, 618);
             groupBox11.Name = "groupBox11";
-            groupBox11.Size = new System.Drawing.Size(440, 47);
+            groupBox11.Size = new System.Drawing.Size(440, 70);
             groupBox11.TabIndex = 195;
             groupBox11.Text = "groupBox11";
 
@@ -2421,25 +2451,24 @@ namespace SolvaNix
             groupBox19.Controls.Add(label94);
             groupBox19.Controls.Add(radioButton3);
             groupBox19.Controls.Add(radioButton4);
-            groupBox19.Controls.Add(radioButton5);
-            groupBox19.Controls.Add(radioButton6);
             groupBox19.Controls.Add(radioButton19);
-            groupBox19.Location = new System.Drawing.Point(452, 1087);
+            groupBox19.Location = new System.Drawing.Point(6, 694);
             groupBox19.Name = "groupBox19";
-            groupBox19.Size = new System.Drawing.Size(440, 93);
+            groupBox19.Size = new System.Drawing.Size(440, 70);
             groupBox19.TabIndex = 201;
             groupBox19.Text = "groupBox19";
 
             groupBox20.Controls.Add(label23);
-            groupBox20.Location = new System.Drawing.Point(258, 458);
+            groupBox20.Location = new System.Drawing.Point(6, 458);
             groupBox20.Name = "groupBox20";
             groupBox20.Size = new System.Drawing.Size(440, 43);
             groupBox20.TabIndex = 202;
             groupBox20.Text = "groupBox20";
 
-            groupBox21.Location = new System.Drawing.Point(704, 458);
+            groupBox21.Controls.Add(textBox17);
+            groupBox21.Location = new System.Drawing.Point(452, 458);
             groupBox21.Name = "groupBox21";
-            groupBox21.Size = new System.Drawing.Size(440, 30);
+            groupBox21.Size = new System.Drawing.Size(440, 50);
             groupBox21.TabIndex = 203;
             groupBox21.Text = "groupBox21";
 
@@ -2451,27 +2480,30 @@ namespace SolvaNix
             groupBox22.Controls.Add(radioButton25);
             groupBox22.Controls.Add(radioButton26);
             groupBox22.Controls.Add(radioButton27);
-            groupBox22.Location = new System.Drawing.Point(6, 507);
+            groupBox22.Location = new System.Drawing.Point(6, 514);
             groupBox22.Name = "groupBox22";
             groupBox22.Size = new System.Drawing.Size(440, 116);
             groupBox22.TabIndex = 204;
             groupBox22.Text = "groupBox22";
 
-            groupBox23.Location = new System.Drawing.Point(452, 507);
+            groupBox23.Controls.Add(comboBox4);
+            groupBox23.Location = new System.Drawing.Point(452, 514);
             groupBox23.Name = "groupBox23";
-            groupBox23.Size = new System.Drawing.Size(440, 30);
+            groupBox23.Size = new System.Drawing.Size(440, 51);
             groupBox23.TabIndex = 205;
             groupBox23.Text = "groupBox23";
 
-            groupBox24.Location = new System.Drawing.Point(6, 629);
+            groupBox24.Controls.Add(comboBox13);
+            groupBox24.Location = new System.Drawing.Point(6, 636);
             groupBox24.Name = "groupBox24";
-            groupBox24.Size = new System.Drawing.Size(440, 30);
+            groupBox24.Size = new System.Drawing.Size(440, 51);
             groupBox24.TabIndex = 206;
             groupBox24.Text = "groupBox24";
 
-            groupBox25.Location = new System.Drawing.Point(452, 629);
+            groupBox25.Controls.Add(textBox19);
+            groupBox25.Location = new System.Drawing.Point(452, 636);
             groupBox25.Name = "groupBox25";
-            groupBox25.Size = new System.Drawing.Size(440, 30);
+            groupBox25.Size = new System.Drawing.Size(440, 50);
             groupBox25.TabIndex = 207;
             groupBox25.Text = "groupBox25";
 
@@ -2504,7 +2536,7 @@ namespace SolvaNix
             groupBox30.Text = "groupBox30";
 
             groupBox31.Controls.Add(radioButton90);
-            groupBox31.Location = new System.Drawing.Point(6, 1186);
+            groupBox31.Location = new System.Drawing.Point(452, 516);
             groupBox31.Name = "groupBox31";
             groupBox31.Size = new System.Drawing.Size(440, 47);
             groupBox31.TabIndex = 212;
@@ -2517,14 +2549,14 @@ namespace SolvaNix
             groupBox32.Controls.Add(listView22);
             groupBox32.Controls.Add(radioButton36);
             groupBox32.Controls.Add(radioButton37);
-            groupBox32.Location = new System.Drawing.Point(452, 1186);
+            groupBox32.Location = new System.Drawing.Point(6, 772);
             groupBox32.Name = "groupBox32";
             groupBox32.Size = new System.Drawing.Size(600, 319);
             groupBox32.TabIndex = 213;
             groupBox32.Text = "groupBox32";
 
             groupBox33.Controls.Add(radioButton91);
-            groupBox33.Location = new System.Drawing.Point(6, 1511);
+            groupBox33.Location = new System.Drawing.Point(6, 569);
             groupBox33.Name = "groupBox33";
             groupBox33.Size = new System.Drawing.Size(440, 47);
             groupBox33.TabIndex = 214;
@@ -2552,14 +2584,14 @@ namespace SolvaNix
             groupBox35.Text = "groupBox35";
 
             groupBox36.Controls.Add(radioButton92);
-            groupBox36.Location = new System.Drawing.Point(452, 1511);
+            groupBox36.Location = new System.Drawing.Point(452, 569);
             groupBox36.Name = "groupBox36";
             groupBox36.Size = new System.Drawing.Size(440, 47);
             groupBox36.TabIndex = 217;
             groupBox36.Text = "groupBox36";
 
             groupBox37.Controls.Add(radioButton94);
-            groupBox37.Location = new System.Drawing.Point(6, 1564);
+            groupBox37.Location = new System.Drawing.Point(6, 622);
             groupBox37.Name = "groupBox37";
             groupBox37.Size = new System.Drawing.Size(440, 47);
             groupBox37.TabIndex = 218;
@@ -2573,13 +2605,13 @@ namespace SolvaNix
             groupBox38.Controls.Add(radioButton100);
             groupBox38.Controls.Add(radioButton101);
             groupBox38.Controls.Add(radioButton102);
-            groupBox38.Location = new System.Drawing.Point(452, 1564);
+            groupBox38.Location = new System.Drawing.Point(452, 622);
             groupBox38.Name = "groupBox38";
             groupBox38.Size = new System.Drawing.Size(440, 116);
             groupBox38.TabIndex = 219;
             groupBox38.Text = "groupBox38";
 
-            groupBox39.Location = new System.Drawing.Point(6, 1686);
+            groupBox39.Location = new System.Drawing.Point(6, 744);
             groupBox39.Name = "groupBox39";
             groupBox39.Size = new System.Drawing.Size(440, 30);
             groupBox39.TabIndex = 220;
@@ -2612,13 +2644,13 @@ namespace SolvaNix
             groupBox42.TabIndex = 223;
             groupBox42.Text = "groupBox42";
 
-            groupBox43.Location = new System.Drawing.Point(6, 665);
+            groupBox43.Location = new System.Drawing.Point(6, 693);
             groupBox43.Name = "groupBox43";
             groupBox43.Size = new System.Drawing.Size(440, 30);
             groupBox43.TabIndex = 224;
             groupBox43.Text = "groupBox43";
 
-            groupBox44.Location = new System.Drawing.Point(452, 665);
+            groupBox44.Location = new System.Drawing.Point(452, 693);
             groupBox44.Name = "groupBox44";
             groupBox44.Size = new System.Drawing.Size(440, 30);
             groupBox44.TabIndex = 225;
@@ -2646,7 +2678,7 @@ namespace SolvaNix
             groupBox45.TabIndex = 226;
             groupBox45.Text = "groupBox45";
 
-            groupBox46.Location = new System.Drawing.Point(452, 1686);
+            groupBox46.Location = new System.Drawing.Point(452, 744);
             groupBox46.Name = "groupBox46";
             groupBox46.Size = new System.Drawing.Size(440, 30);
             groupBox46.TabIndex = 227;
@@ -2686,30 +2718,22 @@ namespace SolvaNix
 
             groupBox54.Controls.Add(radioButton65);
             groupBox54.Controls.Add(radioButton66);
-            groupBox54.Controls.Add(radioButton67);
-            groupBox54.Controls.Add(radioButton68);
-            groupBox54.Controls.Add(radioButton69);
-            groupBox54.Controls.Add(radioButton71);
-            groupBox54.Controls.Add(radioButton73);
-            groupBox54.Controls.Add(radioButton74);
-            groupBox54.Controls.Add(radioButton75);
-            groupBox54.Controls.Add(radioButton76);
-            groupBox54.Controls.Add(radioButton77);
-            groupBox54.Controls.Add(radioButton78);
-            groupBox54.Location = new System.Drawing.Point(474, 317);
+            groupBox54.Location = new System.Drawing.Point(318, 317);
             groupBox54.Name = "groupBox54";
-            groupBox54.Size = new System.Drawing.Size(440, 162);
+            groupBox54.Size = new System.Drawing.Size(440, 47);
             groupBox54.TabIndex = 232;
             groupBox54.Text = "groupBox54";
 
-            groupBox59.Controls.Add(radioButton70);
-            groupBox59.Location = new System.Drawing.Point(6, 485);
+            groupBox59.Controls.Add(radioButton76);
+            groupBox59.Controls.Add(radioButton77);
+            groupBox59.Controls.Add(radioButton78);
+            groupBox59.Location = new System.Drawing.Point(452, 370);
             groupBox59.Name = "groupBox59";
-            groupBox59.Size = new System.Drawing.Size(440, 47);
+            groupBox59.Size = new System.Drawing.Size(440, 70);
             groupBox59.TabIndex = 233;
             groupBox59.Text = "groupBox59";
 
-            groupBox62.Location = new System.Drawing.Point(6, 1722);
+            groupBox62.Location = new System.Drawing.Point(6, 780);
             groupBox62.Name = "groupBox62";
             groupBox62.Size = new System.Drawing.Size(440, 30);
             groupBox62.TabIndex = 234;
@@ -2752,7 +2776,7 @@ namespace SolvaNix
             groupBox67.TabIndex = 239;
             groupBox67.Text = "groupBox67";
 
-            groupBox72.Location = new System.Drawing.Point(452, 1722);
+            groupBox72.Location = new System.Drawing.Point(612, 772);
             groupBox72.Name = "groupBox72";
             groupBox72.Size = new System.Drawing.Size(440, 30);
             groupBox72.TabIndex = 240;
@@ -2803,21 +2827,21 @@ namespace SolvaNix
             label2.Text = "label2";
 
             label3.AutoSize = true;
-            label3.Location = new System.Drawing.Point(884, 93);
+            label3.Location = new System.Drawing.Point(249, 64);
             label3.Name = "label3";
             label3.Size = new System.Drawing.Size(100, 13);
             label3.TabIndex = 248;
             label3.Text = "label3";
 
             label4.AutoSize = true;
-            label4.Location = new System.Drawing.Point(990, 93);
+            label4.Location = new System.Drawing.Point(355, 64);
             label4.Name = "label4";
             label4.Size = new System.Drawing.Size(100, 13);
             label4.TabIndex = 249;
             label4.Text = "label4";
 
             label6.AutoSize = true;
-            label6.Location = new System.Drawing.Point(1096, 93);
+            label6.Location = new System.Drawing.Point(746, 35);
             label6.Name = "label6";
             label6.Size = new System.Drawing.Size(100, 13);
             label6.TabIndex = 250;
@@ -2832,7 +2856,7 @@ namespace SolvaNix
             label8.Click += new System.EventHandler(label8_Click);
 
             label10.AutoSize = true;
-            label10.Location = new System.Drawing.Point(492, 6);
+            label10.Location = new System.Drawing.Point(238, 6);
             label10.Name = "label10";
             label10.Size = new System.Drawing.Size(100, 13);
             label10.TabIndex = 252;
@@ -2846,7 +2870,7 @@ namespace SolvaNix
             label11.Text = "label11";
 
             label12.AutoSize = true;
-            label12.Location = new System.Drawing.Point(6, 120);
+            label12.Location = new System.Drawing.Point(122, 20);
             label12.Name = "label12";
             label12.Size = new System.Drawing.Size(100, 13);
             label12.TabIndex = 254;
@@ -2902,14 +2926,14 @@ namespace SolvaNix
             label19.Text = "label19";
 
             label20.AutoSize = true;
-            label20.Location = new System.Drawing.Point(112, 120);
+            label20.Location = new System.Drawing.Point(228, 20);
             label20.Name = "label20";
             label20.Size = new System.Drawing.Size(100, 13);
             label20.TabIndex = 262;
             label20.Text = "label20";
 
             label21.AutoSize = true;
-            label21.Location = new System.Drawing.Point(218, 120);
+            label21.Location = new System.Drawing.Point(122, 20);
             label21.Name = "label21";
             label21.Size = new System.Drawing.Size(100, 13);
             label21.TabIndex = 263;
@@ -3056,14 +3080,14 @@ namespace SolvaNix
             label53.Text = "label53";
 
             label57.AutoSize = true;
-            label57.Location = new System.Drawing.Point(324, 120);
+            label57.Location = new System.Drawing.Point(852, 35);
             label57.Name = "label57";
             label57.Size = new System.Drawing.Size(100, 13);
             label57.TabIndex = 284;
             label57.Text = "label57";
 
             label58.AutoSize = true;
-            label58.Location = new System.Drawing.Point(430, 120);
+            label58.Location = new System.Drawing.Point(958, 35);
             label58.Name = "label58";
             label58.Size = new System.Drawing.Size(100, 13);
             label58.TabIndex = 285;
@@ -3154,14 +3178,14 @@ namespace SolvaNix
             label75.Text = "label75";
 
             label88.AutoSize = true;
-            label88.Location = new System.Drawing.Point(536, 120);
+            label88.Location = new System.Drawing.Point(1064, 35);
             label88.Name = "label88";
             label88.Size = new System.Drawing.Size(100, 13);
             label88.TabIndex = 298;
             label88.Text = "label88";
 
             label89.AutoSize = true;
-            label89.Location = new System.Drawing.Point(642, 120);
+            label89.Location = new System.Drawing.Point(6, 64);
             label89.Name = "label89";
             label89.Size = new System.Drawing.Size(100, 13);
             label89.TabIndex = 299;
@@ -3175,21 +3199,21 @@ namespace SolvaNix
             label94.Text = "label94";
 
             label99.AutoSize = true;
-            label99.Location = new System.Drawing.Point(748, 120);
+            label99.Location = new System.Drawing.Point(112, 64);
             label99.Name = "label99";
             label99.Size = new System.Drawing.Size(100, 13);
             label99.TabIndex = 301;
             label99.Text = "label99";
 
             label100.AutoSize = true;
-            label100.Location = new System.Drawing.Point(854, 120);
+            label100.Location = new System.Drawing.Point(218, 64);
             label100.Name = "label100";
             label100.Size = new System.Drawing.Size(100, 13);
             label100.TabIndex = 302;
             label100.Text = "label100";
 
             label102.AutoSize = true;
-            label102.Location = new System.Drawing.Point(960, 120);
+            label102.Location = new System.Drawing.Point(324, 64);
             label102.Name = "label102";
             label102.Size = new System.Drawing.Size(100, 13);
             label102.TabIndex = 303;
@@ -3461,7 +3485,7 @@ namespace SolvaNix
             label305.TabIndex = 341;
             label305.Text = "label305";
 
-            listBox1.Location = new System.Drawing.Point(6, 139);
+            listBox1.Location = new System.Drawing.Point(461, 64);
             listBox1.Name = "listBox1";
             listBox1.Size = new System.Drawing.Size(200, 150);
             listBox1.TabIndex = 342;
@@ -3472,13 +3496,13 @@ namespace SolvaNix
             listBox2.Size = new System.Drawing.Size(200, 150);
             listBox2.TabIndex = 343;
 
-            listBox3.Location = new System.Drawing.Point(212, 139);
+            listBox3.Location = new System.Drawing.Point(228, 20);
             listBox3.Name = "listBox3";
             listBox3.Size = new System.Drawing.Size(200, 150);
             listBox3.TabIndex = 344;
             listBox3.Click += new System.EventHandler(listBox3_Click);
 
-            listBox4.Location = new System.Drawing.Point(418, 139);
+            listBox4.Location = new System.Drawing.Point(430, 64);
             listBox4.Name = "listBox4";
             listBox4.Size = new System.Drawing.Size(200, 150);
             listBox4.TabIndex = 345;
@@ -3487,7 +3511,7 @@ namespace SolvaNix
 
             listView1.FullRowSelect = true;
             listView1.HideSelection = false;
-            listView1.Location = new System.Drawing.Point(624, 139);
+            listView1.Location = new System.Drawing.Point(667, 64);
             listView1.Name = "listView1";
             listView1.Size = new System.Drawing.Size(560, 220);
             listView1.TabIndex = 346;
@@ -3497,7 +3521,7 @@ namespace SolvaNix
 
             listView3.FullRowSelect = true;
             listView3.HideSelection = false;
-            listView3.Location = new System.Drawing.Point(598, 6);
+            listView3.Location = new System.Drawing.Point(344, 6);
             listView3.Name = "listView3";
             listView3.Size = new System.Drawing.Size(560, 220);
             listView3.TabIndex = 347;
@@ -3519,7 +3543,7 @@ namespace SolvaNix
 
             listView5.FullRowSelect = true;
             listView5.HideSelection = false;
-            listView5.Location = new System.Drawing.Point(550, 35);
+            listView5.Location = new System.Drawing.Point(666, 35);
             listView5.Name = "listView5";
             listView5.Size = new System.Drawing.Size(560, 220);
             listView5.TabIndex = 349;
@@ -3548,7 +3572,7 @@ namespace SolvaNix
 
             listView8.FullRowSelect = true;
             listView8.HideSelection = false;
-            listView8.Location = new System.Drawing.Point(6, 365);
+            listView8.Location = new System.Drawing.Point(636, 64);
             listView8.Name = "listView8";
             listView8.Size = new System.Drawing.Size(560, 220);
             listView8.TabIndex = 352;
@@ -3557,7 +3581,7 @@ namespace SolvaNix
 
             listView9.FullRowSelect = true;
             listView9.HideSelection = false;
-            listView9.Location = new System.Drawing.Point(572, 365);
+            listView9.Location = new System.Drawing.Point(6, 290);
             listView9.Name = "listView9";
             listView9.Size = new System.Drawing.Size(560, 220);
             listView9.TabIndex = 353;
@@ -3566,7 +3590,7 @@ namespace SolvaNix
 
             listView10.FullRowSelect = true;
             listView10.HideSelection = false;
-            listView10.Location = new System.Drawing.Point(6, 64);
+            listView10.Location = new System.Drawing.Point(6, 290);
             listView10.Name = "listView10";
             listView10.Size = new System.Drawing.Size(560, 220);
             listView10.TabIndex = 354;
@@ -3576,7 +3600,7 @@ namespace SolvaNix
 
             listView11.FullRowSelect = true;
             listView11.HideSelection = false;
-            listView11.Location = new System.Drawing.Point(572, 64);
+            listView11.Location = new System.Drawing.Point(6, 64);
             listView11.Name = "listView11";
             listView11.Size = new System.Drawing.Size(560, 220);
             listView11.TabIndex = 355;
@@ -3585,7 +3609,7 @@ namespace SolvaNix
 
             listView12.FullRowSelect = true;
             listView12.HideSelection = false;
-            listView12.Location = new System.Drawing.Point(6, 290);
+            listView12.Location = new System.Drawing.Point(572, 64);
             listView12.Name = "listView12";
             listView12.Size = new System.Drawing.Size(560, 220);
             listView12.TabIndex = 356;
@@ -3594,7 +3618,7 @@ namespace SolvaNix
 
             listView13.FullRowSelect = true;
             listView13.HideSelection = false;
-            listView13.Location = new System.Drawing.Point(572, 290);
+            listView13.Location = new System.Drawing.Point(6, 290);
             listView13.Name = "listView13";
             listView13.Size = new System.Drawing.Size(560, 220);
             listView13.TabIndex = 357;
@@ -3603,7 +3627,7 @@ namespace SolvaNix
 
             listView14.FullRowSelect = true;
             listView14.HideSelection = false;
-            listView14.Location = new System.Drawing.Point(6, 516);
+            listView14.Location = new System.Drawing.Point(572, 290);
             listView14.Name = "listView14";
             listView14.Size = new System.Drawing.Size(560, 220);
             listView14.TabIndex = 358;
@@ -3799,7 +3823,7 @@ namespace SolvaNix
             numericUpDown8.TabIndex = 380;
             numericUpDown8.Click += new System.EventHandler(numericUpDown8_Click);
 
-            numericUpDown9.Location = new System.Drawing.Point(1138, 365);
+            numericUpDown9.Location = new System.Drawing.Point(572, 290);
             numericUpDown9.Maximum = new decimal(new int[] { 2400, 0, 0, 0 });
             numericUpDown9.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             numericUpDown9.Name = "numericUpDown9";
@@ -3842,14 +3866,14 @@ namespace SolvaNix
             numericUpDown17.Size = new System.Drawing.Size(70, 20);
             numericUpDown17.TabIndex = 386;
 
-            numericUpDown19.Location = new System.Drawing.Point(6, 591);
+            numericUpDown19.Location = new System.Drawing.Point(572, 290);
             numericUpDown19.Maximum = new decimal(new int[] { 2400, 0, 0, 0 });
             numericUpDown19.Name = "numericUpDown19";
             numericUpDown19.Size = new System.Drawing.Size(70, 20);
             numericUpDown19.TabIndex = 387;
             numericUpDown19.ValueChanged += new System.EventHandler(numericUpDown19_ValueChanged);
 
-            numericUpDown20.Location = new System.Drawing.Point(82, 591);
+            numericUpDown20.Location = new System.Drawing.Point(648, 290);
             numericUpDown20.Maximum = new decimal(new int[] { 2400, 0, 0, 0 });
             numericUpDown20.Name = "numericUpDown20";
             numericUpDown20.Size = new System.Drawing.Size(70, 20);
@@ -3858,7 +3882,7 @@ namespace SolvaNix
 
             panel1.Controls.Add(textBox1);
             panel1.Controls.Add(textBox2);
-            panel1.Location = new System.Drawing.Point(6, 1758);
+            panel1.Location = new System.Drawing.Point(6, 1097);
             panel1.Name = "panel1";
             panel1.Size = new System.Drawing.Size(440, 36);
             panel1.TabIndex = 390;
@@ -4015,7 +4039,7 @@ namespace SolvaNix
             radioButton4.CheckedChanged += new System.EventHandler(radioButton4_CheckedChanged);
 
             radioButton5.AutoSize = true;
-            radioButton5.Location = new System.Drawing.Point(6, 43);
+            radioButton5.Location = new System.Drawing.Point(162, 20);
             radioButton5.Name = "radioButton5";
             radioButton5.Size = new System.Drawing.Size(150, 17);
             radioButton5.TabIndex = 418;
@@ -4023,7 +4047,7 @@ namespace SolvaNix
             radioButton5.CheckedChanged += new System.EventHandler(radioButton5_CheckedChanged);
 
             radioButton6.AutoSize = true;
-            radioButton6.Location = new System.Drawing.Point(162, 43);
+            radioButton6.Location = new System.Drawing.Point(6, 43);
             radioButton6.Name = "radioButton6";
             radioButton6.Size = new System.Drawing.Size(150, 17);
             radioButton6.TabIndex = 419;
@@ -4115,7 +4139,7 @@ namespace SolvaNix
             radioButton18.Text = "radioButton18";
 
             radioButton19.AutoSize = true;
-            radioButton19.Location = new System.Drawing.Point(6, 66);
+            radioButton19.Location = new System.Drawing.Point(6, 43);
             radioButton19.Name = "radioButton19";
             radioButton19.Size = new System.Drawing.Size(150, 17);
             radioButton19.TabIndex = 432;
@@ -4307,7 +4331,7 @@ namespace SolvaNix
             radioButton45.CheckedChanged += new System.EventHandler(radioButton45_CheckedChanged);
 
             radioButton48.AutoSize = true;
-            radioButton48.Location = new System.Drawing.Point(6, 20);
+            radioButton48.Location = new System.Drawing.Point(133, 20);
             radioButton48.Name = "radioButton48";
             radioButton48.Size = new System.Drawing.Size(150, 17);
             radioButton48.TabIndex = 456;
@@ -4420,21 +4444,21 @@ namespace SolvaNix
             radioButton66.CheckedChanged += new System.EventHandler(radioButton66_CheckedChanged_1);
 
             radioButton67.AutoSize = true;
-            radioButton67.Location = new System.Drawing.Point(6, 43);
+            radioButton67.Location = new System.Drawing.Point(6, 20);
             radioButton67.Name = "radioButton67";
             radioButton67.Size = new System.Drawing.Size(150, 17);
             radioButton67.TabIndex = 471;
             radioButton67.Text = "radioButton67";
 
             radioButton68.AutoSize = true;
-            radioButton68.Location = new System.Drawing.Point(162, 43);
+            radioButton68.Location = new System.Drawing.Point(162, 20);
             radioButton68.Name = "radioButton68";
             radioButton68.Size = new System.Drawing.Size(150, 17);
             radioButton68.TabIndex = 472;
             radioButton68.Text = "radioButton68";
 
             radioButton69.AutoSize = true;
-            radioButton69.Location = new System.Drawing.Point(6, 66);
+            radioButton69.Location = new System.Drawing.Point(6, 20);
             radioButton69.Name = "radioButton69";
             radioButton69.Size = new System.Drawing.Size(150, 17);
             radioButton69.TabIndex = 473;
@@ -4442,7 +4466,7 @@ namespace SolvaNix
             radioButton69.CheckedChanged += new System.EventHandler(radioButton69_CheckedChanged);
 
             radioButton70.AutoSize = true;
-            radioButton70.Location = new System.Drawing.Point(6, 20);
+            radioButton70.Location = new System.Drawing.Point(162, 20);
             radioButton70.Name = "radioButton70";
             radioButton70.Size = new System.Drawing.Size(150, 17);
             radioButton70.TabIndex = 474;
@@ -4450,7 +4474,7 @@ namespace SolvaNix
             radioButton70.CheckedChanged += new System.EventHandler(radioButton70_CheckedChanged);
 
             radioButton71.AutoSize = true;
-            radioButton71.Location = new System.Drawing.Point(162, 66);
+            radioButton71.Location = new System.Drawing.Point(6, 43);
             radioButton71.Name = "radioButton71";
             radioButton71.Size = new System.Drawing.Size(150, 17);
             radioButton71.TabIndex = 475;
@@ -4458,7 +4482,7 @@ namespace SolvaNix
             radioButton71.CheckedChanged += new System.EventHandler(radioButton71_CheckedChanged);
 
             radioButton72.AutoSize = true;
-            radioButton72.Location = new System.Drawing.Point(6, 317);
+            radioButton72.Location = new System.Drawing.Point(162, 43);
             radioButton72.Name = "radioButton72";
             radioButton72.Size = new System.Drawing.Size(150, 17);
             radioButton72.TabIndex = 476;
@@ -4466,7 +4490,7 @@ namespace SolvaNix
             radioButton72.CheckedChanged += new System.EventHandler(radioButton72_CheckedChanged);
 
             radioButton73.AutoSize = true;
-            radioButton73.Location = new System.Drawing.Point(6, 89);
+            radioButton73.Location = new System.Drawing.Point(6, 66);
             radioButton73.Name = "radioButton73";
             radioButton73.Size = new System.Drawing.Size(150, 17);
             radioButton73.TabIndex = 477;
@@ -4474,7 +4498,7 @@ namespace SolvaNix
             radioButton73.CheckedChanged += new System.EventHandler(radioButton73_CheckedChanged);
 
             radioButton74.AutoSize = true;
-            radioButton74.Location = new System.Drawing.Point(162, 89);
+            radioButton74.Location = new System.Drawing.Point(162, 66);
             radioButton74.Name = "radioButton74";
             radioButton74.Size = new System.Drawing.Size(150, 17);
             radioButton74.TabIndex = 478;
@@ -4482,7 +4506,7 @@ namespace SolvaNix
             radioButton74.CheckedChanged += new System.EventHandler(radioButton74_CheckedChanged);
 
             radioButton75.AutoSize = true;
-            radioButton75.Location = new System.Drawing.Point(6, 112);
+            radioButton75.Location = new System.Drawing.Point(6, 89);
             radioButton75.Name = "radioButton75";
             radioButton75.Size = new System.Drawing.Size(150, 17);
             radioButton75.TabIndex = 479;
@@ -4490,7 +4514,7 @@ namespace SolvaNix
             radioButton75.CheckedChanged += new System.EventHandler(radioButton75_CheckedChanged);
 
             radioButton76.AutoSize = true;
-            radioButton76.Location = new System.Drawing.Point(162, 112);
+            radioButton76.Location = new System.Drawing.Point(6, 20);
             radioButton76.Name = "radioButton76";
             radioButton76.Size = new System.Drawing.Size(150, 17);
             radioButton76.TabIndex = 480;
@@ -4498,7 +4522,7 @@ namespace SolvaNix
             radioButton76.CheckedChanged += new System.EventHandler(radioButton76_CheckedChanged);
 
             radioButton77.AutoSize = true;
-            radioButton77.Location = new System.Drawing.Point(6, 135);
+            radioButton77.Location = new System.Drawing.Point(162, 20);
             radioButton77.Name = "radioButton77";
             radioButton77.Size = new System.Drawing.Size(150, 17);
             radioButton77.TabIndex = 481;
@@ -4506,7 +4530,7 @@ namespace SolvaNix
             radioButton77.CheckedChanged += new System.EventHandler(radioButton77_CheckedChanged);
 
             radioButton78.AutoSize = true;
-            radioButton78.Location = new System.Drawing.Point(162, 135);
+            radioButton78.Location = new System.Drawing.Point(6, 43);
             radioButton78.Name = "radioButton78";
             radioButton78.Size = new System.Drawing.Size(150, 17);
             radioButton78.TabIndex = 482;
@@ -4514,7 +4538,7 @@ namespace SolvaNix
             radioButton78.CheckedChanged += new System.EventHandler(radioButton78_CheckedChanged);
 
             radioButton79.AutoSize = true;
-            radioButton79.Location = new System.Drawing.Point(162, 317);
+            radioButton79.Location = new System.Drawing.Point(6, 317);
             radioButton79.Name = "radioButton79";
             radioButton79.Size = new System.Drawing.Size(150, 17);
             radioButton79.TabIndex = 483;
@@ -4522,7 +4546,7 @@ namespace SolvaNix
             radioButton79.CheckedChanged += new System.EventHandler(radioButton79_CheckedChanged);
 
             radioButton80.AutoSize = true;
-            radioButton80.Location = new System.Drawing.Point(318, 317);
+            radioButton80.Location = new System.Drawing.Point(162, 317);
             radioButton80.Name = "radioButton80";
             radioButton80.Size = new System.Drawing.Size(150, 17);
             radioButton80.TabIndex = 484;
@@ -4530,7 +4554,7 @@ namespace SolvaNix
             radioButton80.CheckedChanged += new System.EventHandler(radioButton80_CheckedChanged);
 
             radioButton81.AutoSize = true;
-            radioButton81.Location = new System.Drawing.Point(6, 20);
+            radioButton81.Location = new System.Drawing.Point(6, 176);
             radioButton81.Name = "radioButton81";
             radioButton81.Size = new System.Drawing.Size(150, 17);
             radioButton81.TabIndex = 485;
@@ -4538,7 +4562,7 @@ namespace SolvaNix
             radioButton81.CheckedChanged += new System.EventHandler(radioButton81_CheckedChanged);
 
             radioButton82.AutoSize = true;
-            radioButton82.Location = new System.Drawing.Point(6, 20);
+            radioButton82.Location = new System.Drawing.Point(238, 20);
             radioButton82.Name = "radioButton82";
             radioButton82.Size = new System.Drawing.Size(150, 17);
             radioButton82.TabIndex = 486;
@@ -4546,7 +4570,7 @@ namespace SolvaNix
             radioButton82.CheckedChanged += new System.EventHandler(radioButton82_CheckedChanged);
 
             radioButton83.AutoSize = true;
-            radioButton83.Location = new System.Drawing.Point(162, 20);
+            radioButton83.Location = new System.Drawing.Point(6, 49);
             radioButton83.Name = "radioButton83";
             radioButton83.Size = new System.Drawing.Size(150, 17);
             radioButton83.TabIndex = 487;
@@ -4554,7 +4578,7 @@ namespace SolvaNix
             radioButton83.CheckedChanged += new System.EventHandler(radioButton83_CheckedChanged);
 
             radioButton84.AutoSize = true;
-            radioButton84.Location = new System.Drawing.Point(6, 43);
+            radioButton84.Location = new System.Drawing.Point(162, 49);
             radioButton84.Name = "radioButton84";
             radioButton84.Size = new System.Drawing.Size(150, 17);
             radioButton84.TabIndex = 488;
@@ -4562,7 +4586,7 @@ namespace SolvaNix
             radioButton84.CheckedChanged += new System.EventHandler(radioButton84_CheckedChanged);
 
             radioButton85.AutoSize = true;
-            radioButton85.Location = new System.Drawing.Point(162, 43);
+            radioButton85.Location = new System.Drawing.Point(6, 72);
             radioButton85.Name = "radioButton85";
             radioButton85.Size = new System.Drawing.Size(150, 17);
             radioButton85.TabIndex = 489;
@@ -4570,7 +4594,7 @@ namespace SolvaNix
             radioButton85.CheckedChanged += new System.EventHandler(radioButton85_CheckedChanged);
 
             radioButton86.AutoSize = true;
-            radioButton86.Location = new System.Drawing.Point(6, 66);
+            radioButton86.Location = new System.Drawing.Point(162, 72);
             radioButton86.Name = "radioButton86";
             radioButton86.Size = new System.Drawing.Size(150, 17);
             radioButton86.TabIndex = 490;
@@ -4578,7 +4602,7 @@ namespace SolvaNix
             radioButton86.CheckedChanged += new System.EventHandler(radioButton86_CheckedChanged);
 
             radioButton87.AutoSize = true;
-            radioButton87.Location = new System.Drawing.Point(162, 66);
+            radioButton87.Location = new System.Drawing.Point(6, 95);
             radioButton87.Name = "radioButton87";
             radioButton87.Size = new System.Drawing.Size(150, 17);
             radioButton87.TabIndex = 491;
@@ -4594,7 +4618,7 @@ namespace SolvaNix
             radioButton88.CheckedChanged += new System.EventHandler(radioButton88_CheckedChanged);
 
             radioButton89.AutoSize = true;
-            radioButton89.Location = new System.Drawing.Point(6, 20);
+            radioButton89.Location = new System.Drawing.Point(162, 43);
             radioButton89.Name = "radioButton89";
             radioButton89.Size = new System.Drawing.Size(150, 17);
             radioButton89.TabIndex = 493;
@@ -4763,12 +4787,12 @@ namespace SolvaNix
             textBox3.Size = new System.Drawing.Size(120, 20);
             textBox3.TabIndex = 514;
 
-            textBox7.Location = new System.Drawing.Point(158, 591);
+            textBox7.Location = new System.Drawing.Point(724, 290);
             textBox7.Name = "textBox7";
             textBox7.Size = new System.Drawing.Size(120, 20);
             textBox7.TabIndex = 515;
 
-            textBox8.Location = new System.Drawing.Point(284, 591);
+            textBox8.Location = new System.Drawing.Point(850, 290);
             textBox8.Name = "textBox8";
             textBox8.Size = new System.Drawing.Size(120, 20);
             textBox8.TabIndex = 516;
@@ -4804,17 +4828,17 @@ namespace SolvaNix
             textBox14.Size = new System.Drawing.Size(120, 20);
             textBox14.TabIndex = 522;
 
-            textBox15.Location = new System.Drawing.Point(258, 261);
+            textBox15.Location = new System.Drawing.Point(122, 20);
             textBox15.Name = "textBox15";
             textBox15.Size = new System.Drawing.Size(120, 20);
             textBox15.TabIndex = 523;
 
-            textBox16.Location = new System.Drawing.Point(384, 261);
+            textBox16.Location = new System.Drawing.Point(6, 20);
             textBox16.Name = "textBox16";
             textBox16.Size = new System.Drawing.Size(120, 20);
             textBox16.TabIndex = 524;
 
-            textBox17.Location = new System.Drawing.Point(6, 458);
+            textBox17.Location = new System.Drawing.Point(6, 20);
             textBox17.Name = "textBox17";
             textBox17.Size = new System.Drawing.Size(120, 20);
             textBox17.TabIndex = 525;
@@ -4824,12 +4848,12 @@ namespace SolvaNix
             textBox18.Size = new System.Drawing.Size(120, 20);
             textBox18.TabIndex = 526;
 
-            textBox19.Location = new System.Drawing.Point(132, 458);
+            textBox19.Location = new System.Drawing.Point(6, 20);
             textBox19.Name = "textBox19";
             textBox19.Size = new System.Drawing.Size(120, 20);
             textBox19.TabIndex = 527;
 
-            textBox20.Location = new System.Drawing.Point(410, 591);
+            textBox20.Location = new System.Drawing.Point(162, 95);
             textBox20.Name = "textBox20";
             textBox20.Size = new System.Drawing.Size(120, 20);
             textBox20.TabIndex = 528;
@@ -4883,7 +4907,7 @@ namespace SolvaNix
             textBox30.Leave += new System.EventHandler(textBox30_Leave);
             textBox30.TextChanged += new System.EventHandler(textBox30_TextChanged);
 
-            textBox31.Location = new System.Drawing.Point(536, 591);
+            textBox31.Location = new System.Drawing.Point(648, 290);
             textBox31.Name = "textBox31";
             textBox31.Size = new System.Drawing.Size(120, 20);
             textBox31.TabIndex = 538;
@@ -4949,7 +4973,7 @@ namespace SolvaNix
             textBox42.Size = new System.Drawing.Size(120, 20);
             textBox42.TabIndex = 549;
 
-            textBox43.Location = new System.Drawing.Point(662, 591);
+            textBox43.Location = new System.Drawing.Point(774, 290);
             textBox43.Name = "textBox43";
             textBox43.Size = new System.Drawing.Size(120, 20);
             textBox43.TabIndex = 550;
@@ -5014,7 +5038,7 @@ namespace SolvaNix
             textBox65.Size = new System.Drawing.Size(120, 20);
             textBox65.TabIndex = 562;
 
-            textBox66.Location = new System.Drawing.Point(510, 261);
+            textBox66.Location = new System.Drawing.Point(258, 261);
             textBox66.Name = "textBox66";
             textBox66.Size = new System.Drawing.Size(120, 20);
             textBox66.TabIndex = 563;
@@ -5139,42 +5163,42 @@ namespace SolvaNix
             textBox97.Size = new System.Drawing.Size(120, 20);
             textBox97.TabIndex = 587;
 
-            textBox98.Location = new System.Drawing.Point(788, 591);
+            textBox98.Location = new System.Drawing.Point(900, 290);
             textBox98.Name = "textBox98";
             textBox98.Size = new System.Drawing.Size(120, 20);
             textBox98.TabIndex = 588;
 
-            textBox99.Location = new System.Drawing.Point(914, 591);
+            textBox99.Location = new System.Drawing.Point(1026, 290);
             textBox99.Name = "textBox99";
             textBox99.Size = new System.Drawing.Size(120, 20);
             textBox99.TabIndex = 589;
 
-            textBox100.Location = new System.Drawing.Point(1040, 591);
+            textBox100.Location = new System.Drawing.Point(976, 290);
             textBox100.Name = "textBox100";
             textBox100.Size = new System.Drawing.Size(120, 20);
             textBox100.TabIndex = 590;
 
-            textBox101.Location = new System.Drawing.Point(6, 617);
+            textBox101.Location = new System.Drawing.Point(1102, 290);
             textBox101.Name = "textBox101";
             textBox101.Size = new System.Drawing.Size(120, 20);
             textBox101.TabIndex = 591;
 
-            textBox102.Location = new System.Drawing.Point(132, 617);
+            textBox102.Location = new System.Drawing.Point(6, 516);
             textBox102.Name = "textBox102";
             textBox102.Size = new System.Drawing.Size(120, 20);
             textBox102.TabIndex = 592;
 
-            textBox103.Location = new System.Drawing.Point(258, 617);
+            textBox103.Location = new System.Drawing.Point(132, 516);
             textBox103.Name = "textBox103";
             textBox103.Size = new System.Drawing.Size(120, 20);
             textBox103.TabIndex = 593;
 
-            textBox104.Location = new System.Drawing.Point(384, 617);
+            textBox104.Location = new System.Drawing.Point(258, 516);
             textBox104.Name = "textBox104";
             textBox104.Size = new System.Drawing.Size(120, 20);
             textBox104.TabIndex = 594;
 
-            textBox105.Location = new System.Drawing.Point(510, 617);
+            textBox105.Location = new System.Drawing.Point(384, 516);
             textBox105.Name = "textBox105";
             textBox105.Size = new System.Drawing.Size(120, 20);
             textBox105.TabIndex = 595;
@@ -5272,8 +5296,27 @@ namespace SolvaNix
             groupBox26.TabIndex = 613;
             groupBox26.Text = "Skjermbilde";
 
-            tabPage1.Controls.Add(Button34);
-            tabPage1.Controls.Add(Button35);
+            groupBox55.Controls.Add(radioButton67);
+            groupBox55.Controls.Add(radioButton68);
+            groupBox55.Location = new System.Drawing.Point(764, 317);
+            groupBox55.Name = "groupBox55";
+            groupBox55.Size = new System.Drawing.Size(440, 47);
+            groupBox55.TabIndex = 614;
+            groupBox55.Text = "Spill";
+
+            groupBox56.Controls.Add(radioButton69);
+            groupBox56.Controls.Add(radioButton70);
+            groupBox56.Controls.Add(radioButton71);
+            groupBox56.Controls.Add(radioButton72);
+            groupBox56.Controls.Add(radioButton73);
+            groupBox56.Controls.Add(radioButton74);
+            groupBox56.Controls.Add(radioButton75);
+            groupBox56.Location = new System.Drawing.Point(6, 370);
+            groupBox56.Name = "groupBox56";
+            groupBox56.Size = new System.Drawing.Size(440, 116);
+            groupBox56.TabIndex = 615;
+            groupBox56.Text = "Liste";
+
             tabPage1.Controls.Add(button24);
             tabPage1.Controls.Add(button33);
             tabPage1.Controls.Add(button68);
@@ -5292,28 +5335,59 @@ namespace SolvaNix
             tabPage1.Controls.Add(button130);
             tabPage1.Controls.Add(button131);
             tabPage1.Controls.Add(button133);
-            tabPage1.Controls.Add(listView10);
             tabPage1.Controls.Add(listView11);
             tabPage1.Controls.Add(listView12);
             tabPage1.Controls.Add(listView13);
             tabPage1.Controls.Add(listView14);
             tabPage1.Name = "tabPage1";
             tabPage1.AutoScroll = true;
-            tabPage1.TabIndex = 614;
+            tabPage1.TabIndex = 616;
             tabPage1.Text = "Start";
 
+            tabPage2.Controls.Add(Button12);
+            tabPage2.Controls.Add(Button34);
+            tabPage2.Controls.Add(Button35);
+            tabPage2.Controls.Add(Button43);
+            tabPage2.Controls.Add(CheckBox1);
+            tabPage2.Controls.Add(TextBox5);
+            tabPage2.Controls.Add(TextBox6);
+            tabPage2.Controls.Add(TextBox28);
+            tabPage2.Controls.Add(button1);
             tabPage2.Controls.Add(button2);
             tabPage2.Controls.Add(button3);
             tabPage2.Controls.Add(button9);
             tabPage2.Controls.Add(button10);
+            tabPage2.Controls.Add(button13);
+            tabPage2.Controls.Add(button15);
             tabPage2.Controls.Add(button22);
             tabPage2.Controls.Add(button28);
             tabPage2.Controls.Add(button46);
             tabPage2.Controls.Add(button47);
+            tabPage2.Controls.Add(button99);
+            tabPage2.Controls.Add(button136);
             tabPage2.Controls.Add(comboBox1);
+            tabPage2.Controls.Add(groupBox1);
+            tabPage2.Controls.Add(groupBox32);
+            tabPage2.Controls.Add(groupBox72);
+            tabPage2.Controls.Add(label3);
+            tabPage2.Controls.Add(label4);
+            tabPage2.Controls.Add(listBox1);
+            tabPage2.Controls.Add(listView1);
+            tabPage2.Controls.Add(listView10);
+            tabPage2.Controls.Add(numericUpDown19);
+            tabPage2.Controls.Add(numericUpDown20);
+            tabPage2.Controls.Add(panel1);
+            tabPage2.Controls.Add(textBox7);
+            tabPage2.Controls.Add(textBox8);
+            tabPage2.Controls.Add(textBox100);
+            tabPage2.Controls.Add(textBox101);
+            tabPage2.Controls.Add(textBox102);
+            tabPage2.Controls.Add(textBox103);
+            tabPage2.Controls.Add(textBox104);
+            tabPage2.Controls.Add(textBox105);
             tabPage2.Name = "tabPage2";
             tabPage2.AutoScroll = true;
-            tabPage2.TabIndex = 615;
+            tabPage2.TabIndex = 617;
             tabPage2.Text = "Resultater";
 
             tabPage3.Controls.Add(button62);
@@ -5335,7 +5409,7 @@ namespace SolvaNix
             tabPage3.Controls.Add(textBox48);
             tabPage3.Name = "tabPage3";
             tabPage3.AutoScroll = true;
-            tabPage3.TabIndex = 616;
+            tabPage3.TabIndex = 618;
             tabPage3.Text = "Skjerm";
 
             tabPage4.Controls.Add(ComboBox5);
@@ -5368,13 +5442,14 @@ namespace SolvaNix
             tabPage4.Controls.Add(button90);
             tabPage4.Controls.Add(checkBox22);
             tabPage4.Controls.Add(groupBox54);
+            tabPage4.Controls.Add(groupBox55);
+            tabPage4.Controls.Add(groupBox56);
             tabPage4.Controls.Add(groupBox59);
-            tabPage4.Controls.Add(radioButton72);
             tabPage4.Controls.Add(radioButton79);
             tabPage4.Controls.Add(radioButton80);
             tabPage4.Name = "tabPage4";
             tabPage4.AutoScroll = true;
-            tabPage4.TabIndex = 617;
+            tabPage4.TabIndex = 619;
             tabPage4.Text = "Ranking";
 
             tabPage5.Controls.Add(Button36);
@@ -5388,6 +5463,7 @@ namespace SolvaNix
             tabPage5.Controls.Add(button39);
             tabPage5.Controls.Add(button40);
             tabPage5.Controls.Add(button41);
+            tabPage5.Controls.Add(button42);
             tabPage5.Controls.Add(button98);
             tabPage5.Controls.Add(checkBox7);
             tabPage5.Controls.Add(checkBox8);
@@ -5404,13 +5480,11 @@ namespace SolvaNix
             tabPage5.Controls.Add(textBox50);
             tabPage5.Name = "tabPage5";
             tabPage5.AutoScroll = true;
-            tabPage5.TabIndex = 618;
+            tabPage5.TabIndex = 620;
             tabPage5.Text = "Dommere";
 
             tabPage6.Controls.Add(button26);
             tabPage6.Controls.Add(button27);
-            tabPage6.Controls.Add(comboBox4);
-            tabPage6.Controls.Add(comboBox13);
             tabPage6.Controls.Add(groupBox20);
             tabPage6.Controls.Add(groupBox21);
             tabPage6.Controls.Add(groupBox22);
@@ -5423,11 +5497,9 @@ namespace SolvaNix
             tabPage6.Controls.Add(listView3);
             tabPage6.Controls.Add(listView29);
             tabPage6.Controls.Add(listView30);
-            tabPage6.Controls.Add(textBox17);
-            tabPage6.Controls.Add(textBox19);
             tabPage6.Name = "tabPage6";
             tabPage6.AutoScroll = true;
-            tabPage6.TabIndex = 619;
+            tabPage6.TabIndex = 621;
             tabPage6.Text = "Endring";
 
             tabPage7.Controls.Add(button23);
@@ -5490,7 +5562,7 @@ namespace SolvaNix
             tabPage7.Controls.Add(textBox575);
             tabPage7.Name = "tabPage7";
             tabPage7.AutoScroll = true;
-            tabPage7.TabIndex = 620;
+            tabPage7.TabIndex = 622;
             tabPage7.Text = "Konfigurasjon";
 
             tabPage8.Controls.Add(button105);
@@ -5567,7 +5639,7 @@ namespace SolvaNix
             tabPage8.Controls.Add(textBox97);
             tabPage8.Name = "tabPage8";
             tabPage8.AutoScroll = true;
-            tabPage8.TabIndex = 621;
+            tabPage8.TabIndex = 623;
             tabPage8.Text = "Kampoppsett";
 
             tabPage9.Controls.Add(button16);
@@ -5592,12 +5664,10 @@ namespace SolvaNix
             tabPage9.Controls.Add(textBox12);
             tabPage9.Controls.Add(textBox13);
             tabPage9.Controls.Add(textBox14);
-            tabPage9.Controls.Add(textBox15);
-            tabPage9.Controls.Add(textBox16);
             tabPage9.Controls.Add(textBox66);
             tabPage9.Name = "tabPage9";
             tabPage9.AutoScroll = true;
-            tabPage9.TabIndex = 622;
+            tabPage9.TabIndex = 624;
             tabPage9.Text = "Puljedata";
 
             tabPage10.Controls.Add(button61);
@@ -5606,7 +5676,7 @@ namespace SolvaNix
             tabPage10.Controls.Add(textBox51);
             tabPage10.Name = "tabPage10";
             tabPage10.AutoScroll = true;
-            tabPage10.TabIndex = 623;
+            tabPage10.TabIndex = 625;
             tabPage10.Text = "Visning";
 
             tabPage14.Controls.Add(button69);
@@ -5621,7 +5691,7 @@ namespace SolvaNix
             tabPage14.Controls.Add(textBox49);
             tabPage14.Name = "tabPage14";
             tabPage14.AutoScroll = true;
-            tabPage14.TabIndex = 624;
+            tabPage14.TabIndex = 626;
             tabPage14.Text = "Reklame";
 
             tabPage15.Controls.Add(button55);
@@ -5645,13 +5715,13 @@ namespace SolvaNix
             tabPage15.Controls.Add(textBox65);
             tabPage15.Name = "tabPage15";
             tabPage15.AutoScroll = true;
-            tabPage15.TabIndex = 625;
+            tabPage15.TabIndex = 627;
             tabPage15.Text = "Utskrift";
 
             tabPage17.Controls.Add(listView18);
             tabPage17.Name = "tabPage17";
             tabPage17.AutoScroll = true;
-            tabPage17.TabIndex = 626;
+            tabPage17.TabIndex = 628;
             tabPage17.Text = "Rapport";
 
             tabPage18.Controls.Add(textBox42);
@@ -5660,67 +5730,37 @@ namespace SolvaNix
             tabPage18.Controls.Add(textBox70);
             tabPage18.Name = "tabPage18";
             tabPage18.AutoScroll = true;
-            tabPage18.TabIndex = 627;
+            tabPage18.TabIndex = 629;
             tabPage18.Text = "Database";
 
             tabPage19.Name = "tabPage19";
             tabPage19.AutoScroll = true;
-            tabPage19.TabIndex = 628;
+            tabPage19.TabIndex = 630;
             tabPage19.Text = "-";
 
             tabPage20.Controls.Add(listBox2);
             tabPage20.Name = "tabPage20";
             tabPage20.AutoScroll = true;
-            tabPage20.TabIndex = 629;
+            tabPage20.TabIndex = 631;
             tabPage20.Text = "Versjoner";
 
-            tabPage11.Controls.Add(Button12);
-            tabPage11.Controls.Add(Button43);
-            tabPage11.Controls.Add(CheckBox1);
             tabPage11.Controls.Add(TextBox4);
-            tabPage11.Controls.Add(TextBox5);
-            tabPage11.Controls.Add(TextBox6);
-            tabPage11.Controls.Add(TextBox28);
-            tabPage11.Controls.Add(button1);
             tabPage11.Controls.Add(button4);
             tabPage11.Controls.Add(button11);
-            tabPage11.Controls.Add(button13);
             tabPage11.Controls.Add(button14);
-            tabPage11.Controls.Add(button15);
-            tabPage11.Controls.Add(button18);
-            tabPage11.Controls.Add(button19);
-            tabPage11.Controls.Add(button20);
-            tabPage11.Controls.Add(button21);
-            tabPage11.Controls.Add(button25);
-            tabPage11.Controls.Add(button42);
             tabPage11.Controls.Add(button44);
             tabPage11.Controls.Add(button58);
-            tabPage11.Controls.Add(button99);
             tabPage11.Controls.Add(button104);
             tabPage11.Controls.Add(button107);
             tabPage11.Controls.Add(button108);
             tabPage11.Controls.Add(button134);
             tabPage11.Controls.Add(button135);
-            tabPage11.Controls.Add(button136);
-            tabPage11.Controls.Add(checkBox2);
             tabPage11.Controls.Add(checkBox9);
             tabPage11.Controls.Add(checkBox18);
             tabPage11.Controls.Add(checkBox19);
             tabPage11.Controls.Add(checkBox24);
-            tabPage11.Controls.Add(comboBox2);
-            tabPage11.Controls.Add(comboBox3);
-            tabPage11.Controls.Add(groupBox1);
             tabPage11.Controls.Add(groupBox2);
-            tabPage11.Controls.Add(groupBox5);
-            tabPage11.Controls.Add(groupBox6);
-            tabPage11.Controls.Add(groupBox7);
-            tabPage11.Controls.Add(groupBox8);
-            tabPage11.Controls.Add(groupBox9);
-            tabPage11.Controls.Add(groupBox10);
-            tabPage11.Controls.Add(groupBox11);
-            tabPage11.Controls.Add(groupBox19);
             tabPage11.Controls.Add(groupBox31);
-            tabPage11.Controls.Add(groupBox32);
             tabPage11.Controls.Add(groupBox33);
             tabPage11.Controls.Add(groupBox36);
             tabPage11.Controls.Add(groupBox37);
@@ -5728,13 +5768,7 @@ namespace SolvaNix
             tabPage11.Controls.Add(groupBox39);
             tabPage11.Controls.Add(groupBox46);
             tabPage11.Controls.Add(groupBox62);
-            tabPage11.Controls.Add(groupBox72);
-            tabPage11.Controls.Add(label3);
-            tabPage11.Controls.Add(label4);
             tabPage11.Controls.Add(label6);
-            tabPage11.Controls.Add(label12);
-            tabPage11.Controls.Add(label20);
-            tabPage11.Controls.Add(label21);
             tabPage11.Controls.Add(label57);
             tabPage11.Controls.Add(label58);
             tabPage11.Controls.Add(label88);
@@ -5742,47 +5776,32 @@ namespace SolvaNix
             tabPage11.Controls.Add(label99);
             tabPage11.Controls.Add(label100);
             tabPage11.Controls.Add(label102);
-            tabPage11.Controls.Add(listBox1);
-            tabPage11.Controls.Add(listBox3);
             tabPage11.Controls.Add(listBox4);
-            tabPage11.Controls.Add(listView1);
             tabPage11.Controls.Add(listView8);
             tabPage11.Controls.Add(listView9);
             tabPage11.Controls.Add(numericUpDown9);
-            tabPage11.Controls.Add(numericUpDown19);
-            tabPage11.Controls.Add(numericUpDown20);
-            tabPage11.Controls.Add(panel1);
-            tabPage11.Controls.Add(textBox7);
-            tabPage11.Controls.Add(textBox8);
-            tabPage11.Controls.Add(textBox20);
             tabPage11.Controls.Add(textBox31);
             tabPage11.Controls.Add(textBox43);
             tabPage11.Controls.Add(textBox98);
             tabPage11.Controls.Add(textBox99);
-            tabPage11.Controls.Add(textBox100);
-            tabPage11.Controls.Add(textBox101);
-            tabPage11.Controls.Add(textBox102);
-            tabPage11.Controls.Add(textBox103);
-            tabPage11.Controls.Add(textBox104);
-            tabPage11.Controls.Add(textBox105);
             tabPage11.Name = "tabPage11";
             tabPage11.AutoScroll = true;
-            tabPage11.TabIndex = 630;
+            tabPage11.TabIndex = 632;
             tabPage11.Text = "Kampoppsett";
 
             tabPage13.Name = "tabPage13";
             tabPage13.AutoScroll = true;
-            tabPage13.TabIndex = 631;
+            tabPage13.TabIndex = 633;
             tabPage13.Text = "Opsjoner";
 
             tabPage12.Name = "tabPage12";
             tabPage12.AutoScroll = true;
-            tabPage12.TabIndex = 632;
+            tabPage12.TabIndex = 634;
             tabPage12.Text = "Dommerskjema";
 
             tabPage16.Name = "tabPage16";
             tabPage16.AutoScroll = true;
-            tabPage16.TabIndex = 633;
+            tabPage16.TabIndex = 635;
             tabPage16.Text = "Spilleplan";
 
             tabPage22.Controls.Add(Kamper1);
@@ -5835,7 +5854,7 @@ namespace SolvaNix
             tabPage22.Controls.Add(textBox41);
             tabPage22.Name = "tabPage22";
             tabPage22.AutoScroll = true;
-            tabPage22.TabIndex = 634;
+            tabPage22.TabIndex = 636;
             tabPage22.Text = "Kampoppsett 4x4";
 
             tabPage23.Controls.Add(button49);
@@ -5843,7 +5862,7 @@ namespace SolvaNix
             tabPage23.Controls.Add(button51);
             tabPage23.Name = "tabPage23";
             tabPage23.AutoScroll = true;
-            tabPage23.TabIndex = 635;
+            tabPage23.TabIndex = 637;
             tabPage23.Text = "Utskrift";
 
             tabPage24.Controls.Add(button106);
@@ -5858,7 +5877,7 @@ namespace SolvaNix
             tabPage24.Controls.Add(listView28);
             tabPage24.Name = "tabPage24";
             tabPage24.AutoScroll = true;
-            tabPage24.TabIndex = 636;
+            tabPage24.TabIndex = 638;
             tabPage24.Text = "Kamper pr dag";
 
             AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
@@ -6028,6 +6047,10 @@ namespace SolvaNix
             groupBox13.PerformLayout();
             groupBox26.ResumeLayout(false);
             groupBox26.PerformLayout();
+            groupBox55.ResumeLayout(false);
+            groupBox55.PerformLayout();
+            groupBox56.ResumeLayout(false);
+            groupBox56.PerformLayout();
             tabPage1.ResumeLayout(false);
             tabPage1.PerformLayout();
             tabPage2.ResumeLayout(false);
@@ -6661,6 +6684,8 @@ namespace SolvaNix
         private GroupBox groupBox12;
         private GroupBox groupBox13;
         private GroupBox groupBox26;
+        private GroupBox groupBox55;
+        private GroupBox groupBox56;
         private TabPage tabPage1;
         private TabPage tabPage2;
         private TabPage tabPage3;

@@ -585,7 +585,7 @@ namespace SolvaNix
                         }
 
                         System.Data.OleDb.OleDbCommand com0 = cnAccess.CreateCommand();
-                        com0.CommandText = "Insert into Ranking (Nr, KlasseNr, ForNavn, EtterNavn, Klubb, KlasseType, KlasseNavn, RankingNr) VALUES (?, ?, ?,?,?, ?,?,'" + ranking.ToString() + "')";
+                        com0.CommandText = "Insert into Ranking (Nr, KlasseNr, ForNavn, EtterNavn, Klubb, KlasseType, KlasseNavn, RankingNr, Trukket) VALUES (?, ?, ?,?,?, ?,?,'" + ranking.ToString() + "', ?)";
                         com0.Parameters.AddWithValue("@Nr", dr["NR"]);
                         com0.Parameters.AddWithValue("@KlasseNr", dr["KlasseNr"]);
                         com0.Parameters.AddWithValue("@ForNavn", dr["Fornavn"].ToString());
@@ -593,6 +593,7 @@ namespace SolvaNix
                         com0.Parameters.AddWithValue("@Klubb", dr["Klubb"].ToString());
                         com0.Parameters.AddWithValue("@KlasseType", dr["KlasseType"].ToString());
                         com0.Parameters.AddWithValue("@KlasseNavn", dr["KlasseNavn"].ToString());
+                        com0.Parameters.AddWithValue("@Trukket", trukket);
                         com0.ExecuteNonQuery();
                     }
                     dr.Close();

@@ -485,8 +485,9 @@ namespace SolvaNix
                     TextBox56.Text = thisItem.SubItems[3].Text;
                     TextBox55.Text = thisItem.SubItems[4].Text.Trim();
                     TextBox54.Text = thisItem.SubItems[5].Text;
-                    // Only this mode keeps the clicked entry's rank in PlayerNumber.
-                    PlayerNumber = TextBox54.Text;
+                    // Only this mode keeps the clicked entry's Nr in PlayerNumber, the key button90
+                    // updates by.
+                    PlayerNumber = thisItem.SubItems[1].Text;
                     TextBox53.Text = thisItem.SubItems[6].Text;
                 }
                 else if (radioButton73.Checked == true)

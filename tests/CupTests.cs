@@ -40,7 +40,7 @@ namespace SolvaNix.Tests
                 Assert.Equal("Lag X", Sql(file, "SELECT HLag FROM CupTabell WHERE Nr = 102"));
                 Assert.Equal(new[] { "1 Lag A Klubb 1", "2 Lag X Klubb 2", "3 Lag C Klubb 3" }, Rows(list));
 
-                string page = Print(() => Screen.Click(form, "button110_Click"));
+                string page = string.Join("\f", Screen.Print(() => Screen.Click(form, "button110_Click")));
                 Assert.Contains("Slutt tabell for cup spill", page);
                 Assert.Matches(@"2\s+Lag X\s+Klubb 2", page);
             }
@@ -58,46 +58,6 @@ namespace SolvaNix.Tests
                 c.Open();
                 return new SqliteCommand(sql, c).ExecuteScalar();
             }
-        }
-
-        /// <summary>Runs the action, confirming its print dialog, and returns the text of the PDF that cups-pdf leaves in ~/PDF.</summary>
-        private static string Print(Action action)
-        {
-            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-            Directory.CreateDirectory(dir);
-            var before = Directory.GetFiles(dir, "*.pdf").ToDictionary(f => f, File.GetLastWriteTimeUtc);
-            var timer = new System.Windows.Forms.Timer { Interval = 300 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) is PrintDialog dialog)
-                        typeof(PrintDialog).GetMethod("OnClickOkButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { f, EventArgs.Empty });
-            };
-            timer.Start();
-            try
-            {
-                Assert.Empty(Screen.Answer(DialogResult.OK, action));
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            for (int i = 0; i < 120; i++)
-            {
-                Thread.Sleep(500);
-                string pdf = Directory.GetFiles(dir, "*.pdf").FirstOrDefault(f => !before.TryGetValue(f, out DateTime t) || t != File.GetLastWriteTimeUtc(f));
-                if (pdf == null)
-                    continue;
-                var info = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
-                using (Process p = Process.Start(info))
-                {
-                    string text = p.StandardOutput.ReadToEnd();
-                    p.WaitForExit();
-                    if (p.ExitCode == 0)
-                        return text;
-                }
-            }
-            throw new TimeoutException("No PDF landed in " + dir);
         }
     }
 }

@@ -83,20 +83,20 @@ namespace SolvaNix.Tests
                 }
                 Assert.Equal(15, matches.Count);
 
-                string schedule = Assert.Single(Print(() => Screen.Click(form, "button45_Click")));
+                string schedule = Assert.Single(Screen.Print(() => Screen.Click(form, "button45_Click")));
                 Assert.Contains("Kampoppsett - Pulje : 1", schedule);
                 Assert.Equal(15, Regex.Matches(schedule, @"Lag [A-F]\s+Lag [A-F]").Count);
 
-                string plan = Assert.Single(Print(() => Screen.Click(form, "button58_Click")));
+                string plan = Assert.Single(Screen.Print(() => Screen.Click(form, "button58_Click")));
                 Assert.Contains("Oversikt over spilleplan for kampoppsett i Pulje 1", plan);
                 Assert.Equal(30, Regex.Matches(plan, @"Lag [A-F]\s+Lag [A-F]").Count);
 
-                string perDay = Assert.Single(Print(() => Screen.Click(form, "button52_Click")));
+                string perDay = Assert.Single(Screen.Print(() => Screen.Click(form, "button52_Click")));
                 Assert.Equal(6, Regex.Matches(perDay, @"Lag [A-F]\s+5\s+0").Count);
 
                 Screen.Get<TextBox>(form, "textBox40").Text = "1";
                 Screen.Get<TextBox>(form, "textBox41").Text = "3";
-                var forms = Print(() => Screen.Click(form, "button54_Click"));
+                var forms = Screen.Print(() => Screen.Click(form, "button54_Click"));
                 Assert.Equal(3, forms.Count);
                 for (int i = 0; i < 3; i++)
                 {
@@ -124,61 +124,7 @@ namespace SolvaNix.Tests
             Screen.Get<RadioButton>(form, choice).Checked = true;
             Screen.Get<NumericUpDown>(form, "numericUpDown15").Value = to;
             Screen.Get<NumericUpDown>(form, "numericUpDown14").Value = from;
-            return Print(() => Screen.Click(form, "button97_Click"));
-        }
-
-        /// <summary>
-        /// Runs the action, confirming its print dialog and answering message boxes (none are
-        /// expected), and returns the text of each page of the PDF that the job leaves in ~/PDF.
-        /// cups-pdf names every job alike, so the job's PDF is the one written after the start.
-        /// </summary>
-        private static List<string> Print(Action action)
-        {
-            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-            Directory.CreateDirectory(dir);
-            var before = Directory.GetFiles(dir, "*.pdf").ToDictionary(f => f, File.GetLastWriteTimeUtc);
-            var timer = new System.Windows.Forms.Timer { Interval = 300 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    FieldInfo owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (owner != null && owner.GetValue(f) is PrintDialog dialog)
-                        typeof(PrintDialog).GetMethod("OnClickOkButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { f, EventArgs.Empty });
-                }
-            };
-            timer.Start();
-            try
-            {
-                Assert.Empty(Screen.Answer(DialogResult.OK, action));
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            // cups-pdf writes the file after the job has left the program.
-            for (int i = 0; i < 120; i++)
-            {
-                Thread.Sleep(500);
-                string pdf = Directory.GetFiles(dir, "*.pdf").FirstOrDefault(f => !before.TryGetValue(f, out DateTime t) || t != File.GetLastWriteTimeUtc(f));
-                string text = pdf == null ? null : PdfText(pdf);
-                if (text != null)
-                    return text.Split('\f').Reverse().Skip(1).Reverse().ToList();
-            }
-            throw new TimeoutException("No PDF landed in " + dir);
-        }
-
-        /// <summary>The PDF's text, pages ending in form feeds (pdftotext, poppler-utils); null while it is unreadable.</summary>
-        private static string PdfText(string pdf)
-        {
-            var info = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
-            using (Process p = Process.Start(info))
-            {
-                string output = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return p.ExitCode == 0 ? output : null;
-            }
+            return Screen.Print(() => Screen.Click(form, "button97_Click"));
         }
     }
 }

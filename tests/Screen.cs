@@ -58,6 +58,66 @@ namespace SolvaNix.Tests
             return Answer(DialogResult.OK, () => Call(form, "Open_Database"), file);
         }
 
+        /// <summary>
+        /// Runs the action, confirming its print dialog, and returns the text of each page of the
+        /// PDF that the job leaves in ~/PDF (the cups-pdf printer, README: Printing). cups-pdf
+        /// names every job alike and writes it after the job has left the program, so the folder
+        /// is emptied once the printer is idle, and read once the printer is idle again.
+        /// </summary>
+        public static List<string> Print(Action action)
+        {
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(dir);
+            WaitForPrinter();
+            foreach (string f in Directory.GetFiles(dir))
+                File.Delete(f);
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().GetField("owner", All)?.GetValue(f) is PrintDialog dialog)
+                        typeof(PrintDialog).GetMethod("OnClickOkButton", All).Invoke(dialog, new object[] { f, EventArgs.Empty });
+            };
+            timer.Start();
+            try
+            {
+                Assert.Empty(Answer(DialogResult.OK, action));
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            for (int i = 0; i < 120; i++)
+            {
+                WaitForPrinter();
+                string pdf = Directory.GetFiles(dir, "*.pdf").FirstOrDefault();
+                string text = pdf == null ? null : Run("pdftotext", "-layout \"" + pdf + "\" -");
+                if (text != null)
+                    return text.Split('\f').Reverse().Skip(1).Reverse().ToList();
+                System.Threading.Thread.Sleep(500);
+            }
+            throw new TimeoutException("No PDF landed in " + dir);
+        }
+
+        private static void WaitForPrinter()
+        {
+            for (int i = 0; i < 120 && Run("lpstat", "-o") != ""; i++)
+                System.Threading.Thread.Sleep(500);
+        }
+
+        /// <summary>The command's output, or null when it fails.</summary>
+        private static string Run(string command, string arguments)
+        {
+            var info = new System.Diagnostics.ProcessStartInfo(command, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            using (var p = System.Diagnostics.Process.Start(info))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return p.ExitCode == 0 ? output : null;
+            }
+        }
+
         public static T Get<T>(object o, string name)
         {
             FieldInfo f = o.GetType().GetField(name, All);

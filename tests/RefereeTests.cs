@@ -1,0 +1,54 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace SolvaNix.Tests
+{
+    public class RefereeTests
+    {
+        [Fact]
+        public void Referees_are_added_deleted_imported_recounted_and_a_referees_matches_shown()
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            string import = Path.Combine(Path.GetDirectoryName(file), "Dommere.rst");
+            using (var c = new SqliteConnection("Data Source=" + import))
+            {
+                c.Open();
+                new SqliteCommand("CREATE TABLE Dommere (DommerNr INT, Dommer_FNavn VARCHAR(100), Dommer_ENavn VARCHAR(100), Dommer_Lag VARCHAR(100), Dommer_Boccia YESNO, Dommer_Curling YESNO, Dato VARCHAR(20));" +
+                    "INSERT INTO Dommere VALUES (1, 'Jon', 'Dommer', 'Lag A', -1, 0, '01.12.2026'), (3, 'Siri', 'Sand', 'Lag C', -1, -1, '01.12.2026');", c).ExecuteNonQuery();
+            }
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                ResultEntryTests.Enter(form, "Lag A", "Lag B", 5, 3, 0);
+                Screen.Click(form, "dommereToolStripMenuItem_Click");
+                Assert.Equal(4, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
+                var list = Screen.Get<ListView>(form, "listView5");
+                string[] Rows() => list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[3].Text + " " + i.SubItems[4].Text).ToArray();
+                Assert.Equal(new[] { "1 Jon Dommer 1", "2 Eva Dommer 0" }, Rows());
+
+                Screen.Get<TextBox>(form, "textBox21").Text = "801";
+                Screen.Get<TextBox>(form, "textBox22").Text = "Lokal";
+                Screen.Get<TextBox>(form, "textBox23").Text = "Dommer";
+                Screen.Click(form, "button29_Click");
+                Assert.Equal("801 Lokal Dommer", list.Items[2].SubItems[1].Text + " " + list.Items[2].SubItems[3].Text);
+                ResultEntryTests.Pick(form, "listView5", 2);
+                Screen.Click(form, "button30_Click");
+                Assert.Equal(2, list.Items.Count);
+
+                var shown = Screen.Answer(DialogResult.Yes, () => Screen.Click(form, "button32_Click"), import);
+                Assert.Equal("Innlesing av Dommere fullført!", shown.Last());
+                Assert.Equal(new[] { "1 Jon Dommer 0", "3 Siri Sand 0" }, Rows());
+                Assert.Equal("01.12.2026", ResultEntryTests.Value(file, "SELECT PHON FROM Versjon"));
+
+                Screen.Click(form, "button42_Click");
+                Assert.Equal("1", list.Items[0].SubItems[4].Text);
+                ResultEntryTests.Pick(form, "listView5", 0);
+                Assert.Equal("1 Lag A Lag B 5 - 3", string.Join(" ", Screen.Get<ListView>(form, "listView6").Items.Cast<ListViewItem>().Single().SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(2).Select(s => s.Text)));
+            }
+        }
+    }
+}

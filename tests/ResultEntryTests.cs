@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace SolvaNix.Tests
+{
+    public class ResultEntryTests
+    {
+        /// <summary>One value from the SQLite file, as text.</summary>
+        internal static string Value(string file, string sql)
+        {
+            using (var c = new SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                return System.Convert.ToString(new SqliteCommand(sql, c).ExecuteScalar());
+            }
+        }
+
+        /// <summary>Enters a result as on the result screen: team 1 and team 2 picked in the team
+        /// list, the points, the referee in the given row of the referee list; returns the
+        /// messages shown.</summary>
+        internal static List<string> Enter(Form1 form, string home, string away, int h, int b, int refereeRow)
+        {
+            Screen.Get<RadioButton>(form, "RadioButton1").Checked = true;
+            Screen.Get<ListBox>(form, "listBox1").SelectedItem = home;
+            Screen.Get<ListBox>(form, "listBox1").SelectedItem = away;
+            Screen.Get<NumericUpDown>(form, "numericUpDown19").Value = h;
+            Screen.Get<NumericUpDown>(form, "numericUpDown20").Value = b;
+            Pick(form, "listView10", refereeRow);
+            return Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13_Click"));
+        }
+
+        /// <summary>Clicks a row of a list view (a list view selects once it has its window).</summary>
+        internal static void Pick(Form1 form, string list, int row)
+        {
+            var view = Screen.Get<ListView>(form, list);
+            Assert.NotEqual(System.IntPtr.Zero, view.Handle);
+            view.SelectedItems.Clear();
+            view.Items[row].Selected = true;
+            Screen.Click(form, list + "_Click");
+        }
+
+        [Fact]
+        public void Results_update_the_table_the_referee_and_the_result_list_and_a_tie_break_draw_takes_the_extra_round()
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem_Click");
+                Screen.Get<CheckBox>(form, "checkBox2").Checked = true;
+                Screen.Click(form, "button21_Click");
+                Screen.Click(form, "innleggingAvResultaterToolStripMenuItem_Click");
+                Assert.Equal(1, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
+
+                Assert.Empty(Enter(form, "Lag A", "Lag B", 5, 3, 1));
+                Assert.StartsWith("OBS - Tie-Break skal avgjøre kampen!!", Enter(form, "Lag C", "Lag D", 2, 2, 1).Single());
+                Screen.Get<NumericUpDown>(form, "numericUpDown19").Value = 1;
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13_Click")));
+
+                string Row(string team) => Value(file, "SELECT Kamper||' '||Seire||' '||Uavgjort||' '||Tap||' '||Poeng||' '||TB_S||' '||TB_T FROM SerieTabell WHERE Lag='" + team + "'");
+                Assert.Equal("1 1 0 0 3 0 0", Row("Lag A"));
+                Assert.Equal("1 0 0 1 0 0 0", Row("Lag B"));
+                Assert.Equal("1 0 1 0 1 1 0", Row("Lag C"));
+                Assert.Equal("1 0 1 0 1 0 1", Row("Lag D"));
+                Assert.Equal("1 Lag A Lag B 5 3 2  |2 Lag C Lag D 2 2 2  |3 Lag C Lag D 1 0 2 TB-H",
+                    Value(file, "SELECT group_concat(Nr||' '||HLag||' '||BLag||' '||HPoeng||' '||BPoeng||' '||Dommer_Nr||' '||Tiebreak, '|') FROM Resultater"));
+                Assert.Equal("3", Value(file, "SELECT Dommer_Kamper FROM Dommere WHERE DommerNr=2"));
+                var table = Screen.Get<ListView>(form, "listView1");
+                Assert.Equal(new[] { "Lag A", "1", "1", "0", "0", "3" }, new[] { 2, 4, 5, 6, 7, 11 }.Select(i => table.Items[0].SubItems[i].Text));
+
+                Screen.Click(form, "button15_Click");
+                Assert.Equal(3, Screen.Get<ListView>(form, "ListView2").Items.Count);
+            }
+        }
+    }
+}
