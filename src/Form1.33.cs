@@ -903,9 +903,9 @@ namespace SolvaNix
 
         /// <summary>
         /// Moves match Kamp1Nr (Kamp1H against Kamp1B) to the earliest kick-off time listed by
-        /// Beregner_Tidsgrupper that has fewer than Antall_Baner matches on day Dag and none for
-        /// either team, onto the lowest court free at that time, and sets its day to Dag. The
-        /// search stops at the match's own time on that day, so the match is never moved later.
+        /// Beregner_Tidsgrupper that already has a match but fewer than Antall_Baner on day Dag and
+        /// none for either team, onto the lowest court free at that time, and sets its day to Dag.
+        /// The search stops at the match's own time on that day, so the match is never moved later.
         /// </summary>
         public void Fyll_Opp_Ledige_Kamptider(int Dag)
         {
@@ -936,7 +936,7 @@ namespace SolvaNix
                 {
                     break;
                 }
-                if (!Opptatt && Kamper < Antall_Baner)
+                if (!Opptatt && Kamper > 0 && Kamper < Antall_Baner)
                 {
                     int Bane = 1;
                     while (BrukteBaner[Bane])

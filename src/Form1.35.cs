@@ -327,17 +327,17 @@ namespace SolvaNix
             int Pos5 = 0;
             // Splits the comma-separated court list in textBox32 into up to six named courts and
             // sets Antall_Baner to how many were found. Each later comma is searched from just
-            // past the one before it. A result above zero counts as found; the Pu argument is not
-            // read here.
+            // past the one before it. Instr gives the zero-based position of the comma, or -1 when
+            // there is none; the Pu argument is not read here.
             Pos1 = Instr(0, textBox32.Text, ",", 0);
             if (Pos1 > 0)
             {
                 Antall_Baner = 2;
-                Første_Bane = StrLeft(textBox32.Text, (Pos1 - 1)).Trim();
+                Første_Bane = StrLeft(textBox32.Text, Pos1).Trim();
                 Pos2 = Instr((Pos1 + 1), textBox32.Text, ",", 0);
                 // The last court is read as up to 30 characters after its comma, so the name of a
                 // final court is kept only up to that length.
-                Andre_Bane = StrMid(textBox32.Text, (Pos1 + 1), 30).Trim();
+                Andre_Bane = StrMid(textBox32.Text, (Pos1 + 1), Math.Min(30, textBox32.Text.Length - Pos1 - 1)).Trim();
                 if (Pos2 > 0)
                 {
                     // The cut uses Pos1 - 1, which is an offset into the whole text, not into
@@ -345,11 +345,11 @@ namespace SolvaNix
                     // positions of both commas.
                     Andre_Bane = StrLeft(Andre_Bane, Pos1 - 1);
                     Pos3 = Instr((Pos2 + 1), textBox32.Text, ",", 0);
-                    if (Pos3 == 0)
+                    if (Pos3 == -1)
                     {
                         Antall_Baner = 3;
                         Andre_Bane = StrMid(textBox32.Text, (Pos1 + 1), Pos2 - Pos1 - 1).Trim();
-                        Tredje_Bane = StrMid(textBox32.Text, (Pos2 + 1), (30)).Trim();
+                        Tredje_Bane = StrMid(textBox32.Text, (Pos2 + 1), Math.Min(30, textBox32.Text.Length - Pos2 - 1)).Trim();
                         // Rewrites the entry box itself and drops everything more than 30
                         // characters past the last comma. Running this again therefore works on
                         // the shortened text.
@@ -361,32 +361,27 @@ namespace SolvaNix
                         Tredje_Bane = StrMid(textBox32.Text, (Pos2 + 1), Pos3 - Pos2 - 1).Trim();
                         Antall_Baner = 3;
                         Pos4 = Instr((Pos3 + 1), textBox32.Text, ",", 0);
-                        // This branch tests for -1, while the other levels test for 0, so which of
-                        // the two means "no further comma" decides whether exactly four courts are
-                        // taken.
                         if (Pos4 == -1)
                         {
-                            Fjerde_Bane = StrMid(textBox32.Text, (Pos3 + 1), (30)).Trim();
+                            Fjerde_Bane = StrMid(textBox32.Text, (Pos3 + 1), Math.Min(30, textBox32.Text.Length - Pos3 - 1)).Trim();
                             Antall_Baner = 4;
-                            // This level writes the trimmed list to textBox33, where the other
-                            // levels write it back to textBox32.
-                            textBox33.Text = StrLeft(textBox32.Text, (Pos3 + (30))).Trim();
+                            textBox32.Text = StrLeft(textBox32.Text, (Pos3 + (30))).Trim();
                         }
                         else
                         {
                             Fjerde_Bane = StrMid(textBox32.Text, (Pos3 + 1), Pos4 - Pos3 - 1).Trim();
                             Antall_Baner = 4;
                             Pos5 = Instr((Pos4 + 1), textBox32.Text, ",", 0);
-                            if (Pos5 == 0)
+                            if (Pos5 == -1)
                             {
-                                Femte_Bane = StrMid(textBox32.Text, (Pos4 + 1), (30)).Trim();
+                                Femte_Bane = StrMid(textBox32.Text, (Pos4 + 1), Math.Min(30, textBox32.Text.Length - Pos4 - 1)).Trim();
                                 Antall_Baner = 5;
                                 textBox32.Text = StrLeft(textBox32.Text, (Pos4 + (30))).Trim();
                             }
                             else
                             {
                                 Femte_Bane = StrMid(textBox32.Text, (Pos4 + 1), Pos5 - Pos4 - 1).Trim();
-                                Sjette_Bane = StrMid(textBox32.Text, (Pos5 + 1), (30)).Trim();
+                                Sjette_Bane = StrMid(textBox32.Text, (Pos5 + 1), Math.Min(30, textBox32.Text.Length - Pos5 - 1)).Trim();
                                 Antall_Baner = 6;
                                 textBox32.Text = StrLeft(textBox32.Text, (Pos5 + (30))).Trim();
                             }

@@ -1920,7 +1920,7 @@ namespace SolvaNix
             button105.UseVisualStyleBackColor = true;
             button105.Click += new System.EventHandler(button105_Click);
 
-            button106.Location = new System.Drawing.Point(6, 6);
+            button106.Location = new System.Drawing.Point(612, 6);
             button106.Name = "button106";
             button106.Size = new System.Drawing.Size(110, 23);
             button106.TabIndex = 132;
@@ -2749,13 +2749,13 @@ namespace SolvaNix
             groupBox64.Controls.Add(listView19);
             groupBox64.Controls.Add(listView24);
             groupBox64.Controls.Add(listView26);
-            groupBox64.Location = new System.Drawing.Point(6, 458);
+            groupBox64.Location = new System.Drawing.Point(6, 6);
             groupBox64.Name = "groupBox64";
             groupBox64.Size = new System.Drawing.Size(600, 702);
             groupBox64.TabIndex = 236;
             groupBox64.Text = "groupBox64";
 
-            groupBox65.Location = new System.Drawing.Point(612, 458);
+            groupBox65.Location = new System.Drawing.Point(572, 940);
             groupBox65.Name = "groupBox65";
             groupBox65.Size = new System.Drawing.Size(440, 30);
             groupBox65.TabIndex = 237;
@@ -3276,28 +3276,28 @@ namespace SolvaNix
             label120.Text = "label120";
 
             label121.AutoSize = true;
-            label121.Location = new System.Drawing.Point(122, 6);
+            label121.Location = new System.Drawing.Point(728, 6);
             label121.Name = "label121";
             label121.Size = new System.Drawing.Size(100, 13);
             label121.TabIndex = 312;
             label121.Text = "label121";
 
             label122.AutoSize = true;
-            label122.Location = new System.Drawing.Point(228, 6);
+            label122.Location = new System.Drawing.Point(834, 6);
             label122.Name = "label122";
             label122.Size = new System.Drawing.Size(100, 13);
             label122.TabIndex = 313;
             label122.Text = "label122";
 
             label123.AutoSize = true;
-            label123.Location = new System.Drawing.Point(334, 6);
+            label123.Location = new System.Drawing.Point(940, 6);
             label123.Name = "label123";
             label123.Size = new System.Drawing.Size(100, 13);
             label123.TabIndex = 314;
             label123.Text = "label123";
 
             label124.AutoSize = true;
-            label124.Location = new System.Drawing.Point(440, 6);
+            label124.Location = new System.Drawing.Point(1046, 6);
             label124.Name = "label124";
             label124.Size = new System.Drawing.Size(100, 13);
             label124.TabIndex = 315;
@@ -3709,7 +3709,7 @@ namespace SolvaNix
 
             listView25.FullRowSelect = true;
             listView25.HideSelection = false;
-            listView25.Location = new System.Drawing.Point(546, 6);
+            listView25.Location = new System.Drawing.Point(6, 714);
             listView25.Name = "listView25";
             listView25.Size = new System.Drawing.Size(560, 220);
             listView25.TabIndex = 367;
@@ -3728,7 +3728,7 @@ namespace SolvaNix
 
             listView27.FullRowSelect = true;
             listView27.HideSelection = false;
-            listView27.Location = new System.Drawing.Point(6, 232);
+            listView27.Location = new System.Drawing.Point(572, 714);
             listView27.Name = "listView27";
             listView27.Size = new System.Drawing.Size(560, 220);
             listView27.TabIndex = 369;
@@ -3739,7 +3739,7 @@ namespace SolvaNix
 
             listView28.FullRowSelect = true;
             listView28.HideSelection = false;
-            listView28.Location = new System.Drawing.Point(572, 232);
+            listView28.Location = new System.Drawing.Point(6, 940);
             listView28.Name = "listView28";
             listView28.Size = new System.Drawing.Size(560, 220);
             listView28.TabIndex = 370;

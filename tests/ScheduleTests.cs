@@ -1,0 +1,160 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace SolvaNix.Tests
+{
+    public class ScheduleTests
+    {
+        private const string NoCollision = "Det ble ikke funnet kampkollisjoner!";
+
+        private class Kamp
+        {
+            public int Nr, Dag, Bane;
+            public string HLag, BLag, Tid, BaneNavn;
+        }
+
+        /// <summary>
+        /// The shared tournament with group 1 grown to the given number of teams (Lag 7, Lag 8 ...)
+        /// and played on the given courts.
+        /// </summary>
+        private static string Group(int teams, string courts)
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            using (var c = new SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                var cmd = new SqliteCommand("UPDATE PuljeData SET Baner1 = @b WHERE PuljeNr = 1", c);
+                cmd.Parameters.AddWithValue("@b", courts);
+                cmd.ExecuteNonQuery();
+                for (int n = 7; n <= teams; n++)
+                    new SqliteCommand("INSERT INTO SerieTabell (Nr, Lag, Kamper, Seire, Uavgjort, Tap, HPoeng, BPoeng, Pulje, Poeng)"
+                        + " VALUES (" + n + ", 'Lag " + n + "', 0, 0, 0, 0, 0, 0, 1, 0)", c).ExecuteNonQuery();
+            }
+            return file;
+        }
+
+        /// <summary>The group's matches as Kampoppsett_FlereBaner holds them.</summary>
+        private static List<Kamp> Stored(string file)
+        {
+            var kamper = new List<Kamp>();
+            using (var c = new SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                var r = new SqliteCommand("SELECT KampNr, HLag, BLag, KampTid, Dag, BaneNr, BaneNavn FROM Kampoppsett_FlereBaner WHERE Pulje = 1", c).ExecuteReader();
+                while (r.Read())
+                    kamper.Add(new Kamp { Nr = r.GetInt32(0), HLag = r.GetString(1), BLag = r.GetString(2), Tid = r.GetString(3), Dag = r.GetInt32(4), Bane = r.GetInt32(5), BaneNavn = r.GetString(6) });
+            }
+            return kamper;
+        }
+
+        private static string Pair(Kamp k)
+        {
+            return string.Join("/", new[] { k.HLag, k.BLag }.OrderBy(x => x));
+        }
+
+        [Fact]
+        public void The_schedule_screen_stores_a_group_numbered_court_by_court_and_checks_and_lists_it()
+        {
+            string file = Group(6, "A,B,C");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4_Click")));
+                Assert.Equal(7, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
+
+                var kamper = Stored(file);
+                Assert.Equal(15, kamper.Select(Pair).Distinct().Count());
+                Assert.Equal(Enumerable.Range(1, 15), kamper.OrderBy(k => k.Bane).ThenBy(k => k.Tid).Select(k => k.Nr));
+                Assert.All(kamper, k => Assert.Equal(1, k.Dag));
+                Assert.All(kamper, k => Assert.Equal("ABC".Substring(k.Bane - 1, 1), k.BaneNavn));
+                // The list shows the courts one after another, a blank row between them.
+                Assert.Equal(15 + 2, Screen.Get<ListView>(form, "listView19").Items.Count);
+
+                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47_Click")));
+                Screen.Click(form, "button57_Click");
+                Assert.Equal(6 + 2 * 15, Screen.Get<ListView>(form, "listView8").Items.Count);
+                Screen.Click(form, "button51_Click");
+                var perDag = Screen.Get<ListView>(form, "listView22").Items.Cast<ListViewItem>().ToList();
+                Assert.Equal(6, perDag.Count);
+                Assert.All(perDag, i => Assert.Equal("5", i.SubItems[2].Text));
+            }
+        }
+
+        [Theory]
+        [InlineData(16, "A,B,C", "", 4)]
+        [InlineData(16, "A,B,C,D", "checkBox24", 3)]
+        [InlineData(15, "A,B,C", "button108", 4)]
+        [InlineData(14, "A,B,C,D", "button108", 4)]
+        public void Large_groups_are_stored_over_their_days_on_their_courts_with_no_team_twice_at_one_time(int teams, string courts, string choice, int days)
+        {
+            string file = Group(teams, courts);
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4_Click"));
+                if (choice == "checkBox24")
+                {
+                    Screen.Get<CheckBox>(form, "checkBox24").Checked = true;
+                    Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44_Click"));
+                }
+                if (choice == "button108")
+                    Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button108_Click")));
+
+                var kamper = Stored(file);
+                int n = teams * (teams - 1) / 2;
+                Assert.Equal(Enumerable.Range(1, n), kamper.Select(k => k.Nr).OrderBy(x => x));
+                Assert.Equal(n, kamper.Select(Pair).Distinct().Count());
+                Assert.Equal(Enumerable.Range(1, days), kamper.Select(k => k.Dag).Distinct().OrderBy(x => x));
+                Assert.All(kamper, k => Assert.Equal(courts.Split(',')[k.Bane - 1], k.BaneNavn));
+                Assert.Equal(n, kamper.Select(k => k.Dag + " " + k.Tid + " " + k.Bane).Distinct().Count());
+                // The day-2 start is not touched by reading the courts.
+                Assert.Equal("1000", Screen.Get<TextBox>(form, "textBox33").Text);
+
+                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47_Click")));
+                Screen.Click(form, "button57_Click");
+                Assert.Equal(teams + 2 * n, Screen.Get<ListView>(form, "listView8").Items.Count);
+                Screen.Click(form, "button51_Click");
+                Assert.Equal(teams, Screen.Get<ListView>(form, "listView22").Items.Count);
+            }
+        }
+
+        [Fact]
+        public void A_match_moved_to_a_free_kick_off_time_gets_a_time_of_its_day_and_a_free_court()
+        {
+            // Twelve teams on five courts: the collision pass moves two matches to free kick-off
+            // times (Fyll_Flytt_Tidpuljer).
+            string file = Group(12, "A,B,C,D,E");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4_Click")));
+
+                var kamper = Stored(file);
+                Assert.Equal(66, kamper.Count);
+                Assert.All(kamper, k => Assert.Equal(4, k.Tid.Length));
+                Assert.Equal(66, kamper.Select(k => k.Dag + " " + int.Parse(k.Tid) + " " + k.Bane).Distinct().Count());
+                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47_Click")));
+            }
+        }
+
+        [Fact]
+        public void Fifteen_teams_on_four_courts_are_numbered_in_playing_order_over_two_days()
+        {
+            string file = Group(15, "A,B,C,D");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4_Click"));
+
+                var kamper = Stored(file);
+                Assert.Equal(Enumerable.Range(1, 105), kamper.OrderBy(k => k.Dag).ThenBy(k => k.Tid).ThenBy(k => k.Bane).Select(k => k.Nr));
+                Assert.Equal(new[] { 1, 2 }, kamper.Select(k => k.Dag).Distinct().OrderBy(x => x));
+                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47_Click")));
+            }
+        }
+    }
+}
