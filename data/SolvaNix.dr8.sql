@@ -267,10 +267,12 @@ CREATE TABLE [Versjon] (
 -- tournament (Form1.53.cs). So the template holds one row per group, 1 to 99 (the group count
 -- of a new tournament is 1 to 99, Form1.43.cs label59). The Yes/No fields are False, as Jet
 -- keeps them (never Null): Last_Grunndata (Form1.5.cs) and Last_Puljedata (Form1.6.cs)
--- bool.Parse Tie_Break, Dag2Angitt and KO_Opsjon1-3. Everything else starts empty: the readers
--- put their defaults in for empty fields.
-INSERT INTO [PuljeData] ([PuljeNr], [Dag2Angitt], [Dag3Angitt], [Dag4Angitt], [Tie_Break], [KO_Opsjon1], [KO_Opsjon2], [KO_Opsjon3])
+-- bool.Parse Tie_Break, Dag2Angitt and KO_Opsjon1-3. Lag1Dag2, the kick-off time that starts
+-- day 2, is read as a number by the day split (Form1.18.cs), which puts its own time in for one
+-- below 1000: it starts at 0. Everything else starts empty: the readers put their defaults in
+-- for empty fields.
+INSERT INTO [PuljeData] ([PuljeNr], [Dag2Angitt], [Dag3Angitt], [Dag4Angitt], [Tie_Break], [KO_Opsjon1], [KO_Opsjon2], [KO_Opsjon3], [Lag1Dag2])
     WITH RECURSIVE n(x) AS (SELECT 1 UNION ALL SELECT x + 1 FROM n WHERE x < 99)
-    SELECT x, 0, 0, 0, 0, 0, 0, 0 FROM n;
+    SELECT x, 0, 0, 0, 0, 0, 0, 0, '0' FROM n;
 
 COMMIT;
