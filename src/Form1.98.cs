@@ -1202,19 +1202,7 @@ return;
         /// </summary>
         public void Kamp_rekke_X16_3Baner()
         {
-            for (int Nr = 1; Nr <= Antall_Kamper; Nr++)
-            {
-                KampRekke[Nr].MatchNumber = Nr;
-                if (ToPuljerTreBaner == true)
-                {
-                    KampRekke[Nr].To_Baner = Nr <= int.Parse(Kamper1.Text.ToString()) ? 1 : 2;
-                }
-                else
-                {
-                    KampRekke[Nr].To_Baner = (Nr - 1) % 3 + 1;
-                    KampRekke[Nr].Day2 = KampRekke[Nr].To_Baner;
-                }
-            }
+            Kamp_rekke_X15_3Baner();
         }
 	}
 }
