@@ -143,7 +143,7 @@ namespace SolvaNix
                 }
                 else
                 {
-                    DialogResult dialogResult = MessageBox.Show("Noe gikk feil ifm kontroll av lisens!!" + Environment.NewLine + "- trykk 'Ja' dersom du ønsker å korrigere lisensinformasjon nå!" + Environment.NewLine + "- trykk 'Nei' for å kjøre RSSlekt med begrenset funksjonalitet." + Environment.NewLine + "- trykk 'Avbryt' for å avslutte RSSlekt.", this.Lisensnr, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
+                    DialogResult dialogResult = MessageBox.Show("Noe gikk feil ifm kontroll av lisens!!" + Environment.NewLine + "- trykk 'Ja' dersom du ønsker å korrigere lisensinformasjon nå!" + Environment.NewLine + "- trykk 'Nei' for å kjøre RSSlekt med begrenset funksjonalitet." + Environment.NewLine + "- trykk 'Avbryt' for å avslutte RSSlekt.", "Lisenskontroll", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
                     if (dialogResult == DialogResult.Yes)
                     {
                     }

@@ -1313,19 +1313,19 @@ namespace SolvaNix
             button22.UseVisualStyleBackColor = true;
             button22.Click += new System.EventHandler(button22_Click);
 
-            button23.Location = new System.Drawing.Point(6, 6);
+            button23.Location = new System.Drawing.Point(6, 359);
             button23.Name = "button23";
-            button23.Size = new System.Drawing.Size(110, 23);
+            button23.Size = new System.Drawing.Size(131, 23);
             button23.TabIndex = 56;
-            button23.Text = "button23";
+            button23.Text = "Lagre konfigurasjon";
             button23.UseVisualStyleBackColor = true;
             button23.Click += new System.EventHandler(button23_Click);
 
-            button24.Location = new System.Drawing.Point(6, 6);
+            button24.Location = new System.Drawing.Point(143, 359);
             button24.Name = "button24";
-            button24.Size = new System.Drawing.Size(110, 23);
+            button24.Size = new System.Drawing.Size(75, 23);
             button24.TabIndex = 57;
-            button24.Text = "button24";
+            button24.Text = "Ferdig";
             button24.UseVisualStyleBackColor = true;
             button24.Click += new System.EventHandler(button24_Click);
 
@@ -1841,11 +1841,11 @@ namespace SolvaNix
             button93.UseVisualStyleBackColor = true;
             button93.Click += new System.EventHandler(button93_Click);
 
-            button96.Location = new System.Drawing.Point(934, 6);
+            button96.Location = new System.Drawing.Point(6, 87);
             button96.Name = "button96";
-            button96.Size = new System.Drawing.Size(110, 23);
+            button96.Size = new System.Drawing.Size(75, 23);
             button96.TabIndex = 122;
-            button96.Text = "button96";
+            button96.Text = "Lukk";
             button96.UseVisualStyleBackColor = true;
             button96.Click += new System.EventHandler(button96_Click);
 
@@ -2023,11 +2023,11 @@ namespace SolvaNix
             button119.Text = "button119";
             button119.UseVisualStyleBackColor = true;
 
-            button120.Location = new System.Drawing.Point(6, 35);
+            button120.Location = new System.Drawing.Point(6, 181);
             button120.Name = "button120";
-            button120.Size = new System.Drawing.Size(110, 23);
+            button120.Size = new System.Drawing.Size(89, 23);
             button120.TabIndex = 146;
-            button120.Text = "button120";
+            button120.Text = "Sjekk lisens!";
             button120.UseVisualStyleBackColor = true;
             button120.Click += new System.EventHandler(button120_Click);
 
@@ -2045,11 +2045,11 @@ namespace SolvaNix
             button122.Text = "button122";
             button122.UseVisualStyleBackColor = true;
 
-            button123.Location = new System.Drawing.Point(122, 35);
+            button123.Location = new System.Drawing.Point(101, 181);
             button123.Name = "button123";
-            button123.Size = new System.Drawing.Size(110, 23);
+            button123.Size = new System.Drawing.Size(75, 23);
             button123.TabIndex = 149;
-            button123.Text = "button123";
+            button123.Text = "Ferdig";
             button123.UseVisualStyleBackColor = true;
             button123.Click += new System.EventHandler(button123_Click);
 
@@ -2060,35 +2060,35 @@ namespace SolvaNix
             button124.Text = "button124";
             button124.UseVisualStyleBackColor = true;
 
-            button125.Location = new System.Drawing.Point(238, 35);
+            button125.Location = new System.Drawing.Point(195, 162);
             button125.Name = "button125";
-            button125.Size = new System.Drawing.Size(110, 23);
+            button125.Size = new System.Drawing.Size(75, 23);
             button125.TabIndex = 151;
-            button125.Text = "button125";
+            button125.Text = "Ferdig";
             button125.UseVisualStyleBackColor = true;
             button125.Click += new System.EventHandler(button125_Click);
 
-            button126.Location = new System.Drawing.Point(354, 35);
+            button126.Location = new System.Drawing.Point(6, 162);
             button126.Name = "button126";
-            button126.Size = new System.Drawing.Size(110, 23);
+            button126.Size = new System.Drawing.Size(102, 23);
             button126.TabIndex = 152;
-            button126.Text = "button126";
+            button126.Text = "Generer lisens";
             button126.UseVisualStyleBackColor = true;
             button126.Click += new System.EventHandler(button126_Click);
 
-            button129.Location = new System.Drawing.Point(470, 35);
+            button129.Location = new System.Drawing.Point(114, 162);
             button129.Name = "button129";
-            button129.Size = new System.Drawing.Size(110, 23);
+            button129.Size = new System.Drawing.Size(75, 23);
             button129.TabIndex = 153;
-            button129.Text = "button129";
+            button129.Text = "Skriv ut";
             button129.UseVisualStyleBackColor = true;
             button129.Click += new System.EventHandler(button129_Click);
 
-            button130.Location = new System.Drawing.Point(586, 35);
+            button130.Location = new System.Drawing.Point(132, 6);
             button130.Name = "button130";
-            button130.Size = new System.Drawing.Size(110, 23);
+            button130.Size = new System.Drawing.Size(97, 23);
             button130.TabIndex = 154;
-            button130.Text = "button130";
+            button130.Text = "Sjekk passord";
             button130.UseVisualStyleBackColor = true;
             button130.Click += new System.EventHandler(button130_Click);
 
@@ -2148,32 +2148,32 @@ namespace SolvaNix
             checkBox2.CheckedChanged += new System.EventHandler(checkBox2_CheckedChanged);
 
             checkBox3.AutoSize = true;
-            checkBox3.Location = new System.Drawing.Point(6, 20);
+            checkBox3.Location = new System.Drawing.Point(6, 19);
             checkBox3.Name = "checkBox3";
-            checkBox3.Size = new System.Drawing.Size(150, 17);
+            checkBox3.Size = new System.Drawing.Size(305, 17);
             checkBox3.TabIndex = 162;
-            checkBox3.Text = "checkBox3";
+            checkBox3.Text = "Mulighet for å vise reklametekst på ekstern skjerm";
 
             checkBox4.AutoSize = true;
-            checkBox4.Location = new System.Drawing.Point(162, 20);
+            checkBox4.Location = new System.Drawing.Point(6, 42);
             checkBox4.Name = "checkBox4";
-            checkBox4.Size = new System.Drawing.Size(150, 17);
+            checkBox4.Size = new System.Drawing.Size(295, 17);
             checkBox4.TabIndex = 163;
-            checkBox4.Text = "checkBox4";
+            checkBox4.Text = "Mulighet for import av rankingliste fra forbundet";
 
             checkBox5.AutoSize = true;
-            checkBox5.Location = new System.Drawing.Point(6, 43);
+            checkBox5.Location = new System.Drawing.Point(6, 65);
             checkBox5.Name = "checkBox5";
-            checkBox5.Size = new System.Drawing.Size(150, 17);
+            checkBox5.Size = new System.Drawing.Size(278, 17);
             checkBox5.TabIndex = 164;
-            checkBox5.Text = "checkBox5";
+            checkBox5.Text = "Marker dersom cupspill skal være tilgjengelig";
 
             checkBox6.AutoSize = true;
-            checkBox6.Location = new System.Drawing.Point(162, 43);
+            checkBox6.Location = new System.Drawing.Point(6, 88);
             checkBox6.Name = "checkBox6";
-            checkBox6.Size = new System.Drawing.Size(150, 17);
+            checkBox6.Size = new System.Drawing.Size(278, 17);
             checkBox6.TabIndex = 165;
-            checkBox6.Text = "checkBox6";
+            checkBox6.Text = "Obligatorisk med dommerangivelse pr. kamp";
 
             checkBox7.AutoSize = true;
             checkBox7.Location = new System.Drawing.Point(354, 35);
@@ -2293,7 +2293,7 @@ namespace SolvaNix
             comboBox4.Size = new System.Drawing.Size(121, 21);
             comboBox4.TabIndex = 182;
 
-            comboBox8.Location = new System.Drawing.Point(122, 6);
+            comboBox8.Location = new System.Drawing.Point(6, 6);
             comboBox8.Name = "comboBox8";
             comboBox8.Size = new System.Drawing.Size(121, 21);
             comboBox8.TabIndex = 183;
@@ -2408,45 +2408,45 @@ namespace SolvaNix
 
             groupBox14.Controls.Add(radioButton11);
             groupBox14.Controls.Add(radioButton12);
-            groupBox14.Location = new System.Drawing.Point(6, 222);
+            groupBox14.Location = new System.Drawing.Point(6, 92);
             groupBox14.Name = "groupBox14";
-            groupBox14.Size = new System.Drawing.Size(440, 47);
+            groupBox14.Size = new System.Drawing.Size(162, 42);
             groupBox14.TabIndex = 196;
-            groupBox14.Text = "groupBox14";
+            groupBox14.Text = "Håndball";
 
             groupBox15.Controls.Add(radioButton13);
             groupBox15.Controls.Add(radioButton14);
-            groupBox15.Location = new System.Drawing.Point(452, 222);
+            groupBox15.Location = new System.Drawing.Point(174, 92);
             groupBox15.Name = "groupBox15";
-            groupBox15.Size = new System.Drawing.Size(440, 47);
+            groupBox15.Size = new System.Drawing.Size(162, 42);
             groupBox15.TabIndex = 197;
-            groupBox15.Text = "groupBox15";
+            groupBox15.Text = "Fotball";
 
             groupBox16.Controls.Add(radioButton15);
             groupBox16.Controls.Add(radioButton16);
-            groupBox16.Location = new System.Drawing.Point(6, 275);
+            groupBox16.Location = new System.Drawing.Point(6, 140);
             groupBox16.Name = "groupBox16";
-            groupBox16.Size = new System.Drawing.Size(440, 47);
+            groupBox16.Size = new System.Drawing.Size(162, 42);
             groupBox16.TabIndex = 198;
-            groupBox16.Text = "groupBox16";
+            groupBox16.Text = "Volleyball";
 
             groupBox17.Controls.Add(radioButton17);
             groupBox17.Controls.Add(radioButton18);
-            groupBox17.Location = new System.Drawing.Point(452, 275);
+            groupBox17.Location = new System.Drawing.Point(174, 140);
             groupBox17.Name = "groupBox17";
-            groupBox17.Size = new System.Drawing.Size(440, 47);
+            groupBox17.Size = new System.Drawing.Size(162, 42);
             groupBox17.TabIndex = 199;
-            groupBox17.Text = "groupBox17";
+            groupBox17.Text = "Annet";
 
             groupBox18.Controls.Add(checkBox3);
             groupBox18.Controls.Add(checkBox4);
             groupBox18.Controls.Add(checkBox5);
             groupBox18.Controls.Add(checkBox6);
-            groupBox18.Location = new System.Drawing.Point(6, 328);
+            groupBox18.Location = new System.Drawing.Point(6, 188);
             groupBox18.Name = "groupBox18";
-            groupBox18.Size = new System.Drawing.Size(440, 70);
+            groupBox18.Size = new System.Drawing.Size(317, 111);
             groupBox18.TabIndex = 200;
-            groupBox18.Text = "groupBox18";
+            groupBox18.Text = "Andre opsjoner";
 
             groupBox19.Controls.Add(label94);
             groupBox19.Controls.Add(radioButton3);
@@ -2940,11 +2940,11 @@ namespace SolvaNix
             label21.Text = "label21";
 
             label22.AutoSize = true;
-            label22.Location = new System.Drawing.Point(249, 6);
+            label22.Location = new System.Drawing.Point(6, 6);
             label22.Name = "label22";
-            label22.Size = new System.Drawing.Size(100, 13);
+            label22.Size = new System.Drawing.Size(82, 13);
             label22.TabIndex = 264;
-            label22.Text = "label22";
+            label22.Text = "Konfigurasjon";
 
             label23.AutoSize = true;
             label23.Location = new System.Drawing.Point(6, 20);
@@ -2954,86 +2954,86 @@ namespace SolvaNix
             label23.Text = "label23";
 
             label28.AutoSize = true;
-            label28.Location = new System.Drawing.Point(355, 6);
+            label28.Location = new System.Drawing.Point(6, 25);
             label28.Name = "label28";
-            label28.Size = new System.Drawing.Size(100, 13);
+            label28.Size = new System.Drawing.Size(165, 13);
             label28.TabIndex = 266;
-            label28.Text = "label28";
+            label28.Text = "Velg 2 eller 3 poeng for seier";
 
             label33.AutoSize = true;
-            label33.Location = new System.Drawing.Point(461, 6);
+            label33.Location = new System.Drawing.Point(6, 422);
             label33.Name = "label33";
-            label33.Size = new System.Drawing.Size(100, 13);
+            label33.Size = new System.Drawing.Size(46, 13);
             label33.TabIndex = 267;
             label33.Text = "label33";
 
             label34.AutoSize = true;
-            label34.Location = new System.Drawing.Point(567, 6);
+            label34.Location = new System.Drawing.Point(58, 422);
             label34.Name = "label34";
-            label34.Size = new System.Drawing.Size(100, 13);
+            label34.Size = new System.Drawing.Size(46, 13);
             label34.TabIndex = 268;
             label34.Text = "label34";
 
             label35.AutoSize = true;
-            label35.Location = new System.Drawing.Point(673, 6);
+            label35.Location = new System.Drawing.Point(110, 422);
             label35.Name = "label35";
-            label35.Size = new System.Drawing.Size(100, 13);
+            label35.Size = new System.Drawing.Size(46, 13);
             label35.TabIndex = 269;
             label35.Text = "label35";
 
             label36.AutoSize = true;
-            label36.Location = new System.Drawing.Point(779, 6);
+            label36.Location = new System.Drawing.Point(162, 422);
             label36.Name = "label36";
-            label36.Size = new System.Drawing.Size(100, 13);
+            label36.Size = new System.Drawing.Size(46, 13);
             label36.TabIndex = 270;
             label36.Text = "label36";
 
             label37.AutoSize = true;
-            label37.Location = new System.Drawing.Point(885, 6);
+            label37.Location = new System.Drawing.Point(214, 422);
             label37.Name = "label37";
-            label37.Size = new System.Drawing.Size(100, 13);
+            label37.Size = new System.Drawing.Size(46, 13);
             label37.TabIndex = 271;
             label37.Text = "label37";
 
             label38.AutoSize = true;
-            label38.Location = new System.Drawing.Point(991, 6);
+            label38.Location = new System.Drawing.Point(266, 422);
             label38.Name = "label38";
-            label38.Size = new System.Drawing.Size(100, 13);
+            label38.Size = new System.Drawing.Size(46, 13);
             label38.TabIndex = 272;
             label38.Text = "label38";
 
             label39.AutoSize = true;
-            label39.Location = new System.Drawing.Point(1097, 6);
+            label39.Location = new System.Drawing.Point(318, 422);
             label39.Name = "label39";
-            label39.Size = new System.Drawing.Size(100, 13);
+            label39.Size = new System.Drawing.Size(46, 13);
             label39.TabIndex = 273;
             label39.Text = "label39";
 
             label40.AutoSize = true;
-            label40.Location = new System.Drawing.Point(6, 35);
+            label40.Location = new System.Drawing.Point(370, 422);
             label40.Name = "label40";
-            label40.Size = new System.Drawing.Size(100, 13);
+            label40.Size = new System.Drawing.Size(46, 13);
             label40.TabIndex = 274;
             label40.Text = "label40";
 
             label41.AutoSize = true;
-            label41.Location = new System.Drawing.Point(112, 35);
+            label41.Location = new System.Drawing.Point(422, 422);
             label41.Name = "label41";
-            label41.Size = new System.Drawing.Size(100, 13);
+            label41.Size = new System.Drawing.Size(46, 13);
             label41.TabIndex = 275;
             label41.Text = "label41";
 
             label42.AutoSize = true;
-            label42.Location = new System.Drawing.Point(218, 35);
+            label42.Location = new System.Drawing.Point(474, 422);
             label42.Name = "label42";
-            label42.Size = new System.Drawing.Size(100, 13);
+            label42.Size = new System.Drawing.Size(46, 13);
             label42.TabIndex = 276;
             label42.Text = "label42";
 
             label43.AutoSize = true;
-            label43.Location = new System.Drawing.Point(324, 35);
+            label43.Location = new System.Drawing.Point(6, 444);
             label43.Name = "label43";
-            label43.Size = new System.Drawing.Size(100, 13);
+            label43.Size = new System.Drawing.Size(46, 13);
             label43.TabIndex = 277;
             label43.Text = "label43";
 
@@ -3444,46 +3444,46 @@ namespace SolvaNix
             label145.Text = "label145";
 
             label298.AutoSize = true;
-            label298.Location = new System.Drawing.Point(430, 35);
+            label298.Location = new System.Drawing.Point(6, 6);
             label298.Name = "label298";
-            label298.Size = new System.Drawing.Size(100, 13);
+            label298.Size = new System.Drawing.Size(193, 13);
             label298.TabIndex = 336;
-            label298.Text = "label298";
+            label298.Text = "Registrering av lisens informasjon";
 
             label301.AutoSize = true;
-            label301.Location = new System.Drawing.Point(536, 35);
+            label301.Location = new System.Drawing.Point(6, 132);
             label301.Name = "label301";
-            label301.Size = new System.Drawing.Size(100, 13);
+            label301.Size = new System.Drawing.Size(49, 13);
             label301.TabIndex = 337;
-            label301.Text = "label301";
+            label301.Text = "Telefon:";
 
             label302.AutoSize = true;
-            label302.Location = new System.Drawing.Point(642, 35);
+            label302.Location = new System.Drawing.Point(6, 106);
             label302.Name = "label302";
-            label302.Size = new System.Drawing.Size(100, 13);
+            label302.Size = new System.Drawing.Size(108, 13);
             label302.TabIndex = 338;
-            label302.Text = "label302";
+            label302.Text = "Postnr. og by/sted:";
 
             label303.AutoSize = true;
-            label303.Location = new System.Drawing.Point(748, 35);
+            label303.Location = new System.Drawing.Point(6, 80);
             label303.Name = "label303";
-            label303.Size = new System.Drawing.Size(100, 13);
+            label303.Size = new System.Drawing.Size(53, 13);
             label303.TabIndex = 339;
-            label303.Text = "label303";
+            label303.Text = "Adresse:";
 
             label304.AutoSize = true;
-            label304.Location = new System.Drawing.Point(854, 35);
+            label304.Location = new System.Drawing.Point(6, 54);
             label304.Name = "label304";
-            label304.Size = new System.Drawing.Size(100, 13);
+            label304.Size = new System.Drawing.Size(75, 13);
             label304.TabIndex = 340;
-            label304.Text = "label304";
+            label304.Text = "Etternavn:  *";
 
             label305.AutoSize = true;
-            label305.Location = new System.Drawing.Point(960, 35);
+            label305.Location = new System.Drawing.Point(6, 28);
             label305.Name = "label305";
-            label305.Size = new System.Drawing.Size(100, 13);
+            label305.Size = new System.Drawing.Size(66, 13);
             label305.TabIndex = 341;
-            label305.Text = "label305";
+            label305.Text = "Fornavn:  *";
 
             listBox1.Location = new System.Drawing.Point(461, 64);
             listBox1.Name = "listBox1";
@@ -3887,10 +3887,27 @@ namespace SolvaNix
             panel1.Size = new System.Drawing.Size(440, 36);
             panel1.TabIndex = 390;
 
-            panel2.Location = new System.Drawing.Point(452, 328);
+            panel2.Controls.Add(label22);
+            panel2.Controls.Add(label28);
+            panel2.Controls.Add(groupBox12);
+            panel2.Controls.Add(groupBox13);
+            panel2.Controls.Add(groupBox14);
+            panel2.Controls.Add(groupBox15);
+            panel2.Controls.Add(groupBox16);
+            panel2.Controls.Add(groupBox17);
+            panel2.Controls.Add(groupBox18);
+            panel2.Controls.Add(pictureBox1);
+            panel2.Controls.Add(pictureBox8);
+            panel2.Controls.Add(pictureBox9);
+            panel2.Controls.Add(pictureBox10);
+            panel2.Controls.Add(pictureBox11);
+            panel2.Controls.Add(button23);
+            panel2.Controls.Add(button24);
+            panel2.Location = new System.Drawing.Point(6, 6);
             panel2.Name = "panel2";
-            panel2.Size = new System.Drawing.Size(440, 16);
+            panel2.Size = new System.Drawing.Size(342, 388);
             panel2.TabIndex = 391;
+            panel2.Visible = false;
 
             panel3.Location = new System.Drawing.Point(6, 560);
             panel3.Name = "panel3";
@@ -3912,91 +3929,138 @@ namespace SolvaNix
             panel9.Size = new System.Drawing.Size(440, 16);
             panel9.TabIndex = 395;
 
-            panel10.Location = new System.Drawing.Point(6, 404);
+            panel10.Controls.Add(comboBox8);
+            panel10.Controls.Add(pictureBox3);
+            panel10.Controls.Add(pictureBox4);
+            panel10.Controls.Add(pictureBox5);
+            panel10.Controls.Add(pictureBox6);
+            panel10.Controls.Add(pictureBox7);
+            panel10.Controls.Add(button96);
+            panel10.Location = new System.Drawing.Point(550, 300);
             panel10.Name = "panel10";
-            panel10.Size = new System.Drawing.Size(440, 16);
+            panel10.Size = new System.Drawing.Size(276, 116);
             panel10.TabIndex = 396;
+            panel10.Visible = false;
 
-            panel291.Location = new System.Drawing.Point(452, 404);
+            panel291.Controls.Add(label298);
+            panel291.Controls.Add(label305);
+            panel291.Controls.Add(textBox566);
+            panel291.Controls.Add(label304);
+            panel291.Controls.Add(textBox565);
+            panel291.Controls.Add(label303);
+            panel291.Controls.Add(textBox564);
+            panel291.Controls.Add(label302);
+            panel291.Controls.Add(textBox563);
+            panel291.Controls.Add(label301);
+            panel291.Controls.Add(textBox562);
+            panel291.Controls.Add(textBox561);
+            panel291.Controls.Add(button120);
+            panel291.Controls.Add(button123);
+            panel291.Location = new System.Drawing.Point(500, 20);
             panel291.Name = "panel291";
-            panel291.Size = new System.Drawing.Size(440, 16);
+            panel291.Size = new System.Drawing.Size(256, 210);
             panel291.TabIndex = 397;
+            panel291.Visible = false;
 
-            panel292.Location = new System.Drawing.Point(6, 426);
+            panel292.Location = new System.Drawing.Point(500, 400);
             panel292.Name = "panel292";
             panel292.Size = new System.Drawing.Size(440, 16);
             panel292.TabIndex = 398;
+            panel292.Visible = false;
 
-            panel293.Location = new System.Drawing.Point(452, 426);
+            panel293.Controls.Add(textBox572);
+            panel293.Controls.Add(textBox571);
+            panel293.Controls.Add(textBox570);
+            panel293.Controls.Add(textBox569);
+            panel293.Controls.Add(textBox568);
+            panel293.Controls.Add(textBox567);
+            panel293.Controls.Add(button126);
+            panel293.Controls.Add(button129);
+            panel293.Controls.Add(button125);
+            panel293.Location = new System.Drawing.Point(500, 20);
             panel293.Name = "panel293";
-            panel293.Size = new System.Drawing.Size(440, 16);
+            panel293.Size = new System.Drawing.Size(276, 191);
             panel293.TabIndex = 399;
+            panel293.Visible = false;
 
-            panel294.Location = new System.Drawing.Point(6, 448);
+            panel294.Controls.Add(textBox575);
+            panel294.Controls.Add(button130);
+            panel294.Location = new System.Drawing.Point(500, 20);
             panel294.Name = "panel294";
-            panel294.Size = new System.Drawing.Size(440, 16);
+            panel294.Size = new System.Drawing.Size(235, 35);
             panel294.TabIndex = 400;
+            panel294.Visible = false;
 
-            pictureBox1.Location = new System.Drawing.Point(1066, 35);
+            pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            pictureBox1.Location = new System.Drawing.Point(6, 305);
             pictureBox1.Name = "pictureBox1";
             pictureBox1.Size = new System.Drawing.Size(48, 48);
             pictureBox1.TabIndex = 401;
             pictureBox1.Click += new System.EventHandler(pictureBox1_Click);
 
-            pictureBox2.Location = new System.Drawing.Point(1120, 35);
+            pictureBox2.Location = new System.Drawing.Point(58, 441);
             pictureBox2.Name = "pictureBox2";
             pictureBox2.Size = new System.Drawing.Size(48, 48);
             pictureBox2.TabIndex = 402;
 
-            pictureBox3.Location = new System.Drawing.Point(1174, 35);
+            pictureBox3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            pictureBox3.Location = new System.Drawing.Point(6, 33);
             pictureBox3.Name = "pictureBox3";
             pictureBox3.Size = new System.Drawing.Size(48, 48);
             pictureBox3.TabIndex = 403;
             pictureBox3.Click += new System.EventHandler(pictureBox3_Click);
 
-            pictureBox4.Location = new System.Drawing.Point(6, 89);
+            pictureBox4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            pictureBox4.Location = new System.Drawing.Point(60, 33);
             pictureBox4.Name = "pictureBox4";
             pictureBox4.Size = new System.Drawing.Size(48, 48);
             pictureBox4.TabIndex = 404;
             pictureBox4.Click += new System.EventHandler(pictureBox4_Click);
 
-            pictureBox5.Location = new System.Drawing.Point(60, 89);
+            pictureBox5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            pictureBox5.Location = new System.Drawing.Point(114, 33);
             pictureBox5.Name = "pictureBox5";
             pictureBox5.Size = new System.Drawing.Size(48, 48);
             pictureBox5.TabIndex = 405;
             pictureBox5.Click += new System.EventHandler(pictureBox5_Click);
 
-            pictureBox6.Location = new System.Drawing.Point(114, 89);
+            pictureBox6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            pictureBox6.Location = new System.Drawing.Point(168, 33);
             pictureBox6.Name = "pictureBox6";
             pictureBox6.Size = new System.Drawing.Size(48, 48);
             pictureBox6.TabIndex = 406;
             pictureBox6.Click += new System.EventHandler(pictureBox6_Click);
 
-            pictureBox7.Location = new System.Drawing.Point(168, 89);
+            pictureBox7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            pictureBox7.Location = new System.Drawing.Point(222, 33);
             pictureBox7.Name = "pictureBox7";
             pictureBox7.Size = new System.Drawing.Size(48, 48);
             pictureBox7.TabIndex = 407;
             pictureBox7.Click += new System.EventHandler(pictureBox7_Click);
 
-            pictureBox8.Location = new System.Drawing.Point(222, 89);
+            pictureBox8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            pictureBox8.Location = new System.Drawing.Point(60, 305);
             pictureBox8.Name = "pictureBox8";
             pictureBox8.Size = new System.Drawing.Size(48, 48);
             pictureBox8.TabIndex = 408;
             pictureBox8.Click += new System.EventHandler(pictureBox8_Click);
 
-            pictureBox9.Location = new System.Drawing.Point(276, 89);
+            pictureBox9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            pictureBox9.Location = new System.Drawing.Point(114, 305);
             pictureBox9.Name = "pictureBox9";
             pictureBox9.Size = new System.Drawing.Size(48, 48);
             pictureBox9.TabIndex = 409;
             pictureBox9.Click += new System.EventHandler(pictureBox9_Click);
 
-            pictureBox10.Location = new System.Drawing.Point(330, 89);
+            pictureBox10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            pictureBox10.Location = new System.Drawing.Point(168, 305);
             pictureBox10.Name = "pictureBox10";
             pictureBox10.Size = new System.Drawing.Size(48, 48);
             pictureBox10.TabIndex = 410;
             pictureBox10.Click += new System.EventHandler(pictureBox10_Click);
 
-            pictureBox11.Location = new System.Drawing.Point(384, 89);
+            pictureBox11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            pictureBox11.Location = new System.Drawing.Point(222, 305);
             pictureBox11.Name = "pictureBox11";
             pictureBox11.Size = new System.Drawing.Size(48, 48);
             pictureBox11.TabIndex = 411;
@@ -4055,88 +4119,88 @@ namespace SolvaNix
             radioButton6.CheckedChanged += new System.EventHandler(radioButton6_CheckedChanged);
 
             radioButton7.AutoSize = true;
-            radioButton7.Location = new System.Drawing.Point(6, 20);
+            radioButton7.Location = new System.Drawing.Point(6, 19);
             radioButton7.Name = "radioButton7";
-            radioButton7.Size = new System.Drawing.Size(150, 17);
+            radioButton7.Size = new System.Drawing.Size(72, 17);
             radioButton7.TabIndex = 420;
-            radioButton7.Text = "radioButton7";
+            radioButton7.Text = "2 poeng";
 
             radioButton8.AutoSize = true;
-            radioButton8.Location = new System.Drawing.Point(162, 20);
+            radioButton8.Location = new System.Drawing.Point(84, 19);
             radioButton8.Name = "radioButton8";
-            radioButton8.Size = new System.Drawing.Size(150, 17);
+            radioButton8.Size = new System.Drawing.Size(72, 17);
             radioButton8.TabIndex = 421;
-            radioButton8.Text = "radioButton8";
+            radioButton8.Text = "3 poeng";
 
             radioButton9.AutoSize = true;
-            radioButton9.Location = new System.Drawing.Point(6, 20);
+            radioButton9.Location = new System.Drawing.Point(6, 19);
             radioButton9.Name = "radioButton9";
-            radioButton9.Size = new System.Drawing.Size(150, 17);
+            radioButton9.Size = new System.Drawing.Size(72, 17);
             radioButton9.TabIndex = 422;
-            radioButton9.Text = "radioButton9";
+            radioButton9.Text = "3 poeng";
 
             radioButton10.AutoSize = true;
-            radioButton10.Location = new System.Drawing.Point(162, 20);
+            radioButton10.Location = new System.Drawing.Point(84, 19);
             radioButton10.Name = "radioButton10";
-            radioButton10.Size = new System.Drawing.Size(150, 17);
+            radioButton10.Size = new System.Drawing.Size(72, 17);
             radioButton10.TabIndex = 423;
-            radioButton10.Text = "radioButton10";
+            radioButton10.Text = "2 poeng";
 
             radioButton11.AutoSize = true;
-            radioButton11.Location = new System.Drawing.Point(6, 20);
+            radioButton11.Location = new System.Drawing.Point(6, 19);
             radioButton11.Name = "radioButton11";
-            radioButton11.Size = new System.Drawing.Size(150, 17);
+            radioButton11.Size = new System.Drawing.Size(72, 17);
             radioButton11.TabIndex = 424;
-            radioButton11.Text = "radioButton11";
+            radioButton11.Text = "3 poeng";
 
             radioButton12.AutoSize = true;
-            radioButton12.Location = new System.Drawing.Point(162, 20);
+            radioButton12.Location = new System.Drawing.Point(84, 19);
             radioButton12.Name = "radioButton12";
-            radioButton12.Size = new System.Drawing.Size(150, 17);
+            radioButton12.Size = new System.Drawing.Size(72, 17);
             radioButton12.TabIndex = 425;
-            radioButton12.Text = "radioButton12";
+            radioButton12.Text = "2 poeng";
 
             radioButton13.AutoSize = true;
-            radioButton13.Location = new System.Drawing.Point(6, 20);
+            radioButton13.Location = new System.Drawing.Point(6, 19);
             radioButton13.Name = "radioButton13";
-            radioButton13.Size = new System.Drawing.Size(150, 17);
+            radioButton13.Size = new System.Drawing.Size(72, 17);
             radioButton13.TabIndex = 426;
-            radioButton13.Text = "radioButton13";
+            radioButton13.Text = "3 poeng";
 
             radioButton14.AutoSize = true;
-            radioButton14.Location = new System.Drawing.Point(162, 20);
+            radioButton14.Location = new System.Drawing.Point(84, 19);
             radioButton14.Name = "radioButton14";
-            radioButton14.Size = new System.Drawing.Size(150, 17);
+            radioButton14.Size = new System.Drawing.Size(72, 17);
             radioButton14.TabIndex = 427;
-            radioButton14.Text = "radioButton14";
+            radioButton14.Text = "2 poeng";
 
             radioButton15.AutoSize = true;
-            radioButton15.Location = new System.Drawing.Point(6, 20);
+            radioButton15.Location = new System.Drawing.Point(6, 19);
             radioButton15.Name = "radioButton15";
-            radioButton15.Size = new System.Drawing.Size(150, 17);
+            radioButton15.Size = new System.Drawing.Size(72, 17);
             radioButton15.TabIndex = 428;
-            radioButton15.Text = "radioButton15";
+            radioButton15.Text = "3 poeng";
 
             radioButton16.AutoSize = true;
-            radioButton16.Location = new System.Drawing.Point(162, 20);
+            radioButton16.Location = new System.Drawing.Point(84, 19);
             radioButton16.Name = "radioButton16";
-            radioButton16.Size = new System.Drawing.Size(150, 17);
+            radioButton16.Size = new System.Drawing.Size(72, 17);
             radioButton16.TabIndex = 429;
-            radioButton16.Text = "radioButton16";
+            radioButton16.Text = "2 poeng";
 
             radioButton17.AutoSize = true;
-            radioButton17.Location = new System.Drawing.Point(6, 20);
+            radioButton17.Location = new System.Drawing.Point(6, 19);
             radioButton17.Name = "radioButton17";
-            radioButton17.Size = new System.Drawing.Size(150, 17);
+            radioButton17.Size = new System.Drawing.Size(72, 17);
             radioButton17.TabIndex = 430;
-            radioButton17.Text = "radioButton17";
+            radioButton17.Text = "3 poeng";
 
             radioButton18.AutoSize = true;
-            radioButton18.Location = new System.Drawing.Point(162, 20);
+            radioButton18.Location = new System.Drawing.Point(84, 19);
             radioButton18.Name = "radioButton18";
-            radioButton18.Size = new System.Drawing.Size(150, 17);
+            radioButton18.Size = new System.Drawing.Size(72, 17);
             radioButton18.TabIndex = 431;
-            radioButton18.Text = "radioButton18";
+            radioButton18.Text = "2 poeng";
 
             radioButton19.AutoSize = true;
             radioButton19.Location = new System.Drawing.Point(6, 43);
@@ -5203,67 +5267,67 @@ namespace SolvaNix
             textBox105.Size = new System.Drawing.Size(120, 20);
             textBox105.TabIndex = 595;
 
-            textBox561.Location = new System.Drawing.Point(438, 89);
+            textBox561.Location = new System.Drawing.Point(130, 155);
             textBox561.Name = "textBox561";
             textBox561.Size = new System.Drawing.Size(120, 20);
             textBox561.TabIndex = 596;
 
-            textBox562.Location = new System.Drawing.Point(564, 89);
+            textBox562.Location = new System.Drawing.Point(130, 129);
             textBox562.Name = "textBox562";
             textBox562.Size = new System.Drawing.Size(120, 20);
             textBox562.TabIndex = 597;
 
-            textBox563.Location = new System.Drawing.Point(690, 89);
+            textBox563.Location = new System.Drawing.Point(130, 103);
             textBox563.Name = "textBox563";
             textBox563.Size = new System.Drawing.Size(120, 20);
             textBox563.TabIndex = 598;
 
-            textBox564.Location = new System.Drawing.Point(816, 89);
+            textBox564.Location = new System.Drawing.Point(130, 77);
             textBox564.Name = "textBox564";
             textBox564.Size = new System.Drawing.Size(120, 20);
             textBox564.TabIndex = 599;
 
-            textBox565.Location = new System.Drawing.Point(942, 89);
+            textBox565.Location = new System.Drawing.Point(130, 51);
             textBox565.Name = "textBox565";
             textBox565.Size = new System.Drawing.Size(120, 20);
             textBox565.TabIndex = 600;
 
-            textBox566.Location = new System.Drawing.Point(1068, 89);
+            textBox566.Location = new System.Drawing.Point(130, 25);
             textBox566.Name = "textBox566";
             textBox566.Size = new System.Drawing.Size(120, 20);
             textBox566.TabIndex = 601;
 
-            textBox567.Location = new System.Drawing.Point(6, 143);
+            textBox567.Location = new System.Drawing.Point(6, 136);
             textBox567.Name = "textBox567";
             textBox567.Size = new System.Drawing.Size(120, 20);
             textBox567.TabIndex = 602;
 
-            textBox568.Location = new System.Drawing.Point(132, 143);
+            textBox568.Location = new System.Drawing.Point(6, 110);
             textBox568.Name = "textBox568";
             textBox568.Size = new System.Drawing.Size(120, 20);
             textBox568.TabIndex = 603;
 
-            textBox569.Location = new System.Drawing.Point(258, 143);
+            textBox569.Location = new System.Drawing.Point(6, 84);
             textBox569.Name = "textBox569";
             textBox569.Size = new System.Drawing.Size(120, 20);
             textBox569.TabIndex = 604;
 
-            textBox570.Location = new System.Drawing.Point(384, 143);
+            textBox570.Location = new System.Drawing.Point(6, 58);
             textBox570.Name = "textBox570";
             textBox570.Size = new System.Drawing.Size(120, 20);
             textBox570.TabIndex = 605;
 
-            textBox571.Location = new System.Drawing.Point(510, 143);
+            textBox571.Location = new System.Drawing.Point(6, 32);
             textBox571.Name = "textBox571";
             textBox571.Size = new System.Drawing.Size(120, 20);
             textBox571.TabIndex = 606;
 
-            textBox572.Location = new System.Drawing.Point(636, 143);
+            textBox572.Location = new System.Drawing.Point(6, 6);
             textBox572.Name = "textBox572";
             textBox572.Size = new System.Drawing.Size(120, 20);
             textBox572.TabIndex = 607;
 
-            textBox575.Location = new System.Drawing.Point(762, 143);
+            textBox575.Location = new System.Drawing.Point(6, 6);
             textBox575.Name = "textBox575";
             textBox575.Size = new System.Drawing.Size(120, 20);
             textBox575.TabIndex = 608;
@@ -5274,17 +5338,17 @@ namespace SolvaNix
 
             groupBox12.Controls.Add(radioButton7);
             groupBox12.Controls.Add(radioButton8);
-            groupBox12.Location = new System.Drawing.Point(6, 169);
+            groupBox12.Location = new System.Drawing.Point(6, 44);
             groupBox12.Name = "groupBox12";
-            groupBox12.Size = new System.Drawing.Size(440, 47);
+            groupBox12.Size = new System.Drawing.Size(162, 42);
             groupBox12.TabIndex = 611;
             groupBox12.Text = "Boccia";
 
             groupBox13.Controls.Add(radioButton9);
             groupBox13.Controls.Add(radioButton10);
-            groupBox13.Location = new System.Drawing.Point(452, 169);
+            groupBox13.Location = new System.Drawing.Point(174, 44);
             groupBox13.Name = "groupBox13";
-            groupBox13.Size = new System.Drawing.Size(440, 47);
+            groupBox13.Size = new System.Drawing.Size(162, 42);
             groupBox13.TabIndex = 612;
             groupBox13.Text = "Curling";
 
@@ -5317,7 +5381,6 @@ namespace SolvaNix
             groupBox56.TabIndex = 615;
             groupBox56.Text = "Liste";
 
-            tabPage1.Controls.Add(button24);
             tabPage1.Controls.Add(button33);
             tabPage1.Controls.Add(button68);
             tabPage1.Controls.Add(button77);
@@ -5325,14 +5388,7 @@ namespace SolvaNix
             tabPage1.Controls.Add(button91);
             tabPage1.Controls.Add(button92);
             tabPage1.Controls.Add(button93);
-            tabPage1.Controls.Add(button96);
             tabPage1.Controls.Add(button103);
-            tabPage1.Controls.Add(button120);
-            tabPage1.Controls.Add(button123);
-            tabPage1.Controls.Add(button125);
-            tabPage1.Controls.Add(button126);
-            tabPage1.Controls.Add(button129);
-            tabPage1.Controls.Add(button130);
             tabPage1.Controls.Add(button131);
             tabPage1.Controls.Add(button133);
             tabPage1.Controls.Add(listView11);
@@ -5502,17 +5558,12 @@ namespace SolvaNix
             tabPage6.TabIndex = 621;
             tabPage6.Text = "Endring";
 
-            tabPage7.Controls.Add(button23);
-            tabPage7.Controls.Add(comboBox8);
-            tabPage7.Controls.Add(groupBox12);
-            tabPage7.Controls.Add(groupBox13);
-            tabPage7.Controls.Add(groupBox14);
-            tabPage7.Controls.Add(groupBox15);
-            tabPage7.Controls.Add(groupBox16);
-            tabPage7.Controls.Add(groupBox17);
-            tabPage7.Controls.Add(groupBox18);
-            tabPage7.Controls.Add(label22);
-            tabPage7.Controls.Add(label28);
+            tabPage7.Controls.Add(panel2);
+            tabPage7.Controls.Add(panel10);
+            tabPage7.Controls.Add(panel291);
+            tabPage7.Controls.Add(panel293);
+            tabPage7.Controls.Add(panel294);
+            tabPage7.Controls.Add(panel292);
             tabPage7.Controls.Add(label33);
             tabPage7.Controls.Add(label34);
             tabPage7.Controls.Add(label35);
@@ -5524,42 +5575,7 @@ namespace SolvaNix
             tabPage7.Controls.Add(label41);
             tabPage7.Controls.Add(label42);
             tabPage7.Controls.Add(label43);
-            tabPage7.Controls.Add(label298);
-            tabPage7.Controls.Add(label301);
-            tabPage7.Controls.Add(label302);
-            tabPage7.Controls.Add(label303);
-            tabPage7.Controls.Add(label304);
-            tabPage7.Controls.Add(label305);
-            tabPage7.Controls.Add(panel2);
-            tabPage7.Controls.Add(panel10);
-            tabPage7.Controls.Add(panel291);
-            tabPage7.Controls.Add(panel292);
-            tabPage7.Controls.Add(panel293);
-            tabPage7.Controls.Add(panel294);
-            tabPage7.Controls.Add(pictureBox1);
             tabPage7.Controls.Add(pictureBox2);
-            tabPage7.Controls.Add(pictureBox3);
-            tabPage7.Controls.Add(pictureBox4);
-            tabPage7.Controls.Add(pictureBox5);
-            tabPage7.Controls.Add(pictureBox6);
-            tabPage7.Controls.Add(pictureBox7);
-            tabPage7.Controls.Add(pictureBox8);
-            tabPage7.Controls.Add(pictureBox9);
-            tabPage7.Controls.Add(pictureBox10);
-            tabPage7.Controls.Add(pictureBox11);
-            tabPage7.Controls.Add(textBox561);
-            tabPage7.Controls.Add(textBox562);
-            tabPage7.Controls.Add(textBox563);
-            tabPage7.Controls.Add(textBox564);
-            tabPage7.Controls.Add(textBox565);
-            tabPage7.Controls.Add(textBox566);
-            tabPage7.Controls.Add(textBox567);
-            tabPage7.Controls.Add(textBox568);
-            tabPage7.Controls.Add(textBox569);
-            tabPage7.Controls.Add(textBox570);
-            tabPage7.Controls.Add(textBox571);
-            tabPage7.Controls.Add(textBox572);
-            tabPage7.Controls.Add(textBox575);
             tabPage7.Name = "tabPage7";
             tabPage7.AutoScroll = true;
             tabPage7.TabIndex = 622;

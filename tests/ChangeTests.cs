@@ -16,15 +16,15 @@ namespace SolvaNix.Tests
                 Screen.Open(form, file);
                 ResultEntryTests.Enter(form, "Lag A", "Lag B", 5, 3, 0);
                 ResultEntryTests.Enter(form, "Lag C", "Lag D", 2, 1, 0);
-                Screen.Click(form, "endringTurneringsdataToolStripMenuItem_Click");
+                Screen.Click(form, "endringTurneringsdataToolStripMenuItem");
                 Assert.Equal(5, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
                 var teams = Screen.Get<ListView>(form, "listView30");
                 void Option(string option) => Screen.Get<RadioButton>(form, option).Checked = true;
-                System.Collections.Generic.List<string> Run() => Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button26_Click"));
+                System.Collections.Generic.List<string> Run() => Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button26"));
                 string Table() => ResultEntryTests.Value(file, "SELECT group_concat(Nr||' '||Lag||' '||Kamper, ', ') FROM (SELECT * FROM SerieTabell WHERE Pulje=1 ORDER BY Nr)");
 
                 Option("radioButton23");
-                ResultEntryTests.Pick(form, "listView3", 0);
+                Screen.Pick(form, "listView3", 0);
                 Assert.Empty(Run());
                 Assert.Equal("2", ResultEntryTests.Value(file, "SELECT group_concat(Nr) FROM Resultater"));
                 Assert.Equal("1 Lag A 0, 2 Lag B 0, 3 Lag C 1, 4 Lag D 1, 5 Lag E 0, 6 Lag F 0", Table());
@@ -34,18 +34,18 @@ namespace SolvaNix.Tests
                 Assert.Equal("1 Lag A 0, 2 Lag B 0, 3 Lag C 0, 4 Lag D 0, 5 Lag E 0, 6 Lag F 0", Table());
 
                 Option("radioButton20");
-                ResultEntryTests.Pick(form, "listView30", 0);
+                Screen.Pick(form, "listView30", 0);
                 Screen.Get<TextBox>(form, "textBox17").Text = "Lag Alfa";
                 Assert.Empty(Run());
                 Option("radioButton21");
                 Screen.Get<TextBox>(form, "textBox17").Text = "Lag K";
                 Assert.Empty(Run());
                 Option("radioButton25");
-                ResultEntryTests.Pick(form, "listView30", 0);
-                ResultEntryTests.Pick(form, "listView30", 1);
+                Screen.Pick(form, "listView30", 0);
+                Screen.Pick(form, "listView30", 1);
                 Assert.Empty(Run());
                 Option("radioButton22");
-                ResultEntryTests.Pick(form, "listView30", 2);
+                Screen.Pick(form, "listView30", 2);
                 Assert.Empty(Run());
                 Assert.Equal("1 Lag B 0, 2 Lag Alfa 0, 3 Lag D 0, 4 Lag E 0, 5 Lag F 0, 6 Lag K 0", Table());
                 Assert.Equal(new[] { "Lag B", "Lag Alfa", "Lag D", "Lag E", "Lag F", "Lag K" }, teams.Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text));
@@ -73,10 +73,10 @@ namespace SolvaNix.Tests
                 Screen.Open(form, file);
                 ResultEntryTests.Enter(form, "Lag A", "Lag B", 5, 3, 0);
                 ResultEntryTests.Enter(form, "Lag C", "Lag D", 2, 1, 0);
-                Screen.Click(form, "endringTurneringsdataToolStripMenuItem_Click");
+                Screen.Click(form, "endringTurneringsdataToolStripMenuItem");
                 Screen.Get<RadioButton>(form, "radioButton23").Checked = true;
-                ResultEntryTests.Pick(form, "listView3", 0);
-                Screen.Click(form, "button26_Click");
+                Screen.Pick(form, "listView3", 0);
+                Screen.Click(form, "button26");
                 ResultEntryTests.Enter(form, "Lag E", "Lag F", 4, 1, 0);
                 Assert.Equal("2 Lag C, 3 Lag E", ResultEntryTests.Value(file, "SELECT group_concat(Nr||' '||HLag, ', ') FROM (SELECT * FROM Resultater ORDER BY Nr, HLag)"));
             }

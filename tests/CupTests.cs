@@ -23,24 +23,20 @@ namespace SolvaNix.Tests
             {
                 Screen.Open(form, file);
                 Screen.Get<ComboBox>(form, "comboBox1").SelectedIndex = 0;
-                Screen.Get<TabControl>(form, "tabControl1").SelectedIndex = 7;
-                // Unshown, the tab control raises no SelectedIndexChanged: its handler runs as the event does.
-                Screen.Click(form, "tabControl1_SelectedIndexChanged");
+                // Selecting the page that shows the cup's final table fills it.
+                Screen.Reveal(form, "listView23");
                 var list = Screen.Get<ListView>(form, "listView23");
                 Assert.Equal(new[] { "1 Lag A Klubb 1", "2 Lag B Klubb 2", "3 Lag C Klubb 3" }, Rows(list));
 
-                // Mono's ListView keeps a selection only once its window exists, as on screen.
-                Assert.NotEqual(IntPtr.Zero, list.Handle);
-                list.Items[1].Selected = true;
-                Screen.Click(form, "listView23_Click");
+                Screen.Pick(form, "listView23", 1);
                 var team = Screen.Get<TextBox>(form, "textBox71");
                 Assert.Equal("Lag B", team.Text);
                 team.Text = "Lag X";
-                Screen.Click(form, "button109_Click");
+                Screen.Click(form, "button109");
                 Assert.Equal("Lag X", Sql(file, "SELECT HLag FROM CupTabell WHERE Nr = 102"));
                 Assert.Equal(new[] { "1 Lag A Klubb 1", "2 Lag X Klubb 2", "3 Lag C Klubb 3" }, Rows(list));
 
-                string page = string.Join("\f", Screen.Print(() => Screen.Click(form, "button110_Click")));
+                string page = string.Join("\f", Screen.Print(() => Screen.Click(form, "button110")));
                 Assert.Contains("Slutt tabell for cup spill", page);
                 Assert.Matches(@"2\s+Lag X\s+Klubb 2", page);
             }

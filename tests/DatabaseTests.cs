@@ -20,13 +20,13 @@ namespace SolvaNix.Tests
         private static string NewTournament(Form1 form, string name)
         {
             string file = Path.Combine(Directory.GetCurrentDirectory(), name);
-            Screen.Answer(DialogResult.OK, () => Screen.Click(form, "nyTurneringToolStripMenuItem_Click"), file);
+            Screen.Answer(DialogResult.OK, () => Screen.Click(form, "nyTurneringToolStripMenuItem"), file);
             Screen.Get<TextBox>(form, "textBox46").Text = "Sommerturnering";
             Screen.Get<TextBox>(form, "textBox45").Text = "01.06.2027";
             Screen.Get<TextBox>(form, "textBox44").Text = "Bergen";
             Screen.Get<TextBox>(form, "textBox39").Text = "4";
             Screen.Get<TextBox>(form, "textBox38").Text = "16";
-            Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button59_Click"));
+            Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button59"));
             return file;
         }
 
@@ -65,7 +65,7 @@ namespace SolvaNix.Tests
                 string file = Screen.Tournament();
                 Screen.Open(form, file);
                 string copy = Path.Combine(Directory.GetCurrentDirectory(), "Kopi.bcd");
-                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "lagreTurneringSomToolStripMenuItem_Click"), copy);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "lagreTurneringSomToolStripMenuItem"), copy);
                 Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(copy));
             }
         }
@@ -78,18 +78,18 @@ namespace SolvaNix.Tests
             {
                 string tournament = NewTournament(form, "Sommer.bcd");
                 string file = Path.Combine(Directory.GetCurrentDirectory(), "Ny.bcd");
-                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "lageNyDatabaseToolStripMenuItem_Click"), file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "lageNyDatabaseToolStripMenuItem"), file);
                 Assert.Equal(13, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
                 Screen.Get<TextBox>(form, "textBox69").Text = "Høstturnering";
                 Screen.Get<TextBox>(form, "textBox70").Text = "Klubben";
                 Screen.Get<TextBox>(form, "textBox42").Text = "Trondheim";
-                Screen.Click(form, "button61_Click_1");
+                Screen.Click(form, "button61");
 
                 string schema = "SELECT group_concat(c, ' ') FROM (SELECT m.name || '.' || p.name || ':' || p.type AS c FROM sqlite_master m, pragma_table_info(m.name) p ORDER BY m.name, p.name)";
                 Assert.Equal(Value("C:/SolvaNix/SolvaNix_System/SolvaNix.dr8", schema), Value(file, schema));
                 Assert.Equal("Høstturnering|Klubben|Trondheim|4", Value(file, "SELECT TurneringsNavn || '|' || OpprettetAv || '|' || TurneringSted || '|' || Puljer FROM Versjon"));
 
-                Screen.Click(form, "oppdaterDBToolStripMenuItem_Click");
+                Screen.Click(form, "oppdaterDBToolStripMenuItem");
                 Assert.Equal(0L, Value(tournament, "SELECT COUNT(BaneNr) FROM Test1"));
             }
         }
@@ -102,7 +102,7 @@ namespace SolvaNix.Tests
             {
                 string file = Screen.Tournament();
                 Screen.Open(form, file);
-                Screen.Click(form, "grunndataForTurneringToolStripMenuItem_Click");
+                Screen.Click(form, "grunndataForTurneringToolStripMenuItem");
                 Assert.Equal("Vinterturnering", Screen.Get<TextBox>(form, "textBox9").Text);
                 Assert.Equal("14.12.2026", Screen.Get<TextBox>(form, "textBox10").Text);
                 Assert.Equal("Oslo", Screen.Get<TextBox>(form, "textBox11").Text);
@@ -110,7 +110,7 @@ namespace SolvaNix.Tests
 
                 Screen.Get<TextBox>(form, "textBox9").Text = "Juleturnering";
                 Screen.Get<TextBox>(form, "textBox12").Text = "3";
-                var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17_Click"));
+                var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
                 Assert.Equal(new[] { "Nye turneringsdata ble lagret" }, shown);
                 Assert.Equal("Juleturnering|Oslo|14.12.2026|3", Value(file, "SELECT TurneringsNavn || '|' || TurneringSted || '|' || TurneringsDato || '|' || Puljer FROM Versjon"));
             }
@@ -124,18 +124,18 @@ namespace SolvaNix.Tests
             {
                 string file = Screen.Tournament();
                 Screen.Open(form, file);
-                Screen.Click(form, "konfigurasjonToolStripMenuItem_Click");
+                Screen.Click(form, "konfigurasjonToolStripMenuItem");
                 Screen.Get<RadioButton>(form, "radioButton7").Checked = true;
-                Screen.Click(form, "button23_Click");
+                Screen.Click(form, "button23");
                 Assert.Equal("2|3", Value(file, "SELECT ToTrePoeng_Boccia || '|' || ToTrePoeng_Curling FROM Versjon"));
 
-                Screen.Click(form, "innleggingAvResultaterToolStripMenuItem_Click");
+                Screen.Click(form, "innleggingAvResultaterToolStripMenuItem");
                 Screen.Get<ComboBox>(form, "comboBox1").SelectedIndex = 0;
                 Screen.Get<TextBox>(form, "textBox8").Text = "Lag A";
                 Screen.Get<TextBox>(form, "textBox7").Text = "Lag B";
                 Screen.Get<NumericUpDown>(form, "numericUpDown19").Value = 5;
                 Screen.Get<NumericUpDown>(form, "numericUpDown20").Value = 3;
-                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13_Click"));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13"));
                 Assert.Equal(2, Value(file, "SELECT Poeng FROM SerieTabell WHERE Pulje = 1 AND Lag = 'Lag A'"));
             }
         }
@@ -148,7 +148,7 @@ namespace SolvaNix.Tests
             {
                 string other = Screen.Tournament("Vinter.bcd");
                 string file = NewTournament(form, "Sommer.bcd");
-                var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "importerDataFraAnnenTurneringTurneringToolStripMenuItem_Click"), other);
+                var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "importerDataFraAnnenTurneringTurneringToolStripMenuItem"), other);
                 Assert.Single(shown);
                 Assert.Equal("Vinterturnering|2", Value(file, "SELECT TurneringsNavn || '|' || Puljer FROM Versjon"));
                 Assert.Equal(2L, Value(file, "SELECT COUNT(*) FROM PuljeData"));

@@ -14,30 +14,29 @@ namespace SolvaNix.Tests
             using (var form = new Form1())
             {
                 Screen.Open(form, file);
-                Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem_Click");
+                Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem");
                 Assert.Equal(8, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
                 var teams = Screen.Get<ListView>(form, "listView4");
                 Assert.Equal(6, teams.Items.Count);
 
                 Screen.Get<TextBox>(form, "textBox15").Text = "Lag K";
-                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button18_Click")));
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button18")));
                 Assert.Equal("7", ResultEntryTests.Value(file, "SELECT Nr FROM SerieTabell WHERE Pulje=1 AND Lag='Lag K'"));
                 Assert.Equal("Lag K", teams.Items[6].SubItems[2].Text);
 
-                ResultEntryTests.Pick(form, "listView4", 0);
+                Screen.Pick(form, "listView4", 0);
                 var players = Screen.Get<ListBox>(form, "listBox3");
                 Assert.Equal(new[] { "Ola Nordmann", "Kari Nordmann" }, players.Items.Cast<string>());
                 Screen.Get<TextBox>(form, "textBox20").Text = "Nils Nilsen";
-                Screen.Click(form, "button19_Click");
-                players.SelectedIndex = 0;
-                Screen.Click(form, "listBox3_Click");
-                Screen.Click(form, "button25_Click");
+                Screen.Click(form, "button19");
+                Screen.Pick(form, "listBox3", 0);
+                Screen.Click(form, "button25");
                 Assert.Equal(new[] { "Kari Nordmann", "Nils Nilsen" }, players.Items.Cast<string>());
 
                 Screen.Get<ComboBox>(form, "comboBox2").SelectedItem = "Klasse 2";
                 Screen.Get<ComboBox>(form, "comboBox3").SelectedItem = "CURLING";
                 Screen.Get<RadioButton>(form, "radioButton6").Checked = true;
-                Screen.Click(form, "button21_Click");
+                Screen.Click(form, "button21");
                 Assert.Equal("Klasse 2 CURLING Individuelt", ResultEntryTests.Value(file, "SELECT Klasse||' '||TypeSpill||' '||Opsjon FROM PuljeData WHERE PuljeNr=1"));
             }
         }

@@ -12,7 +12,8 @@ namespace SolvaNix.Tests
             using (var form = new Form1())
             {
                 Screen.Open(form, Screen.Tournament());
-                Screen.Click(form, "pictureBox1_Click");
+                Screen.Click(form, "konfigurasjonToolStripMenuItem");
+                Screen.Click(form, "pictureBox1");
                 Screen.Get<ComboBox>(form, "comboBox8").SelectedItem = "English";
 
                 Assert.Equal("English", Form1.l20);
@@ -28,7 +29,7 @@ namespace SolvaNix.Tests
                 Assert.StartsWith("No license file found!", shown[0]);
                 Assert.Equal("Execute Update", Screen.Get<Button>(form, "button26").Text);
 
-                shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13_Click"));
+                shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13"));
                 Assert.Equal(new[] { "No Teams are chosen!" }, shown);
             }
         }

@@ -71,8 +71,8 @@ namespace SolvaNix.Tests
             {
                 string file = Screen.Tournament();
                 Screen.Open(form, file);
-                Screen.Click(form, "kampOppsettToolStripMenuItem_Click");
-                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44_Click")));
+                Screen.Click(form, "kampOppsettToolStripMenuItem");
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44")));
                 var matches = new List<string[]>();
                 using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + file))
                 {
@@ -83,20 +83,20 @@ namespace SolvaNix.Tests
                 }
                 Assert.Equal(15, matches.Count);
 
-                string schedule = Assert.Single(Screen.Print(() => Screen.Click(form, "button45_Click")));
+                string schedule = Assert.Single(Screen.Print(() => Screen.Click(form, "button45")));
                 Assert.Contains("Kampoppsett - Pulje : 1", schedule);
                 Assert.Equal(15, Regex.Matches(schedule, @"Lag [A-F]\s+Lag [A-F]").Count);
 
-                string plan = Assert.Single(Screen.Print(() => Screen.Click(form, "button58_Click")));
+                string plan = Assert.Single(Screen.Print(() => Screen.Click(form, "button58")));
                 Assert.Contains("Oversikt over spilleplan for kampoppsett i Pulje 1", plan);
                 Assert.Equal(30, Regex.Matches(plan, @"Lag [A-F]\s+Lag [A-F]").Count);
 
-                string perDay = Assert.Single(Screen.Print(() => Screen.Click(form, "button52_Click")));
+                string perDay = Assert.Single(Screen.Print(() => Screen.Click(form, "button52")));
                 Assert.Equal(6, Regex.Matches(perDay, @"Lag [A-F]\s+5\s+0").Count);
 
                 Screen.Get<TextBox>(form, "textBox40").Text = "1";
                 Screen.Get<TextBox>(form, "textBox41").Text = "3";
-                var forms = Screen.Print(() => Screen.Click(form, "button54_Click"));
+                var forms = Screen.Print(() => Screen.Click(form, "button54"));
                 Assert.Equal(3, forms.Count);
                 for (int i = 0; i < 3; i++)
                 {
@@ -115,7 +115,7 @@ namespace SolvaNix.Tests
             Screen.Get<TextBox>(form, "textBox7").Text = "Lag H";
             Screen.Get<NumericUpDown>(form, "numericUpDown19").Value = 4;
             Screen.Get<NumericUpDown>(form, "numericUpDown20").Value = 2;
-            Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13_Click")));
+            Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13")));
         }
 
         /// <summary>Prints from the result-print screen: the chosen printout for groups from-to.</summary>
@@ -124,7 +124,7 @@ namespace SolvaNix.Tests
             Screen.Get<RadioButton>(form, choice).Checked = true;
             Screen.Get<NumericUpDown>(form, "numericUpDown15").Value = to;
             Screen.Get<NumericUpDown>(form, "numericUpDown14").Value = from;
-            return Screen.Print(() => Screen.Click(form, "button97_Click"));
+            return Screen.Print(() => Screen.Click(form, "button97"));
         }
     }
 }

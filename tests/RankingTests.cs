@@ -30,12 +30,12 @@ namespace SolvaNix.Tests
                 Screen.Get<RadioButton>(form, "radioButton74").Checked = true;
                 Pick(form, 0);
                 Screen.Get<TextBox>(form, "TextBox57").Text = "Karin";
-                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button90_Click")));
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button90")));
                 Assert.Equal(new[] { "Karin Nordmann  3", "Ola Nordmann 1 " }, Rows(form));
 
                 Screen.Get<RadioButton>(form, "radioButton73").Checked = true;
                 Pick(form, 1);
-                Screen.Click(form, "button89_Click");
+                Screen.Click(form, "button89");
                 Assert.Equal(new[] { "Karin Nordmann  3" }, Rows(form));
             }
         }
@@ -93,7 +93,7 @@ namespace SolvaNix.Tests
                 Ranking(form, Screen.Tournament());
                 Import(form, "button83_Click", Federation());
                 Screen.Get<RadioButton>(form, "radioButton72").Checked = true;
-                var pages = Screen.Print(() => Screen.Click(form, "button87_Click"));
+                var pages = Screen.Print(() => Screen.Click(form, "button87"));
                 Assert.Single(pages);
                 Assert.Contains("1 BOCCIA SENIOR Klasse 1 (BC1)", pages[0]);
                 Assert.Contains("1   Ola Nordmann Oslo BK", pages[0]);
@@ -108,9 +108,9 @@ namespace SolvaNix.Tests
             {
                 string file = Screen.Tournament();
                 Screen.Open(form, file);
-                Screen.Click(form, "grunndataForTurneringToolStripMenuItem_Click");
+                Screen.Click(form, "grunndataForTurneringToolStripMenuItem");
                 Screen.Get<TextBox>(form, "textBox12").Text = "4";
-                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17_Click"));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
                 Ranking(form, file);
                 Import(form, "button83_Click", Federation());
 
@@ -118,7 +118,7 @@ namespace SolvaNix.Tests
                 Pick(form, 0);
                 Assert.Equal(4, Screen.Get<ListView>(form, "ListView20").Items.Count);
                 Screen.Get<TextBox>(form, "TextBox61").Text = "3,4";
-                var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button84_Click"));
+                var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button84"));
                 Assert.Equal("Overføring av spillere til puljene - ferdig!", shown.Last());
                 Assert.Equal("Ola Nordmann,Per Hansen|Kari Nordmann,Anne Berg",
                     Query(file, "SELECT group_concat(g, '|') FROM (SELECT group_concat(Lag) AS g FROM (SELECT * FROM SerieTabell WHERE Pulje > 2 ORDER BY Pulje, Nr) GROUP BY Pulje)"));
@@ -130,7 +130,7 @@ namespace SolvaNix.Tests
         {
             if (Screen.Get<string>(form, "DBName") == "")
                 Screen.Open(form, file);
-            Screen.Answer(DialogResult.OK, () => Screen.Click(form, "rankingToolStripMenuItem_Click"));
+            Screen.Answer(DialogResult.OK, () => Screen.Click(form, "rankingToolStripMenuItem"));
         }
 
         /// <summary>"Ny spiller": the form's fields, then button90.</summary>
@@ -142,17 +142,13 @@ namespace SolvaNix.Tests
             Screen.Get<TextBox>(form, "TextBox56").Text = last;
             Screen.Get<TextBox>(form, "TextBox54").Text = rank;
             Screen.Get<TextBox>(form, "TextBox53").Text = drawn;
-            Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button90_Click")));
+            Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button90")));
         }
 
         /// <summary>Clicks a row of the class list.</summary>
         private static void Pick(Form1 form, int row)
         {
-            var list = Screen.Get<ListView>(form, "ListView21");
-            // Mono's ListView keeps a selection only once its window exists, as on screen.
-            Assert.NotEqual(IntPtr.Zero, list.Handle);
-            list.Items[row].Selected = true;
-            Screen.Answer(DialogResult.OK, () => Screen.Call(form, "ListView21_Click", list, EventArgs.Empty));
+            Screen.Answer(DialogResult.OK, () => Screen.Pick(form, "ListView21", row));
         }
 
         /// <summary>The class list's rows: names, rank and drawn number.</summary>

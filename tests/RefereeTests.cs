@@ -24,7 +24,7 @@ namespace SolvaNix.Tests
             {
                 Screen.Open(form, file);
                 ResultEntryTests.Enter(form, "Lag A", "Lag B", 5, 3, 0);
-                Screen.Click(form, "dommereToolStripMenuItem_Click");
+                Screen.Click(form, "dommereToolStripMenuItem");
                 Assert.Equal(4, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
                 var list = Screen.Get<ListView>(form, "listView5");
                 string[] Rows() => list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[3].Text + " " + i.SubItems[4].Text).ToArray();
@@ -33,20 +33,20 @@ namespace SolvaNix.Tests
                 Screen.Get<TextBox>(form, "textBox21").Text = "801";
                 Screen.Get<TextBox>(form, "textBox22").Text = "Lokal";
                 Screen.Get<TextBox>(form, "textBox23").Text = "Dommer";
-                Screen.Click(form, "button29_Click");
+                Screen.Click(form, "button29");
                 Assert.Equal("801 Lokal Dommer", list.Items[2].SubItems[1].Text + " " + list.Items[2].SubItems[3].Text);
-                ResultEntryTests.Pick(form, "listView5", 2);
-                Screen.Click(form, "button30_Click");
+                Screen.Pick(form, "listView5", 2);
+                Screen.Click(form, "button30");
                 Assert.Equal(2, list.Items.Count);
 
-                var shown = Screen.Answer(DialogResult.Yes, () => Screen.Click(form, "button32_Click"), import);
+                var shown = Screen.Answer(DialogResult.Yes, () => Screen.Click(form, "button32"), import);
                 Assert.Equal("Innlesing av Dommere fullført!", shown.Last());
                 Assert.Equal(new[] { "1 Jon Dommer 0", "3 Siri Sand 0" }, Rows());
                 Assert.Equal("01.12.2026", ResultEntryTests.Value(file, "SELECT PHON FROM Versjon"));
 
-                Screen.Click(form, "button42_Click");
+                Screen.Click(form, "button42");
                 Assert.Equal("1", list.Items[0].SubItems[4].Text);
-                ResultEntryTests.Pick(form, "listView5", 0);
+                Screen.Pick(form, "listView5", 0);
                 Assert.Equal("1 Lag A Lag B 5 - 3", string.Join(" ", Screen.Get<ListView>(form, "listView6").Items.Cast<ListViewItem>().Single().SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(2).Select(s => s.Text)));
             }
         }

@@ -24,7 +24,7 @@ namespace SolvaNix.Tests
                     ResultEntryTests.Enter(form, "Lag A", "Lag B", 4, 0, 1);
                     ResultEntryTests.Enter(form, "Lag C", "Lag D", 4, 0, 1);
 
-                    var shown = Screen.Answer(DialogResult.Yes, () => Screen.Click(form, "lagreTurneringsrapportSomToolStripMenuItem_Click"));
+                    var shown = Screen.Answer(DialogResult.Yes, () => Screen.Click(form, "lagreTurneringsrapportSomToolStripMenuItem"));
                     Assert.StartsWith("Turneringsrapport lagret OK!", shown[0]);
                     string report = "C:/SolvaNix/Vinterturnering.drs";
                     Assert.Equal("2 Eva Dommer Lag A Lag B 4 0 Vinterturnering 14.12.2026|2 Eva Dommer Lag C Lag D 4 0 Vinterturnering 14.12.2026",
@@ -33,7 +33,7 @@ namespace SolvaNix.Tests
                     Assert.Equal(12, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
                     Assert.Equal(2, Screen.Get<ListView>(form, "listView18").Items.Count);
 
-                    shown = Screen.Answer(DialogResult.No, () => Screen.Click(form, "lagreTurneringsRapportPåDeskTopToolStripMenuItem_Click"));
+                    shown = Screen.Answer(DialogResult.No, () => Screen.Click(form, "lagreTurneringsRapportPåDeskTopToolStripMenuItem"));
                     Assert.StartsWith("Turneringsrapport lagret OK!", shown[0]);
                     Assert.Equal("2", ResultEntryTests.Value(Path.Combine(desktop, "Vinterturnering.drs"), "SELECT count(*) FROM DommerData"));
                 }
@@ -50,8 +50,8 @@ namespace SolvaNix.Tests
             Screen.NewFolder();
             using (var form = new Form1())
             {
-                Screen.Click(form, "versjonshåndteringToolStripMenuItem_Click");
-                Screen.Click(form, "versjonshåndteringToolStripMenuItem_Click");
+                Screen.Click(form, "versjonshåndteringToolStripMenuItem");
+                Screen.Click(form, "versjonshåndteringToolStripMenuItem");
                 Assert.Equal(15, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
                 var versions = Screen.Get<ListBox>(form, "listBox2").Items.Cast<string>().ToList();
                 Assert.Equal(12, versions.Count);

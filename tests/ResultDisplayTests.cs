@@ -18,29 +18,29 @@ namespace SolvaNix.Tests
                 Screen.Open(form, Screen.Tournament());
                 // Groups 3-5 through Grunndata and one team each through the group screen.
                 Screen.Get<TextBox>(form, "textBox12").Text = "5";
-                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17_Click"));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
                 foreach (int group in new[] { 3, 4, 5 })
                 {
                     Screen.Set(form, "Pulje", group);
                     Screen.Get<TextBox>(form, "textBox15").Text = "Lag " + group;
-                    Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button18_Click")));
+                    Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button18")));
                 }
                 Screen.Get<RadioButton>(form, "radioButton53").Checked = true;
 
                 Screen.Get<TextBox>(form, "textBox47").Text = "1-4";
-                using (VisResult1 window = Opened(() => Screen.Click(form, "button63_Click_1")))
+                using (VisResult1 window = Opened(() => Screen.Click(form, "button63")))
                     Assert.Equal(new[] { "Lag A", "Lag G", "Lag 3", "Lag 4", "" }, FirstTeams(window, "listView4", "listView5", "listView6", "listView1", "listView2"));
 
                 Screen.Get<TextBox>(form, "textBox51").Text = "2,3,5";
-                Screen.Click(form, "button82_Click");
+                Screen.Click(form, "button82");
                 Assert.Equal(new[] { "Lag G", "Lag 3", "Lag 5", "" }, FirstTeams(form, "listView9", "listView11", "listView12", "listView13"));
                 Screen.Get<TextBox>(form, "textBox51").Text = "1-4";
-                Screen.Click(form, "button82_Click");
+                Screen.Click(form, "button82");
                 Assert.Equal(new[] { "Lag A", "Lag G", "Lag 3", "Lag 4", "" }, FirstTeams(form, "listView9", "listView11", "listView12", "listView13", "listView14"));
-                Screen.Click(form, "button77_Click");
+                Screen.Click(form, "button77");
 
                 Screen.Get<TextBox>(form, "textBox47").Text = "2,3,5";
-                using (VisResult1 window = Opened(() => Screen.Click(form, "button62_Click")))
+                using (VisResult1 window = Opened(() => Screen.Click(form, "button62")))
                 {
                     Assert.Equal(new[] { "Lag G", "Lag 3", "Lag 5", "" }, FirstTeams(window, "listView4", "listView5", "listView6", "listView1"));
                     Screen.Call(window, "timer1_Tick", window, EventArgs.Empty);
@@ -58,7 +58,7 @@ namespace SolvaNix.Tests
             {
                 Screen.Call(form, "Languages");
                 Screen.Open(form, Screen.Tournament());
-                Screen.Click(form, "button67_Click");
+                Screen.Click(form, "button67");
                 var text = Screen.Get<TextBox>(form, "textBox49");
                 for (int i = 1; i <= 3; i++)
                 {
@@ -71,11 +71,11 @@ namespace SolvaNix.Tests
                     Assert.Equal("Reklame " + i, text.Text);
                 }
 
-                Screen.Click(form, "button69_Click");
+                Screen.Click(form, "button69");
                 Reklametekst window = Application.OpenForms.OfType<Reklametekst>().Single();
                 Assert.Equal("Reklame 3", Screen.Get<Label>(window, "label1").Text);
                 Assert.Equal(SystemInformation.PrimaryMonitorSize.Width, window.Left);
-                Screen.Click(form, "button102_Click");
+                Screen.Click(form, "button102");
                 Pump(() => window.IsDisposed);
                 Assert.False(Form1.IsReady);
             }

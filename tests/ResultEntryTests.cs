@@ -28,18 +28,8 @@ namespace SolvaNix.Tests
             Screen.Get<ListBox>(form, "listBox1").SelectedItem = away;
             Screen.Get<NumericUpDown>(form, "numericUpDown19").Value = h;
             Screen.Get<NumericUpDown>(form, "numericUpDown20").Value = b;
-            Pick(form, "listView10", refereeRow);
-            return Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13_Click"));
-        }
-
-        /// <summary>Clicks a row of a list view (a list view selects once it has its window).</summary>
-        internal static void Pick(Form1 form, string list, int row)
-        {
-            var view = Screen.Get<ListView>(form, list);
-            Assert.NotEqual(System.IntPtr.Zero, view.Handle);
-            view.SelectedItems.Clear();
-            view.Items[row].Selected = true;
-            Screen.Click(form, list + "_Click");
+            Screen.Pick(form, "listView10", refereeRow);
+            return Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13"));
         }
 
         [Fact]
@@ -50,16 +40,16 @@ namespace SolvaNix.Tests
             using (var form = new Form1())
             {
                 Screen.Open(form, file);
-                Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem_Click");
+                Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem");
                 Screen.Get<CheckBox>(form, "checkBox2").Checked = true;
-                Screen.Click(form, "button21_Click");
-                Screen.Click(form, "innleggingAvResultaterToolStripMenuItem_Click");
+                Screen.Click(form, "button21");
+                Screen.Click(form, "innleggingAvResultaterToolStripMenuItem");
                 Assert.Equal(1, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
 
                 Assert.Empty(Enter(form, "Lag A", "Lag B", 5, 3, 1));
                 Assert.StartsWith("OBS - Tie-Break skal avgjøre kampen!!", Enter(form, "Lag C", "Lag D", 2, 2, 1).Single());
                 Screen.Get<NumericUpDown>(form, "numericUpDown19").Value = 1;
-                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13_Click")));
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13")));
 
                 string Row(string team) => Value(file, "SELECT Kamper||' '||Seire||' '||Uavgjort||' '||Tap||' '||Poeng||' '||TB_S||' '||TB_T FROM SerieTabell WHERE Lag='" + team + "'");
                 Assert.Equal("1 1 0 0 3 0 0", Row("Lag A"));
@@ -72,7 +62,7 @@ namespace SolvaNix.Tests
                 var table = Screen.Get<ListView>(form, "listView1");
                 Assert.Equal(new[] { "Lag A", "1", "1", "0", "0", "3" }, new[] { 2, 4, 5, 6, 7, 11 }.Select(i => table.Items[0].SubItems[i].Text));
 
-                Screen.Click(form, "button15_Click");
+                Screen.Click(form, "button15");
                 Assert.Equal(3, Screen.Get<ListView>(form, "ListView2").Items.Count);
             }
         }

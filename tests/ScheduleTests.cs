@@ -63,7 +63,7 @@ namespace SolvaNix.Tests
             using (var form = new Form1())
             {
                 Screen.Open(form, file);
-                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4_Click")));
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4")));
                 Assert.Equal(7, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
 
                 var kamper = Stored(file);
@@ -74,10 +74,10 @@ namespace SolvaNix.Tests
                 // The list shows the courts one after another, a blank row between them.
                 Assert.Equal(15 + 2, Screen.Get<ListView>(form, "listView19").Items.Count);
 
-                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47_Click")));
-                Screen.Click(form, "button57_Click");
+                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47")));
+                Screen.Click(form, "button57");
                 Assert.Equal(6 + 2 * 15, Screen.Get<ListView>(form, "listView8").Items.Count);
-                Screen.Click(form, "button51_Click");
+                Screen.Click(form, "button51");
                 var perDag = Screen.Get<ListView>(form, "listView22").Items.Cast<ListViewItem>().ToList();
                 Assert.Equal(6, perDag.Count);
                 Assert.All(perDag, i => Assert.Equal("5", i.SubItems[2].Text));
@@ -95,14 +95,14 @@ namespace SolvaNix.Tests
             using (var form = new Form1())
             {
                 Screen.Open(form, file);
-                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4_Click"));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
                 if (choice == "checkBox24")
                 {
                     Screen.Get<CheckBox>(form, "checkBox24").Checked = true;
-                    Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44_Click"));
+                    Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44"));
                 }
                 if (choice == "button108")
-                    Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button108_Click")));
+                    Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button108")));
 
                 var kamper = Stored(file);
                 int n = teams * (teams - 1) / 2;
@@ -114,10 +114,10 @@ namespace SolvaNix.Tests
                 // The day-2 start is not touched by reading the courts.
                 Assert.Equal("1000", Screen.Get<TextBox>(form, "textBox33").Text);
 
-                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47_Click")));
-                Screen.Click(form, "button57_Click");
+                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47")));
+                Screen.Click(form, "button57");
                 Assert.Equal(teams + 2 * n, Screen.Get<ListView>(form, "listView8").Items.Count);
-                Screen.Click(form, "button51_Click");
+                Screen.Click(form, "button51");
                 Assert.Equal(teams, Screen.Get<ListView>(form, "listView22").Items.Count);
             }
         }
@@ -131,13 +131,13 @@ namespace SolvaNix.Tests
             using (var form = new Form1())
             {
                 Screen.Open(form, file);
-                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4_Click")));
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4")));
 
                 var kamper = Stored(file);
                 Assert.Equal(66, kamper.Count);
                 Assert.All(kamper, k => Assert.Equal(4, k.Tid.Length));
                 Assert.Equal(66, kamper.Select(k => k.Dag + " " + int.Parse(k.Tid) + " " + k.Bane).Distinct().Count());
-                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47_Click")));
+                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47")));
             }
         }
 
@@ -148,12 +148,12 @@ namespace SolvaNix.Tests
             using (var form = new Form1())
             {
                 Screen.Open(form, file);
-                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4_Click"));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
 
                 var kamper = Stored(file);
                 Assert.Equal(Enumerable.Range(1, 105), kamper.OrderBy(k => k.Dag).ThenBy(k => k.Tid).ThenBy(k => k.Bane).Select(k => k.Nr));
                 Assert.Equal(new[] { 1, 2 }, kamper.Select(k => k.Dag).Distinct().OrderBy(x => x));
-                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47_Click")));
+                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47")));
             }
         }
     }

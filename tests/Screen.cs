@@ -144,11 +144,79 @@ namespace SolvaNix.Tests
             }
         }
 
-        /// <summary>Runs a handler as its control's event does.</summary>
-        public static void Click(Form1 form, string handler)
+        /// <summary>
+        /// Clicks the control or menu item as the user does: the tab pages that hold it are
+        /// selected first, and a control that cannot be seen or is disabled fails the test.
+        /// </summary>
+        public static void Click(Form1 form, string name)
         {
-            Call(form, handler, form, EventArgs.Empty);
+            object o = Get<object>(form, name);
+            if (o is ToolStripItem item)
+            {
+                Assert.True(item.Enabled, name + " is disabled");
+                item.PerformClick();
+                return;
+            }
+            Control c = Reveal(form, name);
+            // A radio button is checked and a check box toggled by its OnClick, as by a click.
+            Call(c, "OnClick", EventArgs.Empty);
         }
+
+        /// <summary>Clicks row <paramref name="index"/> of a list view or list box.</summary>
+        public static void Pick(Form1 form, string name, int index)
+        {
+            Control c = Reveal(form, name);
+            // Mono's ListView keeps a selection only once its window exists, as on screen.
+            Assert.NotEqual(IntPtr.Zero, c.Handle);
+            if (c is ListView list)
+            {
+                list.SelectedItems.Clear();
+                list.Items[index].Selected = true;
+                list.Items[index].Focused = true;
+            }
+            else
+                ((ListBox)c).SelectedIndex = index;
+            Call(c, "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Selects the tab pages that hold the control, as the user does to reach it, and fails
+        /// when it still cannot be seen or is disabled.
+        /// </summary>
+        public static Control Reveal(Form1 form, string name)
+        {
+            Control c = Get<Control>(form, name);
+            var chain = new List<Control>();
+            for (Control p = c; p != null; p = p.Parent)
+                chain.Insert(0, p);
+            foreach (Control p in chain)
+                if (p is TabPage page && ((TabControl)page.Parent).SelectedTab != page)
+                {
+                    // Unshown, a tab control raises SelectedIndexChanged only once its window exists.
+                    Assert.NotEqual(IntPtr.Zero, page.Parent.Handle);
+                    ((TabControl)page.Parent).SelectedTab = page;
+                }
+            Assert.True(Seen(form, name), name + " cannot be seen");
+            Assert.True(c.Enabled, name + " is disabled");
+            return c;
+        }
+
+        /// <summary>
+        /// Whether the control would be seen on the form: it and each container up to the form
+        /// are visible, and each tab page is its tab control's selected one. The form itself is
+        /// not shown in the tests, so Control.Visible (false until it is) does not tell.
+        /// </summary>
+        public static bool Seen(Form1 form, string name)
+        {
+            FieldInfo visible = typeof(Control).GetField("is_visible", All);
+            for (Control p = Get<Control>(form, name); p != null && p != form; p = p.Parent)
+                if (p is TabPage page ? ((TabControl)page.Parent).SelectedTab != page : !(bool)visible.GetValue(p))
+                    return false;
+            return true;
+        }
+
+        /// <summary>The titles of the message boxes that the last Answer answered.</summary>
+        public static List<string> Titles = new List<string>();
 
         /// <summary>
         /// Runs the action and answers each message box it opens; each file dialog it opens gets
@@ -157,6 +225,7 @@ namespace SolvaNix.Tests
         public static List<string> Answer(DialogResult answer, Action action, params string[] files)
         {
             var shown = new List<string>();
+            Titles = new List<string>();
             var chosen = new Queue<string>(files);
             var seen = new Dictionary<Form, DateTime>();
             Type box = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm");
@@ -169,6 +238,7 @@ namespace SolvaNix.Tests
                     if (f.GetType() == box)
                     {
                         shown.Add((string)box.GetField("msgbox_text", All).GetValue(f));
+                        Titles.Add(f.Text);
                         f.DialogResult = answer;
                         f.Close();
                     }
