@@ -155,87 +155,87 @@ namespace SolvaNix
 
                     if ((i == 8))
                     {
-                        KlasseNavn = "8. Klasse 4 Herrer";
+                        KlasseNavn = "8. Klasse 4";
                     }
 
                     if ((i == 9))
                     {
-                        KlasseNavn = "9. Klasse 4 Damer";
+                        KlasseNavn = "9. Klasse 5";
                     }
 
                     if ((i == 10))
                     {
-                        KlasseNavn = "10. Klasse 5";
+                        KlasseNavn = "10. Klasse Åpen";
                     }
 
                     if ((i == 11))
                     {
-                        KlasseNavn = "11. Klasse Åpen Herrer";
+                        KlasseNavn = "11. Klasse 1 (BC1)";
                     }
 
                     if ((i == 12))
                     {
-                        KlasseNavn = "12. Klasse Åpen Damer";
+                        KlasseNavn = "12. Klasse 1 (BC2)";
                     }
 
                     if ((i == 13))
                     {
-                        KlasseNavn = "13. Klasse 1 (BC1)";
+                        KlasseNavn = "13. Klasse 1 Renne (BC3)";
                     }
 
                     if ((i == 14))
                     {
-                        KlasseNavn = "14. Klasse 1 (BC2)";
+                        KlasseNavn = "14. Klasse 1 (BC4)";
                     }
 
                     if ((i == 15))
                     {
-                        KlasseNavn = "15. Klasse 1 Renne (BC3)";
+                        KlasseNavn = "15. Klasse 2";
                     }
 
                     if ((i == 16))
                     {
-                        KlasseNavn = "16. Klasse 1 (BC4)";
+                        KlasseNavn = "16. Klasse 3";
                     }
 
                     if ((i == 17))
                     {
-                        KlasseNavn = "17. Klasse 2";
+                        KlasseNavn = "17. Klasse 3 S";
                     }
 
                     if ((i == 18))
                     {
-                        KlasseNavn = "18. Klasse 3";
+                        KlasseNavn = "18. Klasse 4";
                     }
 
                     if ((i == 19))
                     {
-                        KlasseNavn = "19. Klasse 3 S";
+                        KlasseNavn = "19. Klasse 5";
                     }
 
                     if ((i == 20))
                     {
-                        KlasseNavn = "20. Klasse 4 Herrer";
+                        KlasseNavn = "20. Klasse Åpen";
                     }
 
                     if ((i == 21))
                     {
-                        KlasseNavn = "21. Klasse 4 Damer";
+                        KlasseNavn = "21. Klasse 1";
                     }
 
                     if ((i == 22))
                     {
-                        KlasseNavn = "22. Klasse 5";
+                        KlasseNavn = "22. Klasse 2";
                     }
 
                     if ((i == 23))
                     {
-                        KlasseNavn = "23. Klasse Åpen Herrer";
+                        KlasseNavn = "23. Klasse 3";
                     }
 
                     if ((i == 24))
                     {
-                        KlasseNavn = "24. Klasse Åpen Damer";
+                        KlasseNavn = "24. Klasse Åpen";
                     }
 
                     if ((i == 25))
@@ -255,35 +255,15 @@ namespace SolvaNix
 
                     if ((i == 28))
                     {
-                        KlasseNavn = "28. Klasse Åpen Herrer";
+                        KlasseNavn = "28. Klasse Åpen";
                     }
 
                     if ((i == 29))
                     {
-                        KlasseNavn = "29. Klasse 1";
-                    }
-
-                    if ((i == 30))
-                    {
-                        KlasseNavn = "30. Klasse 2";
-                    }
-
-                    if ((i == 31))
-                    {
-                        KlasseNavn = "31. Klasse 3";
-                    }
-
-                    if ((i == 32))
-                    {
-                        KlasseNavn = "32. Klasse Åpen Damer";
+                        KlasseNavn = "29. Klasse Junior";
                     }
 
                     // pusher Nr og Punkt ut av sorterings-parameter (NR. xx.)
-                    if ((i == 33))
-                    {
-                        KlasseNavn = "33. Klasse Junior";
-                    }
-
                     // The position of the first period marks where the number prefix ends. The
                     // name text after it, minus the separator, is what gets stored in the table.
                     int Start_klasseNavn = Instr(0, KlasseNavn, ".", 1);

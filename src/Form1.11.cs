@@ -194,10 +194,10 @@ namespace SolvaNix
 			int ant_Rank_Puljer = this.Ant_Rank_Puljer;
 			// Gives out PrintOrder in a snake pattern, one round of Ant_Rank_Puljer matches at a
 			// time. Odd rounds count up and even rounds count down. With 3 pools, KampNr 1,2,3 get
-			// 1,2,3 and KampNr 4,5,6 get 3,2,1. Count / Ant_Rank_Puljer uses integer division, so
-			// with 7 entries and 3 pools only KampNr 1 to 6 are set here. Ant_Rank_Puljer is at
-			// least 1 after parsing, so the division cannot be by zero.
-			for (int i = 1; i < this.ListView20.Items.Count / this.Ant_Rank_Puljer + 1; i++)
+			// 1,2,3 and KampNr 4,5,6 get 3,2,1. The number of rounds is rounded up, so with 7
+			// entries and 3 pools a third round gives KampNr 7 its PrintOrder 1. Ant_Rank_Puljer is
+			// at least 1 after parsing, so the division cannot be by zero.
+			for (int i = 1; i < (this.ListView20.Items.Count + this.Ant_Rank_Puljer - 1) / this.Ant_Rank_Puljer + 1; i++)
 			{
 				for (int j = 1; j < ant_Rank_Puljer + 1; j++)
 				{

@@ -95,8 +95,9 @@ namespace SolvaNix
                     int chY = 20;
                     OleDbCommand myCommand10 = myConnection.CreateCommand();
                     // The ranking query runs inside the handler, so it runs again for every page
-                    // event rather than once before printing.
-                    myCommand10.CommandText = "SELECT * FROM Ranking Where KlasseNr =" + RankingKlasse.ToString();
+                    // event rather than once before printing. The players print by rank, as the
+                    // screen lists them (Last_LV21).
+                    myCommand10.CommandText = "SELECT * FROM Ranking Where KlasseNr =" + RankingKlasse.ToString() + " Order By RankingNr asc";
                     OleDbDataReader dr1 = myCommand10.ExecuteReader();
                     while (dr1.Read())
                     {

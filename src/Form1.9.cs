@@ -614,44 +614,41 @@ namespace SolvaNix
             ComboBox6.Items.Add("5. Klasse 2");
             ComboBox6.Items.Add("6. Klasse 3");
             ComboBox6.Items.Add("7. Klasse 3 S");
-            ComboBox6.Items.Add("8. Klasse 4 Herrer");
-            ComboBox6.Items.Add("9. Klasse 4 Damer");
-            ComboBox6.Items.Add("10. Klasse 5");
-            ComboBox6.Items.Add("11. Klasse Åpen Herrer");
-            ComboBox6.Items.Add("12. Klasse Åpen Damer");
+            ComboBox6.Items.Add("8. Klasse 4");
+            ComboBox6.Items.Add("9. Klasse 5");
+            ComboBox6.Items.Add("10. Klasse Åpen");
 
-            ComboBox9.Items.Add("13. Klasse 1 (BC1)");
-            ComboBox9.Items.Add("14. Klasse 1 (BC2)");
-            ComboBox9.Items.Add("15. Klasse 1 renne (BC3)");
-            ComboBox9.Items.Add("16. Klasse 1 (BC4)");
-            ComboBox9.Items.Add("17. Klasse 2");
-            ComboBox9.Items.Add("18. Klasse 3");
-            ComboBox9.Items.Add("19. Klasse 3 S");
-            ComboBox9.Items.Add("20. Klasse 4 Herrer");
-            ComboBox9.Items.Add("21. Klasse 4 Damer");
-            ComboBox9.Items.Add("22. Klasse 5");
-            ComboBox9.Items.Add("23. Klasse Åpen Herrer");
-            ComboBox9.Items.Add("24. Klasse Åpen Damer");
+            ComboBox9.Items.Add("11. Klasse 1 (BC1)");
+            ComboBox9.Items.Add("12. Klasse 1 (BC2)");
+            ComboBox9.Items.Add("13. Klasse 1 renne (BC3)");
+            ComboBox9.Items.Add("14. Klasse 1 (BC4)");
+            ComboBox9.Items.Add("15. Klasse 2");
+            ComboBox9.Items.Add("16. Klasse 3");
+            ComboBox9.Items.Add("17. Klasse 3 S");
+            ComboBox9.Items.Add("18. Klasse 4");
+            ComboBox9.Items.Add("19. Klasse 5");
+            ComboBox9.Items.Add("20. Klasse Åpen");
 
-            // ComboBox10 and ComboBox11 number their classes 25-32, while the curling entries in
-            // ComboBox7 run from 25 to 35 with other names. The two numberings do not line up.
-            ComboBox10.Items.Add("25. Klasse 1");
-            ComboBox10.Items.Add("26. Klasse 2");
-            ComboBox10.Items.Add("27. Klasse 3");
-            ComboBox10.Items.Add("28. Klasse Åpen");
+            ComboBox10.Items.Add("21. Klasse 1");
+            ComboBox10.Items.Add("22. Klasse 2");
+            ComboBox10.Items.Add("23. Klasse 3");
+            ComboBox10.Items.Add("24. Klasse Åpen");
 
-            ComboBox11.Items.Add("29. Klasse 1");
-            ComboBox11.Items.Add("30. Klasse 2");
-            ComboBox11.Items.Add("31. Klasse 3");
-            ComboBox11.Items.Add("32. Klasse Åpen");
+            ComboBox11.Items.Add("25. Klasse 1");
+            ComboBox11.Items.Add("26. Klasse 2");
+            ComboBox11.Items.Add("27. Klasse 3");
+            ComboBox11.Items.Add("28. Klasse Åpen");
 
-            ComboBox12.Items.Add("33. Klasse Junior");
-            // The sport is preset to BOCCIA here, after the class lists that loading the class
-            // reads, so the check below always takes the boccia branch on this call.
+            ComboBox12.Items.Add("29. Klasse Junior");
+            // The sport is preset to BOCCIA here, after the class lists and the class data that
+            // loading the class reads, so the check below always takes the boccia branch on this
+            // call.
+            Initier_RankingLister();
             ComboBox5.Text = "BOCCIA";
 
-            // ComboBox7 is rebuilt per sport. Boccia fills entries 1-24 (senior then junior);
-            // everything else fills the curling entries 25-35.
+            // ComboBox7 is rebuilt per sport. Boccia fills entries 1-20 (senior then junior);
+            // everything else fills the curling entries 21-29. Every class list numbers its
+            // classes as Initier_RankingLister stores them and Hent_RankingListe reads them.
             ComboBox7.Items.Clear();
 
             // Sjekk om vi har boccia eller curling
@@ -667,40 +664,34 @@ namespace SolvaNix
                 ComboBox7.Items.Add("5. Senior Klasse 2");
                 ComboBox7.Items.Add("6. Senior Klasse 3");
                 ComboBox7.Items.Add("7. Senior Klasse 3 S");
-                ComboBox7.Items.Add("8. Senior Klasse 4 Herrer");
-                ComboBox7.Items.Add("9. Senior Klasse 4 Damer");
-                ComboBox7.Items.Add("10. Senior Klasse 5");
-                ComboBox7.Items.Add("11. Senior Klasse Åpen Herrer");
-                ComboBox7.Items.Add("12. Senior Klasse Åpen Damer");
+                ComboBox7.Items.Add("8. Senior Klasse 4");
+                ComboBox7.Items.Add("9. Senior Klasse 5");
+                ComboBox7.Items.Add("10. Senior Klasse Åpen");
 
-                ComboBox7.Items.Add("13. Junior Klasse 1 (BC1)");
-                ComboBox7.Items.Add("14. Junior Klasse 1 (BC2)");
-                ComboBox7.Items.Add("15. Junior Klasse 1 renne (BC3)");
-                ComboBox7.Items.Add("16. Junior Klasse 1 (BC4)");
-                ComboBox7.Items.Add("17. Junior Klasse 2");
-                ComboBox7.Items.Add("18. Junior Klasse 3");
-                ComboBox7.Items.Add("19. Junior Klasse 3 S");
-                ComboBox7.Items.Add("20. Junior Klasse 4 Herrer");
-                ComboBox7.Items.Add("21. Junior Klasse 4 Damer");
-                ComboBox7.Items.Add("22. Junior Klasse 5");
-                ComboBox7.Items.Add("23. Junior Klasse Åpen Herrer");
-                ComboBox7.Items.Add("24. Junior Klasse Åpen Damer");
+                ComboBox7.Items.Add("11. Junior Klasse 1 (BC1)");
+                ComboBox7.Items.Add("12. Junior Klasse 1 (BC2)");
+                ComboBox7.Items.Add("13. Junior Klasse 1 renne (BC3)");
+                ComboBox7.Items.Add("14. Junior Klasse 1 (BC4)");
+                ComboBox7.Items.Add("15. Junior Klasse 2");
+                ComboBox7.Items.Add("16. Junior Klasse 3");
+                ComboBox7.Items.Add("17. Junior Klasse 3 S");
+                ComboBox7.Items.Add("18. Junior Klasse 4");
+                ComboBox7.Items.Add("19. Junior Klasse 5");
+                ComboBox7.Items.Add("20. Junior Klasse Åpen");
             } // Slutt boccia klasser
             else
             {
-                ComboBox7.Items.Add("25. Herrer Klasse 1");
-                ComboBox7.Items.Add("26. Herrer Klasse 2");
-                ComboBox7.Items.Add("27. Herrer Klasse 3");
-                ComboBox7.Items.Add("28. Herrer Klasse Åpen Herrer");
-                ComboBox7.Items.Add("29. Herrer Klasse Åpen Damer");
+                ComboBox7.Items.Add("21. Herrer Klasse 1");
+                ComboBox7.Items.Add("22. Herrer Klasse 2");
+                ComboBox7.Items.Add("23. Herrer Klasse 3");
+                ComboBox7.Items.Add("24. Herrer Klasse Åpen");
 
-                ComboBox7.Items.Add("30. Damer Klasse 1");
-                ComboBox7.Items.Add("31. Damer Klasse 2");
-                ComboBox7.Items.Add("32. Damer Klasse 3");
-                ComboBox7.Items.Add("33. Damer Klasse Åpen Herrer");
-                ComboBox7.Items.Add("34. Damer Klasse Åpen Damer");
+                ComboBox7.Items.Add("25. Damer Klasse 1");
+                ComboBox7.Items.Add("26. Damer Klasse 2");
+                ComboBox7.Items.Add("27. Damer Klasse 3");
+                ComboBox7.Items.Add("28. Damer Klasse Åpen");
 
-                ComboBox7.Items.Add("35. Damer Klasse Junior");
+                ComboBox7.Items.Add("29. Klasse Junior");
 
             } // Slutt curling klasser
 
@@ -712,7 +703,6 @@ namespace SolvaNix
                 PopulateListView20();
                 PopulateListView21();
 
-                Initier_RankingLister();
                 // An empty TextBox59 leaves both counters as they are. A non-numeric value makes
                 // Int32.Parse throw, which is reported by the catch below.
                 if (TextBox59.Text.Equals(""))

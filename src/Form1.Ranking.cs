@@ -32,9 +32,7 @@ namespace SolvaNix
                         System.Data.OleDb.OleDbDataReader dr = cmd.ExecuteReader(System.Data.CommandBehavior.Default);
                         while (dr.Read())
                         {
-                            var nr = int.Parse(dr["Nr"].ToString());
-                            var xx = int.Parse(TextBox54.Text.ToString());
-                            if (nr > xx)
+                            if (!dr["Nr"].ToString().Equals(PlayerNumber))
                             {
                                 if (int.Parse(dr["RankingNr"].ToString()).Equals(int.Parse(TextBox54.Text)))
                                 {
@@ -55,12 +53,12 @@ namespace SolvaNix
                             System.Data.OleDb.OleDbDataReader dr = cmd.ExecuteReader(System.Data.CommandBehavior.Default);
                             while (dr.Read())
                             {
-                                if (dr["Nr"].Equals(PlayerNumber))
+                                if (dr["Nr"].ToString().Equals(PlayerNumber))
                                 {
                                 }
                                 else
                                 {
-                                    if (dr["Trukket"].Equals(TextBox53.Text))
+                                    if (dr["Trukket"].ToString().Equals(TextBox53.Text))
                                     {
                                         MessageBox.Show("Det angitte Trukket Nr finnes fra før - velg et annet nummer!", "Registrere ny spiller", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                         return;
@@ -142,7 +140,7 @@ namespace SolvaNix
                 System.Data.OleDb.OleDbDataReader dr = cmd.ExecuteReader(System.Data.CommandBehavior.Default);
                 while (dr.Read())
                 {
-                    nr++;
+                    nr = Math.Max(nr, int.Parse(dr["Nr"].ToString()));
                 }
                 dr.Close();
                 nr++;
@@ -263,16 +261,9 @@ namespace SolvaNix
                 var cnAccess = new System.Data.OleDb.OleDbConnection(Connectionstring);
                 cnAccess.Open();
 
-                if (TextBox54.Text.Equals(""))
-                {
-                    RankingNr = 0;
-                }
-                else
-                {
-                    RankingNr = int.Parse(TextBox54.Text.ToString());
-                }
                 var com4 = cnAccess.CreateCommand();
-                com4.CommandText = "Delete * from Ranking where KlasseNr =" + RankingKlasse.ToString() + " And RankingNr=" + RankingNr.ToString();
+                com4.CommandText = "Delete * from Ranking where KlasseNr =" + RankingKlasse.ToString() + " And Nr=?";
+                com4.Parameters.AddWithValue("@Nr", PlayerNumber);
                 com4.ExecuteNonQuery();
                 cnAccess.Close();
 

@@ -238,14 +238,13 @@ namespace SolvaNix
             OleDbCommand RanklistCmd = Ranglistcon.CreateCommand();
             RanklistCmd.CommandText = "SELECT * from Ranking";
             OleDbDataReader RanklistReader = RanklistCmd.ExecuteReader(CommandBehavior.Default);
-            // The whole Ranking table is checked first. If it holds no rows at all, the method
-            // returns early with the cursor restored and leaves both lists untouched.
+            // The whole Ranking table is checked first. If it holds no rows at all, the user is
+            // told so, and the class is loaded all the same, so that its first player can be
+            // registered.
             if (RanklistReader.HasRows) { /*for å sjekke for tomme poster... */ }
             else 
             {
                 MessageBox.Show("Rankinglista innholder ingen oppføringer!", "Tom Ranking liste", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                this.Cursor = Cursors.Default;
-                return;
             }
 
             OleDbCommand RanklistCmd2 = Ranglistcon.CreateCommand();
@@ -485,14 +484,15 @@ namespace SolvaNix
                     TextBox56.Text = thisItem.SubItems[3].Text;
                     TextBox55.Text = thisItem.SubItems[4].Text.Trim();
                     TextBox54.Text = thisItem.SubItems[5].Text;
-                    // Only this mode keeps the clicked entry's Nr in PlayerNumber, the key button90
-                    // updates by.
+                    // The clicked entry's Nr is kept in PlayerNumber, the key button90 updates by.
                     PlayerNumber = thisItem.SubItems[1].Text;
                     TextBox53.Text = thisItem.SubItems[6].Text;
                 }
                 else if (radioButton73.Checked == true)
                 {
+                    // The clicked entry's Nr is the key button89 deletes by.
                     ListViewItem thisItem = ListView21.SelectedItems[0];
+                    PlayerNumber = thisItem.SubItems[1].Text;
                     TextBox57.Text = thisItem.SubItems[2].Text;
                     TextBox56.Text = thisItem.SubItems[3].Text;
                     TextBox55.Text = thisItem.SubItems[4].Text.Trim();
@@ -565,7 +565,7 @@ namespace SolvaNix
                 Rank = int.Parse(T_Rank);
                 if (Rank > 0) 
                 {
-                    if (OlCon2Reader["Banenr"].Equals(T_Rank)) 
+                    if (OlCon2Reader["Banenr"].ToString().Equals(T_Rank)) 
                     {
                         MessageBox.Show("Spiller med denne ranking finnes allerede i lista!", "Feilmelding", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // On rejection nothing is inserted, and PlayerNumber is reset so a later
@@ -577,7 +577,7 @@ namespace SolvaNix
                 Trukket = int.Parse(T_Trukket) > 0;
                 if (Trukket) 
                 {
-                    if (OlCon2Reader["Dag"].Equals(T_Trukket)) 
+                    if (OlCon2Reader["Dag"].ToString().Equals(T_Trukket)) 
                     {
                         MessageBox.Show("Spiller med dette 'Trukket Nr' finnes allerede i lista!", "Feilmelding", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         PlayerNumber = "0";
@@ -749,11 +749,12 @@ namespace SolvaNix
 
         /// <summary>
         /// Each mode button clears the edit boxes, so values from the previous mode are not saved
-        /// by mistake.
+        /// by mistake. A new player is no player being edited: button90 checks his rank and drawn
+        /// number against every player of the class.
         /// </summary>
         private void radioButton75_CheckedChanged(object sender, EventArgs e)
         {
-            TextBox57.Text = ""; TextBox56.Text = ""; TextBox55.Text = ""; TextBox54.Text = ""; TextBox53.Text = "";
+            TextBox57.Text = ""; TextBox56.Text = ""; TextBox55.Text = ""; TextBox54.Text = ""; TextBox53.Text = ""; PlayerNumber = "0";
             button90.Visible = true;
             button89.Visible = false;
             button87.Enabled = false;
@@ -824,7 +825,7 @@ namespace SolvaNix
 
         /// <summary>
         /// Selection changes before the click handler runs, so PlayerNumber is "0" unless
-        /// radioButton74 or radioButton71 sets it again on click.
+        /// radioButton74, radioButton73 or radioButton71 sets it again on click.
         /// </summary>
         private void ListView21_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -19,24 +19,97 @@ namespace SolvaNix.Tests
             Screen.NewFolder();
             using (var form = new Form1())
             {
+                // A new tournament: no ranking rows yet. Choosing a class loads its number and name.
                 Ranking(form, Screen.Tournament());
-                // An empty ranking list loads no class: its number and name are typed in.
-                Screen.Get<TextBox>(form, "TextBox59").Text = "1";
-                Screen.Get<TextBox>(form, "TextBox58").Text = "Klasse 1 (BC1)";
+                Class(form, 0);
+                Assert.Equal("1 Klasse 1 (BC1)", Screen.Get<TextBox>(form, "TextBox59").Text + " " + Screen.Get<TextBox>(form, "TextBox58").Text);
                 Register(form, "Ola", "Nordmann", "1", "");
                 Register(form, "Kari", "Nordmann", "", "3");
                 Assert.Equal(new[] { "Kari Nordmann  3", "Ola Nordmann 1 " }, Rows(form));
 
-                Screen.Get<RadioButton>(form, "radioButton74").Checked = true;
+                Screen.Click(form, "radioButton74");
                 Pick(form, 0);
                 Screen.Get<TextBox>(form, "TextBox57").Text = "Karin";
                 Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button90")));
                 Assert.Equal(new[] { "Karin Nordmann  3", "Ola Nordmann 1 " }, Rows(form));
 
-                Screen.Get<RadioButton>(form, "radioButton73").Checked = true;
+                Screen.Click(form, "radioButton73");
                 Pick(form, 1);
                 Screen.Click(form, "button89");
                 Assert.Equal(new[] { "Karin Nordmann  3" }, Rows(form));
+            }
+        }
+
+        [Fact]
+        public void A_players_rank_and_drawn_number_are_checked_against_the_other_players_of_the_class_only()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                Ranking(form, Screen.Tournament());
+                Class(form, 0);
+                Register(form, "Kari", "Nordmann", "", "3");
+                Register(form, "Ola", "Nordmann", "1", "");
+
+                // The player being edited keeps his own rank.
+                Screen.Click(form, "radioButton74");
+                Pick(form, 1);
+                Screen.Get<TextBox>(form, "TextBox55").Text = "Oslo BK";
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button90")));
+
+                // Another player's rank or drawn number is refused.
+                Screen.Click(form, "radioButton75");
+                Assert.Equal("Det angitte ranking nr finnes fra før - velg et annet nummer!", Refused(form, "Per", "Hansen", "1", ""));
+                Assert.Equal("Det angitte Trukket Nr finnes fra før - velg et annet nummer!", Refused(form, "Per", "Hansen", "", "3"));
+                Assert.Equal(new[] { "Kari Nordmann  3", "Ola Nordmann 1 " }, Rows(form));
+            }
+        }
+
+        [Fact]
+        public void Deleting_a_player_deletes_that_player_only_and_the_next_player_gets_a_number_of_his_own()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                Ranking(form, Screen.Tournament());
+                Class(form, 0);
+                Register(form, "Kari", "Nordmann", "", "3");
+                Register(form, "Per", "Hansen", "", "4");
+                Register(form, "Ola", "Nordmann", "1", "");
+
+                Screen.Click(form, "radioButton73");
+                Pick(form, 0);
+                Screen.Click(form, "button89");
+                Assert.Equal(new[] { "Per Hansen  4", "Ola Nordmann 1 " }, Rows(form));
+
+                Register(form, "Anne", "Berg", "", "5");
+                Assert.Equal(new[] { "2 Per", "4 Anne", "3 Ola" },
+                    Screen.Get<ListView>(form, "ListView21").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[2].Text).ToArray());
+            }
+        }
+
+        [Fact]
+        public void The_class_chosen_in_a_class_list_is_the_class_shown_and_the_one_a_delete_works_on()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                string file = Screen.Tournament();
+                Query(file, "INSERT INTO Ranking (Nr, RankingNr, Trukket, ForNavn, EtterNavn, Klubb, KlasseNr, Opt1, Opt2) VALUES " +
+                    "(1, 1, 0, 'Ola', 'Nordmann', 'Oslo BK', 15, 0, 0), (1, 1, 0, 'Per', 'Hansen', 'Bergen BK', 13, 0, 0), (1, 1, 0, 'Anne', 'Berg', 'Bergen BK', 11, 0, 0)");
+                Ranking(form, file);
+                Screen.Click(form, "radioButton65");
+                var juniors = Screen.Get<ComboBox>(form, "ComboBox9");
+                juniors.SelectedIndex = juniors.Items.Cast<string>().ToList().FindIndex(i => i.StartsWith("15."));
+
+                Assert.Equal("15. Klasse 2", juniors.Text);
+                Assert.Equal("15 Klasse 2", Screen.Get<TextBox>(form, "TextBox59").Text + " " + Screen.Get<TextBox>(form, "TextBox58").Text);
+                Assert.Equal(new[] { "Ola Nordmann 1 " }, Rows(form));
+                Screen.Click(form, "radioButton73");
+                Pick(form, 0);
+                Screen.Click(form, "button89");
+                Assert.Empty(Rows(form));
+                Assert.Equal("11 13", Query(file, "SELECT group_concat(KlasseNr, ' ') FROM (SELECT KlasseNr FROM Ranking ORDER BY KlasseNr)"));
             }
         }
 
@@ -48,7 +121,8 @@ namespace SolvaNix.Tests
             {
                 string file = Screen.Tournament();
                 Ranking(form, file);
-                Screen.Get<TextBox>(form, "TextBox59").Text = "2";
+                Class(form, 1);
+                Screen.Click(form, "radioButton67");
                 Register(form, "Ola", "Nordmann", "1", "");
                 Ranking(form, file);
                 Assert.Equal("29 Lagspill", Query(file, "SELECT COUNT(*) || ' ' || (SELECT SpillOpsjon FROM Ranking_KlData WHERE KlasseNr = 2) FROM Ranking_KlData"));
@@ -62,7 +136,7 @@ namespace SolvaNix.Tests
             using (var form = new Form1())
             {
                 Ranking(form, Screen.Tournament());
-                var shown = Import(form, "button83_Click", Federation());
+                var shown = Import(form, "button83", Federation());
                 Assert.Equal("Import av rankingliste fra forbundet ferdig!!", shown.Last());
                 Assert.Equal(new[] { "Per Hansen  2", "Ola Nordmann 1 ", "Kari Nordmann 2 ", "Anne Berg 3 " }, Rows(form));
             }
@@ -79,24 +153,43 @@ namespace SolvaNix.Tests
                 Query(other, "INSERT INTO Ranking (Nr, RankingNr, Trukket, ForNavn, EtterNavn, Klubb, KlasseNr, Klasse_Navn, Opt1, Opt2, Pulje1, Pulje2) VALUES " +
                     "(1, 1, 0, 'Ola', 'Nordmann', 'Oslo BK', 1, 'Klasse 1 (BC1)', 0, 0, 0, 0), (2, 0, 4, 'Per', 'Hansen', 'Bergen BK', 1, 'Klasse 1 (BC1)', 0, 0, 0, 0);" +
                     "INSERT INTO Ranking_KlData (KlasseNr, TypeSpill, KlasseType, KlasseNavn, SpillOpsjon, TieBreak, Lagspill, Indispill) VALUES (1, 'BOCCIA', 'SENIOR', 'Klasse 1 (BC1)', 'Individuelt spill', 0, 0, -1)");
-                Import(form, "button88_Click", other);
+                Import(form, "button88", other);
                 Assert.Equal(new[] { "Per Hansen  4", "Ola Nordmann 1 " }, Rows(form));
             }
         }
 
         [Fact]
-        public void The_class_list_prints_its_players_with_rank_and_club()
+        public void The_class_list_prints_its_players_by_rank_as_the_screen_lists_them()
         {
             Screen.NewFolder();
             using (var form = new Form1())
             {
                 Ranking(form, Screen.Tournament());
-                Import(form, "button83_Click", Federation());
-                Screen.Get<RadioButton>(form, "radioButton72").Checked = true;
+                Import(form, "button83", Federation());
+                Screen.Click(form, "radioButton72");
                 var pages = Screen.Print(() => Screen.Click(form, "button87"));
                 Assert.Single(pages);
                 Assert.Contains("1 BOCCIA SENIOR Klasse 1 (BC1)", pages[0]);
-                Assert.Contains("1   Ola Nordmann Oslo BK", pages[0]);
+                var printed = pages[0].Split('\n').Select(l => l.Trim()).Where(l => l.EndsWith(" BK")).ToArray();
+                Assert.Equal(new[] { "0   Per Hansen Bergen BK", "1   Ola Nordmann Oslo BK", "2   Kari Nordmann Oslo BK", "3   Anne Berg Bergen BK" }, printed);
+            }
+        }
+
+        [Fact]
+        public void A_player_already_in_the_group_setup_is_not_moved_there_again()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                Ranking(form, Screen.Tournament());
+                Import(form, "button83", Federation());
+                Screen.Click(form, "radioButton71");
+                Pick(form, 1);
+                Screen.Click(form, "radioButton69");
+                var shown = Pick(form, 0);
+                Assert.Equal(new[] { "Spiller med denne ranking finnes allerede i lista!" }, shown);
+                Assert.Equal(new[] { "Anne Berg", "Kari Nordmann", "Ola Nordmann", "Per Hansen" },
+                    Screen.Get<ListView>(form, "ListView20").Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text + " " + i.SubItems[3].Text).OrderBy(n => n).ToArray());
             }
         }
 
@@ -107,22 +200,56 @@ namespace SolvaNix.Tests
             using (var form = new Form1())
             {
                 string file = Screen.Tournament();
-                Screen.Open(form, file);
-                Screen.Click(form, "grunndataForTurneringToolStripMenuItem");
-                Screen.Get<TextBox>(form, "textBox12").Text = "4";
-                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
+                Groups(form, file, "4");
                 Ranking(form, file);
-                Import(form, "button83_Click", Federation());
+                Import(form, "button83", Federation());
 
-                Screen.Get<RadioButton>(form, "radioButton69").Checked = true;
+                Screen.Click(form, "radioButton69");
                 Pick(form, 0);
                 Assert.Equal(4, Screen.Get<ListView>(form, "ListView20").Items.Count);
                 Screen.Get<TextBox>(form, "TextBox61").Text = "3,4";
                 var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button84"));
                 Assert.Equal("Overføring av spillere til puljene - ferdig!", shown.Last());
-                Assert.Equal("Ola Nordmann,Per Hansen|Kari Nordmann,Anne Berg",
-                    Query(file, "SELECT group_concat(g, '|') FROM (SELECT group_concat(Lag) AS g FROM (SELECT * FROM SerieTabell WHERE Pulje > 2 ORDER BY Pulje, Nr) GROUP BY Pulje)"));
+                Assert.Equal("Ola Nordmann,Per Hansen|Kari Nordmann,Anne Berg", Seeded(file));
             }
+        }
+
+        [Fact]
+        public void Players_left_over_when_their_count_does_not_divide_by_the_groups_are_seeded_too()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                string file = Screen.Tournament();
+                Groups(form, file, "4");
+                Ranking(form, file);
+                Class(form, 0);
+                Register(form, "Ola", "Nordmann", "1", "");
+                Register(form, "Kari", "Nordmann", "2", "");
+                Register(form, "Anne", "Berg", "3", "");
+
+                Screen.Click(form, "radioButton69");
+                Pick(form, 0);
+                Screen.Get<TextBox>(form, "TextBox61").Text = "3,4";
+                var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button84"));
+                Assert.Equal("Overføring av spillere til puljene - ferdig!", shown.Last());
+                Assert.Equal("Ola Nordmann|Kari Nordmann,Anne Berg", Seeded(file));
+            }
+        }
+
+        /// <summary>Grunndata: the tournament gets the given number of groups.</summary>
+        private static void Groups(Form1 form, string file, string count)
+        {
+            Screen.Open(form, file);
+            Screen.Click(form, "grunndataForTurneringToolStripMenuItem");
+            Screen.Get<TextBox>(form, "textBox12").Text = count;
+            Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
+        }
+
+        /// <summary>The teams of groups 3 and up, group by group.</summary>
+        private static string Seeded(string file)
+        {
+            return Query(file, "SELECT group_concat(g, '|') FROM (SELECT group_concat(Lag) AS g FROM (SELECT * FROM SerieTabell WHERE Pulje > 2 ORDER BY Pulje, Nr) GROUP BY Pulje)");
         }
 
         /// <summary>Opens the tournament and the Ranking menu, answering its message boxes.</summary>
@@ -133,22 +260,38 @@ namespace SolvaNix.Tests
             Screen.Answer(DialogResult.OK, () => Screen.Click(form, "rankingToolStripMenuItem"));
         }
 
+        /// <summary>Chooses the class in the list of all classes (ComboBox7).</summary>
+        private static void Class(Form1 form, int index)
+        {
+            Screen.Answer(DialogResult.OK, () => Screen.Get<ComboBox>(form, "ComboBox7").SelectedIndex = index);
+        }
+
         /// <summary>"Ny spiller": the form's fields, then button90.</summary>
         private static void Register(Form1 form, string first, string last, string rank, string drawn)
         {
-            Screen.Get<RadioButton>(form, "radioButton75").Checked = false;
-            Screen.Get<RadioButton>(form, "radioButton75").Checked = true;
+            Assert.Empty(Save(form, first, last, rank, drawn));
+        }
+
+        /// <summary>"Ny spiller" refused: the message shown.</summary>
+        private static string Refused(Form1 form, string first, string last, string rank, string drawn)
+        {
+            return Save(form, first, last, rank, drawn).Single();
+        }
+
+        private static List<string> Save(Form1 form, string first, string last, string rank, string drawn)
+        {
+            Screen.Click(form, "radioButton75");
             Screen.Get<TextBox>(form, "TextBox57").Text = first;
             Screen.Get<TextBox>(form, "TextBox56").Text = last;
             Screen.Get<TextBox>(form, "TextBox54").Text = rank;
             Screen.Get<TextBox>(form, "TextBox53").Text = drawn;
-            Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button90")));
+            return Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button90"));
         }
 
-        /// <summary>Clicks a row of the class list.</summary>
-        private static void Pick(Form1 form, int row)
+        /// <summary>Clicks a row of the class list; returns the messages shown.</summary>
+        private static List<string> Pick(Form1 form, int row)
         {
-            Screen.Answer(DialogResult.OK, () => Screen.Pick(form, "ListView21", row));
+            return Screen.Answer(DialogResult.OK, () => Screen.Pick(form, "ListView21", row));
         }
 
         /// <summary>The class list's rows: names, rank and drawn number.</summary>
@@ -160,7 +303,7 @@ namespace SolvaNix.Tests
 
         private static List<string> Import(Form1 form, string button, string file)
         {
-            Screen.Get<RadioButton>(form, "radioButton70").Checked = true;
+            Screen.Click(form, "radioButton70");
             return Screen.Answer(DialogResult.Yes, () => Screen.Click(form, button), file);
         }
 

@@ -48,6 +48,40 @@ namespace SolvaNix.Tests
                 Assert.Equal("1", list.Items[0].SubItems[4].Text);
                 Screen.Pick(form, "listView5", 0);
                 Assert.Equal("1 Lag A Lag B 5 - 3", string.Join(" ", Screen.Get<ListView>(form, "listView6").Items.Cast<ListViewItem>().Single().SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(2).Select(s => s.Text)));
+
+                // The curling referees only, with their count.
+                Screen.Click(form, "radioButton81");
+                Assert.Equal(new[] { "3 Siri Sand 0" }, Rows());
+                Assert.Equal("1", Screen.Get<TextBox>(form, "textBox26").Text);
+            }
+        }
+
+        [Fact]
+        public void A_referees_matches_the_referees_with_matches_and_the_referee_report_are_printed()
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                ResultEntryTests.Enter(form, "Lag A", "Lag B", 5, 3, 1);
+                Screen.Click(form, "dommereToolStripMenuItem");
+
+                Screen.Pick(form, "listView5", 1);
+                var pages = Screen.Print(() => Screen.Click(form, "button37"));
+                Assert.Contains("Dommer: 2 Eva Dommer", pages.Single());
+                Assert.Contains("Lag A", pages.Single());
+
+                pages = Screen.Print(() => Screen.Click(form, "button38"));
+                Assert.Matches(@"2\s+Eva Dommer\s+Lag G\s+1", pages.Single());
+                Assert.DoesNotContain("Jon Dommer", pages.Single());
+
+                // The report that button31 saves is the one button93 prints.
+                var shown = Screen.Answer(DialogResult.No, () => Screen.Click(form, "button31"));
+                Assert.StartsWith("Turneringsrapport lagret OK!", shown[0]);
+                pages = Screen.Print(() => Screen.Click(form, "button93"));
+                Assert.Contains("Dommerrapport fra Turnering:", pages.Single());
+                Assert.Matches(@"2\s+Eva Dommer\s+Lag G\s+Lag A\s+Lag B", pages.Single());
             }
         }
     }
