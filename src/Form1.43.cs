@@ -503,7 +503,7 @@ namespace SolvaNix
                 label64.Text = "Turneringsdato:";
                 label63.Text = "Turneringssted:";
                 label62.Text = "Antall puljer:";
-                label45.Text = "Antall deltakere/lag:";
+                label61.Text = "Antall deltakere/lag:";
                 label60.Text = "Databasenavn:";
                 button60.Text = "Ferdig";
                 button59.Text = "Lagre den nye turneringen";

@@ -460,7 +460,9 @@ namespace SolvaNix
         {
             OleDbConnection oleDbConnection = new OleDbConnection(this.Connectionstring);
             oleDbConnection.Open();
+            this.comboBox1.Items.Clear();
             this.comboBox2.Items.Clear();
+            this.comboBox3.Items.Clear();
             try
             {
                 OleDbCommand oleDbCommand = oleDbConnection.CreateCommand();

@@ -320,7 +320,7 @@ namespace SolvaNix
             // Help_TopicID is set again after the dialog, whether or not a file was chosen.
             if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                DBName = openFileDialog1.FileName;
+                DBName3 = openFileDialog1.FileName;
                 // Short_DBName is only set when Instr finds a backslash after the first character.
                 // Otherwise it keeps its previous value.
                 int j = Instr(1, DBName, "\\", 1);
@@ -332,7 +332,7 @@ namespace SolvaNix
                 }
                 // Jet 4.0 is a 32-bit provider, so this connection only opens when the process
                 // runs as 32-bit.
-                Connectionstring2 = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + DBName + ";User Id=admin;Password=;";
+                Connectionstring2 = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + DBName3 + ";User Id=admin;Password=;";
                 tabControl1.SelectedIndex = 1;
                 // The name is compared with this literal pattern, which differs from the default
                 // set at line 295.
@@ -539,9 +539,7 @@ namespace SolvaNix
                     OleDbCommand cmd13 = conn.CreateCommand();
                     cmd13.CommandText = "Insert into Deltakere (Pulje,Lag,Deltaker) VALUES(?, ?, ?)";
                     cmd13.Parameters.AddWithValue("?", reader6["Pulje"]);
-                    // Team names are stored with a leading space, the same way as several
-                    // PuljeData text fields.
-                    cmd13.Parameters.AddWithValue("?", " " + reader6["Lag"]?.ToString());
+                    cmd13.Parameters.AddWithValue("?", reader6["Lag"]?.ToString());
                     cmd13.Parameters.AddWithValue("?", reader6["Deltaker"]?.ToString());
                     cmd13.ExecuteNonQuery();
                 }

@@ -19,7 +19,7 @@ namespace SolvaNix.Tests
                 Screen.Click(form, "endringTurneringsdataToolStripMenuItem");
                 Assert.Equal(5, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
                 var teams = Screen.Get<ListView>(form, "listView30");
-                void Option(string option) => Screen.Get<RadioButton>(form, option).Checked = true;
+                void Option(string option) => Screen.Click(form, option);
                 System.Collections.Generic.List<string> Run() => Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button26"));
                 string Table() => ResultEntryTests.Value(file, "SELECT group_concat(Nr||' '||Lag||' '||Kamper, ', ') FROM (SELECT * FROM SerieTabell WHERE Pulje=1 ORDER BY Nr)");
 
@@ -74,7 +74,7 @@ namespace SolvaNix.Tests
                 ResultEntryTests.Enter(form, "Lag A", "Lag B", 5, 3, 0);
                 ResultEntryTests.Enter(form, "Lag C", "Lag D", 2, 1, 0);
                 Screen.Click(form, "endringTurneringsdataToolStripMenuItem");
-                Screen.Get<RadioButton>(form, "radioButton23").Checked = true;
+                Screen.Click(form, "radioButton23");
                 Screen.Pick(form, "listView3", 0);
                 Screen.Click(form, "button26");
                 ResultEntryTests.Enter(form, "Lag E", "Lag F", 4, 1, 0);

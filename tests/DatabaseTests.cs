@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -36,7 +37,12 @@ namespace SolvaNix.Tests
             Screen.NewFolder();
             using (var form = new Form1())
             {
+                string firstMatch = Screen.Get<Label>(form, "label45").Text;
                 string file = NewTournament(form, "Sommer.bcd");
+                // The count field's label is label61, in Norsk as in every other language;
+                // label45 is the schedule's "Første kamp" and keeps its text.
+                Assert.Equal("Antall deltakere/lag:", Screen.Get<Label>(form, "label61").Text);
+                Assert.Equal(firstMatch, Screen.Get<Label>(form, "label45").Text);
                 Assert.Equal(99L, Value(file, "SELECT COUNT(*) FROM PuljeData"));
                 Assert.Equal(1L, Value(file, "SELECT COUNT(*) FROM Versjon"));
                 Assert.Equal("Sommerturnering|Bergen|01.06.2027|4|16", Value(file, "SELECT TurneringsNavn || '|' || TurneringSted || '|' || TurneringsDato || '|' || Puljer || '|' || Lag FROM Versjon"));
@@ -53,6 +59,23 @@ namespace SolvaNix.Tests
                 Assert.Equal(1, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
                 Assert.Equal(2, Screen.Get<ComboBox>(form, "comboBox1").Items.Count);
                 Assert.Equal("BC1", Screen.Get<ComboBox>(form, "comboBox2").Text);
+            }
+        }
+
+        [Fact]
+        public void Opening_a_second_tournament_lists_only_its_own_groups_classes_and_sports()
+        {
+            Screen.NewFolder();
+            string three = Screen.Tournament("Tre.bcd");
+            Value(three, "UPDATE Versjon SET Puljer = 3");
+            string two = Screen.Tournament("To.bcd");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, three);
+                Screen.Open(form, two);
+                Assert.Equal(new[] { "Puljenr. 1", "Puljenr. 2" }, Screen.Get<ComboBox>(form, "comboBox1").Items.Cast<string>());
+                Assert.Equal(14, Screen.Get<ComboBox>(form, "comboBox2").Items.Count);
+                Assert.Equal(new[] { "BOCCIA", "CURLING" }, Screen.Get<ComboBox>(form, "comboBox3").Items.Cast<string>());
             }
         }
 
@@ -125,7 +148,7 @@ namespace SolvaNix.Tests
                 string file = Screen.Tournament();
                 Screen.Open(form, file);
                 Screen.Click(form, "konfigurasjonToolStripMenuItem");
-                Screen.Get<RadioButton>(form, "radioButton7").Checked = true;
+                Screen.Click(form, "radioButton7");
                 Screen.Click(form, "button23");
                 Assert.Equal("2|3", Value(file, "SELECT ToTrePoeng_Boccia || '|' || ToTrePoeng_Curling FROM Versjon"));
 
@@ -156,6 +179,16 @@ namespace SolvaNix.Tests
                 Assert.Equal(4L, Value(file, "SELECT COUNT(*) FROM Deltakere"));
                 Assert.Equal(2L, Value(file, "SELECT COUNT(*) FROM Dommere"));
                 Assert.Equal(2, Screen.Get<ComboBox>(form, "comboBox1").Items.Count);
+
+                // The teams show their players, and the open tournament stays the imported one.
+                Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem");
+                Screen.Pick(form, "listView4", 0);
+                Assert.Equal(new[] { "Ola Nordmann", "Kari Nordmann" }, Screen.Get<ListBox>(form, "listBox3").Items.Cast<string>());
+                Screen.Click(form, "grunndataForTurneringToolStripMenuItem");
+                Assert.Equal(file, Screen.Get<TextBox>(form, "textBox14").Text);
+                string copy = Path.Combine(Directory.GetCurrentDirectory(), "Kopi.bcd");
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "lagreTurneringSomToolStripMenuItem"), copy);
+                Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(copy));
             }
         }
     }

@@ -35,7 +35,7 @@ namespace SolvaNix.Tests
 
                 Screen.Get<ComboBox>(form, "comboBox2").SelectedItem = "Klasse 2";
                 Screen.Get<ComboBox>(form, "comboBox3").SelectedItem = "CURLING";
-                Screen.Get<RadioButton>(form, "radioButton6").Checked = true;
+                Screen.Click(form, "radioButton6");
                 Screen.Click(form, "button21");
                 Assert.Equal("Klasse 2 CURLING Individuelt", ResultEntryTests.Value(file, "SELECT Klasse||' '||TypeSpill||' '||Opsjon FROM PuljeData WHERE PuljeNr=1"));
             }
