@@ -7,7 +7,7 @@ namespace SolvaNix.Tests
     public class GroupDataTests
     {
         [Fact]
-        public void Group_data_adds_a_team_numbered_last_adds_and_deletes_a_player_and_saves_class_sport_and_play()
+        public void Group_data_adds_a_team_numbered_last_deletes_it_adds_and_deletes_a_player_and_saves_class_sport_and_play()
         {
             Screen.NewFolder();
             string file = Screen.Tournament();
@@ -23,6 +23,12 @@ namespace SolvaNix.Tests
                 Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button18")));
                 Assert.Equal("7", ResultEntryTests.Value(file, "SELECT Nr FROM SerieTabell WHERE Pulje=1 AND Lag='Lag K'"));
                 Assert.Equal("Lag K", teams.Items[6].SubItems[2].Text);
+                // Ticked, checkBox23 makes a click in the list choose the team that button56 deletes.
+                Screen.Click(form, "checkBox23");
+                Screen.Pick(form, "listView4", 6);
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button56")));
+                Assert.Equal("0", ResultEntryTests.Value(file, "SELECT count(*) FROM SerieTabell WHERE Lag='Lag K'"));
+                Screen.Click(form, "checkBox23");
 
                 Screen.Pick(form, "listView4", 0);
                 var players = Screen.Get<ListBox>(form, "listBox3");
