@@ -735,22 +735,22 @@ namespace SolvaNix
         }
 
         /// <summary>
-        /// Both branches do the same thing: stop timer2, re-read the selection, and restart timer1
-        /// through VisResultat1.
+        /// Both branches do the same thing: stop timer2, re-read the selection from textBox51,
+        /// where button82 started it, and restart timer1 through VisResultat1.
         /// </summary>
         private void timer2_Tick(object sender, EventArgs e)
         {
             if (VisPulje_Type.Equals(1))
             {
                 timer2.Stop();
-                Set_PuljeValg(1);
+                Set_PuljeValg2();
                 Temp_Pulje = E_Valg[1].Valg;
                 VisResultat1();
             }
             else
             {
                 timer2.Stop();
-                Set_PuljeValg(1);
+                Set_PuljeValg2();
                 Temp_Pulje = E_Valg[1].Valg;
                 VisResultat1();
             }

@@ -1473,7 +1473,7 @@ namespace SolvaNix
             else
             {
                 int valg = E_Valg[6].Valg;
-                if (!(Temp_Pulje < valg))
+                if (valg > 0 && !(Temp_Pulje < valg))
                 {
                     Neste_Runde = true;
                     Teller4 = T_Pulje2 - 4;

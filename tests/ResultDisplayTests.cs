@@ -16,16 +16,16 @@ namespace SolvaNix.Tests
             {
                 Screen.Call(form, "Languages");
                 Screen.Open(form, Screen.Tournament());
-                // Groups 3-5 through Grunndata and one team each through the group screen.
-                Screen.Get<TextBox>(form, "textBox12").Text = "5";
+                // Groups 3-6 through Grunndata and one team each through the group screen.
+                Screen.Get<TextBox>(form, "textBox12").Text = "6";
                 Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
-                foreach (int group in new[] { 3, 4, 5 })
+                foreach (int group in new[] { 3, 4, 5, 6 })
                 {
                     Screen.Set(form, "Pulje", group);
                     Screen.Get<TextBox>(form, "textBox15").Text = "Lag " + group;
                     Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button18")));
                 }
-                Screen.Get<RadioButton>(form, "radioButton53").Checked = true;
+                Screen.Click(form, "radioButton53");
 
                 Screen.Get<TextBox>(form, "textBox47").Text = "1-4";
                 using (VisResult1 window = Opened(() => Screen.Click(form, "button63")))
@@ -37,15 +37,32 @@ namespace SolvaNix.Tests
                 Screen.Get<TextBox>(form, "textBox51").Text = "1-4";
                 Screen.Click(form, "button82");
                 Assert.Equal(new[] { "Lag A", "Lag G", "Lag 3", "Lag 4", "" }, FirstTeams(form, "listView9", "listView11", "listView12", "listView13", "listView14"));
+                // Six groups go round: after the last page the carousel reads the groups again
+                // from textBox51, which started it, whatever stands in textBox47 (emptied by
+                // "Endre Valg"), and starts over at the first group.
+                Screen.Click(form, "button65");
+                string[] six = { "Lag A", "Lag G", "Lag 3", "Lag 4", "Lag 5", "Lag 6" };
+                string[] tables = { "listView9", "listView11", "listView12", "listView13", "listView14", "listView15" };
+                foreach (string groups in new[] { "1-6", "1,2,3,4,5,6" })
+                {
+                    Screen.Get<TextBox>(form, "textBox51").Text = groups;
+                    Screen.Click(form, "button82");
+                    Assert.All(tables, t => Assert.True(Screen.Seen(form, t), t + " cannot be seen"));
+                    Assert.Equal(six, FirstTeams(form, tables));
+                    Screen.Call(form, "timer1_Tick", form, EventArgs.Empty);
+                    Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Call(form, "timer2_Tick", form, EventArgs.Empty)));
+                    Screen.Call(form, "timer1_Tick", form, EventArgs.Empty);
+                    Assert.Equal(six, FirstTeams(form, tables));
+                }
                 Screen.Click(form, "button77");
 
                 Screen.Get<TextBox>(form, "textBox47").Text = "2,3,5";
                 using (VisResult1 window = Opened(() => Screen.Click(form, "button62")))
                 {
                     Assert.Equal(new[] { "Lag G", "Lag 3", "Lag 5", "" }, FirstTeams(window, "listView4", "listView5", "listView6", "listView1"));
+                    // A list of fewer than six starts over at its first group.
                     Screen.Call(window, "timer1_Tick", window, EventArgs.Empty);
-                    var marked = Screen.Get<Panel>(window, "panel1").Controls.Cast<CheckBox>().Where(c => !c.UseVisualStyleBackColor).Select(c => c.Text);
-                    Assert.Equal(new[] { "2", "3", "5" }, marked.OrderBy(t => t));
+                    Assert.Equal(new[] { "Lag G", "Lag 3", "Lag 5", "" }, FirstTeams(window, "listView4", "listView5", "listView6", "listView1"));
                 }
             }
         }
@@ -63,11 +80,11 @@ namespace SolvaNix.Tests
                 for (int i = 1; i <= 3; i++)
                 {
                     text.Text = "Reklame " + i;
-                    Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button" + (69 + i) + "_Click")));
+                    Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button" + (69 + i))));
                 }
                 for (int i = 1; i <= 3; i++)
                 {
-                    Screen.Click(form, "button" + (72 + i) + "_Click");
+                    Screen.Click(form, "button" + (72 + i));
                     Assert.Equal("Reklame " + i, text.Text);
                 }
 
