@@ -121,7 +121,8 @@ namespace SolvaNix.Tests
         /// <summary>Prints from the result-print screen: the chosen printout for groups from-to.</summary>
         private static List<string> PrintResults(Form1 form, string choice, int from, int to)
         {
-            Screen.Get<RadioButton>(form, choice).Checked = true;
+            Screen.Click(form, "resultaterPrinterToolStripMenuItem");
+            Screen.Click(form, choice);
             Screen.Get<NumericUpDown>(form, "numericUpDown15").Value = to;
             Screen.Get<NumericUpDown>(form, "numericUpDown14").Value = from;
             return Screen.Print(() => Screen.Click(form, "button97"));

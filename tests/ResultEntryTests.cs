@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -18,14 +19,14 @@ namespace SolvaNix.Tests
             }
         }
 
-        /// <summary>Enters a result as on the result screen: team 1 and team 2 picked in the team
-        /// list, the points, the referee in the given row of the referee list; returns the
-        /// messages shown.</summary>
+        /// <summary>Enters a result as on the result screen: the home team and the away team
+        /// picked in turn in the team list, the points, the referee in the given row of the
+        /// referee list; returns the messages shown.</summary>
         internal static List<string> Enter(Form1 form, string home, string away, int h, int b, int refereeRow)
         {
-            Screen.Get<RadioButton>(form, "RadioButton1").Checked = true;
-            Screen.Get<ListBox>(form, "listBox1").SelectedItem = home;
-            Screen.Get<ListBox>(form, "listBox1").SelectedItem = away;
+            var teams = Screen.Get<ListBox>(form, "listBox1");
+            Screen.Pick(form, "listBox1", teams.Items.IndexOf(home));
+            Screen.Pick(form, "listBox1", teams.Items.IndexOf(away));
             Screen.Get<NumericUpDown>(form, "numericUpDown19").Value = h;
             Screen.Get<NumericUpDown>(form, "numericUpDown20").Value = b;
             Screen.Pick(form, "listView10", refereeRow);
@@ -41,7 +42,7 @@ namespace SolvaNix.Tests
             {
                 Screen.Open(form, file);
                 Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem");
-                Screen.Get<CheckBox>(form, "checkBox2").Checked = true;
+                Screen.Click(form, "checkBox2");
                 Screen.Click(form, "button21");
                 Screen.Click(form, "innleggingAvResultaterToolStripMenuItem");
                 Assert.Equal(1, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
@@ -62,8 +63,18 @@ namespace SolvaNix.Tests
                 var table = Screen.Get<ListView>(form, "listView1");
                 Assert.Equal(new[] { "Lag A", "1", "1", "0", "0", "3" }, new[] { 2, 4, 5, 6, 7, 11 }.Select(i => table.Items[0].SubItems[i].Text));
 
+                // The result list replaces the entry box; a result picked in it can be deleted.
+                // Vis_Kampresultater swaps them by groupBox1.Visible, which holds only on a form
+                // that is shown: the form is shown here, without its Load (the licence check), as
+                // everywhere in the tests.
+                form.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "Form1_Load");
+                form.Show();
                 Screen.Click(form, "button15");
                 Assert.Equal(3, Screen.Get<ListView>(form, "ListView2").Items.Count);
+                Screen.Pick(form, "ListView2", 0);
+                Assert.Equal("Ønsker du å  slette valgte kampresultat?", Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button136")).Single());
+                Assert.Equal("2 3", Value(file, "SELECT group_concat(Nr, ' ') FROM Resultater"));
+                Assert.Equal(2, Screen.Get<ListView>(form, "ListView2").Items.Count);
             }
         }
     }
