@@ -101,8 +101,8 @@ namespace SolvaNix.Tests
                 for (int i = 0; i < 3; i++)
                 {
                     Assert.Contains("Dommerskjema for Boccia", forms[i]);
-                    Assert.Contains(matches[i][0], forms[i]);
-                    Assert.Contains(matches[i][1], forms[i]);
+                    // The home team stands on the left of the form, the away team on the right.
+                    Assert.Matches(Regex.Escape(matches[i][0]) + @"\s+" + Regex.Escape(matches[i][1]), forms[i]);
                 }
             }
         }

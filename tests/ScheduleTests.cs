@@ -51,6 +51,13 @@ namespace SolvaNix.Tests
             return kamper;
         }
 
+        /// <summary>The matches listView19 shows, home team first as the columns read.</summary>
+        private static List<string> Rows(Form1 form)
+        {
+            return Screen.Get<ListView>(form, "listView19").Items.Cast<ListViewItem>()
+                .Where(i => i.SubItems.Count > 4).Select(i => i.SubItems[3].Text + " - " + i.SubItems[4].Text).ToList();
+        }
+
         private static string Pair(Kamp k)
         {
             return string.Join("/", new[] { k.HLag, k.BLag }.OrderBy(x => x));
@@ -71,8 +78,10 @@ namespace SolvaNix.Tests
                 Assert.Equal(Enumerable.Range(1, 15), kamper.OrderBy(k => k.Bane).ThenBy(k => k.Tid).Select(k => k.Nr));
                 Assert.All(kamper, k => Assert.Equal(1, k.Dag));
                 Assert.All(kamper, k => Assert.Equal("ABC".Substring(k.Bane - 1, 1), k.BaneNavn));
-                // The list shows the courts one after another, a blank row between them.
+                // The list shows the courts one after another, a blank row between them, each
+                // match home team first (Normalt Kampoppsett is the choice from the start).
                 Assert.Equal(15 + 2, Screen.Get<ListView>(form, "listView19").Items.Count);
+                Assert.Equal(kamper.Select(k => k.HLag + " - " + k.BLag).OrderBy(x => x), Rows(form).OrderBy(x => x));
 
                 Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47")));
                 Screen.Click(form, "button57");
@@ -98,7 +107,7 @@ namespace SolvaNix.Tests
                 Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
                 if (choice == "checkBox24")
                 {
-                    Screen.Get<CheckBox>(form, "checkBox24").Checked = true;
+                    Screen.Click(form, "checkBox24");
                     Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44"));
                 }
                 if (choice == "button108")
@@ -119,6 +128,76 @@ namespace SolvaNix.Tests
                 Assert.Equal(teams + 2 * n, Screen.Get<ListView>(form, "listView8").Items.Count);
                 Screen.Click(form, "button51");
                 Assert.Equal(teams, Screen.Get<ListView>(form, "listView22").Items.Count);
+            }
+        }
+
+        [Fact]
+        public void Retur_Kampoppsett_replaces_the_normal_choice_and_lists_the_away_team_first()
+        {
+            string file = Group(6, "A,B,C");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                Screen.Click(form, "radioButton34");
+                Assert.False(Screen.Get<RadioButton>(form, "radioButton35").Checked);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44"));
+
+                var kamper = Stored(file);
+                Assert.Equal(15, kamper.Count);
+                Assert.Equal(kamper.Select(k => k.BLag + " - " + k.HLag).OrderBy(x => x), Rows(form).OrderBy(x => x));
+            }
+        }
+
+        [Fact]
+        public void Two_days_chosen_on_the_screen_store_the_matches_over_day_1_and_day_2()
+        {
+            string file = Group(10, "A,B,C");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "radioButton37")));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44"));
+
+                var kamper = Stored(file);
+                Assert.Equal(45, kamper.Select(Pair).Distinct().Count());
+                Assert.Equal(new[] { 1, 2 }, kamper.Select(k => k.Dag).Distinct().OrderBy(x => x));
+                Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47")));
+                // Matches per day: each team's nine matches split over the two days.
+                var perDag = Screen.Get<ListView>(form, "listView22").Items.Cast<ListViewItem>().ToList();
+                Assert.Equal(10, perDag.Count);
+                Assert.All(perDag, i => Assert.Equal(9, int.Parse(i.SubItems[2].Text) + int.Parse(i.SubItems[3].Text)));
+            }
+        }
+
+        [Fact]
+        public void Two_days_are_refused_for_a_group_of_fewer_than_eight_teams()
+        {
+            string file = Group(6, "A,B,C");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                Assert.Equal(new[] { "Spill over 2 dager er kun tilgjengelig med mer enn 7 lag i puljen!!!" },
+                    Screen.Answer(DialogResult.OK, () => Screen.Click(form, "radioButton37")));
+                Assert.True(Screen.Get<RadioButton>(form, "radioButton36").Checked);
+            }
+        }
+
+        [Fact]
+        public void Four_day_play_offers_referee_forms_for_one_chosen_court_and_one_chosen_day()
+        {
+            string file = Group(16, "A,B,C,D");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                Screen.Click(form, "radioButton83");
+                Screen.Click(form, "radioButton90");
+                Screen.Click(form, "radioButton89");
+                var asked = Screen.Answer(DialogResult.Cancel, () => Screen.Click(form, "button134"));
+                Assert.Contains("Dag: 1, Bane: 2", Assert.Single(asked));
             }
         }
 
