@@ -520,13 +520,13 @@ namespace SolvaNix
             {
                 this.button56.Enabled = true;
                 this.textBox18.Enabled = true;
-                this.textBox36.Enabled = true;
+                this.textBox66.Enabled = true;
             }
             else
             {
                 this.button56.Enabled = false;
                 this.textBox18.Enabled = false;
-                this.textBox36.Enabled = false;
+                this.textBox66.Enabled = false;
             }
         }
 

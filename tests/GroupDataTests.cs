@@ -25,6 +25,7 @@ namespace SolvaNix.Tests
                 Assert.Equal("Lag K", teams.Items[6].SubItems[2].Text);
                 // Ticked, checkBox23 makes a click in the list choose the team that button56 deletes.
                 Screen.Click(form, "checkBox23");
+                Assert.True(Screen.Get<TextBox>(form, "textBox66").Enabled);
                 Screen.Pick(form, "listView4", 6);
                 Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button56")));
                 Assert.Equal("0", ResultEntryTests.Value(file, "SELECT count(*) FROM SerieTabell WHERE Lag='Lag K'"));

@@ -17,11 +17,13 @@ namespace SolvaNix.Tests
                 Screen.Call(form, "Languages");
                 Screen.Open(form, Screen.Tournament());
                 // Groups 3-6 through Grunndata and one team each through the group screen.
+                Screen.Click(form, "grunndataForTurneringToolStripMenuItem");
                 Screen.Get<TextBox>(form, "textBox12").Text = "6";
                 Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
                 foreach (int group in new[] { 3, 4, 5, 6 })
                 {
                     Screen.Set(form, "Pulje", group);
+                    Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem");
                     Screen.Get<TextBox>(form, "textBox15").Text = "Lag " + group;
                     Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button18")));
                 }
