@@ -51,11 +51,11 @@ namespace SolvaNix.Tests
             return file;
         }
 
-        /// <summary>Opens the file as "Åpne turnering" does, behind the licence check.</summary>
+        /// <summary>Opens the file through "Åpne turnering", behind the licence check.</summary>
         public static List<string> Open(Form1 form, string file)
         {
             Set(form, "Lisens_OK", true);
-            return Answer(DialogResult.OK, () => Call(form, "Open_Database"), file);
+            return Answer(DialogResult.OK, () => Click(form, "åpneTurneringToolStripMenuItem1"), file);
         }
 
         /// <summary>
