@@ -263,7 +263,27 @@ namespace SolvaNix
                         KlasseNavn = "29. Klasse Junior";
                     }
 
+                    if ((i == 30))
+                    {
+                        KlasseNavn = "30. Klasse 2";
+                    }
+
+                    if ((i == 31))
+                    {
+                        KlasseNavn = "31. Klasse 3";
+                    }
+
+                    if ((i == 32))
+                    {
+                        KlasseNavn = "32. Klasse Åpen Damer";
+                    }
+
                     // pusher Nr og Punkt ut av sorterings-parameter (NR. xx.)
+                    if ((i == 33))
+                    {
+                        KlasseNavn = "33. Klasse Junior";
+                    }
+
                     // The position of the first period marks where the number prefix ends. The
                     // name text after it, minus the separator, is what gets stored in the table.
                     int Start_klasseNavn = Instr(0, KlasseNavn, ".", 1);

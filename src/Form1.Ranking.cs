@@ -261,6 +261,14 @@ namespace SolvaNix
                 var cnAccess = new System.Data.OleDb.OleDbConnection(Connectionstring);
                 cnAccess.Open();
 
+                if (TextBox54.Text.Equals(""))
+                {
+                    RankingNr = 0;
+                }
+                else
+                {
+                    RankingNr = int.Parse(TextBox54.Text.ToString());
+                }
                 var com4 = cnAccess.CreateCommand();
                 com4.CommandText = "Delete * from Ranking where KlasseNr =" + RankingKlasse.ToString() + " And Nr=?";
                 com4.Parameters.AddWithValue("@Nr", PlayerNumber);
