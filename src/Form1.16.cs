@@ -780,12 +780,13 @@ namespace SolvaNix
                         numericUpDown4.Value = 30;
                         Step_Change = true;
                     }
-                    // A stored second-day start, second break start and second break length leave
-                    // their spinners unchanged. Only empty values are replaced by the defaults
-                    // 1000, 1200 and 30.
+                    // Empty second-day values are replaced by the defaults 1000, 1200 and 30.
                     Data_Null = string.IsNullOrEmpty(ud["NStartTid2"].ToString());
                     if (Data_Null.Equals(false))
                     {
+                        Step_Change = false;
+                        numericUpDown5.Value = int.Parse(ud["NStartTid2"].ToString());
+                        Step_Change = true;
                     }
                     else
                     {
@@ -801,6 +802,7 @@ namespace SolvaNix
                     if (Data_Null.Equals(false))
                     {
                         Step_Change = false;
+                        numericUpDown7.Value = int.Parse(ud["NStartPause2"].ToString());
                         Step_Change = true;
                     }
                     else
@@ -817,6 +819,7 @@ namespace SolvaNix
                     if (Data_Null.Equals(false))
                     {
                         Step_Change = false;
+                        numericUpDown8.Value = int.Parse(ud["NPause2"].ToString());
                         Step_Change = true;
                     }
                     else

@@ -411,8 +411,8 @@ namespace SolvaNix
             this.Pulje = 1;
             this.Reset_Data();
             this.Last_Grunndata();
-            this.Last_Puljedata();
             this.Beregn_AntallLag();
+            this.Last_Puljedata();
             this.TeamCount = this.teamCount;
             if (this.TeamCount == 16)
             {

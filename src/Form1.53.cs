@@ -73,6 +73,7 @@ namespace SolvaNix
         private void button96_Click(object sender, EventArgs e)
         {
             //Lukkes
+            panel10.Visible = false;
             tabControl1.SelectedIndex = 0;
         }
         private void Vis_SpråkValg()

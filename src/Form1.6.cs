@@ -515,6 +515,7 @@ namespace SolvaNix
                 {
                     groupBox19.Visible = false;
                     groupBox6.Visible = true;
+                    radioButton6.Checked = true;
                     if (Språk_Valg.Equals("Norsk"))
                     {
                         groupBox5.Text = "Skriv inn navn på spiller";

@@ -1110,6 +1110,7 @@ namespace SolvaNix
             TextBox4.Name = "TextBox4";
             TextBox4.Size = new System.Drawing.Size(120, 20);
             TextBox4.TabIndex = 23;
+            TextBox4.Visible = false;
             TextBox4.TextChanged += new System.EventHandler(TextBox4_TextChanged);
 
             TextBox5.Location = new System.Drawing.Point(886, 439);
@@ -1752,6 +1753,7 @@ namespace SolvaNix
             button78.TabIndex = 107;
             button78.Text = "button78";
             button78.UseVisualStyleBackColor = true;
+            button78.Visible = false;
             button78.Click += new System.EventHandler(button78_Click);
 
             button79.Location = new System.Drawing.Point(6, 490);
@@ -1778,6 +1780,7 @@ namespace SolvaNix
             button82.UseVisualStyleBackColor = true;
             button82.Click += new System.EventHandler(button82_Click);
 
+            button83.Enabled = false;
             button83.Location = new System.Drawing.Point(395, 626);
             button83.Name = "button83";
             button83.Size = new System.Drawing.Size(135, 23);
@@ -1810,6 +1813,7 @@ namespace SolvaNix
             button86.UseVisualStyleBackColor = true;
             button86.Click += new System.EventHandler(button86_Click);
 
+            button87.Enabled = false;
             button87.Location = new System.Drawing.Point(258, 626);
             button87.Name = "button87";
             button87.Size = new System.Drawing.Size(131, 23);
@@ -1818,6 +1822,7 @@ namespace SolvaNix
             button87.UseVisualStyleBackColor = true;
             button87.Click += new System.EventHandler(button87_Click);
 
+            button88.Enabled = false;
             button88.Location = new System.Drawing.Point(536, 626);
             button88.Name = "button88";
             button88.Size = new System.Drawing.Size(169, 23);
@@ -1832,6 +1837,7 @@ namespace SolvaNix
             button89.TabIndex = 117;
             button89.Text = "Slette spiller";
             button89.UseVisualStyleBackColor = true;
+            button89.Visible = false;
             button89.Click += new System.EventHandler(button89_Click);
 
             button90.Location = new System.Drawing.Point(6, 626);
@@ -1936,6 +1942,7 @@ namespace SolvaNix
             button104.TabIndex = 130;
             button104.Text = "Cup Spill";
             button104.UseVisualStyleBackColor = true;
+            button104.Visible = false;
 
             button105.Location = new System.Drawing.Point(1100, 6);
             button105.Name = "button105";
@@ -1967,6 +1974,7 @@ namespace SolvaNix
             button108.TabIndex = 134;
             button108.Text = "Kampoppsett\r\n4 dager";
             button108.UseVisualStyleBackColor = true;
+            button108.Visible = false;
             button108.Click += new System.EventHandler(button108_Click);
 
             button109.Location = new System.Drawing.Point(178, 304);
@@ -2296,6 +2304,7 @@ namespace SolvaNix
             checkBox24.Size = new System.Drawing.Size(294, 17);
             checkBox24.TabIndex = 178;
             checkBox24.Text = "Kampoppsett over 3 dager - kun for 16 lag - Cup";
+            checkBox24.Visible = false;
 
             comboBox1.Location = new System.Drawing.Point(530, 42);
             comboBox1.Name = "comboBox1";
@@ -2657,6 +2666,7 @@ namespace SolvaNix
 
             groupBox36.Controls.Add(radioButton39);
             groupBox36.Controls.Add(radioButton38);
+            groupBox36.Enabled = false;
             groupBox36.Location = new System.Drawing.Point(6, 19);
             groupBox36.Name = "groupBox36";
             groupBox36.Size = new System.Drawing.Size(208, 42);
@@ -2665,6 +2675,7 @@ namespace SolvaNix
 
             groupBox37.Controls.Add(radioButton41);
             groupBox37.Controls.Add(radioButton40);
+            groupBox37.Enabled = false;
             groupBox37.Location = new System.Drawing.Point(6, 82);
             groupBox37.Name = "groupBox37";
             groupBox37.Size = new System.Drawing.Size(208, 42);
@@ -2673,6 +2684,7 @@ namespace SolvaNix
 
             groupBox38.Controls.Add(radioButton43);
             groupBox38.Controls.Add(radioButton42);
+            groupBox38.Enabled = false;
             groupBox38.Location = new System.Drawing.Point(220, 19);
             groupBox38.Name = "groupBox38";
             groupBox38.Size = new System.Drawing.Size(181, 42);
@@ -2681,6 +2693,7 @@ namespace SolvaNix
 
             groupBox39.Controls.Add(radioButton45);
             groupBox39.Controls.Add(radioButton44);
+            groupBox39.Enabled = false;
             groupBox39.Location = new System.Drawing.Point(220, 82);
             groupBox39.Name = "groupBox39";
             groupBox39.Size = new System.Drawing.Size(181, 42);
@@ -3683,6 +3696,7 @@ namespace SolvaNix
             listBox4.Name = "listBox4";
             listBox4.Size = new System.Drawing.Size(200, 150);
             listBox4.TabIndex = 345;
+            listBox4.Visible = false;
             listBox4.Click += new System.EventHandler(listBox4_Click);
             listBox4.SelectedIndexChanged += new System.EventHandler(listBox4_SelectedIndexChanged);
 
@@ -4311,6 +4325,7 @@ namespace SolvaNix
             radioButton7.Text = "2 poeng";
 
             radioButton8.AutoSize = true;
+            radioButton8.Checked = true;
             radioButton8.Location = new System.Drawing.Point(84, 19);
             radioButton8.Name = "radioButton8";
             radioButton8.Size = new System.Drawing.Size(72, 17);
@@ -4318,6 +4333,7 @@ namespace SolvaNix
             radioButton8.Text = "3 poeng";
 
             radioButton9.AutoSize = true;
+            radioButton9.Checked = true;
             radioButton9.Location = new System.Drawing.Point(6, 19);
             radioButton9.Name = "radioButton9";
             radioButton9.Size = new System.Drawing.Size(72, 17);
@@ -4339,6 +4355,7 @@ namespace SolvaNix
             radioButton11.Text = "3 poeng";
 
             radioButton12.AutoSize = true;
+            radioButton12.Checked = true;
             radioButton12.Location = new System.Drawing.Point(84, 19);
             radioButton12.Name = "radioButton12";
             radioButton12.Size = new System.Drawing.Size(72, 17);
@@ -4353,6 +4370,7 @@ namespace SolvaNix
             radioButton13.Text = "3 poeng";
 
             radioButton14.AutoSize = true;
+            radioButton14.Checked = true;
             radioButton14.Location = new System.Drawing.Point(84, 19);
             radioButton14.Name = "radioButton14";
             radioButton14.Size = new System.Drawing.Size(72, 17);
@@ -4367,6 +4385,7 @@ namespace SolvaNix
             radioButton15.Text = "3 poeng";
 
             radioButton16.AutoSize = true;
+            radioButton16.Checked = true;
             radioButton16.Location = new System.Drawing.Point(84, 19);
             radioButton16.Name = "radioButton16";
             radioButton16.Size = new System.Drawing.Size(72, 17);
@@ -4381,6 +4400,7 @@ namespace SolvaNix
             radioButton17.Text = "3 poeng";
 
             radioButton18.AutoSize = true;
+            radioButton18.Checked = true;
             radioButton18.Location = new System.Drawing.Point(84, 19);
             radioButton18.Name = "radioButton18";
             radioButton18.Size = new System.Drawing.Size(72, 17);
@@ -4517,6 +4537,7 @@ namespace SolvaNix
             radioButton37.CheckedChanged += new System.EventHandler(radioButton37_CheckedChanged_1);
 
             radioButton38.AutoSize = true;
+            radioButton38.Checked = true;
             radioButton38.Location = new System.Drawing.Point(107, 19);
             radioButton38.Name = "radioButton38";
             radioButton38.Size = new System.Drawing.Size(95, 17);
@@ -4533,6 +4554,7 @@ namespace SolvaNix
             radioButton39.CheckedChanged += new System.EventHandler(radioButton39_CheckedChanged);
 
             radioButton40.AutoSize = true;
+            radioButton40.Checked = true;
             radioButton40.Location = new System.Drawing.Point(107, 19);
             radioButton40.Name = "radioButton40";
             radioButton40.Size = new System.Drawing.Size(95, 17);
@@ -4549,6 +4571,7 @@ namespace SolvaNix
             radioButton41.CheckedChanged += new System.EventHandler(radioButton41_CheckedChanged);
 
             radioButton42.AutoSize = true;
+            radioButton42.Checked = true;
             radioButton42.Location = new System.Drawing.Point(93, 19);
             radioButton42.Name = "radioButton42";
             radioButton42.Size = new System.Drawing.Size(82, 17);
@@ -4565,6 +4588,7 @@ namespace SolvaNix
             radioButton43.CheckedChanged += new System.EventHandler(radioButton43_CheckedChanged);
 
             radioButton44.AutoSize = true;
+            radioButton44.Checked = true;
             radioButton44.Location = new System.Drawing.Point(90, 19);
             radioButton44.Name = "radioButton44";
             radioButton44.Size = new System.Drawing.Size(85, 17);
@@ -4581,6 +4605,7 @@ namespace SolvaNix
             radioButton45.CheckedChanged += new System.EventHandler(radioButton45_CheckedChanged);
 
             radioButton48.AutoSize = true;
+            radioButton48.Checked = true;
             radioButton48.Location = new System.Drawing.Point(85, 19);
             radioButton48.Name = "radioButton48";
             radioButton48.Size = new System.Drawing.Size(73, 17);

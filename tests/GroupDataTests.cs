@@ -46,6 +46,15 @@ namespace SolvaNix.Tests
                 Screen.Click(form, "button21");
                 Assert.Equal("Klasse 2 CURLING Individuelt", ResultEntryTests.Value(file, "SELECT Klasse||' '||TypeSpill||' '||Opsjon FROM PuljeData WHERE PuljeNr=1"));
             }
+            using (var form = new Form1())
+            {
+                // Reopened, the individual group shows its choice and is saved as it is.
+                Screen.Open(form, file);
+                Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem");
+                Assert.True(Screen.Get<RadioButton>(form, "radioButton6").Checked);
+                Screen.Click(form, "button21");
+                Assert.StartsWith("Individuelt", ResultEntryTests.Value(file, "SELECT Opsjon FROM PuljeData WHERE PuljeNr=1"));
+            }
         }
     }
 }

@@ -22,6 +22,11 @@ namespace SolvaNix.Tests
                 Assert.Equal("Execute Update", Screen.Get<Button>(form, "button26").Text);
                 Assert.Equal("Final result", Screen.Get<GroupBox>(form, "groupBox105").Text);
                 Assert.Equal("Exit", Screen.Get<Button>(form, "button102").Text);
+
+                // Closed, the language choice stays hidden until its picture is clicked again.
+                Screen.Click(form, "button96");
+                Screen.Click(form, "konfigurasjonToolStripMenuItem");
+                Assert.False(Screen.Seen(form, "panel10"));
             }
             using (var form = new Form1())
             {

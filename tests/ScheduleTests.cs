@@ -172,6 +172,31 @@ namespace SolvaNix.Tests
         }
 
         [Fact]
+        public void Reopening_the_tournament_keeps_the_two_days_and_the_second_day_start()
+        {
+            string file = Group(10, "A,B,C");
+            decimal start2;
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                Screen.Click(form, "radioButton37");
+                Screen.Reveal(form, "numericUpDown5");
+                Screen.Get<NumericUpDown>(form, "numericUpDown5").UpButton();
+                start2 = Screen.Get<NumericUpDown>(form, "numericUpDown5").Value;
+                Assert.NotEqual(1000, start2);
+            }
+            using (var form = new Form1())
+            {
+                Assert.Empty(Screen.Open(form, file));
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4")));
+                Assert.True(Screen.Get<RadioButton>(form, "radioButton37").Checked);
+                Assert.Equal(start2, Screen.Get<NumericUpDown>(form, "numericUpDown5").Value);
+                Assert.Equal(start2.ToString(), Screen.Get<TextBox>(form, "textBox33").Text);
+            }
+        }
+
+        [Fact]
         public void Two_days_are_refused_for_a_group_of_fewer_than_eight_teams()
         {
             string file = Group(6, "A,B,C");
