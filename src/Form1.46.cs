@@ -274,7 +274,7 @@ namespace SolvaNix
                 label75.Text = Turnering + " - Gruppe: " + Pulje.ToString();
                 label73.Text = "Match resultater";
                 label74.Text = "Tabeller";
-                button76.Text = "Se Forrige Gruppe";
+                button76.Text = "Se Næste Gruppe";
                 button79.Text = "Vis Forrige Pulje";
                 button97.Text = "Skriftelig Rapport";
                 button81.Text = "Færdig";

@@ -135,9 +135,8 @@ namespace SolvaNix
                             if (MyReader["TB_T"].ToString() != "" && MyReader["TB_T"].ToString() != "0")
                                 e1.Graphics.DrawString(MyReader["TB_T"].ToString(), printFont, new SolidBrush(System.Drawing.Color.Black), new RectangleF(x5 + 320, y2, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                         };
-                        // This sets the starting number for the result rows on this page. On the
-                        // first page Første_Kamp is 0, so results are numbered 1, 2, 3 and so on.
-                        PlassNr = Første_Kamp;
+                        // The result rows of each page are numbered 1, 2, 3 and so on.
+                        PlassNr = 0;
                     };
 
                     // Tar med resultater                  
@@ -210,9 +209,7 @@ namespace SolvaNix
                             e1.Graphics.DrawString(MyReader["TieBreak"].ToString(), printFont, new SolidBrush(System.Drawing.Color.Black), new RectangleF(x5 + 270, y3 + Neste, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                             // Each result row takes 18 px, while table rows take 16 px.
                             y3 = y3 + 18;
-                            // This records the match number after the last one printed. On the
-                            // next page it becomes the start value for PlassNr in the first
-                            // handler.
+                            // This records the match number after the last one printed.
                             Første_Kamp = Int32.Parse(MyReader["Nr"].ToString()) + 1;
                         }
                         // Teller counts the pages printed, and printing stops when it reaches

@@ -1179,6 +1179,7 @@ namespace SolvaNix
 			TextBox6.Text = "";
 			TextBox28.Text = "";
 			Valgt_Dommer = false;
+			DommerNr = 0;
 		}
 
 

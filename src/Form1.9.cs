@@ -144,11 +144,13 @@ namespace SolvaNix
                     TextBox6.Text = "";
                     TextBox28.Text = "";
                     RadioButton1.Checked = true;
+                    RadioButton46.Checked = false; RadioButton47.Checked = false;
 
-                    // Marks the tournament data as changed. Valgt_Dommer is reset so every result
-                    // needs its own referee choice.
+                    // Marks the tournament data as changed. Valgt_Dommer and DommerNr are reset so
+                    // every result needs its own referee choice.
                     Data_Endret = true;
                     Valgt_Dommer = false;
+                    DommerNr = 0;
                 }
             }
         }

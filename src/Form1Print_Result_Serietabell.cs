@@ -9,9 +9,8 @@ namespace SolvaNix
     public partial class Form1 : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Prints the standings of the group in Pulje, then that group's matches, with page breaks
-        /// fixed at 42, 100, 158 and 216 printed matches. The query text always uses the Pulje
-        /// field, not Fra_Pulje or Til_Pulje.
+        /// Prints the standings of the group Fra_Pulje, then that group's matches, with page breaks
+        /// fixed at 42, 100, 158 and 216 printed matches.
         /// </summary>
         private void Print_Result_Serietabell(int Fra_Pulje, int Til_Pulje)
         {   // Fra_Pulje : Fra_Pulje som startet print
@@ -81,7 +80,7 @@ namespace SolvaNix
                 p.PrintPage += (sender1, e1) =>
                 {
                     e1.Graphics.DrawString(Turnering + " - Pulje: " +
-                                 Pulje.ToString(),
+                                 Fra_Pulje.ToString(),
                                        new Font("Arial", 11, FontStyle.Bold | FontStyle.Underline),
                                        new SolidBrush(Color.Black), new RectangleF(220, y1,
                                        p.DefaultPageSettings.PrintableArea.Width,
@@ -156,7 +155,7 @@ namespace SolvaNix
                     // and +3 rank in that order.
                     OleDbCommand myCmd = myConnection.CreateCommand();
                     myCmd.CommandText = "Select * from Serietabell where Pulje = " +
-                                        Pulje.ToString() + " Order By Poeng desc" +
+                                        Fra_Pulje.ToString() + " Order By Poeng desc" +
                                         ", (HPoeng - BPoeng) desc, HPoeng desc, Sortering1 desc";
 
                     OleDbDataReader dr1 = myCmd.ExecuteReader();
@@ -395,7 +394,7 @@ namespace SolvaNix
 
                     OleDbCommand myCmd = myConnection.CreateCommand();
                     myCmd.CommandText = "SELECT * FROM Resultater Where Pulje =" +
-                                         Pulje.ToString() + " And Nr >" + Første_Kamp.ToString() +
+                                         Fra_Pulje.ToString() + " And Nr >" + Første_Kamp.ToString() +
                                          " Order By Nr";
                     OleDbDataReader dr3 = myCmd.ExecuteReader();
 

@@ -48,18 +48,41 @@ namespace SolvaNix.Tests
         }
 
         [Fact]
-        public void Tables_with_results_print_the_group_ranked_from_1_above_its_results()
+        public void Tables_with_results_print_each_group_ranked_from_1_above_its_results_numbered_from_1()
         {
             Screen.NewFolder();
             using (var form = new Form1())
             {
                 Screen.Open(form, Screen.Tournament());
+                ResultEntryTests.Enter(form, "Lag A", "Lag B", 5, 3, 0);
                 EnterResultInGroup2(form);
-                var pages = PrintResults(form, "radioButton107", 2, 2);
-                Assert.Single(pages);
-                Assert.Contains("Vinterturnering - Pulje: 2", pages[0]);
-                Assert.Matches(@"1\s+Lag G\s+1\s+1\s+0\s+0\s+4\s+2\s+3", pages[0]);
-                Assert.Matches(@"Lag G\s+Lag H\s+4 - 2", pages[0]);
+                var pages = PrintResults(form, "radioButton107", 1, 2);
+                Assert.Equal(2, pages.Count);
+                Assert.Contains("Vinterturnering - Pulje: 2", pages[1]);
+                Assert.Matches(@"1\s+Lag G\s+1\s+1\s+0\s+0\s+4\s+2\s+3", pages[1]);
+                Assert.Matches(@"(?m)^\s*1\s+Lag G\s+Lag H\s+4 - 2", pages[1]);
+            }
+        }
+
+        [Fact]
+        public void A_large_group_prints_alone_the_group_chosen_not_the_group_on_screen()
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                for (int n = 1; n <= 52; n++)
+                    new Mono.Data.Sqlite.SqliteCommand("INSERT INTO Resultater (Nr, HLag, BLag, HPoeng, BPoeng, Pulje, Dommer_Nr, Tiebreak) VALUES (" + n + ", 'Lag A', 'Lag B', 1, 0, 1, 0, ' ')", c).ExecuteNonQuery();
+            }
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                EnterResultInGroup2(form);
+                var pages = PrintResults(form, "radioButton107", 1, 1);
+                Assert.True(Screen.Seen(form, "textBox3"));
+                Assert.Contains("Vinterturnering - Pulje: 1", pages[0]);
+                Assert.Matches(@"Lag A\s+Lag B\s+1 - 0", pages[0]);
             }
         }
 

@@ -21,7 +21,7 @@ namespace SolvaNix.Tests
 
         /// <summary>Enters a result as on the result screen: the home team and the away team
         /// picked in turn in the team list, the points, the referee in the given row of the
-        /// referee list; returns the messages shown.</summary>
+        /// referee list (none when negative); returns the messages shown.</summary>
         internal static List<string> Enter(Form1 form, string home, string away, int h, int b, int refereeRow)
         {
             var teams = Screen.Get<ListBox>(form, "listBox1");
@@ -29,7 +29,8 @@ namespace SolvaNix.Tests
             Screen.Pick(form, "listBox1", teams.Items.IndexOf(away));
             Screen.Get<NumericUpDown>(form, "numericUpDown19").Value = h;
             Screen.Get<NumericUpDown>(form, "numericUpDown20").Value = b;
-            Screen.Pick(form, "listView10", refereeRow);
+            if (refereeRow >= 0)
+                Screen.Pick(form, "listView10", refereeRow);
             return Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13"));
         }
 
@@ -60,8 +61,20 @@ namespace SolvaNix.Tests
                 Assert.Equal("1 Lag A Lag B 5 3 2  |2 Lag C Lag D 2 2 2  |3 Lag C Lag D 1 0 2 TB-H",
                     Value(file, "SELECT group_concat(Nr||' '||HLag||' '||BLag||' '||HPoeng||' '||BPoeng||' '||Dommer_Nr||' '||Tiebreak, '|') FROM Resultater"));
                 Assert.Equal("3", Value(file, "SELECT Dommer_Kamper FROM Dommere WHERE DommerNr=2"));
+
                 var table = Screen.Get<ListView>(form, "listView1");
                 Assert.Equal(new[] { "Lag A", "1", "1", "0", "0", "3" }, new[] { 2, 4, 5, 6, 7, 11 }.Select(i => table.Items[0].SubItems[i].Text));
+
+                // The next draw asks for its own tie-break, and with no referee picked, or the
+                // picked one cleared, no referee is booked.
+                Assert.StartsWith("OBS - Tie-Break", Enter(form, "Lag E", "Lag F", 1, 1, -1).Single());
+                Screen.Get<NumericUpDown>(form, "numericUpDown20").Value = 1;
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13")));
+                Screen.Pick(form, "listView10", 1);
+                Screen.Click(form, "Button12");
+                Assert.Empty(Enter(form, "Lag A", "Lag C", 3, 0, -1));
+                Assert.Equal("4 0  |5 0 TB-B|6 0  ", Value(file, "SELECT group_concat(Nr||' '||Dommer_Nr||' '||Tiebreak, '|') FROM Resultater WHERE Nr > 3"));
+                Assert.Equal("3", Value(file, "SELECT Dommer_Kamper FROM Dommere WHERE DommerNr=2"));
 
                 // The result list replaces the entry box; a result picked in it can be deleted.
                 // Vis_Kampresultater swaps them by groupBox1.Visible, which holds only on a form
@@ -70,11 +83,11 @@ namespace SolvaNix.Tests
                 form.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "Form1_Load");
                 form.Show();
                 Screen.Click(form, "button15");
-                Assert.Equal(3, Screen.Get<ListView>(form, "ListView2").Items.Count);
+                Assert.Equal(6, Screen.Get<ListView>(form, "ListView2").Items.Count);
                 Screen.Pick(form, "ListView2", 0);
                 Assert.Equal("Ønsker du å  slette valgte kampresultat?", Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button136")).Single());
-                Assert.Equal("2 3", Value(file, "SELECT group_concat(Nr, ' ') FROM Resultater"));
-                Assert.Equal(2, Screen.Get<ListView>(form, "ListView2").Items.Count);
+                Assert.Equal("2 3 4 5 6", Value(file, "SELECT group_concat(Nr, ' ') FROM Resultater"));
+                Assert.Equal(5, Screen.Get<ListView>(form, "ListView2").Items.Count);
             }
         }
     }
