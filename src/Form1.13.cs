@@ -32,11 +32,12 @@ namespace SolvaNix
                 DBhandler.Parameters.AddWithValue("@TurneringsNavn", textBox9.Text);
                 DBhandler.Parameters.AddWithValue("@Puljer", textBox12.Text);
                 DBhandler.ExecuteNonQuery();
-                // The in-memory fields are updated only after ExecuteNonQuery succeeds, so they
-                // stay in step with the stored values.
+                // The in-memory fields and the group list are updated only after ExecuteNonQuery
+                // succeeds, so they stay in step with the stored values.
                 Turnerings_Dato = textBox10.Text;
                 Turnerings_Sted = textBox11.Text;
                 TurneringsNavn = textBox9.Text;
+                Last_Grunndata();
             }
             catch (Exception f)
             {

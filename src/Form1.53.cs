@@ -675,6 +675,8 @@ namespace SolvaNix
             // set before the screen is built and shown.
             tabControl1.SelectedIndex = 7;
             Language_KO();
+            button5.Enabled = true;
+            button6.Enabled = true;
             SkjermBildeNr = 3;
             Start_Kampoppsett();
             Vis_KampOppSett();

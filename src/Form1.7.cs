@@ -34,14 +34,14 @@ namespace SolvaNix
 			}
 			else
 			{
-				// With 16 to 20 teams button108 is hidden and disabled. With 15 it is shown, and
-				// for any other count it keeps its previous state. Adding another team count means
+				// With 16 to 20 teams button108 is hidden and disabled. With 14 or 15 it is shown,
+				// and for any other count it keeps its previous state. Adding another team count means
 				// deciding which of these two groups it belongs to.
 				if (this.TeamCount == 16 || this.TeamCount == 17 || this.TeamCount == 18 || this.TeamCount == 19 || this.TeamCount == 20)
 				{
 					this.button108.Enabled = false; this.button108.Visible = false;
 				}
-				if (this.TeamCount == 15)
+				if (this.TeamCount == 14 || this.TeamCount == 15)
 				{
 					this.button108.Enabled = true; this.button108.Visible = true;
 				}

@@ -136,6 +136,10 @@ namespace SolvaNix.Tests
                 var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
                 Assert.Equal(new[] { "Nye turneringsdata ble lagret" }, shown);
                 Assert.Equal("Juleturnering|Oslo|14.12.2026|3", Value(file, "SELECT TurneringsNavn || '|' || TurneringSted || '|' || TurneringsDato || '|' || Puljer FROM Versjon"));
+                // The screens name the saved tournament, and the group list holds the new group.
+                Screen.Click(form, "resultaterPrinterToolStripMenuItem");
+                Assert.Equal("Juleturnering - Pulje: 1", Screen.Get<Label>(form, "label75").Text);
+                Assert.Equal(3, Screen.Get<ComboBox>(form, "comboBox1").Items.Count);
             }
         }
 

@@ -197,6 +197,30 @@ namespace SolvaNix.Tests
         }
 
         [Fact]
+        public void The_group_buttons_lead_through_the_schedules_and_offer_each_group_its_own_choices()
+        {
+            string file = Group(14, "A,B,C,D");
+            using (var c = new SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                for (int n = 5; n <= 16; n++)
+                    new SqliteCommand("INSERT INTO SerieTabell (Nr, Lag, Kamper, Seire, Uavgjort, Tap, HPoeng, BPoeng, Pulje, Poeng)"
+                        + " VALUES (" + n + ", 'Lag 2-" + n + "', 0, 0, 0, 0, 0, 0, 2, 0)", c).ExecuteNonQuery();
+            }
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Click(form, "dommereToolStripMenuItem");
+                Screen.Click(form, "kampoppsettDommerkortToolStripMenuItem");
+                Screen.Click(form, "button6");
+                Assert.Equal(2, Screen.Get<int>(form, "Pulje"));
+                Assert.False(Screen.Get<Button>(form, "button108").Enabled);
+                Screen.Click(form, "button5");
+                Screen.Reveal(form, "button108");
+            }
+        }
+
+        [Fact]
         public void Two_days_are_refused_for_a_group_of_fewer_than_eight_teams()
         {
             string file = Group(6, "A,B,C");
