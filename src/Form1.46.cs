@@ -839,8 +839,10 @@ namespace SolvaNix
 
         private void button69_Click(object sender, EventArgs e)
         {
-            // The text is stored in l8 before the Reklametekst window is created.
+            // The text is stored in l8 before the Reklametekst window is created, and a stop
+            // pressed while no text was shown is dropped.
             l8 = textBox49.Text;
+            IsReady = false;
             Reklametekst Nyvis = new Reklametekst();
             Nyvis.Show();
         }

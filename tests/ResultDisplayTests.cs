@@ -90,10 +90,15 @@ namespace SolvaNix.Tests
                     Assert.Equal("Reklame " + i, text.Text);
                 }
 
+                // A stop pressed while no text is shown does not close the next text.
+                Screen.Click(form, "button102");
                 Screen.Click(form, "button69");
                 Reklametekst window = Application.OpenForms.OfType<Reklametekst>().Single();
                 Assert.Equal("Reklame 3", Screen.Get<Label>(window, "label1").Text);
                 Assert.Equal(SystemInformation.PrimaryMonitorSize.Width, window.Left);
+                DateTime later = DateTime.Now.AddSeconds(2.5);
+                Pump(() => DateTime.Now > later);
+                Assert.False(window.IsDisposed);
                 Screen.Click(form, "button102");
                 Pump(() => window.IsDisposed);
                 Assert.False(Form1.IsReady);
