@@ -429,16 +429,18 @@ namespace SolvaNix
 			if (!poolHasData)
 			{
 				// Rows come out grouped by PrintOrder, so every entry for pool position 1 is
-				// inserted before position 2. rowCount numbers all inserted rows in one sequence
-				// across all pools. Rows with PrintOrder 0 are left out.
+				// inserted before position 2. rowCount numbers the rows of each pool from 1, as the
+				// schedules look a pool's teams up by Nr. Rows with PrintOrder 0 are left out.
 				this.queryString = "Select * from Kampoppsett Where PrintOrder > 0 Order By PrintOrder, KampNr";
 				int rowCount = 0;
 				int poolNr = 0;
 				OleDbCommand oleDbCommand13 = oleDbConnection.CreateCommand();
 				oleDbCommand13.CommandText = this.queryString;
 				OleDbDataReader oleDbDataReader12 = oleDbCommand13.ExecuteReader(CommandBehavior.Default);
+				string lastOrder = "";
 				while (oleDbDataReader12.Read())
 				{
+					if (!oleDbDataReader12["PrintOrder"].ToString().Equals(lastOrder)) { rowCount = 0; lastOrder = oleDbDataReader12["PrintOrder"].ToString(); }
 					rowCount++;
 					string text = oleDbDataReader12["PrintOrder"].ToString();
 					// PrintOrder 1 to 10 maps to pool1 to pool10. Any other value keeps the poolNr

@@ -467,10 +467,10 @@ namespace SolvaNix
                 if (J > 0 && Temp_Pulje >= J)
                 {
                     Neste_Runde = true;
-                    // Teller4 and the Karusell start are both T_Pulje2 minus 5. For example,
-                    // T_Pulje2 = 11 gives 6.
-                    Teller4 = T_Pulje2 - 5;
-                    Karusell(E_Valg[T_Pulje2].Valg - 5, 1);
+                    // Teller4 and the Karusell start are both T_Pulje2 minus 4, as in the results
+                    // window, so the last page ends with the last group of the list.
+                    Teller4 = T_Pulje2 - 4;
+                    Karusell(E_Valg[T_Pulje2].Valg - 4, 1);
                     if (T_Pulje2 < 12)
                     {
                         timer1.Stop();

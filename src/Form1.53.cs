@@ -431,20 +431,20 @@ namespace SolvaNix
                 cmd5.Parameters.AddWithValue("?", reader2["NIntervall1"]?.ToString());
                 cmd5.Parameters.AddWithValue("?", reader2["NStartPause1"]?.ToString());
                 cmd5.Parameters.AddWithValue("?", reader2["NPause1"]?.ToString());
-                // These fields are stored with a leading space. A null or empty source value
-                // becomes a single space, never an empty string.
-                cmd5.Parameters.AddWithValue("?", " " + reader2["NStartTid2"]?.ToString());
-                cmd5.Parameters.AddWithValue("?", " " + reader2["NIntervall2"]?.ToString());
-                cmd5.Parameters.AddWithValue("?", " " + reader2["NStartPause2"]?.ToString());
-                cmd5.Parameters.AddWithValue("?", " " + reader2["NPause2"]?.ToString());
-                cmd5.Parameters.AddWithValue("?", " " + reader2["RStartTid1"]?.ToString());
-                cmd5.Parameters.AddWithValue("?", " " + reader2["RIntervall1"]?.ToString());
-                cmd5.Parameters.AddWithValue("?", " " + reader2["RStartPause1"]?.ToString());
-                cmd5.Parameters.AddWithValue("?", " " + reader2["RPause1"]?.ToString());
-                cmd5.Parameters.AddWithValue("?", " " + reader2["RStartTid2"]?.ToString());
-                cmd5.Parameters.AddWithValue("?", " " + reader2["RIntervall2"]?.ToString());
-                cmd5.Parameters.AddWithValue("?", " " + reader2["RStartPause2"]?.ToString());
-                cmd5.Parameters.AddWithValue("?", " " + reader2["RPause2"]?.ToString());
+                // The times are copied as read. The free texts and memos are stored with a leading
+                // space, so an empty source text becomes a single space, never an empty string.
+                cmd5.Parameters.AddWithValue("?", reader2["NStartTid2"]?.ToString());
+                cmd5.Parameters.AddWithValue("?", reader2["NIntervall2"]?.ToString());
+                cmd5.Parameters.AddWithValue("?", reader2["NStartPause2"]?.ToString());
+                cmd5.Parameters.AddWithValue("?", reader2["NPause2"]?.ToString());
+                cmd5.Parameters.AddWithValue("?", reader2["RStartTid1"]?.ToString());
+                cmd5.Parameters.AddWithValue("?", reader2["RIntervall1"]?.ToString());
+                cmd5.Parameters.AddWithValue("?", reader2["RStartPause1"]?.ToString());
+                cmd5.Parameters.AddWithValue("?", reader2["RPause1"]?.ToString());
+                cmd5.Parameters.AddWithValue("?", reader2["RStartTid2"]?.ToString());
+                cmd5.Parameters.AddWithValue("?", reader2["RIntervall2"]?.ToString());
+                cmd5.Parameters.AddWithValue("?", reader2["RStartPause2"]?.ToString());
+                cmd5.Parameters.AddWithValue("?", reader2["RPause2"]?.ToString());
                 cmd5.Parameters.AddWithValue("?", " " + reader2["Fritekst"]?.ToString());
                 cmd5.Parameters.AddWithValue("?", reader2["Opsjon"]?.ToString());
                 cmd5.Parameters.AddWithValue("?", reader2["T_Dato"]?.ToString());

@@ -704,6 +704,8 @@ namespace SolvaNix
                 Slett_Flexgrid2(1);
                 PopulateListView20();
                 PopulateListView21();
+                // The class chosen above is listed again in the emptied list.
+                Last_LV21(RankingKlasse);
 
                 // An empty TextBox59 leaves both counters as they are. A non-numeric value makes
                 // Int32.Parse throw, which is reported by the catch below.

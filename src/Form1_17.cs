@@ -535,8 +535,8 @@ namespace SolvaNix
                     T_Rank = ListView21.SelectedItems[0].SubItems[5].Text; 
                     T_Trukket = ListView21.SelectedItems[0].SubItems[6].Text;
                     // A player moved one at a time is always stored as drawn, whatever the list
-                    // showed.
-                    T_Trukket = "1"; //skal flyttes til kampoppsettet som trukket!
+                    // showed: with the next drawn number of the setup list.
+                    T_Trukket = (ListView20.Items.Count + 1).ToString(); //skal flyttes til kampoppsettet som trukket!
                     Flytt_Spiller_Til_LV20();
                 }
             }

@@ -188,6 +188,9 @@ namespace SolvaNix.Tests
                 Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem");
                 Screen.Pick(form, "listView4", 0);
                 Assert.Equal(new[] { "Ola Nordmann", "Kari Nordmann" }, Screen.Get<ListBox>(form, "listBox3").Items.Cast<string>());
+                // Its schedule opens with the groups' times, empty ones at their defaults.
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "kampOppsettToolStripMenuItem")));
+                Assert.Equal("1000", Screen.Get<TextBox>(form, "textBox33").Text);
                 Screen.Click(form, "grunndataForTurneringToolStripMenuItem");
                 Assert.Equal(file, Screen.Get<TextBox>(form, "textBox14").Text);
                 string copy = Path.Combine(Directory.GetCurrentDirectory(), "Kopi.bcd");

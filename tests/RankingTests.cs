@@ -26,6 +26,9 @@ namespace SolvaNix.Tests
                 Register(form, "Ola", "Nordmann", "1", "");
                 Register(form, "Kari", "Nordmann", "", "3");
                 Assert.Equal(new[] { "Kari Nordmann  3", "Ola Nordmann 1 " }, Rows(form));
+                // Opened again, the screen lists the class it shows.
+                Ranking(form, null);
+                Assert.Equal(new[] { "Kari Nordmann  3", "Ola Nordmann 1 " }, Rows(form));
 
                 Screen.Click(form, "radioButton74");
                 Pick(form, 0);
@@ -210,7 +213,7 @@ namespace SolvaNix.Tests
                 Screen.Get<TextBox>(form, "TextBox61").Text = "3,4";
                 var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button84"));
                 Assert.Equal("Overføring av spillere til puljene - ferdig!", shown.Last());
-                Assert.Equal("Ola Nordmann,Per Hansen|Kari Nordmann,Anne Berg", Seeded(file));
+                Assert.Equal("1 Ola Nordmann,2 Per Hansen|1 Kari Nordmann,2 Anne Berg", Seeded(file));
             }
         }
 
@@ -228,12 +231,15 @@ namespace SolvaNix.Tests
                 Register(form, "Kari", "Nordmann", "2", "");
                 Register(form, "Anne", "Berg", "3", "");
 
-                Screen.Click(form, "radioButton69");
-                Pick(form, 0);
+                // Moved one at a time, each as drawn after the ones before.
+                Screen.Click(form, "radioButton71");
+                for (int i = 0; i < 3; i++)
+                    Assert.Empty(Pick(form, 0));
+                Assert.Equal(3, Screen.Get<ListView>(form, "ListView20").Items.Count);
                 Screen.Get<TextBox>(form, "TextBox61").Text = "3,4";
                 var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button84"));
                 Assert.Equal("Overføring av spillere til puljene - ferdig!", shown.Last());
-                Assert.Equal("Ola Nordmann|Kari Nordmann,Anne Berg", Seeded(file));
+                Assert.Equal("1 Ola Nordmann|1 Kari Nordmann,2 Anne Berg", Seeded(file));
             }
         }
 
@@ -246,10 +252,10 @@ namespace SolvaNix.Tests
             Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
         }
 
-        /// <summary>The teams of groups 3 and up, group by group.</summary>
+        /// <summary>The teams of groups 3 and up with their numbers, group by group.</summary>
         private static string Seeded(string file)
         {
-            return Query(file, "SELECT group_concat(g, '|') FROM (SELECT group_concat(Lag) AS g FROM (SELECT * FROM SerieTabell WHERE Pulje > 2 ORDER BY Pulje, Nr) GROUP BY Pulje)");
+            return Query(file, "SELECT group_concat(g, '|') FROM (SELECT group_concat(CAST(Nr AS INT) || ' ' || Lag) AS g FROM (SELECT * FROM SerieTabell WHERE Pulje > 2 ORDER BY Pulje, Nr) GROUP BY Pulje)");
         }
 
         /// <summary>Opens the tournament and the Ranking menu, answering its message boxes.</summary>

@@ -16,11 +16,11 @@ namespace SolvaNix.Tests
             {
                 Screen.Call(form, "Languages");
                 Screen.Open(form, Screen.Tournament());
-                // Groups 3-6 through Grunndata and one team each through the group screen.
+                // Groups 3-7 through Grunndata and one team each through the group screen.
                 Screen.Click(form, "grunndataForTurneringToolStripMenuItem");
-                Screen.Get<TextBox>(form, "textBox12").Text = "6";
+                Screen.Get<TextBox>(form, "textBox12").Text = "7";
                 Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
-                foreach (int group in new[] { 3, 4, 5, 6 })
+                foreach (int group in new[] { 3, 4, 5, 6, 7 })
                 {
                     Screen.Set(form, "Pulje", group);
                     Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem");
@@ -56,6 +56,11 @@ namespace SolvaNix.Tests
                     Screen.Call(form, "timer1_Tick", form, EventArgs.Empty);
                     Assert.Equal(six, FirstTeams(form, tables));
                 }
+                // A list of seven shows its last group on its second page.
+                Screen.Get<TextBox>(form, "textBox51").Text = "1,2,3,4,5,6,7";
+                Screen.Click(form, "button82");
+                Screen.Call(form, "timer1_Tick", form, EventArgs.Empty);
+                Assert.Contains("Lag 7", FirstTeams(form, tables));
                 Screen.Click(form, "button77");
 
                 Screen.Get<TextBox>(form, "textBox47").Text = "2,3,5";
