@@ -211,11 +211,11 @@ namespace SolvaNix.Tests
             {
                 Screen.Open(form, file);
                 Screen.Click(form, "dommereToolStripMenuItem");
-                Screen.Click(form, "kampoppsettDommerkortToolStripMenuItem");
-                Screen.Click(form, "button6");
+                foreach (string name in new[] { "kampoppsettDommerkortToolStripMenuItem", "button6" })
+                    Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, name)));
                 Assert.Equal(2, Screen.Get<int>(form, "Pulje"));
                 Assert.False(Screen.Get<Button>(form, "button108").Enabled);
-                Screen.Click(form, "button5");
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button5")));
                 Screen.Reveal(form, "button108");
             }
         }
