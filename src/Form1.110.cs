@@ -395,6 +395,10 @@ namespace SolvaNix
                     oleDbCommand2.Parameters.AddWithValue("?", this.textBox100.Text);
                     oleDbCommand1.ExecuteNonQuery();
                     oleDbConnection.Close();
+                    // The table is rebuilt without the deleted result, as the delete on Endring does.
+                    this.Oppdater_Serietabell_Etter_KampEndring();
+                    this.listBox1.Items.Clear();
+                    this.Last_Tabell();
                     // The list is cleared and reloaded, so the deleted result no longer shows.
                     this.ListView2.Items.Clear();
                     this.Vis_Kampresultater();

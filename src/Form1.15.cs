@@ -539,7 +539,8 @@ namespace SolvaNix
             {
 		        // Rebuilds the standings from scratch. Every row in the group was zeroed above,
 		        // and each stored result is then added back in, ordered by Nr, so deleting a match
-		        // leaves totals as if it had never been played.
+		        // leaves totals as if it had never been played. A tie-break round is no match.
+		        if (myReader["Tiebreak"].ToString().StartsWith("TB")) continue;
 		        Lag1 = myReader["HLag"].ToString();
 		        Team2 = myReader["BLag"].ToString();
 		        // HPoeng and BPoeng are the home and away scores of this match. int.Parse throws

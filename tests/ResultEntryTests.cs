@@ -88,6 +88,9 @@ namespace SolvaNix.Tests
                 Assert.Equal("Ønsker du å  slette valgte kampresultat?", Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button136")).Single());
                 Assert.Equal("2 3 4 5 6", Value(file, "SELECT group_concat(Nr, ' ') FROM Resultater"));
                 Assert.Equal(5, Screen.Get<ListView>(form, "ListView2").Items.Count);
+                // The table is rebuilt without it; the tie-break round counts as no match.
+                Assert.Equal("0 0 0 0 0  ", Row("Lag B"));
+                Assert.Equal("2 0 1 1 1  ", Row("Lag C"));
             }
         }
     }
