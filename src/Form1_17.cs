@@ -397,7 +397,7 @@ namespace SolvaNix
                 ComboBox7.Items.Add("18. Junior Klasse 4");
                 ComboBox7.Items.Add("19. Junior Klasse 5");
                 ComboBox7.Items.Add("20. Junior Klasse Åpen"); 
-                Hent_RankingListe(1); 
+                Hent_RankingListe(1); RankingKlasse = 1;
             }
             else if (ComboBox5.Text.ToUpper().Equals("CURLING")) 
             { 
@@ -533,6 +533,7 @@ namespace SolvaNix
                     T_ENavn = ListView21.SelectedItems[0].SubItems[3].Text;
                     T_Klubb = ListView21.SelectedItems[0].SubItems[4].Text;
                     T_Rank = ListView21.SelectedItems[0].SubItems[5].Text; 
+                    if (T_Rank == "") T_Rank = "0"; // the list shows rank 0 as an empty cell
                     T_Trukket = ListView21.SelectedItems[0].SubItems[6].Text;
                     // A player moved one at a time is always stored as drawn, whatever the list
                     // showed: with the next drawn number of the setup list.

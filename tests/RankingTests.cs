@@ -99,8 +99,18 @@ namespace SolvaNix.Tests
             {
                 string file = Screen.Tournament();
                 Query(file, "INSERT INTO Ranking (Nr, RankingNr, Trukket, ForNavn, EtterNavn, Klubb, KlasseNr, Opt1, Opt2) VALUES " +
-                    "(1, 1, 0, 'Ola', 'Nordmann', 'Oslo BK', 15, 0, 0), (1, 1, 0, 'Per', 'Hansen', 'Bergen BK', 13, 0, 0), (1, 1, 0, 'Anne', 'Berg', 'Bergen BK', 11, 0, 0)");
+                    "(1, 1, 0, 'Ola', 'Nordmann', 'Oslo BK', 15, 0, 0), (1, 1, 0, 'Per', 'Hansen', 'Bergen BK', 13, 0, 0), (1, 1, 0, 'Anne', 'Berg', 'Bergen BK', 11, 0, 0)," +
+                    " (1, 1, 0, 'Kari', 'Nordmann', 'Oslo BK', 1, 0, 0), (1, 1, 0, 'Jon', 'Lie', 'Oslo CK', 21, 0, 0)");
                 Ranking(form, file);
+                // Back from curling to boccia, a delete works on the boccia class shown.
+                var sports = Screen.Get<ComboBox>(form, "ComboBox5");
+                Screen.Answer(DialogResult.OK, () => sports.SelectedIndex = 1);
+                Screen.Answer(DialogResult.OK, () => sports.SelectedIndex = 0);
+                Assert.Equal(new[] { "Kari Nordmann 1 " }, Rows(form));
+                Screen.Click(form, "radioButton73");
+                Pick(form, 0);
+                Screen.Click(form, "button89");
+                Assert.Equal("11 13 15 21", Query(file, "SELECT group_concat(KlasseNr, ' ') FROM (SELECT KlasseNr FROM Ranking ORDER BY KlasseNr)"));
                 Screen.Click(form, "radioButton65");
                 var juniors = Screen.Get<ComboBox>(form, "ComboBox9");
                 juniors.SelectedIndex = juniors.Items.Cast<string>().ToList().FindIndex(i => i.StartsWith("15."));
@@ -112,7 +122,7 @@ namespace SolvaNix.Tests
                 Pick(form, 0);
                 Screen.Click(form, "button89");
                 Assert.Empty(Rows(form));
-                Assert.Equal("11 13", Query(file, "SELECT group_concat(KlasseNr, ' ') FROM (SELECT KlasseNr FROM Ranking ORDER BY KlasseNr)"));
+                Assert.Equal("11 13 21", Query(file, "SELECT group_concat(KlasseNr, ' ') FROM (SELECT KlasseNr FROM Ranking ORDER BY KlasseNr)"));
             }
         }
 
@@ -229,17 +239,18 @@ namespace SolvaNix.Tests
                 Class(form, 0);
                 Register(form, "Ola", "Nordmann", "1", "");
                 Register(form, "Kari", "Nordmann", "2", "");
-                Register(form, "Anne", "Berg", "3", "");
+                Register(form, "Anne", "Berg", "", "1");
 
-                // Moved one at a time, each as drawn after the ones before.
+                // Moved one at a time, each as drawn after the ones before, the unranked one too.
                 Screen.Click(form, "radioButton71");
                 for (int i = 0; i < 3; i++)
                     Assert.Empty(Pick(form, 0));
                 Assert.Equal(3, Screen.Get<ListView>(form, "ListView20").Items.Count);
+                Assert.Empty(Screen.Get<ListView>(form, "ListView21").Items);
                 Screen.Get<TextBox>(form, "TextBox61").Text = "3,4";
                 var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button84"));
                 Assert.Equal("Overføring av spillere til puljene - ferdig!", shown.Last());
-                Assert.Equal("1 Ola Nordmann|1 Kari Nordmann,2 Anne Berg", Seeded(file));
+                Assert.Equal("1 Anne Berg|1 Ola Nordmann,2 Kari Nordmann", Seeded(file));
             }
         }
 
