@@ -192,10 +192,7 @@ namespace SolvaNix
 				button48.Text = "Gemme Puljedata";
 				button50.Text = "Hjælp om PDF-printer";
 				label88.Text = "Antall Matcher:";
-				// The option value compared here differs in spelling from the one compared in the
-				// other branches. Pulje_Opsjon must hold exactly this text for the team wording to
-				// appear in Danish.
-				if (Pulje_Opsjon.Equals("Lagspil"))
+				if (Pulje_Opsjon.Equals("Lagspill"))
 				{
 					label89.Text = "Antall hold:";
 				}

@@ -350,8 +350,7 @@ namespace SolvaNix
                         groupBox6.Visible = false;
                         textBox2.Text = "Lagspill";
                         // Pulje_Opsjon holds the stored Norwegian keyword whatever the display
-                        // language. The English and Finnish branches store "Team play" instead,
-                        // and the Swedish individual branch stores "Individuellt spel".
+                        // language.
                         Pulje_Opsjon = "Lagspill";
                         groupBox5.Text = "Skriv inn navn på lag";
                         groupBox6.Text = "Lag for individuell spiller";
@@ -452,7 +451,7 @@ namespace SolvaNix
                         button18.Text = "Add a new team";
                         groupBox6.Visible = false;
                         textBox2.Text = "Team play";
-                        Pulje_Opsjon = "Team play";
+                        Pulje_Opsjon = "Lagspill";
                         groupBox6.Text = "Team for individual player";
                         groupBox7.Text = "Type of game";
                         groupBox8.Text = "Class";
@@ -485,7 +484,7 @@ namespace SolvaNix
                         button18.Text = "Lisää uusi kerros";
                         groupBox6.Visible = false;
                         textBox2.Text = "Joukkuepeli";
-                        Pulje_Opsjon = "Team play";
+                        Pulje_Opsjon = "Lagspill";
                         groupBox6.Text = "Joukkue yksittäiselle pelaajalle";
                         groupBox7.Text = "Pelin tyyppi";
                         groupBox8.Text = "Luokka";
@@ -539,7 +538,7 @@ namespace SolvaNix
                         groupBox5.Text = "Ange spelarens namn";
                         button18.Text = "Lägg till ny spelare";
                         textBox2.Text = "Individuellt spel";
-                        Pulje_Opsjon = "Individuellt spel";
+                        Pulje_Opsjon = "Individuelt spill";
                         label94.Text = "Individuellt spel";
                         label12.Text = "Matchuppsätt - Grupp: " + Pulje.ToString();
                     }

@@ -9,9 +9,10 @@ namespace SolvaNix.Tests
         public void A_language_chosen_in_Konfigurasjon_is_stored_applied_and_loaded_at_the_next_start()
         {
             Screen.NewFolder();
+            string file = Screen.Tournament();
             using (var form = new Form1())
             {
-                Screen.Open(form, Screen.Tournament());
+                Screen.Open(form, file);
                 Screen.Click(form, "konfigurasjonToolStripMenuItem");
                 Screen.Click(form, "pictureBox1");
                 Screen.Get<ComboBox>(form, "comboBox8").SelectedItem = "English";
@@ -22,6 +23,19 @@ namespace SolvaNix.Tests
                 Assert.Equal("Execute Update", Screen.Get<Button>(form, "button26").Text);
                 Assert.Equal("Final result", Screen.Get<GroupBox>(form, "groupBox105").Text);
                 Assert.Equal("Exit", Screen.Get<Button>(form, "button102").Text);
+
+                // Saved in English, a team group stays a team group; in Danish it reads so too.
+                Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem");
+                Screen.Click(form, "button21");
+                Assert.Equal("Lagspill", ResultEntryTests.Value(file, "SELECT Opsjon FROM PuljeData WHERE PuljeNr=1"));
+                Screen.Click(form, "konfigurasjonToolStripMenuItem");
+                Screen.Click(form, "pictureBox1");
+                Screen.Get<ComboBox>(form, "comboBox8").SelectedItem = "Dansk";
+                Screen.Click(form, "kampOppsettToolStripMenuItem");
+                Assert.Equal("Antall hold:", Screen.Get<Label>(form, "label89").Text);
+                Screen.Click(form, "konfigurasjonToolStripMenuItem");
+                Screen.Click(form, "pictureBox1");
+                Screen.Get<ComboBox>(form, "comboBox8").SelectedItem = "English";
 
                 // Closed, the language choice stays hidden until its picture is clicked again.
                 Screen.Click(form, "button96");
