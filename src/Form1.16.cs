@@ -136,8 +136,6 @@ namespace SolvaNix
 			ColumnHeader header3 = new ColumnHeader();
 			ColumnHeader header4 = new ColumnHeader();
 			
-			if (Språk_Valg.Equals("Norsk"))
-			{
 				header1.Text = "-";
 				header1.TextAlign = HorizontalAlignment.Left;
 				header1.Width = 5;		
@@ -176,7 +174,6 @@ namespace SolvaNix
 				listView30.Columns.Add(header4); 
 
 				listView30.View = View.Details;
-			}		
 		}
 
 		private void listBox4_Click(object sender, System.EventArgs e)

@@ -24,6 +24,10 @@ namespace SolvaNix.Tests
                 Assert.Equal("Final result", Screen.Get<GroupBox>(form, "groupBox105").Text);
                 Assert.Equal("Exit", Screen.Get<Button>(form, "button102").Text);
 
+                // In English the change screen lists the group's teams in its columns too.
+                Screen.Click(form, "endringTurneringsdataToolStripMenuItem");
+                Assert.Equal(4, Screen.Get<ListView>(form, "listView30").Columns.Count);
+
                 // Saved in English, a team group stays a team group; in Danish it reads so too.
                 Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem");
                 Screen.Click(form, "button21");
