@@ -91,6 +91,9 @@ namespace SolvaNix
             panel293.Visible = false;
             panel294.Visible = false;
             tabControl1.SelectedIndex = 6;
+            // The stored points for a win are shown, so that saving keeps them.
+            radioButton7.Checked = ToTre_Boccia == 2; radioButton8.Checked = ToTre_Boccia != 2;
+            radioButton10.Checked = ToTre_Curling == 2; radioButton9.Checked = ToTre_Curling != 2;
 
             if (Språk_Valg.Equals("Norsk"))
             {
@@ -310,6 +313,7 @@ namespace SolvaNix
                 "ToTrePoeng_Curling=" + Curling.ToString() + ", " + "ToTrePoeng_Handball=" + Handball.ToString() + ", " +
                 "ToTrePoeng_Fotball=" + Fotball.ToString() + ", " + "ToTrePoeng_Volleyball=" + Volleyball.ToString();
                 DBhandler.ExecuteNonQuery();
+                ToTre_Boccia = Boccia; ToTre_Curling = Curling;
             }
             catch (Exception f)
             {

@@ -147,9 +147,9 @@ namespace SolvaNix.Tests
         public void Configuration_saves_2_points_for_a_boccia_win_and_the_result_count_gives_them()
         {
             Screen.NewFolder();
+            string file = Screen.Tournament();
             using (var form = new Form1())
             {
-                string file = Screen.Tournament();
                 Screen.Open(form, file);
                 Screen.Click(form, "konfigurasjonToolStripMenuItem");
                 Screen.Click(form, "radioButton7");
@@ -157,13 +157,21 @@ namespace SolvaNix.Tests
                 Assert.Equal("2|3", Value(file, "SELECT ToTrePoeng_Boccia || '|' || ToTrePoeng_Curling FROM Versjon"));
 
                 Screen.Click(form, "innleggingAvResultaterToolStripMenuItem");
-                Screen.Get<ComboBox>(form, "comboBox1").SelectedIndex = 0;
                 Screen.Get<TextBox>(form, "textBox8").Text = "Lag A";
                 Screen.Get<TextBox>(form, "textBox7").Text = "Lag B";
                 Screen.Get<NumericUpDown>(form, "numericUpDown19").Value = 5;
                 Screen.Get<NumericUpDown>(form, "numericUpDown20").Value = 3;
                 Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13"));
                 Assert.Equal(2, Value(file, "SELECT Poeng FROM SerieTabell WHERE Pulje = 1 AND Lag = 'Lag A'"));
+            }
+            using (var form = new Form1())
+            {
+                // Reopened, the page shows the stored choice, so saving another one keeps it.
+                Screen.Open(form, file);
+                Screen.Click(form, "konfigurasjonToolStripMenuItem");
+                Screen.Click(form, "radioButton10");
+                Screen.Click(form, "button23");
+                Assert.Equal("2|2", Value(file, "SELECT ToTrePoeng_Boccia || '|' || ToTrePoeng_Curling FROM Versjon"));
             }
         }
 
