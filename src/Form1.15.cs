@@ -520,6 +520,8 @@ namespace SolvaNix
         int Poeng2 = 0;
 
         string SETVerdi = "";
+        // A win counts the points that Konfigurasjon gives the group's sport, as in Oppdater_Kampdata.
+        int PoengVed3 = Type_Spill.ToUpper().Equals("BOCCIA") ? ToTre_Boccia : ToTre_Curling;
 
         // ********* Nullstiller serietabellen for oppdatering av alle verdiene ************
         OleDbConnection myConnection1 = new OleDbConnection(Connectionstring);
@@ -573,7 +575,7 @@ namespace SolvaNix
                     else if (HPoeng > BPoeng)
                     {
                         Seire++;
-                        Poeng = Poeng + 3;
+                        Poeng = Poeng + PoengVed3;
                     }
                     else if (BPoeng > HPoeng)
                     {
@@ -613,7 +615,7 @@ namespace SolvaNix
                         else if (BPoeng > HPoeng)
                         {
                             Seire2++;
-                            Poeng2 = Poeng2 + 3;
+                            Poeng2 = Poeng2 + PoengVed3;
                             // This recomputes the same value as the line above, so HPoeng2 does
                             // not change here.
                             HPoeng2 = int.Parse(myReader2s["HPoeng"].ToString()) + int.Parse(myReader["BPoeng"].ToString());

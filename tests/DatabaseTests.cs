@@ -163,6 +163,14 @@ namespace SolvaNix.Tests
                 Screen.Get<NumericUpDown>(form, "numericUpDown20").Value = 3;
                 Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button13"));
                 Assert.Equal(2, Value(file, "SELECT Poeng FROM SerieTabell WHERE Pulje = 1 AND Lag = 'Lag A'"));
+
+                // Another match deleted, the table is rebuilt with the same points for a win.
+                ResultEntryTests.Enter(form, "Lag C", "Lag D", 2, 1, 0);
+                Screen.Click(form, "endringTurneringsdataToolStripMenuItem");
+                Screen.Click(form, "radioButton23");
+                Screen.Pick(form, "listView3", 1);
+                Screen.Click(form, "button26");
+                Assert.Equal(2, Value(file, "SELECT Poeng FROM SerieTabell WHERE Pulje = 1 AND Lag = 'Lag A'"));
             }
             using (var form = new Form1())
             {
