@@ -316,19 +316,17 @@ namespace SolvaNix
                 label135.Text = "Kotijoukkue";
                 label136.Text = "Ottel. nro";
 
-                // The Finnish branch assigns these column captions to the labels in a different
-                // order than the other languages.
-                label127.Text = "Menet. piste";
-                label128.Text = "Kotipisteet";
+                label131.Text = "Menet. piste";
+                label130.Text = "Kotipisteet";
                 label129.Text = "Vierasjoukkue";
-                label130.Text = "Kotijoukkue";
-                label131.Text = "Ottel. nro";
+                label128.Text = "Kotijoukkue";
+                label127.Text = "Ottel. nro";
 
-                label116.Text = "Menet. piste";
-                label117.Text = "Kotipisteet";
+                label126.Text = "Menet. piste";
+                label119.Text = "Kotipisteet";
                 label118.Text = "Vierasjoukkue";
-                label119.Text = "Kotijoukkue";
-                label126.Text = "Ottel. nro";
+                label117.Text = "Kotijoukkue";
+                label116.Text = "Ottel. nro";
 
                 label115.Text = "Nro.";
                 label113.Text = "Joukkue tai pelaaja";

@@ -39,6 +39,8 @@ namespace SolvaNix.Tests
                 Assert.Equal("Antall hold:", Screen.Get<Label>(form, "label89").Text);
                 Screen.Click(form, "konfigurasjonToolStripMenuItem");
                 Screen.Click(form, "pictureBox1");
+                Screen.Get<ComboBox>(form, "comboBox8").SelectedItem = "Finnish";
+                Assert.Equal("Ottel. nro", Screen.Get<Label>(form, "label127").Text);
                 Screen.Get<ComboBox>(form, "comboBox8").SelectedItem = "English";
 
                 // Closed, the language choice stays hidden until its picture is clicked again.
