@@ -135,7 +135,7 @@ namespace SolvaNix {
 				}
 				this.Step_Change = false;
 				this.numericUpDown3.Value = int.Parse(this.textBox30.Text.ToString());
-				this.Spin1_Old = int.Parse(this.textBox30.Text.ToString());
+				this.Spin3_Old = int.Parse(this.textBox30.Text.ToString());
 				this.Step_Change = true;
 				OleDbConnection connection1 = new OleDbConnection(this.Connectionstring);
 				connection1.Open();
@@ -159,7 +159,7 @@ namespace SolvaNix {
 				}
 				this.Step_Change = false;
 				this.numericUpDown5.Value = int.Parse(this.textBox33.Text.ToString());
-				this.Spin1_Old = int.Parse(this.textBox33.Text.ToString());
+				this.Spin5_Old = int.Parse(this.textBox33.Text.ToString());
 				this.Step_Change = true;
 				OleDbConnection connection1 = new OleDbConnection(this.Connectionstring);
 				connection1.Open();
@@ -183,7 +183,7 @@ namespace SolvaNix {
 				}
 				this.Step_Change = false;
 				this.numericUpDown7.Value = int.Parse(this.textBox34.Text.ToString());
-				this.Spin1_Old = int.Parse(this.textBox34.Text.ToString());
+				this.Spin7_Old = int.Parse(this.textBox34.Text.ToString());
 				this.Step_Change = true;
 				OleDbConnection connection1 = new OleDbConnection(this.Connectionstring);
 				connection1.Open();

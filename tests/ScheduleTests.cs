@@ -185,6 +185,11 @@ namespace SolvaNix.Tests
                 Screen.Get<NumericUpDown>(form, "numericUpDown5").UpButton();
                 start2 = Screen.Get<NumericUpDown>(form, "numericUpDown5").Value;
                 Assert.NotEqual(1000, start2);
+                // A pause start typed in leaves the start time's arrows stepping from the start time.
+                Screen.Get<TextBox>(form, "textBox30").Text = "1230";
+                string start = Screen.Get<TextBox>(form, "textBox29").Text;
+                Screen.Get<NumericUpDown>(form, "numericUpDown1").UpButton();
+                Assert.Equal(int.Parse(start) + 1, int.Parse(Screen.Get<TextBox>(form, "textBox29").Text));
             }
             using (var form = new Form1())
             {
