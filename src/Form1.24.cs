@@ -20,8 +20,9 @@ namespace SolvaNix
            int Pos5;
            int Pos6;
 
-            // An empty list still counts as one court. Første_Bane and the other court names keep
-            // whatever they held before.
+            // An empty list still counts as one court. Første_Bane keeps whatever it held before;
+            // the other names are found again, so that a court taken out of the list is gone.
+            Andre_Bane = ""; Tredje_Bane = ""; Fjerde_Bane = ""; Femte_Bane = ""; Sjette_Bane = "";
             if (textBox32.Text.Equals(""))
             {
             Antall_Baner = 1;

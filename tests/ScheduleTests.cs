@@ -90,6 +90,12 @@ namespace SolvaNix.Tests
                 var perDag = Screen.Get<ListView>(form, "listView22").Items.Cast<ListViewItem>().ToList();
                 Assert.Equal(6, perDag.Count);
                 Assert.All(perDag, i => Assert.Equal("5", i.SubItems[2].Text));
+
+                // A court taken out of the list is gone from the list and the schedule.
+                Screen.Get<TextBox>(form, "textBox32").Text = "A,B";
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44"));
+                Assert.Equal("A, B", Screen.Get<TextBox>(form, "textBox32").Text);
+                Assert.Equal(2, Stored(file).Max(k => k.Bane));
             }
         }
 
