@@ -604,6 +604,7 @@ namespace SolvaNix
             Opsjon_KO = "Skjerm";
             Null_Kampoppsett(0);
             Kamp_opp_sett1();
+            PopulateListView22();
             Beregn_KamperPerDag(1);
         }
 

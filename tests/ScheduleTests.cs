@@ -144,10 +144,12 @@ namespace SolvaNix.Tests
             using (var form = new Form1())
             {
                 Screen.Open(form, file);
-                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "kampOppsettToolStripMenuItem"));
                 Screen.Click(form, "radioButton34");
                 Assert.False(Screen.Get<RadioButton>(form, "radioButton35").Checked);
                 Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44"));
+                // The matches per team and day are listed in their columns.
+                Assert.Equal(7, Screen.Get<ListView>(form, "listView22").Columns.Count);
 
                 var kamper = Stored(file);
                 Assert.Equal(15, kamper.Count);
