@@ -4535,6 +4535,7 @@ namespace SolvaNix
             radioButton37.TabIndex = 447;
             radioButton37.Text = "2 dager";
             radioButton37.CheckedChanged += new System.EventHandler(radioButton37_CheckedChanged_1);
+            radioButton37.CheckedChanged += new System.EventHandler(radioButton37_CheckedChanged);
 
             radioButton38.AutoSize = true;
             radioButton38.Checked = true;

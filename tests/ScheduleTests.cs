@@ -165,7 +165,10 @@ namespace SolvaNix.Tests
             {
                 Screen.Open(form, file);
                 Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                Screen.Click(form, "checkBox21");
                 Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "radioButton37")));
+                // Normalt + Retur is not made over two days: choosing two days unticks it.
+                Assert.False(Screen.Get<CheckBox>(form, "checkBox21").Checked);
                 Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44"));
 
                 var kamper = Stored(file);
