@@ -242,6 +242,10 @@ namespace SolvaNix
             }
             myConnection.Close();
         }
+        private void button111_Click(object sender, EventArgs e)
+        {
+            Fyll_LV5();
+        }
         private void button109_Click(object sender, EventArgs e)
         {
             System.Data.OleDb.OleDbConnection myConnection = new System.Data.OleDb.OleDbConnection(Connectionstring);

@@ -448,6 +448,7 @@ namespace SolvaNix
         public void Reset_Data()
         {
             this.listView1.Items.Clear();
+            this.listView23.Items.Clear();
             this.listBox1.Items.Clear();
             this.textBox7.Text = "";
             this.textBox8.Text = "";

@@ -2000,6 +2000,7 @@ namespace SolvaNix
             button111.TabIndex = 137;
             button111.Text = "Vis Sluttabellen";
             button111.UseVisualStyleBackColor = true;
+            button111.Click += new System.EventHandler(button111_Click);
 
             button112.Location = new System.Drawing.Point(107, 249);
             button112.Name = "button112";

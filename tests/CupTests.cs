@@ -22,9 +22,7 @@ namespace SolvaNix.Tests
             using (var form = new Form1())
             {
                 Screen.Open(form, file);
-                Screen.Get<ComboBox>(form, "comboBox1").SelectedIndex = 0;
-                // Selecting the page that shows the cup's final table fills it.
-                Screen.Reveal(form, "listView23");
+                Screen.Click(form, "button111");
                 var list = Screen.Get<ListView>(form, "listView23");
                 Assert.Equal(new[] { "1 Lag A Klubb 1", "2 Lag B Klubb 2", "3 Lag C Klubb 3" }, Rows(list));
 
@@ -39,6 +37,10 @@ namespace SolvaNix.Tests
                 string page = string.Join("\f", Screen.Print(() => Screen.Click(form, "button110")));
                 Assert.Contains("Slutt tabell for cup spill", page);
                 Assert.Matches(@"2\s+Lag X\s+Klubb 2", page);
+
+                // Another tournament opened, the list no longer shows this one's table.
+                Screen.Open(form, Screen.Tournament("Annen.dr8"));
+                Assert.Empty(list.Items);
             }
         }
 
