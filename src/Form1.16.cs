@@ -402,8 +402,7 @@ namespace SolvaNix
 				// tall1 is reset on every row, so the date lookup below runs once per referee
 				// read, not just once.
 				int tall1 = 1;
-                // Linjenr starts at 1, so list row n (0-based) is stored at E_Dommer[n + 1]. The
-                // listView5 click handler relies on this offset.
+                // Linjenr starts at 1, so list row n (0-based) is stored at E_Dommer[n + 1].
                 E_Dommer[Linjenr].DommerNr = int.Parse(reader["DommerNr"].ToString());
                 ListViewItem item1 = new ListViewItem();
                 item1.SubItems.Add(reader["DommerNr"].ToString());
@@ -479,10 +478,9 @@ namespace SolvaNix
 			int ix = listView5.SelectedIndices[0];
 			if (ix >=0)
             {
-                // Rows were stored from index 1 by Last_DommerData, so list row ix maps to
-                // E_Dommer[ix + 1]. This holds only while listView5 still shows the rows that load
-                // filled.
-                g = E_Dommer[ix + 1].DommerNr;
+                // The referee's number is read from the clicked row: E_Dommer is refilled by
+                // the result screen's referee list too, in its own order.
+                g = int.Parse(listView5.Items[ix].SubItems[1].Text);
             }
 
             OleDbConnection DataConnection = new OleDbConnection(Connectionstring);

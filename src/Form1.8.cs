@@ -1062,8 +1062,7 @@ namespace SolvaNix
 					listView10.Items.Add(item);
 
 					// E_Dommer[y] is filled in the same order as the rows in listView10.
-					// listView10_Click relies on this to map a selected row index to a referee
-					// number. DommerNr must parse as an integer.
+					// DommerNr must parse as an integer.
 					E_Dommer[y].DommerNr = Int32.Parse(dr["DommerNr"].ToString());
 					y = y + 1;
 					DommerTeller++;
@@ -1126,14 +1125,14 @@ namespace SolvaNix
 		/// </summary>
 		private void listView10_Click(object sender, System.EventArgs e)
 		{
-			// The row index is used directly as an index into E_Dommer, which was filled in the
-			// same order as the list rows.
+			// The referee's number is read from the clicked row: E_Dommer is refilled by the
+			// referee page too, in its own order.
 			int index = listView10.SelectedIndices[0];
 
 			if(index >=0)
 			{
 				
-				DommerNr = E_Dommer[index].DommerNr;
+				DommerNr = int.Parse(listView10.Items[index].SubItems[1].Text);
 			}
 
 			// Create Connection
@@ -1147,7 +1146,7 @@ namespace SolvaNix
 			// The referee is read again by number, so the name and match count come from the
 			// current row in Dommere.
 			myCommand.CommandText = "SELECT * from Dommere where DommerNr="
-				+ E_Dommer[index].DommerNr; 
+				+ DommerNr; 
 	
 			OleDbDataReader dr = myCommand.ExecuteReader(CommandBehavior.Default);
 			

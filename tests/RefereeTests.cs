@@ -82,6 +82,11 @@ namespace SolvaNix.Tests
                 pages = Screen.Print(() => Screen.Click(form, "button93"));
                 Assert.Contains("Dommerrapport fra Turnering:", pages.Single());
                 Assert.Matches(@"2\s+Eva Dommer\s+Lag G\s+Lag A\s+Lag B", pages.Single());
+
+                // Back on the result screen's page, the referee clicked is the one booked.
+                Screen.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                ResultEntryTests.Enter(form, "Lag C", "Lag D", 1, 0, 1);
+                Assert.Equal("2", ResultEntryTests.Value(file, "SELECT Dommer_Nr FROM Resultater WHERE HLag = 'Lag C'"));
             }
         }
     }
