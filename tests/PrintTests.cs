@@ -123,7 +123,7 @@ namespace SolvaNix.Tests
                 Assert.Equal(3, forms.Count);
                 for (int i = 0; i < 3; i++)
                 {
-                    Assert.Contains("Dommerskjema for Boccia", forms[i]);
+                    Assert.Contains("Dommerskjema for BOCCIA", forms[i]);
                     // The home team stands on the left of the form, the away team on the right.
                     Assert.Matches(Regex.Escape(matches[i][0]) + @"\s+" + Regex.Escape(matches[i][1]), forms[i]);
                 }

@@ -1,6 +1,6 @@
 -- A tournament with data, put on a copy of the template SolvaNix.dr8: two boccia groups of
 -- teams (six and four), their players, two referees, no results yet.
-UPDATE PuljeData SET Klasse = 'BC1', TypeSpill = 'Boccia', Opsjon = 'Lagspill', Baner1 = '1,2,3',
+UPDATE PuljeData SET Klasse = 'BC1', TypeSpill = 'BOCCIA', Opsjon = 'Lagspill', Baner1 = '1,2,3',
     NStartTid1 = '0900', NIntervall1 = '30', NStartPause1 = '1200', NPause1 = '30', Klasse_T = 'BC1'
     WHERE PuljeNr IN (1, 2);
 INSERT INTO Versjon (TurneringsDato, TurneringSted, TurneringsNavn, Puljer, Lag, Deltakere, DatabaseID,
