@@ -608,6 +608,7 @@ namespace SolvaNix
                 cmd24.ExecuteNonQuery();
 
                 myConnection2.Close();
+                Pulje = 1; Last_Grunndata();
 
                 MessageBox.Show("Ny turnering ble lagret", "Ny Turnering", MessageBoxButtons.OK, MessageBoxIcon.Information);
 

@@ -352,6 +352,7 @@ namespace SolvaNix
             Radio32Selected = radioButton32.Checked;
             Radio52Selected = radioButton52.Checked;
             VisResult2_Open = true;
+            HelpRequested = false;
             VisResult1 NyVis = new VisResult1();
             NyVis.Show();
 
@@ -413,15 +414,20 @@ namespace SolvaNix
         {
             if (VisPulje_Type.Equals(1))
             {
-                // At the sixth selected group the rotation moves on to the second block of six
-                // (Karusell with 6). If T_Pulje2 is below 12, timer1 hands over to timer2, which
+                // A range of six or fewer groups stays on its one page, drawn again. Otherwise, at
+                // the sixth selected group the rotation moves on to the second block of six
+                // (Karusell with 6). With no thirteenth group, timer1 hands over to timer2, which
                 // restarts from the first group.
-                if (Temp_Pulje.Equals(E_Valg[6].Valg))
+                if (E_Valg[7].Valg == 0)
+                {
+                    Neste_Runde = false; Karusell(E_Valg[1].Valg, 0);
+                }
+                else if (Temp_Pulje.Equals(E_Valg[6].Valg))
                 {
                     Neste_Runde = true;
                     Teller4++;
                     Karusell(1, 6);
-                    if (T_Pulje2 < 12)
+                    if (E_Valg[13].Valg == 0)
                     {
                         timer1.Stop();
                         timer2.Start();
@@ -467,11 +473,12 @@ namespace SolvaNix
                 if (J > 0 && Temp_Pulje >= J)
                 {
                     Neste_Runde = true;
-                    // Teller4 and the Karusell start are both T_Pulje2 minus 4, as in the results
-                    // window, so the last page ends with the last group of the list.
-                    Teller4 = T_Pulje2 - 4;
-                    Karusell(E_Valg[T_Pulje2].Valg - 4, 1);
-                    if (T_Pulje2 < 12)
+                    // Teller4 is the list's length minus 5, as in the results window, so the last
+                    // page ends with the last group of the list.
+                    int n = 0; while (E_Valg[n + 1].Valg > 0) n++;
+                    Teller4 = n - 5;
+                    Karusell(E_Valg[n].Valg, 1);
+                    if (n < 12)
                     {
                         timer1.Stop();
                         timer2.Start();

@@ -470,6 +470,7 @@ namespace SolvaNix
             {
                 SharedIntervalMinutes = 4;
             }
+            HelpRequested = false;
             VisResult1 Tegn = new VisResult1();         // Lager en instans av klasse VisResult
             Tegn.Show();                                // Viser instansen      
         }

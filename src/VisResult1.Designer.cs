@@ -196,7 +196,7 @@ namespace SolvaNix
                 }
                 Temp_Pulje = E_Valg[1].Valg;
                 VisResultat1();
-                Karusell(T_Pulje1, 0);
+                Karusell(E_Valg[1].Valg, 0);
                 WindowState = FormWindowState.Maximized;
                 MinimumSize = Size;
                 MaximumSize = Size;
@@ -1420,8 +1420,9 @@ namespace SolvaNix
         {
             if (VisPulje_Type.Equals(1))
             {
-                if (T_Puljer.Equals(6))
+                if (E_Valg[7].Valg == 0)
                 {
+                    Neste_Runde = false; Karusell(E_Valg[1].Valg, 0);
                 }
                 else if (Siste_Pulje.Equals(T_Pulje2))
                 {
@@ -1476,9 +1477,10 @@ namespace SolvaNix
                 if (valg > 0 && !(Temp_Pulje < valg))
                 {
                     Neste_Runde = true;
-                    Teller4 = T_Pulje2 - 4;
-                    Karusell(E_Valg[T_Pulje2].Valg - 4, 1);
-                    if (T_Pulje2 < 12)
+                    int n = 0; while (E_Valg[n + 1].Valg > 0) n++;
+                    Teller4 = n - 5;
+                    Karusell(E_Valg[n].Valg, 1);
+                    if (n < 12)
                     {
                         timer1.Stop();
                         timer2.Start();

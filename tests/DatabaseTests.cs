@@ -46,6 +46,8 @@ namespace SolvaNix.Tests
                 Assert.Equal(99L, Value(file, "SELECT COUNT(*) FROM PuljeData"));
                 Assert.Equal(1L, Value(file, "SELECT COUNT(*) FROM Versjon"));
                 Assert.Equal("Sommerturnering|Bergen|01.06.2027|4|16", Value(file, "SELECT TurneringsNavn || '|' || TurneringSted || '|' || TurneringsDato || '|' || Puljer || '|' || Lag FROM Versjon"));
+                // The new tournament is the one open: its groups are listed.
+                Assert.Equal(4, Screen.Get<ComboBox>(form, "comboBox1").Items.Count);
             }
         }
 

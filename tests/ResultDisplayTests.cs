@@ -29,15 +29,27 @@ namespace SolvaNix.Tests
                 }
                 Screen.Click(form, "radioButton53");
 
+                // A stop pressed while no window is open does not close the next window, and a
+                // range of fewer than seven groups stays on its one page.
+                Screen.Click(form, "button64");
                 Screen.Get<TextBox>(form, "textBox47").Text = "1-4";
                 using (VisResult1 window = Opened(() => Screen.Click(form, "button63")))
+                {
                     Assert.Equal(new[] { "Lag A", "Lag G", "Lag 3", "Lag 4", "" }, FirstTeams(window, "listView4", "listView5", "listView6", "listView1", "listView2"));
+                    DateTime later = DateTime.Now.AddSeconds(2.5);
+                    Pump(() => DateTime.Now > later);
+                    Assert.False(window.IsDisposed);
+                    Screen.Call(window, "timer1_Tick", window, EventArgs.Empty);
+                    Assert.Equal(new[] { "Lag A", "Lag G", "Lag 3", "Lag 4", "" }, FirstTeams(window, "listView4", "listView5", "listView6", "listView1", "listView2"));
+                }
 
                 Screen.Get<TextBox>(form, "textBox51").Text = "2,3,5";
                 Screen.Click(form, "button82");
                 Assert.Equal(new[] { "Lag G", "Lag 3", "Lag 5", "" }, FirstTeams(form, "listView9", "listView11", "listView12", "listView13"));
                 Screen.Get<TextBox>(form, "textBox51").Text = "1-4";
                 Screen.Click(form, "button82");
+                Assert.Equal(new[] { "Lag A", "Lag G", "Lag 3", "Lag 4", "" }, FirstTeams(form, "listView9", "listView11", "listView12", "listView13", "listView14"));
+                Screen.Call(form, "timer1_Tick", form, EventArgs.Empty);
                 Assert.Equal(new[] { "Lag A", "Lag G", "Lag 3", "Lag 4", "" }, FirstTeams(form, "listView9", "listView11", "listView12", "listView13", "listView14"));
                 // Six groups go round: after the last page the carousel reads the groups again
                 // from textBox51, which started it, whatever stands in textBox47 (emptied by
