@@ -313,6 +313,7 @@ namespace SolvaNix
             if(radioButton5.Checked.Equals(true))
             {
                 groupBox19.Visible = true;
+                groupBox6.Visible = false;
                 label94.Text = "Lagspill";
                 // Pulje_Opsjon is the value button54_Click tests to choose between team and
                 // individual forms.
@@ -354,6 +355,7 @@ namespace SolvaNix
             if(radioButton6.Checked)
             {
                 groupBox19.Visible = false;
+                groupBox6.Visible = true;
                 label94.Text = "Individuelt spill";
                 // Any value other than "Lagspill" selects the individual referee forms in
                 // button54_Click.

@@ -43,6 +43,8 @@ namespace SolvaNix.Tests
                 Screen.Get<ComboBox>(form, "comboBox2").SelectedItem = "Klasse 2";
                 Screen.Get<ComboBox>(form, "comboBox3").SelectedItem = "CURLING";
                 Screen.Click(form, "radioButton6");
+                // An individual group asks for each player's team.
+                Assert.True(Screen.Seen(form, "textBox16"));
                 Screen.Click(form, "button21");
                 Assert.Equal("Klasse 2 CURLING Individuelt", ResultEntryTests.Value(file, "SELECT Klasse||' '||TypeSpill||' '||Opsjon FROM PuljeData WHERE PuljeNr=1"));
             }
