@@ -675,6 +675,9 @@ namespace SolvaNix
 					oleDbCommand.ExecuteNonQuery();
 					oleDbCommand.CommandText = "Delete from Kampoppsett";
 					oleDbCommand.ExecuteNonQuery();
+					// Players are marked as moved (Opt2) only while they stand in the setup.
+					oleDbCommand.CommandText = "Update Ranking SET Opt2=False";
+					oleDbCommand.ExecuteNonQuery();
 				}
 				catch
 				{

@@ -371,6 +371,9 @@ namespace SolvaNix
             var com2 = cnAccess.CreateCommand();
             com2.CommandText = "Delete * From Kampoppsett";
             com2.ExecuteNonQuery();
+            // Players are marked as moved (Opt2) only while they stand in the setup.
+            com2.CommandText = "Update Ranking SET Opt2=False";
+            com2.ExecuteNonQuery();
 
             cnAccess.Close();
         }

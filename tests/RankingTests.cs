@@ -203,6 +203,12 @@ namespace SolvaNix.Tests
                 Assert.Equal(new[] { "Spiller med denne ranking finnes allerede i lista!" }, shown);
                 Assert.Equal(new[] { "Anne Berg", "Kari Nordmann", "Ola Nordmann", "Per Hansen" },
                     Screen.Get<ListView>(form, "ListView20").Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text + " " + i.SubItems[3].Text).OrderBy(n => n).ToArray());
+
+                // The setup deleted, its players are back in the class list to be moved again.
+                Screen.Click(form, "button85");
+                Screen.Click(form, "radioButton71");
+                Assert.Empty(Pick(form, 0));
+                Assert.Equal(3, Screen.Get<ListView>(form, "ListView21").Items.Count);
             }
         }
 
