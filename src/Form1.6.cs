@@ -239,6 +239,8 @@ namespace SolvaNix
                 }
                 textBox17.Text = "";
                 textBox19.Text = "";
+                // The list is headed for the group shown: its teams or its players.
+                PopulateListView30();
                 listView30.Items.Clear();
 
                 OleDbCommand myOleDbCommand2 = myOleDbConnection5.CreateCommand();

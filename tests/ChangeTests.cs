@@ -64,6 +64,24 @@ namespace SolvaNix.Tests
         }
 
         [Fact]
+        public void The_change_screen_heads_its_list_for_the_group_shown()
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            ResultEntryTests.Value(file, "UPDATE PuljeData SET Opsjon = 'Individuelt' WHERE PuljeNr = 2");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Click(form, "endringTurneringsdataToolStripMenuItem");
+                var teams = Screen.Get<ListView>(form, "listView30");
+                Assert.Equal("Lag", teams.Columns[2].Text);
+                Screen.Click(form, "button6");
+                Assert.Equal("Spiller", teams.Columns[2].Text);
+                Assert.Equal("Lag G", teams.Items[0].SubItems[2].Text);
+            }
+        }
+
+        [Fact]
         public void A_result_entered_after_a_match_was_deleted_gets_a_number_of_its_own()
         {
             Screen.NewFolder();
