@@ -67,6 +67,9 @@ namespace SolvaNix {
 		private void visTabellerToolStripMenuItem_Click(object sender, EventArgs e) {
 			this.button5.Enabled = true;
 			this.button6.Enabled = true;
+			// As the "Vis tabeller" button (button2) does.
+			this.Help_TopicID = "270";
+			this.Vis_Tabeller_Skjerm();
 		}
 
 		private void åpneTurneringToolStripMenuItem_Click(object sender, EventArgs e) {

@@ -809,7 +809,7 @@ namespace SolvaNix
             menuStrip1.Size = new System.Drawing.Size(1270, 24);
             menuStrip1.TabIndex = 0;
 
-            filToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { avsluttSolvaNixToolStripMenuItem, avsluttToolStripMenuItem, importerDataFraAnnenTurneringTurneringToolStripMenuItem, lageNyDatabaseToolStripMenuItem, lagreTurneringSomToolStripMenuItem, lagreTurneringsRapportPåDeskTopToolStripMenuItem, lagreTurneringsrapportSomToolStripMenuItem, lagreTurneringToolStripMenuItem, nyTurneringToolStripMenuItem, oppdaterDBToolStripMenuItem, visTabellerToolStripMenuItem, åpneTurneringToolStripMenuItem, åpneTurneringToolStripMenuItem1 });
+            filToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { avsluttSolvaNixToolStripMenuItem, avsluttToolStripMenuItem, importerDataFraAnnenTurneringTurneringToolStripMenuItem, lageNyDatabaseToolStripMenuItem, lagreTurneringSomToolStripMenuItem, lagreTurneringsRapportPåDeskTopToolStripMenuItem, lagreTurneringsrapportSomToolStripMenuItem, lagreTurneringToolStripMenuItem, nyTurneringToolStripMenuItem, oppdaterDBToolStripMenuItem, visTabellerToolStripMenuItem, åpneTurneringToolStripMenuItem });
             filToolStripMenuItem.Name = "filToolStripMenuItem";
             filToolStripMenuItem.Text = "Fil";
 
@@ -925,6 +925,7 @@ namespace SolvaNix
             visTabellerToolStripMenuItem.Text = "Vis tabeller";
             visTabellerToolStripMenuItem.Click += new System.EventHandler(visTabellerToolStripMenuItem_Click);
 
+            åpneTurneringToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { åpneTurneringToolStripMenuItem1 });
             åpneTurneringToolStripMenuItem.Name = "åpneTurneringToolStripMenuItem";
             åpneTurneringToolStripMenuItem.Text = "Åpne turnering";
             åpneTurneringToolStripMenuItem.Click += new System.EventHandler(åpneTurneringToolStripMenuItem_Click);

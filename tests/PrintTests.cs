@@ -55,6 +55,10 @@ namespace SolvaNix.Tests
             {
                 Screen.Open(form, Screen.Tournament());
                 ResultEntryTests.Enter(form, "Lag A", "Lag B", 5, 3, 0);
+                // "Vis tabeller" in the menu shows the group's table on the Utskrift page.
+                Screen.Click(form, "visTabellerToolStripMenuItem");
+                Assert.Equal(11, Screen.Get<TabControl>(form, "tabControl1").SelectedIndex);
+                Assert.Equal("Lag A", Screen.Get<ListView>(form, "listView17").Items[0].SubItems[2].Text);
                 EnterResultInGroup2(form);
                 var pages = PrintResults(form, "radioButton107", 1, 2);
                 Assert.Equal(2, pages.Count);
