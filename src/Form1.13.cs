@@ -708,6 +708,7 @@ namespace SolvaNix
                 Ut3.SubItems.Add(Oreader["Lag"].ToString());
                 Ut3.SubItems.Add(Oreader["Lag2"].ToString());
                 listView4.Items.Add(Ut3);
+                E_Deltaker[Tell5 - 1].DeltakerNavn = Oreader["Lag"].ToString();
             }
             textBox15.Focus();
             this.Cursor = Cursors.Default;

@@ -23,6 +23,11 @@ namespace SolvaNix.Tests
                 Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button18")));
                 Assert.Equal("7", ResultEntryTests.Value(file, "SELECT Nr FROM SerieTabell WHERE Pulje=1 AND Lag='Lag K'"));
                 Assert.Equal("Lag K", teams.Items[6].SubItems[2].Text);
+                // The new team's row chooses it for the players that button19 adds.
+                Screen.Pick(form, "listView4", 6);
+                Screen.Get<TextBox>(form, "textBox20").Text = "Siri Dahl";
+                Screen.Click(form, "button19");
+                Assert.Equal("Lag K", ResultEntryTests.Value(file, "SELECT Lag FROM Deltakere WHERE Deltaker='Siri Dahl'"));
                 // Ticked, checkBox23 makes a click in the list choose the team that button56 deletes.
                 Screen.Click(form, "checkBox23");
                 Assert.True(Screen.Get<TextBox>(form, "textBox66").Enabled);
