@@ -432,17 +432,17 @@ namespace SolvaNix
 					if (Språk_Valg.Equals("Norsk"))
 					{
 						DialogResult dialogResult1 = MessageBox.Show("Velg antall kamper, Ja = 2, Nei = 3 eller Avbryt=4", "Velg antall kamper", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
-						if (dialogResult1 == DialogResult.No)
+						if (dialogResult1 != DialogResult.Yes)
 						{
 							if (dialogResult1.Equals("Ja"))
 							{
 								Antall_Kamper = 2;
 							}
-							if (dialogResult1.Equals("Nei"))
+							if (dialogResult1 == DialogResult.No)
 							{
 								Antall_Kamper = 3;
 							}
-							if (dialogResult1.Equals("Avbryt"))
+							if (dialogResult1 == DialogResult.Cancel)
 							{
 								Antall_Kamper = 4;
 							}
@@ -452,17 +452,17 @@ namespace SolvaNix
 					else if (Språk_Valg.Equals("Dansk"))
 					{
 						DialogResult dialogResult = MessageBox.Show("Vælg antal kamper, Ja = 2, Nei = 3 eller Avbryt=4", "Vælg antal kamper", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
-						if (dialogResult == DialogResult.No)
+						if (dialogResult != DialogResult.Yes)
 						{
 							if (dialogResult.Equals("Ja"))
 							{
 								Antall_Kamper = 2;
 							}
-							if (dialogResult.Equals("Nej"))
+							if (dialogResult == DialogResult.No)
 							{
 								Antall_Kamper = 3;
 							}
-							if (dialogResult.Equals("Avbryt"))
+							if (dialogResult == DialogResult.Cancel)
 							{
 								Antall_Kamper = 4;
 							}
@@ -472,17 +472,17 @@ namespace SolvaNix
 					else if (Språk_Valg.Equals("Svensk"))
 					{
 						DialogResult dialogResult2 = MessageBox.Show("Vãlj antal matcher, Ja = 2, Nei = 3 eller Avbryt=4", "Vãlj antal matcher", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
-						if (dialogResult2 == DialogResult.No)
+						if (dialogResult2 != DialogResult.Yes)
 						{
 							if (dialogResult2.Equals("Ja"))
 							{
 								Antall_Kamper = 2;
 							}
-							if (dialogResult2.Equals("Nej"))
+							if (dialogResult2 == DialogResult.No)
 							{
 								Antall_Kamper = 3;
 							}
-							if (dialogResult2.Equals("Avbryt"))
+							if (dialogResult2 == DialogResult.Cancel)
 							{
 								Antall_Kamper = 4;
 							}
@@ -492,17 +492,17 @@ namespace SolvaNix
 					else if (Språk_Valg.Equals("English"))
 					{
 						DialogResult dialogResult5 = MessageBox.Show("Choos number of matches, Yes = 2, No = 3 or Cancel=4", " # Matches", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
-						if (dialogResult5 == DialogResult.No)
+						if (dialogResult5 != DialogResult.Yes)
 						{
 							if (dialogResult5.Equals("Yes"))
 							{
 								Antall_Kamper = 2;
 							}
-							if (dialogResult5.Equals("No"))
+							if (dialogResult5 == DialogResult.No)
 							{
 								Antall_Kamper = 3;
 							}
-							if (dialogResult5.Equals("Cancel"))
+							if (dialogResult5 == DialogResult.Cancel)
 							{
 								Antall_Kamper = 4;
 							}
@@ -512,17 +512,17 @@ namespace SolvaNix
 				    else if (Språk_Valg.Equals("Finnish"))
 					{
 						DialogResult dialogResult5 = MessageBox.Show("Choos number of matches, Yes = 2, No = 3 or Cancel=4", " # Matches", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
-						if (dialogResult5 == DialogResult.No)
+						if (dialogResult5 != DialogResult.Yes)
 						{
 							if (dialogResult5.Equals("Yes"))
 							{
 								Antall_Kamper = 2;
 							}
-							if (dialogResult5.Equals("No"))
+							if (dialogResult5 == DialogResult.No)
 							{
 								Antall_Kamper = 3;
 							}
-							if (dialogResult5.Equals("Cancel"))
+							if (dialogResult5 == DialogResult.Cancel)
 							{
 								Antall_Kamper = 4;
 							}

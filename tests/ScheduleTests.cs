@@ -236,6 +236,27 @@ namespace SolvaNix.Tests
             }
         }
 
+        [Theory]
+        [InlineData(DialogResult.No, 3)]
+        [InlineData(DialogResult.Cancel, 4)]
+        public void A_group_of_two_teams_plays_the_number_of_matches_its_question_is_answered_with(DialogResult answer, int matches)
+        {
+            string file = Group(6, "A");
+            using (var c = new SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                new SqliteCommand("DELETE FROM SerieTabell WHERE Pulje = 1 AND Nr > 2", c).ExecuteNonQuery();
+            }
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Assert.Contains("Velg antall kamper, Ja = 2, Nei = 3 eller Avbryt=4",
+                    Screen.Answer(answer, () => Screen.Click(form, "button4")));
+                Assert.Equal(matches, Stored(file).Count);
+                Assert.Equal(matches.ToString(), Screen.Get<TextBox>(form, "textBox62").Text);
+            }
+        }
+
         [Fact]
         public void Two_days_are_refused_for_a_group_of_fewer_than_eight_teams()
         {
