@@ -179,7 +179,8 @@ namespace SolvaNix
 
         private void radioButton34_CheckedChanged(object sender, EventArgs e)
         {
-            checkBox21.Checked = false;
+            if (radioButton34.Checked)
+                checkBox21.Checked = false;
         }
 
 

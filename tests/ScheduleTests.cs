@@ -154,6 +154,10 @@ namespace SolvaNix.Tests
                 var kamper = Stored(file);
                 Assert.Equal(15, kamper.Count);
                 Assert.Equal(kamper.Select(k => k.BLag + " - " + k.HLag).OrderBy(x => x), Rows(form).OrderBy(x => x));
+                // "Normalt + Retur" takes the normal choice back at the first click.
+                Screen.Click(form, "checkBox21");
+                Assert.True(Screen.Get<CheckBox>(form, "checkBox21").Checked);
+                Assert.True(Screen.Get<RadioButton>(form, "radioButton35").Checked);
             }
         }
 
