@@ -320,8 +320,6 @@ namespace SolvaNix
                 E_Deltaker[i].DeltakerLag = "";
 
             }
-            listView4.Clear();
-            PopulateListView4();
             int iDeltakere = 0;
             OleDbCommand myOleDbCommand2 = myOleDbConnection.CreateCommand();
             myOleDbCommand2.CommandText = "SELECT * FROM PuljeData Where PuljeNr=" + Pulje.ToString();
@@ -623,6 +621,9 @@ namespace SolvaNix
 
             }
             myOleDbDataReader2.Close();
+            // Cleared after the play choice above, whose handlers fill the list too.
+            listView4.Clear();
+            PopulateListView4();
 
             OleDbCommand myOleDbCommand4 = myOleDbConnection.CreateCommand();
             myOleDbCommand4.CommandText = "SELECT * FROM Serietabell Where Pulje=" + Pulje.ToString();

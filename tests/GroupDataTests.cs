@@ -63,5 +63,28 @@ namespace SolvaNix.Tests
                 Assert.StartsWith("Individuelt", ResultEntryTests.Value(file, "SELECT Opsjon FROM PuljeData WHERE PuljeNr=1"));
             }
         }
+
+        [Fact]
+        public void Stepping_from_a_team_group_to_an_individual_group_and_back_lists_each_row_once()
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            ResultEntryTests.Value(file, "UPDATE PuljeData SET Opsjon = 'Individuelt spill' WHERE PuljeNr = 2");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem");
+                var rows = Screen.Get<ListView>(form, "listView4");
+                Screen.Click(form, "button6");
+                Assert.Equal(4, rows.Items.Count);
+                Screen.Click(form, "button5");
+                Assert.Equal(6, rows.Items.Count);
+                // The last row chooses its own team for the players that button19 adds.
+                Screen.Pick(form, "listView4", 5);
+                Screen.Get<TextBox>(form, "textBox20").Text = "Test Spiller";
+                Screen.Click(form, "button19");
+                Assert.Equal("Lag F", ResultEntryTests.Value(file, "SELECT Lag FROM Deltakere WHERE Deltaker='Test Spiller'"));
+            }
+        }
     }
 }
