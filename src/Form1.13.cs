@@ -94,6 +94,9 @@ namespace SolvaNix
             // The stored points for a win are shown, so that saving keeps them.
             radioButton7.Checked = ToTre_Boccia == 2; radioButton8.Checked = ToTre_Boccia != 2;
             radioButton10.Checked = ToTre_Curling == 2; radioButton9.Checked = ToTre_Curling != 2;
+            radioButton12.Checked = ToTre_Handball == 2; radioButton11.Checked = ToTre_Handball != 2;
+            radioButton14.Checked = ToTre_Fotball == 2; radioButton13.Checked = ToTre_Fotball != 2;
+            radioButton16.Checked = ToTre_Volleyball == 2; radioButton15.Checked = ToTre_Volleyball != 2;
 
             if (Språk_Valg.Equals("Norsk"))
             {
@@ -313,7 +316,7 @@ namespace SolvaNix
                 "ToTrePoeng_Curling=" + Curling.ToString() + ", " + "ToTrePoeng_Handball=" + Handball.ToString() + ", " +
                 "ToTrePoeng_Fotball=" + Fotball.ToString() + ", " + "ToTrePoeng_Volleyball=" + Volleyball.ToString();
                 DBhandler.ExecuteNonQuery();
-                ToTre_Boccia = Boccia; ToTre_Curling = Curling;
+                ToTre_Boccia = Boccia; ToTre_Curling = Curling; ToTre_Handball = Handball; ToTre_Fotball = Fotball; ToTre_Volleyball = Volleyball;
             }
             catch (Exception f)
             {

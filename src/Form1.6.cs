@@ -208,6 +208,18 @@ namespace SolvaNix
                     {
                         ToTre_Curling = int.Parse(myOleDbDataReader8["ToTrePoeng_Curling"].ToString());
                     }
+                    if (string.IsNullOrEmpty(myOleDbDataReader8["ToTrePoeng_Handball"].ToString()).Equals(false))
+                    {
+                        ToTre_Handball = int.Parse(myOleDbDataReader8["ToTrePoeng_Handball"].ToString());
+                    }
+                    if (string.IsNullOrEmpty(myOleDbDataReader8["ToTrePoeng_Fotball"].ToString()).Equals(false))
+                    {
+                        ToTre_Fotball = int.Parse(myOleDbDataReader8["ToTrePoeng_Fotball"].ToString());
+                    }
+                    if (string.IsNullOrEmpty(myOleDbDataReader8["ToTrePoeng_Volleyball"].ToString()).Equals(false))
+                    {
+                        ToTre_Volleyball = int.Parse(myOleDbDataReader8["ToTrePoeng_Volleyball"].ToString());
+                    }
 
                 }
             }

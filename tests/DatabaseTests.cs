@@ -145,6 +145,8 @@ namespace SolvaNix.Tests
             }
         }
 
+        private const string Points = "SELECT ToTrePoeng_Boccia || '|' || ToTrePoeng_Curling || '|' || ToTrePoeng_Handball || '|' || ToTrePoeng_Fotball || '|' || ToTrePoeng_Volleyball FROM Versjon";
+
         [Fact]
         public void Configuration_saves_2_points_for_a_boccia_win_and_the_result_count_gives_them()
         {
@@ -155,8 +157,12 @@ namespace SolvaNix.Tests
                 Screen.Open(form, file);
                 Screen.Click(form, "konfigurasjonToolStripMenuItem");
                 Screen.Click(form, "radioButton7");
+                // 3 points for a win in handball, football and volleyball.
+                Screen.Click(form, "radioButton11");
+                Screen.Click(form, "radioButton13");
+                Screen.Click(form, "radioButton15");
                 Screen.Click(form, "button23");
-                Assert.Equal("2|3", Value(file, "SELECT ToTrePoeng_Boccia || '|' || ToTrePoeng_Curling FROM Versjon"));
+                Assert.Equal("2|3|3|3|3", Value(file, Points));
 
                 Screen.Click(form, "innleggingAvResultaterToolStripMenuItem");
                 Screen.Get<TextBox>(form, "textBox8").Text = "Lag A";
@@ -181,7 +187,7 @@ namespace SolvaNix.Tests
                 Screen.Click(form, "konfigurasjonToolStripMenuItem");
                 Screen.Click(form, "radioButton10");
                 Screen.Click(form, "button23");
-                Assert.Equal("2|2", Value(file, "SELECT ToTrePoeng_Boccia || '|' || ToTrePoeng_Curling FROM Versjon"));
+                Assert.Equal("2|2|3|3|3", Value(file, Points));
             }
         }
 
