@@ -357,6 +357,18 @@ namespace SolvaNix
 
             ListView21.Items.Add(item);
             ListView20.SelectedItems[0].Remove();
+
+            // The player sent back leaves the setup and can be moved again.
+            var cnAccess = new System.Data.OleDb.OleDbConnection(Connectionstring);
+            cnAccess.Open();
+            var com2 = cnAccess.CreateCommand();
+            com2.CommandText = "Delete From Kampoppsett where PuljeNr=? And KampNr=?";
+            com2.Parameters.AddWithValue("@PuljeNr", TextBox59.Text);
+            com2.Parameters.AddWithValue("@KampNr", lvi.SubItems[1].Text);
+            com2.ExecuteNonQuery();
+            com2.CommandText = "Update Ranking SET Opt2=False where KlasseNr=? And Nr=?";
+            com2.ExecuteNonQuery();
+            cnAccess.Close();
         }
 
         private void button85_Click(object sender, EventArgs e)

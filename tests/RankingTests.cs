@@ -260,6 +260,29 @@ namespace SolvaNix.Tests
             }
         }
 
+        [Fact]
+        public void A_player_sent_back_from_the_group_setup_is_not_placed_in_a_group()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                string file = Screen.Tournament();
+                Groups(form, file, "4");
+                Ranking(form, file);
+                Class(form, 0);
+                Register(form, "Ola", "Nordmann", "1", "");
+                Register(form, "Kari", "Nordmann", "2", "");
+                Screen.Click(form, "radioButton71");
+                Pick(form, 0);
+                Pick(form, 0);
+                Screen.Pick(form, "ListView20", 1);
+                Screen.Click(form, "button86");
+                Screen.Get<TextBox>(form, "TextBox61").Text = "3,4";
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button84"));
+                Assert.Equal("1 Ola Nordmann", Seeded(file));
+            }
+        }
+
         /// <summary>Grunndata: the tournament gets the given number of groups.</summary>
         private static void Groups(Form1 form, string file, string count)
         {
