@@ -390,7 +390,6 @@ namespace SolvaNix
                     //
                     // De Queries tabellene
                     //
-                    Første_Kamp = Teller;
 
                     OleDbCommand myCmd = myConnection.CreateCommand();
                     myCmd.CommandText = "SELECT * FROM Resultater Where Pulje =" +
@@ -521,9 +520,8 @@ namespace SolvaNix
                         // Each match row takes 18 units. On page 1 the available height depends on
                         // how many standings rows came before.
                         y3 = y3 + 18;
-                        // Første_Kamp is set to Teller again at the start of the next page, so the
-                        // value set here only lasts until then.
-                        Første_Kamp = int.Parse(dr3["Nr"].ToString()) + 1;
+                        // The next page goes on after the last match printed.
+                        Første_Kamp = int.Parse(dr3["Nr"].ToString());
 
                         // Breaks come after match 42 on page 1 and then every 58 matches: 100,
                         // 158, 216. Counts between these break points print with no break.

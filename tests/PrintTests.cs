@@ -76,7 +76,8 @@ namespace SolvaNix.Tests
             using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + file))
             {
                 c.Open();
-                for (int n = 1; n <= 52; n++)
+                // Results are numbered across the groups: this group's are Nr 101-152.
+                for (int n = 101; n <= 152; n++)
                     new Mono.Data.Sqlite.SqliteCommand("INSERT INTO Resultater (Nr, HLag, BLag, HPoeng, BPoeng, Pulje, Dommer_Nr, Tiebreak) VALUES (" + n + ", 'Lag A', 'Lag B', 1, 0, 1, 0, ' ')", c).ExecuteNonQuery();
             }
             using (var form = new Form1())
@@ -87,6 +88,9 @@ namespace SolvaNix.Tests
                 Assert.True(Screen.Seen(form, "textBox3"));
                 Assert.Contains("Vinterturnering - Pulje: 1", pages[0]);
                 Assert.Matches(@"Lag A\s+Lag B\s+1 - 0", pages[0]);
+                // Page 2 goes on after the 42 matches of page 1.
+                Assert.Equal(2, pages.Count);
+                Assert.Equal(Enumerable.Range(43, 10).Select(n => n.ToString()), Regex.Matches(pages[1], @"(?m)^\s*(\d+)\s+Lag A\s+Lag B").Cast<Match>().Select(m => m.Groups[1].Value));
             }
         }
 
