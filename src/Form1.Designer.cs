@@ -377,6 +377,16 @@ namespace SolvaNix
             label143 = new System.Windows.Forms.Label();
             label144 = new System.Windows.Forms.Label();
             label145 = new System.Windows.Forms.Label();
+            label146 = new System.Windows.Forms.Label();
+            label147 = new System.Windows.Forms.Label();
+            label148 = new System.Windows.Forms.Label();
+            label149 = new System.Windows.Forms.Label();
+            label150 = new System.Windows.Forms.Label();
+            label151 = new System.Windows.Forms.Label();
+            label152 = new System.Windows.Forms.Label();
+            label153 = new System.Windows.Forms.Label();
+            label154 = new System.Windows.Forms.Label();
+            label300 = new System.Windows.Forms.Label();
             label298 = new System.Windows.Forms.Label();
             label301 = new System.Windows.Forms.Label();
             label302 = new System.Windows.Forms.Label();
@@ -1166,9 +1176,9 @@ namespace SolvaNix
             TextBox59.Size = new System.Drawing.Size(40, 20);
             TextBox59.TabIndex = 33;
 
-            TextBox61.Location = new System.Drawing.Point(512, 597);
+            TextBox61.Location = new System.Drawing.Point(562, 597);
             TextBox61.Name = "TextBox61";
-            TextBox61.Size = new System.Drawing.Size(150, 20);
+            TextBox61.Size = new System.Drawing.Size(100, 20);
             TextBox61.TabIndex = 34;
 
             button1.Location = new System.Drawing.Point(390, 740);
@@ -1339,7 +1349,7 @@ namespace SolvaNix
             button22.UseVisualStyleBackColor = true;
             button22.Click += new System.EventHandler(button22_Click);
 
-            button23.Location = new System.Drawing.Point(6, 359);
+            button23.Location = new System.Drawing.Point(6, 372);
             button23.Name = "button23";
             button23.Size = new System.Drawing.Size(131, 23);
             button23.TabIndex = 56;
@@ -1347,7 +1357,7 @@ namespace SolvaNix
             button23.UseVisualStyleBackColor = true;
             button23.Click += new System.EventHandler(button23_Click);
 
-            button24.Location = new System.Drawing.Point(143, 359);
+            button24.Location = new System.Drawing.Point(143, 372);
             button24.Name = "button24";
             button24.Size = new System.Drawing.Size(75, 23);
             button24.TabIndex = 57;
@@ -2128,7 +2138,7 @@ namespace SolvaNix
             button130.UseVisualStyleBackColor = true;
             button130.Click += new System.EventHandler(button130_Click);
 
-            button131.Location = new System.Drawing.Point(224, 359);
+            button131.Location = new System.Drawing.Point(224, 372);
             button131.Name = "button131";
             button131.Size = new System.Drawing.Size(75, 23);
             button131.TabIndex = 155;
@@ -2191,35 +2201,35 @@ namespace SolvaNix
             checkBox3.Text = "Mulighet for å vise reklametekst på ekstern skjerm";
 
             checkBox4.AutoSize = true;
-            checkBox4.Location = new System.Drawing.Point(6, 42);
+            checkBox4.Location = new System.Drawing.Point(6, 55);
             checkBox4.Name = "checkBox4";
             checkBox4.Size = new System.Drawing.Size(295, 17);
             checkBox4.TabIndex = 163;
             checkBox4.Text = "Mulighet for import av rankingliste fra forbundet";
 
             checkBox5.AutoSize = true;
-            checkBox5.Location = new System.Drawing.Point(6, 65);
+            checkBox5.Location = new System.Drawing.Point(6, 78);
             checkBox5.Name = "checkBox5";
             checkBox5.Size = new System.Drawing.Size(278, 17);
             checkBox5.TabIndex = 164;
             checkBox5.Text = "Marker dersom cupspill skal være tilgjengelig";
 
             checkBox6.AutoSize = true;
-            checkBox6.Location = new System.Drawing.Point(6, 88);
+            checkBox6.Location = new System.Drawing.Point(6, 101);
             checkBox6.Name = "checkBox6";
             checkBox6.Size = new System.Drawing.Size(278, 17);
             checkBox6.TabIndex = 165;
             checkBox6.Text = "Obligatorisk med dommerangivelse pr. kamp";
 
             checkBox7.AutoSize = true;
-            checkBox7.Location = new System.Drawing.Point(430, 575);
+            checkBox7.Location = new System.Drawing.Point(672, 575);
             checkBox7.Name = "checkBox7";
             checkBox7.Size = new System.Drawing.Size(64, 17);
             checkBox7.TabIndex = 166;
             checkBox7.Text = "Boccia";
 
             checkBox8.AutoSize = true;
-            checkBox8.Location = new System.Drawing.Point(500, 575);
+            checkBox8.Location = new System.Drawing.Point(742, 575);
             checkBox8.Name = "checkBox8";
             checkBox8.Size = new System.Drawing.Size(67, 17);
             checkBox8.TabIndex = 167;
@@ -2500,7 +2510,7 @@ namespace SolvaNix
             groupBox18.Controls.Add(checkBox6);
             groupBox18.Location = new System.Drawing.Point(6, 188);
             groupBox18.Name = "groupBox18";
-            groupBox18.Size = new System.Drawing.Size(317, 111);
+            groupBox18.Size = new System.Drawing.Size(317, 124);
             groupBox18.TabIndex = 200;
             groupBox18.Text = "Andre opsjoner";
 
@@ -3634,6 +3644,76 @@ namespace SolvaNix
             label145.TabIndex = 335;
             label145.Text = "Cupspill etter innledende seriespill med 16 spillere/lag";
 
+            label146.AutoSize = true;
+            label146.Location = new System.Drawing.Point(6, 9);
+            label146.Name = "label146";
+            label146.Size = new System.Drawing.Size(83, 13);
+            label146.TabIndex = 639;
+            label146.Text = "Turneringsnavn:";
+
+            label147.AutoSize = true;
+            label147.Location = new System.Drawing.Point(6, 35);
+            label147.Name = "label147";
+            label147.Size = new System.Drawing.Size(69, 13);
+            label147.TabIndex = 640;
+            label147.Text = "Opprettet av:";
+
+            label148.AutoSize = true;
+            label148.Location = new System.Drawing.Point(6, 61);
+            label148.Name = "label148";
+            label148.Size = new System.Drawing.Size(82, 13);
+            label148.TabIndex = 641;
+            label148.Text = "Turneringssted:";
+
+            label149.AutoSize = true;
+            label149.Location = new System.Drawing.Point(6, 87);
+            label149.Name = "label149";
+            label149.Size = new System.Drawing.Size(82, 13);
+            label149.TabIndex = 642;
+            label149.Text = "Turneringsdato:";
+
+            label150.AutoSize = true;
+            label150.Location = new System.Drawing.Point(6, 578);
+            label150.Name = "label150";
+            label150.Size = new System.Drawing.Size(24, 13);
+            label150.TabIndex = 643;
+            label150.Text = "Nr.:";
+
+            label151.AutoSize = true;
+            label151.Location = new System.Drawing.Point(90, 578);
+            label151.Name = "label151";
+            label151.Size = new System.Drawing.Size(49, 13);
+            label151.TabIndex = 644;
+            label151.Text = "Fornavn:";
+
+            label152.AutoSize = true;
+            label152.Location = new System.Drawing.Point(290, 578);
+            label152.Name = "label152";
+            label152.Size = new System.Drawing.Size(56, 13);
+            label152.TabIndex = 645;
+            label152.Text = "Etternavn:";
+
+            label153.AutoSize = true;
+            label153.Location = new System.Drawing.Point(500, 578);
+            label153.Name = "label153";
+            label153.Size = new System.Drawing.Size(28, 13);
+            label153.TabIndex = 646;
+            label153.Text = "Lag:";
+
+            label154.AutoSize = true;
+            label154.Location = new System.Drawing.Point(512, 600);
+            label154.Name = "label154";
+            label154.Size = new System.Drawing.Size(39, 13);
+            label154.TabIndex = 647;
+            label154.Text = "Puljer:";
+
+            label300.AutoSize = true;
+            label300.Location = new System.Drawing.Point(6, 158);
+            label300.Name = "label300";
+            label300.Size = new System.Drawing.Size(76, 13);
+            label300.TabIndex = 648;
+            label300.Text = "Lisensnummer:";
+
             label298.AutoSize = true;
             label298.Location = new System.Drawing.Point(6, 6);
             label298.Name = "label298";
@@ -4100,7 +4180,7 @@ namespace SolvaNix
             panel2.Controls.Add(button131);
             panel2.Location = new System.Drawing.Point(6, 6);
             panel2.Name = "panel2";
-            panel2.Size = new System.Drawing.Size(342, 388);
+            panel2.Size = new System.Drawing.Size(342, 401);
             panel2.TabIndex = 391;
             panel2.Visible = false;
 
@@ -4152,6 +4232,7 @@ namespace SolvaNix
             panel291.Controls.Add(textBox563);
             panel291.Controls.Add(label301);
             panel291.Controls.Add(textBox562);
+            panel291.Controls.Add(label300);
             panel291.Controls.Add(textBox561);
             panel291.Controls.Add(button120);
             panel291.Controls.Add(button123);
@@ -4191,7 +4272,7 @@ namespace SolvaNix
             panel294.Visible = false;
 
             pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            pictureBox1.Location = new System.Drawing.Point(6, 305);
+            pictureBox1.Location = new System.Drawing.Point(6, 318);
             pictureBox1.Name = "pictureBox1";
             pictureBox1.Size = new System.Drawing.Size(48, 48);
             pictureBox1.TabIndex = 401;
@@ -4240,28 +4321,28 @@ namespace SolvaNix
             pictureBox7.Click += new System.EventHandler(pictureBox7_Click);
 
             pictureBox8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            pictureBox8.Location = new System.Drawing.Point(60, 305);
+            pictureBox8.Location = new System.Drawing.Point(60, 318);
             pictureBox8.Name = "pictureBox8";
             pictureBox8.Size = new System.Drawing.Size(48, 48);
             pictureBox8.TabIndex = 408;
             pictureBox8.Click += new System.EventHandler(pictureBox8_Click);
 
             pictureBox9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            pictureBox9.Location = new System.Drawing.Point(114, 305);
+            pictureBox9.Location = new System.Drawing.Point(114, 318);
             pictureBox9.Name = "pictureBox9";
             pictureBox9.Size = new System.Drawing.Size(48, 48);
             pictureBox9.TabIndex = 409;
             pictureBox9.Click += new System.EventHandler(pictureBox9_Click);
 
             pictureBox10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            pictureBox10.Location = new System.Drawing.Point(168, 305);
+            pictureBox10.Location = new System.Drawing.Point(168, 318);
             pictureBox10.Name = "pictureBox10";
             pictureBox10.Size = new System.Drawing.Size(48, 48);
             pictureBox10.TabIndex = 410;
             pictureBox10.Click += new System.EventHandler(pictureBox10_Click);
 
             pictureBox11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            pictureBox11.Location = new System.Drawing.Point(222, 305);
+            pictureBox11.Location = new System.Drawing.Point(222, 318);
             pictureBox11.Name = "pictureBox11";
             pictureBox11.Size = new System.Drawing.Size(48, 48);
             pictureBox11.TabIndex = 411;
@@ -5141,17 +5222,17 @@ namespace SolvaNix
             textBox20.Size = new System.Drawing.Size(220, 20);
             textBox20.TabIndex = 528;
 
-            textBox21.Location = new System.Drawing.Point(6, 575);
+            textBox21.Location = new System.Drawing.Point(40, 575);
             textBox21.Name = "textBox21";
             textBox21.Size = new System.Drawing.Size(40, 20);
             textBox21.TabIndex = 529;
 
-            textBox22.Location = new System.Drawing.Point(52, 575);
+            textBox22.Location = new System.Drawing.Point(160, 575);
             textBox22.Name = "textBox22";
             textBox22.Size = new System.Drawing.Size(120, 20);
             textBox22.TabIndex = 530;
 
-            textBox23.Location = new System.Drawing.Point(178, 575);
+            textBox23.Location = new System.Drawing.Point(364, 575);
             textBox23.Name = "textBox23";
             textBox23.Size = new System.Drawing.Size(120, 20);
             textBox23.TabIndex = 531;
@@ -5251,7 +5332,7 @@ namespace SolvaNix
             textBox41.Size = new System.Drawing.Size(45, 20);
             textBox41.TabIndex = 548;
 
-            textBox42.Location = new System.Drawing.Point(6, 58);
+            textBox42.Location = new System.Drawing.Point(130, 58);
             textBox42.Name = "textBox42";
             textBox42.Size = new System.Drawing.Size(300, 20);
             textBox42.TabIndex = 549;
@@ -5296,7 +5377,7 @@ namespace SolvaNix
             textBox49.Size = new System.Drawing.Size(600, 200);
             textBox49.TabIndex = 556;
 
-            textBox50.Location = new System.Drawing.Point(304, 575);
+            textBox50.Location = new System.Drawing.Point(540, 575);
             textBox50.Name = "textBox50";
             textBox50.Size = new System.Drawing.Size(120, 20);
             textBox50.TabIndex = 557;
@@ -5332,17 +5413,17 @@ namespace SolvaNix
             textBox66.Size = new System.Drawing.Size(120, 20);
             textBox66.TabIndex = 563;
 
-            textBox68.Location = new System.Drawing.Point(6, 84);
+            textBox68.Location = new System.Drawing.Point(130, 84);
             textBox68.Name = "textBox68";
             textBox68.Size = new System.Drawing.Size(120, 20);
             textBox68.TabIndex = 564;
 
-            textBox69.Location = new System.Drawing.Point(6, 6);
+            textBox69.Location = new System.Drawing.Point(130, 6);
             textBox69.Name = "textBox69";
             textBox69.Size = new System.Drawing.Size(300, 20);
             textBox69.TabIndex = 565;
 
-            textBox70.Location = new System.Drawing.Point(6, 32);
+            textBox70.Location = new System.Drawing.Point(130, 32);
             textBox70.Name = "textBox70";
             textBox70.Size = new System.Drawing.Size(300, 20);
             textBox70.TabIndex = 566;
@@ -5680,6 +5761,7 @@ namespace SolvaNix
             tabPage4.Controls.Add(TextBox55);
             tabPage4.Controls.Add(TextBox54);
             tabPage4.Controls.Add(TextBox53);
+            tabPage4.Controls.Add(label154);
             tabPage4.Controls.Add(TextBox61);
             tabPage4.Controls.Add(button84);
             tabPage4.Controls.Add(button86);
@@ -5704,9 +5786,13 @@ namespace SolvaNix
             tabPage5.Controls.Add(listView5);
             tabPage5.Controls.Add(listView6);
             tabPage5.Controls.Add(listView7);
+            tabPage5.Controls.Add(label150);
             tabPage5.Controls.Add(textBox21);
+            tabPage5.Controls.Add(label151);
             tabPage5.Controls.Add(textBox22);
+            tabPage5.Controls.Add(label152);
             tabPage5.Controls.Add(textBox23);
+            tabPage5.Controls.Add(label153);
             tabPage5.Controls.Add(textBox50);
             tabPage5.Controls.Add(checkBox7);
             tabPage5.Controls.Add(checkBox8);
@@ -5822,9 +5908,13 @@ namespace SolvaNix
             tabPage17.TabIndex = 628;
             tabPage17.Text = "Rapport";
 
+            tabPage18.Controls.Add(label146);
             tabPage18.Controls.Add(textBox69);
+            tabPage18.Controls.Add(label147);
             tabPage18.Controls.Add(textBox70);
+            tabPage18.Controls.Add(label148);
             tabPage18.Controls.Add(textBox42);
+            tabPage18.Controls.Add(label149);
             tabPage18.Controls.Add(textBox68);
             tabPage18.Controls.Add(button61);
             tabPage18.Controls.Add(button103);
@@ -6652,6 +6742,16 @@ namespace SolvaNix
         private Label label143;
         private Label label144;
         private Label label145;
+        private Label label146;
+        private Label label147;
+        private Label label148;
+        private Label label149;
+        private Label label150;
+        private Label label151;
+        private Label label152;
+        private Label label153;
+        private Label label154;
+        private Label label300;
         private ListBox listBox2;
         private ListBox listBox4;
         private ListView listView5;
