@@ -366,6 +366,7 @@ namespace SolvaNix
             com2.Parameters.AddWithValue("@PuljeNr", TextBox59.Text);
             com2.Parameters.AddWithValue("@KampNr", lvi.SubItems[1].Text);
             com2.ExecuteNonQuery();
+            // The same two values, class and player number, key the Ranking row.
             com2.CommandText = "Update Ranking SET Opt2=False where KlasseNr=? And Nr=?";
             com2.ExecuteNonQuery();
             cnAccess.Close();

@@ -245,41 +245,23 @@ namespace SolvaNix.Tests
                 Class(form, 0);
                 Register(form, "Ola", "Nordmann", "1", "");
                 Register(form, "Kari", "Nordmann", "2", "");
+                Register(form, "Per", "Hansen", "3", "");
                 Register(form, "Anne", "Berg", "", "1");
 
                 // Moved one at a time, each as drawn after the ones before, the unranked one too.
                 Screen.Click(form, "radioButton71");
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < 4; i++)
                     Assert.Empty(Pick(form, 0));
-                Assert.Equal(3, Screen.Get<ListView>(form, "ListView20").Items.Count);
                 Assert.Empty(Screen.Get<ListView>(form, "ListView21").Items);
+                // Sent back, Per leaves the setup and is placed in no group.
+                var setup = Screen.Get<ListView>(form, "ListView20");
+                Screen.Pick(form, "ListView20", setup.Items.Cast<ListViewItem>().ToList().FindIndex(i => i.SubItems[2].Text == "Per"));
+                Screen.Click(form, "button86");
+                Assert.Equal(3, setup.Items.Count);
                 Screen.Get<TextBox>(form, "TextBox61").Text = "3,4";
                 var shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button84"));
                 Assert.Equal("Overføring av spillere til puljene - ferdig!", shown.Last());
                 Assert.Equal("1 Anne Berg|1 Ola Nordmann,2 Kari Nordmann", Seeded(file));
-            }
-        }
-
-        [Fact]
-        public void A_player_sent_back_from_the_group_setup_is_not_placed_in_a_group()
-        {
-            Screen.NewFolder();
-            using (var form = new Form1())
-            {
-                string file = Screen.Tournament();
-                Groups(form, file, "4");
-                Ranking(form, file);
-                Class(form, 0);
-                Register(form, "Ola", "Nordmann", "1", "");
-                Register(form, "Kari", "Nordmann", "2", "");
-                Screen.Click(form, "radioButton71");
-                Pick(form, 0);
-                Pick(form, 0);
-                Screen.Pick(form, "ListView20", 1);
-                Screen.Click(form, "button86");
-                Screen.Get<TextBox>(form, "TextBox61").Text = "3,4";
-                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button84"));
-                Assert.Equal("1 Ola Nordmann", Seeded(file));
             }
         }
 
