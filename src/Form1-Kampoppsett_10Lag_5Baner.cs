@@ -10,9 +10,9 @@ namespace SolvaNix
         /// Builds the schedule for the current Pulje in two passes. The first pass copies each row
         /// whose KampTid rises above the last accepted one into a new row numbered from 101, with
         /// Pos counting up from 1 and Banenr set to Start_necs. The second pass visits rows with
-        /// Banenr above Start_necs. For KampNr 1 to 45 it writes a fixed field number and field
-        /// name onto the row found at a fixed POS. Opsjon_KO then decides whether the schedule is
-        /// shown.
+        /// Banenr above Start_necs. For KampNr 1 to 45 it gives that match the KampTid of the row
+        /// found at a fixed POS, with a fixed field number and field name. Opsjon_KO then decides
+        /// whether the schedule is shown.
         /// </summary>
         public void Kampoppsett_10Lag_5Baner()
         {
@@ -84,8 +84,7 @@ namespace SolvaNix
             }
             OleDbCommand AdocmdX9S = AdoconnX9.CreateCommand();
             // The filter is on Banenr alone, with no Pulje condition, so rows of every Pulje with
-            // Banenr above Start_necs are visited. KampNr order decides which case runs last when
-            // several cases write the same row.
+            // Banenr above Start_necs are visited.
             AdocmdX9S.CommandText = "Select * from Kampoppsett_FlereBaner where Banenr>" + Start_necs + " Order By KampNr ASC";
             OleDbDataReader AdordeX9S = AdocmdX9S.ExecuteReader(System.Data.CommandBehavior.Default);
             while (AdordeX9S.Read())
@@ -98,19 +97,18 @@ namespace SolvaNix
                 //SKREDDERSØM
                 switch (pp)
                 {
-                    // Every case follows one pattern. The visited row (KampNr pp) only selects the
-                    // case and is not itself written. The case reads the row at a fixed POS, then
-                    // updates the row in the current Pulje whose KampNr equals that row's KampNr,
-                    // setting a field number and its name. The POS lookup has no Pulje condition.
+                    // Every case follows one pattern. The case reads the row of the current Pulje
+                    // at a fixed POS, then updates the visited match (KampNr pp) in the current
+                    // Pulje with that row's KampTid, a field number and its name. The five cases
+                    // that share a POS take fields 1 to 5, one each.
                     case 1:
                         
                         
                             OleDbCommand cmdu1p1 = AdoconnX9.CreateCommand();
-                            // POS 1 is looked up by cases 1, 2, 5, 21 and 23, and all of them
-                            // update the same row. The one visited last in KampNr order leaves its
-                            // field; with all five present, that is case 23 and field 2. All five
-                            // share that row's KampTid.
-                            cmdu1p1.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 1;
+                            // POS 1 is looked up by cases 1, 2, 5, 21 and 23, which all share that
+                            // row's KampTid.
+                            cmdu1p1.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 1 + " AND Pulje=?";
+                            cmdu1p1.Parameters.AddWithValue("@Pulje", Pulje);
                             OleDbDataReader rdru1p1 = cmdu1p1.ExecuteReader(System.Data.CommandBehavior.Default);
                             // Only the first row the reader returns is used; any further rows with
                             // the same POS are ignored.
@@ -120,10 +118,10 @@ namespace SolvaNix
                                 try
                                 {
                                     OleDbCommand cmd1 = AdoconnX9.CreateCommand();
-                                    // KampTid and KampNr both come from the same POS row. When
-                                    // that row is in this Pulje, its time is written back
-                                    // unchanged and only BaneNr and BaneNavn change. In every
-                                    // case, BaneNr and the name passed with it must name the same
+                                    // KampTid comes from the POS row and KampNr from the visited
+                                    // match, so that match gets the slot time together with
+                                    // BaneNr and BaneNavn. In every case, BaneNr and the name
+                                    // passed with it must name the same
                                     // field: 1 Første_Bane, 2 Andre_Bane, 3 Tredje_Bane, 4
                                     // Fjerde_Bane, 5 Femte_Bane.
                                     cmd1.CommandText = "Update Kampoppsett_FlereBaner Set KampTid =?, BaneNr = 1, BaneNavn=? Where Pulje=? AND KampNr=?";
@@ -132,7 +130,7 @@ namespace SolvaNix
                                     // parameter always carries a value.
                                     cmd1.Parameters.AddWithValue("@BaneNavn", Første_Bane ?? "");
                                     cmd1.Parameters.AddWithValue("@Pulje", Pulje);
-                                    cmd1.Parameters.AddWithValue("@KampNr", rdru1p1["KampNr"]);
+                                    cmd1.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                     cmd1.ExecuteNonQuery();
                                 }
                                 catch (Exception save1error)
@@ -154,9 +152,8 @@ namespace SolvaNix
                              * 2. oppgave kan omfordeles etter Tredje Bane
                              * */
                             OleDbCommand cmdu2p3 = AdoconnX9.CreateCommand();
-                            // Case 2 puts field 3 on the POS 1 row. Cases 5, 21 and 23 rewrite the
-                            // same row later in KampNr order.
-                            cmdu2p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 1;
+                            cmdu2p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 1 + " AND Pulje=?";
+                            cmdu2p3.Parameters.AddWithValue("@Pulje", Pulje);
                             OleDbDataReader rdru2p3 = cmdu2p3.ExecuteReader(System.Data.CommandBehavior.Default);
                             if (rdru2p3.HasRows)
                             {
@@ -168,7 +165,7 @@ namespace SolvaNix
                                     cmd2.Parameters.AddWithValue("@KampTid", rdru2p3["KampTid"]);
                                     cmd2.Parameters.AddWithValue("@BaneNavn", Tredje_Bane ?? "");
                                     cmd2.Parameters.AddWithValue("@Pulje", Pulje);
-                                    cmd2.Parameters.AddWithValue("@KampNr", rdru2p3["KampNr"]);
+                                    cmd2.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                     cmd2.ExecuteNonQuery();
                                 }
                                 catch (Exception save2error)
@@ -184,8 +181,9 @@ namespace SolvaNix
                     case 3:
                         OleDbCommand cmdu3p2 = AdoconnX9.CreateCommand();
                         // Case 3 starts the POS 2 group (3, 4, 6, 24, 25), which all share that
-                        // row's KampTid. With all five present, case 25 and field 2 are left.
-                        cmdu3p2.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 2;
+                        // row's KampTid.
+                        cmdu3p2.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 2 + " AND Pulje=?";
+                        cmdu3p2.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru3p2 = cmdu3p2.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru3p2.HasRows)
                         {
@@ -197,7 +195,7 @@ namespace SolvaNix
                                 cmd3.Parameters.AddWithValue("@KampTid", rdru3p2["KampTid"]);
                                 cmd3.Parameters.AddWithValue("@BaneNavn", Første_Bane ?? "");
                                 cmd3.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd3.Parameters.AddWithValue("@KampNr", rdru3p2["KampNr"]);
+                                cmd3.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd3.ExecuteNonQuery();
                             }
                             catch (Exception save3error)
@@ -217,8 +215,8 @@ namespace SolvaNix
                          * 2. oppgave kan omfordeles etter Tredje Bane
                          * */
                         OleDbCommand cmdu4p3 = AdoconnX9.CreateCommand();
-                        // Second write to the POS 2 row; cases 6, 24 and 25 rewrite it afterwards.
-                        cmdu4p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 2;
+                        cmdu4p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 2 + " AND Pulje=?";
+                        cmdu4p3.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru4p3 = cmdu4p3.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru4p3.HasRows)
                         {
@@ -230,7 +228,7 @@ namespace SolvaNix
                                 cmd4.Parameters.AddWithValue("@KampTid", rdru4p3["KampTid"]);
                                 cmd4.Parameters.AddWithValue("@BaneNavn", Tredje_Bane ?? "");
                                 cmd4.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd4.Parameters.AddWithValue("@KampNr", rdru4p3["KampNr"]);
+                                cmd4.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd4.ExecuteNonQuery();
                             }
                             catch (Exception save4error)
@@ -249,9 +247,8 @@ namespace SolvaNix
                          * 1. oppgave kan omfordeles etter Fjerde Bane
                          * */
                         OleDbCommand cmdu5p1 = AdoconnX9.CreateCommand();
-                        // Third write to the POS 1 row, after cases 1 and 2; cases 21 and 23
-                        // follow.
-                        cmdu5p1.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 1;
+                        cmdu5p1.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 1 + " AND Pulje=?";
+                        cmdu5p1.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru5p1 = cmdu5p1.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru5p1.HasRows)
                         {
@@ -263,7 +260,7 @@ namespace SolvaNix
                                 cmd5.Parameters.AddWithValue("@KampTid", rdru5p1["KampTid"]);
                                 cmd5.Parameters.AddWithValue("@BaneNavn", Fjerde_Bane ?? "");
                                 cmd5.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd5.Parameters.AddWithValue("@KampNr", rdru5p1["KampNr"]);
+                                cmd5.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd5.ExecuteNonQuery();
                             }
                             catch (Exception save5error)
@@ -283,8 +280,8 @@ namespace SolvaNix
                          * 2. oppgave kan omfordeles etter Femte Bane
                          * */
                         OleDbCommand cmdu6p5 = AdoconnX9.CreateCommand();
-                        // Third write to the POS 2 row; cases 24 and 25 follow.
-                        cmdu6p5.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 2;
+                        cmdu6p5.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 2 + " AND Pulje=?";
+                        cmdu6p5.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru6p5 = cmdu6p5.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru6p5.HasRows)
                         {
@@ -296,7 +293,7 @@ namespace SolvaNix
                                 cmd6.Parameters.AddWithValue("@KampTid", rdru6p5["KampTid"]);
                                 cmd6.Parameters.AddWithValue("@BaneNavn", Femte_Bane ?? "");
                                 cmd6.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd6.Parameters.AddWithValue("@KampNr", rdru6p5["KampNr"]);
+                                cmd6.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd6.ExecuteNonQuery();
                             }
                             catch (Exception save6error)
@@ -311,12 +308,13 @@ namespace SolvaNix
                         break;
                     case 7:
                             /*GITT forutsetning: på Pos 7 
-                             * 7. oppgave kan omfordeles etter Femte Bane
+                             * 7. oppgave kan omfordeles etter Fjerde Bane
                              * */
                             OleDbCommand cmdu7p7 = AdoconnX9.CreateCommand();
-                            // Case 7 starts the POS 7 group (7, 12, 34, 35, 36). With all five
-                            // present, case 36 and field 5 are left.
-                            cmdu7p7.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 7;
+                            // Case 7 starts the POS 7 group (7, 12, 34, 35, 36), which all share
+                            // that row's KampTid.
+                            cmdu7p7.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 7 + " AND Pulje=?";
+                            cmdu7p7.Parameters.AddWithValue("@Pulje", Pulje);
                             OleDbDataReader rdru7p7 = cmdu7p7.ExecuteReader(System.Data.CommandBehavior.Default);
                             if (rdru7p7.HasRows)
                             {
@@ -324,11 +322,11 @@ namespace SolvaNix
                                 try
                                 {
                                     OleDbCommand cmd7 = AdoconnX9.CreateCommand();
-                                    cmd7.CommandText = "Update Kampoppsett_FlereBaner SET KampTid =?, BaneNr = 5, BaneNavn=? Where Pulje=? AND KampNr=?";
+                                    cmd7.CommandText = "Update Kampoppsett_FlereBaner SET KampTid =?, BaneNr = 4, BaneNavn=? Where Pulje=? AND KampNr=?";
                                     cmd7.Parameters.AddWithValue("@KampTid", rdru7p7["KampTid"]);
-                                    cmd7.Parameters.AddWithValue("@BaneNavn", Femte_Bane ?? "");
+                                    cmd7.Parameters.AddWithValue("@BaneNavn", Fjerde_Bane ?? "");
                                     cmd7.Parameters.AddWithValue("@Pulje", Pulje);
-                                    cmd7.Parameters.AddWithValue("@KampNr", rdru7p7["KampNr"]);
+                                    cmd7.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                     cmd7.ExecuteNonQuery();
                                 }
                                 catch (Exception save7error)
@@ -348,9 +346,10 @@ namespace SolvaNix
                          * 1. oppgave kan omfordeles etter Første BANE
                          * */
                         OleDbCommand cmdu8p4 = AdoconnX9.CreateCommand();
-                        // Case 8 starts the POS 4 group (8, 9, 28, 37, 40). With all five present,
-                        // case 40 and field 3 are left.
-                        cmdu8p4.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 4;
+                        // Case 8 starts the POS 4 group (8, 9, 28, 37, 40), which all share that
+                        // row's KampTid.
+                        cmdu8p4.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 4 + " AND Pulje=?";
+                        cmdu8p4.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru8p4 = cmdu8p4.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru8p4.HasRows)
                         {
@@ -362,7 +361,7 @@ namespace SolvaNix
                                 cmd8.Parameters.AddWithValue("@KampTid", rdru8p4["KampTid"]);
                                 cmd8.Parameters.AddWithValue("@BaneNavn", Første_Bane ?? "");
                                 cmd8.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd8.Parameters.AddWithValue("@KampNr", rdru8p4["KampNr"]);
+                                cmd8.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd8.ExecuteNonQuery();
                             }
                             catch (Exception save8error)
@@ -382,8 +381,8 @@ namespace SolvaNix
                          * 2. oppgave kan omfordeles etter ANDRE Bane
                          * */
                         OleDbCommand cmdu9p4 = AdoconnX9.CreateCommand();
-                        // Second write to the POS 4 row; cases 28, 37 and 40 follow.
-                        cmdu9p4.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 4;
+                        cmdu9p4.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 4 + " AND Pulje=?";
+                        cmdu9p4.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru9p4 = cmdu9p4.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru9p4.HasRows)
                         {
@@ -395,7 +394,7 @@ namespace SolvaNix
                                 cmd9.Parameters.AddWithValue("@KampTid", rdru9p4["KampTid"]);
                                 cmd9.Parameters.AddWithValue("@BaneNavn", Andre_Bane ?? "");
                                 cmd9.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd9.Parameters.AddWithValue("@KampNr", rdru9p4["KampNr"]);
+                                cmd9.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd9.ExecuteNonQuery();
                             }
                             catch (Exception save9error)
@@ -413,9 +412,10 @@ namespace SolvaNix
                              * 1. oppgave kan omfordeles etter Femte Bane
                              * */
                             OleDbCommand cmdu10p8 = AdoconnX9.CreateCommand();
-                            // Case 10 starts the POS 8 group (10, 32, 33, 42, 43). With all five
-                            // present, case 43 and field 3 are left.
-                            cmdu10p8.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 8;
+                            // Case 10 starts the POS 8 group (10, 32, 33, 42, 43), which all share
+                            // that row's KampTid.
+                            cmdu10p8.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 8 + " AND Pulje=?";
+                            cmdu10p8.Parameters.AddWithValue("@Pulje", Pulje);
                             OleDbDataReader rdru10p8 = cmdu10p8.ExecuteReader(System.Data.CommandBehavior.Default);
                             if (rdru10p8.HasRows)
                             {
@@ -427,7 +427,7 @@ namespace SolvaNix
                                     cmd10.Parameters.AddWithValue("@KampTid", rdru10p8["KampTid"]);
                                     cmd10.Parameters.AddWithValue("@BaneNavn", Femte_Bane ?? "");
                                     cmd10.Parameters.AddWithValue("@Pulje", Pulje);
-                                    cmd10.Parameters.AddWithValue("@KampNr", rdru10p8["KampNr"]);
+                                    cmd10.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                     cmd10.ExecuteNonQuery();
                                 }
                                 catch (Exception save10error)
@@ -447,9 +447,10 @@ namespace SolvaNix
                          * 2. oppgave kan omfordeles etter Tredje Bane
                          * */
                         OleDbCommand cmdu11p3 = AdoconnX9.CreateCommand();
-                        // Case 11 starts the POS 3 group (11, 26, 27, 29, 30). With all five
-                        // present, case 30 and field 5 are left.
-                        cmdu11p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 3;
+                        // Case 11 starts the POS 3 group (11, 26, 27, 29, 30), which all share that
+                        // row's KampTid.
+                        cmdu11p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 3 + " AND Pulje=?";
+                        cmdu11p3.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru11p3 = cmdu11p3.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru11p3.HasRows)
                         {
@@ -461,7 +462,7 @@ namespace SolvaNix
                                 cmd11.Parameters.AddWithValue("@KampTid", rdru11p3["KampTid"]);
                                 cmd11.Parameters.AddWithValue("@BaneNavn", Tredje_Bane ?? "");
                                 cmd11.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd11.Parameters.AddWithValue("@KampNr", rdru11p3["KampNr"]);
+                                cmd11.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd11.ExecuteNonQuery();
                             }
                             catch (Exception save11error)
@@ -481,8 +482,8 @@ namespace SolvaNix
                          * 1. oppgave kan omfordeles etter Første Bane
                          * */
                         OleDbCommand cmdu12p7 = AdoconnX9.CreateCommand();
-                        // Second write to the POS 7 row; cases 34, 35 and 36 follow.
-                        cmdu12p7.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 7;
+                        cmdu12p7.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 7 + " AND Pulje=?";
+                        cmdu12p7.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru12p7 = cmdu12p7.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru12p7.HasRows)
                         {
@@ -494,7 +495,7 @@ namespace SolvaNix
                                 cmd12.Parameters.AddWithValue("@KampTid", rdru12p7["KampTid"]);
                                 cmd12.Parameters.AddWithValue("@BaneNavn", Første_Bane ?? "");
                                 cmd12.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd12.Parameters.AddWithValue("@KampNr", rdru12p7["KampNr"]);
+                                cmd12.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd12.ExecuteNonQuery();
                             }
                             catch (Exception save12error)
@@ -512,9 +513,10 @@ namespace SolvaNix
                              * 1. oppgave kan omfordeles etter Femte Bane
                              * */
                             OleDbCommand cmdu13p6 = AdoconnX9.CreateCommand();
-                            // Case 13 starts the POS 6 group (13, 22, 38, 39, 44). With all five
-                            // present, case 44 and field 1 are left.
-                            cmdu13p6.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 6;
+                            // Case 13 starts the POS 6 group (13, 22, 38, 39, 44), which all share
+                            // that row's KampTid.
+                            cmdu13p6.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 6 + " AND Pulje=?";
+                            cmdu13p6.Parameters.AddWithValue("@Pulje", Pulje);
                             OleDbDataReader rdru13p6 = cmdu13p6.ExecuteReader(System.Data.CommandBehavior.Default);
                             if (rdru13p6.HasRows)
                             {
@@ -526,7 +528,7 @@ namespace SolvaNix
                                     cmd13.Parameters.AddWithValue("@KampTid", rdru13p6["KampTid"]);
                                     cmd13.Parameters.AddWithValue("@BaneNavn", Femte_Bane ?? "");
                                     cmd13.Parameters.AddWithValue("@Pulje", Pulje);
-                                    cmd13.Parameters.AddWithValue("@KampNr", rdru13p6["KampNr"]);
+                                    cmd13.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                     cmd13.ExecuteNonQuery();
                                 }
                                 catch (Exception save13error)
@@ -546,9 +548,10 @@ namespace SolvaNix
                          * 1. oppgave kan omfordeles etter FJERDE Bane
                          * */
                         OleDbCommand cmdu14p9 = AdoconnX9.CreateCommand();
-                        // Case 14 starts the POS 9 group (14, 15, 31, 41, 45). With all five
-                        // present, case 45 and field 1 are left.
-                        cmdu14p9.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 9;
+                        // Case 14 starts the POS 9 group (14, 15, 31, 41, 45), which all share that
+                        // row's KampTid.
+                        cmdu14p9.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 9 + " AND Pulje=?";
+                        cmdu14p9.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru14p9 = cmdu14p9.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru14p9.HasRows)
                         {
@@ -560,7 +563,7 @@ namespace SolvaNix
                                 cmd14.Parameters.AddWithValue("@KampTid", rdru14p9["KampTid"]);
                                 cmd14.Parameters.AddWithValue("@BaneNavn", Fjerde_Bane ?? "");
                                 cmd14.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd14.Parameters.AddWithValue("@KampNr", rdru14p9["KampNr"]);
+                                cmd14.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd14.ExecuteNonQuery();
                             }
                             catch (Exception save14error)
@@ -580,8 +583,8 @@ namespace SolvaNix
                          * 2. oppgave kan omfordeles etter Tredje Bane
                          * */
                         OleDbCommand cmdu15p9 = AdoconnX9.CreateCommand();
-                        // Second write to the POS 9 row; cases 31, 41 and 45 follow.
-                        cmdu15p9.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 9;
+                        cmdu15p9.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 9 + " AND Pulje=?";
+                        cmdu15p9.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru15p9 = cmdu15p9.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru15p9.HasRows)
                         {
@@ -593,7 +596,7 @@ namespace SolvaNix
                                 cmd15.Parameters.AddWithValue("@KampTid", rdru15p9["KampTid"]);
                                 cmd15.Parameters.AddWithValue("@BaneNavn", Tredje_Bane ?? "");
                                 cmd15.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd15.Parameters.AddWithValue("@KampNr", rdru15p9["KampNr"]);
+                                cmd15.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd15.ExecuteNonQuery();
                             }
                             catch (Exception save15error)
@@ -613,9 +616,10 @@ namespace SolvaNix
                          * 1. oppgave kan omfordeles etter Femte Bane
                          * */
                         OleDbCommand cmdu16p5 = AdoconnX9.CreateCommand();
-                        // Cases 16 to 20 all look up POS 5 and give it fields 5, 1, 2, 3 and 4 in
-                        // turn. With all five visited, the row ends on field 4 from case 20.
-                        cmdu16p5.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 5;
+                        // Cases 16 to 20 all look up POS 5 and take fields 5, 1, 2, 3 and 4 in
+                        // turn.
+                        cmdu16p5.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 5 + " AND Pulje=?";
+                        cmdu16p5.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru16p5 = cmdu16p5.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru16p5.HasRows)
                         {
@@ -627,7 +631,7 @@ namespace SolvaNix
                                 cmd16.Parameters.AddWithValue("@KampTid", rdru16p5["KampTid"]);
                                 cmd16.Parameters.AddWithValue("@BaneNavn", Femte_Bane ?? "");
                                 cmd16.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd16.Parameters.AddWithValue("@KampNr", rdru16p5["KampNr"]);
+                                cmd16.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd16.ExecuteNonQuery();
                             }
                             catch (Exception save16error)
@@ -647,8 +651,8 @@ namespace SolvaNix
                          * 2. oppgave kan omfordeles etter FØrste Bane
                          * */
                         OleDbCommand cmdu17p5 = AdoconnX9.CreateCommand();
-                        // Second write to the POS 5 row; cases 18, 19 and 20 follow.
-                        cmdu17p5.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 5;
+                        cmdu17p5.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 5 + " AND Pulje=?";
+                        cmdu17p5.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru17p5 = cmdu17p5.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru17p5.HasRows)
                         {
@@ -660,7 +664,7 @@ namespace SolvaNix
                                 cmd17.Parameters.AddWithValue("@KampTid", rdru17p5["KampTid"]);
                                 cmd17.Parameters.AddWithValue("@BaneNavn", Første_Bane ?? "");
                                 cmd17.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd17.Parameters.AddWithValue("@KampNr", rdru17p5["KampNr"]);
+                                cmd17.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd17.ExecuteNonQuery();
                             }
                             catch (Exception save17error)
@@ -680,8 +684,8 @@ namespace SolvaNix
                          * 3. oppgave kan omfordeles etter ANDRE Bane
                          * */
                         OleDbCommand cmdu18p5 = AdoconnX9.CreateCommand();
-                        // Third write to the POS 5 row; cases 19 and 20 follow.
-                        cmdu18p5.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 5;
+                        cmdu18p5.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 5 + " AND Pulje=?";
+                        cmdu18p5.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru18p5 = cmdu18p5.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru18p5.HasRows)
                         {
@@ -693,7 +697,7 @@ namespace SolvaNix
                                 cmd18.Parameters.AddWithValue("@KampTid", rdru18p5["KampTid"]);
                                 cmd18.Parameters.AddWithValue("@BaneNavn", Andre_Bane ?? "");
                                 cmd18.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd18.Parameters.AddWithValue("@KampNr", rdru18p5["KampNr"]);
+                                cmd18.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd18.ExecuteNonQuery();
                             }
                             catch (Exception save18error)
@@ -713,8 +717,8 @@ namespace SolvaNix
                          * 4. oppgave kan omfordeles etter TREDJE Bane
                          * */
                         OleDbCommand cmdu19p5 = AdoconnX9.CreateCommand();
-                        // Fourth write to the POS 5 row; only case 20 follows.
-                        cmdu19p5.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 5;
+                        cmdu19p5.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 5 + " AND Pulje=?";
+                        cmdu19p5.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru19p5 = cmdu19p5.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru19p5.HasRows)
                         {
@@ -726,7 +730,7 @@ namespace SolvaNix
                                 cmd19.Parameters.AddWithValue("@KampTid", rdru19p5["KampTid"]);
                                 cmd19.Parameters.AddWithValue("@BaneNavn", Tredje_Bane ?? "");
                                 cmd19.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd19.Parameters.AddWithValue("@KampNr", rdru19p5["KampNr"]);
+                                cmd19.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd19.ExecuteNonQuery();
                             }
                             catch (Exception save19error)
@@ -744,9 +748,8 @@ namespace SolvaNix
                              * 5. oppgave kan omfordeles etter Fjerde Bane
                              * */
                             OleDbCommand cmdu20p5 = AdoconnX9.CreateCommand();
-                            // Last case for POS 5, so its field 4 is the one left on that row when
-                            // cases 16 to 19 ran before it.
-                            cmdu20p5.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 5;
+                            cmdu20p5.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 5 + " AND Pulje=?";
+                            cmdu20p5.Parameters.AddWithValue("@Pulje", Pulje);
                             OleDbDataReader rdru20p5 = cmdu20p5.ExecuteReader(System.Data.CommandBehavior.Default);
                             if (rdru20p5.HasRows)
                             {
@@ -758,7 +761,7 @@ namespace SolvaNix
                                     cmd20.Parameters.AddWithValue("@KampTid", rdru20p5["KampTid"]);
                                     cmd20.Parameters.AddWithValue("@BaneNavn", Fjerde_Bane ?? "");
                                     cmd20.Parameters.AddWithValue("@Pulje", Pulje);
-                                    cmd20.Parameters.AddWithValue("@KampNr", rdru20p5["KampNr"]);
+                                    cmd20.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                     cmd20.ExecuteNonQuery();
                                 }
                                 catch (Exception save20error)
@@ -777,8 +780,8 @@ namespace SolvaNix
                          * 2. oppgave kan omfordeles etter Femte Bane
                          * */
                         OleDbCommand cmdu21p1 = AdoconnX9.CreateCommand();
-                        // Fourth write to the POS 1 row; only case 23 follows.
-                        cmdu21p1.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 1;
+                        cmdu21p1.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 1 + " AND Pulje=?";
+                        cmdu21p1.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru21p1 = cmdu21p1.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru21p1.HasRows)
                         {
@@ -790,7 +793,7 @@ namespace SolvaNix
                                 cmd21.Parameters.AddWithValue("@KampTid", rdru21p1["KampTid"]);
                                 cmd21.Parameters.AddWithValue("@BaneNavn", Femte_Bane ?? "");
                                 cmd21.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd21.Parameters.AddWithValue("@KampNr", rdru21p1["KampNr"]);
+                                cmd21.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd21.ExecuteNonQuery();
                             }
                             catch (Exception save21error)
@@ -809,8 +812,8 @@ namespace SolvaNix
                          * 1. oppgave kan omfordeles etter Andre Bane
                          * */
                         OleDbCommand cmdu22p6 = AdoconnX9.CreateCommand();
-                        // Second write to the POS 6 row; cases 38, 39 and 44 follow.
-                        cmdu22p6.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 6;
+                        cmdu22p6.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 6 + " AND Pulje=?";
+                        cmdu22p6.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru22p6 = cmdu22p6.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru22p6.HasRows)
                         {
@@ -822,7 +825,7 @@ namespace SolvaNix
                                 cmd22.Parameters.AddWithValue("@KampTid", rdru22p6["KampTid"]);
                                 cmd22.Parameters.AddWithValue("@BaneNavn", Andre_Bane ?? "");
                                 cmd22.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd22.Parameters.AddWithValue("@KampNr", rdru22p6["KampNr"]);
+                                cmd22.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd22.ExecuteNonQuery();
                             }
                             catch (Exception save22error)
@@ -842,9 +845,8 @@ namespace SolvaNix
                          * 3. oppgave kan omfordeles etter Andre Bane
                          * */
                         OleDbCommand cmdu23p1 = AdoconnX9.CreateCommand();
-                        // Last case for POS 1, so its field 2 is the one left on that row when all
-                        // five cases run.
-                        cmdu23p1.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 1;
+                        cmdu23p1.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 1 + " AND Pulje=?";
+                        cmdu23p1.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru23p1 = cmdu23p1.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru23p1.HasRows)
                         {
@@ -856,7 +858,7 @@ namespace SolvaNix
                                 cmd23.Parameters.AddWithValue("@KampTid", rdru23p1["KampTid"]);
                                 cmd23.Parameters.AddWithValue("@BaneNavn", Andre_Bane ?? "");
                                 cmd23.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd23.Parameters.AddWithValue("@KampNr", rdru23p1["KampNr"]);
+                                cmd23.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd23.ExecuteNonQuery();
                             }
                             catch (Exception save23error)
@@ -876,8 +878,8 @@ namespace SolvaNix
                          * 3. oppgave kan omfordeles etter Fjerde Bane
                          * */
                         OleDbCommand cmdu24p2 = AdoconnX9.CreateCommand();
-                        // Fourth write to the POS 2 row; only case 25 follows.
-                        cmdu24p2.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 2;
+                        cmdu24p2.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 2 + " AND Pulje=?";
+                        cmdu24p2.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru24p2 = cmdu24p2.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru24p2.HasRows)
                         {
@@ -889,7 +891,7 @@ namespace SolvaNix
                                 cmd24.Parameters.AddWithValue("@KampTid", rdru24p2["KampTid"]);
                                 cmd24.Parameters.AddWithValue("@BaneNavn", Fjerde_Bane ?? "");
                                 cmd24.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd24.Parameters.AddWithValue("@KampNr", rdru24p2["KampNr"]);
+                                cmd24.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd24.ExecuteNonQuery();
                             }
                             catch (Exception save24error)
@@ -908,9 +910,8 @@ namespace SolvaNix
                          * 1. oppgave kan omfordeles etter Andre Bane
                          * */
                         OleDbCommand cmdu25p2 = AdoconnX9.CreateCommand();
-                        // Last case for POS 2, so its field 2 is the one left on that row when all
-                        // five cases run.
-                        cmdu25p2.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 2;
+                        cmdu25p2.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 2 + " AND Pulje=?";
+                        cmdu25p2.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru25p2 = cmdu25p2.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru25p2.HasRows)
                         {
@@ -922,7 +923,7 @@ namespace SolvaNix
                                 cmd25.Parameters.AddWithValue("@KampTid", rdru25p2["KampTid"]);
                                 cmd25.Parameters.AddWithValue("@BaneNavn", Andre_Bane ?? "");
                                 cmd25.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd25.Parameters.AddWithValue("@KampNr", rdru25p2["KampNr"]);
+                                cmd25.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd25.ExecuteNonQuery();
                             }
                             catch (Exception save25error)
@@ -942,8 +943,8 @@ namespace SolvaNix
                          * 1. oppgave kan omfordeles etter Første Bane
                          * */
                         OleDbCommand cmdu26p3 = AdoconnX9.CreateCommand();
-                        // Second write to the POS 3 row; cases 27, 29 and 30 follow.
-                        cmdu26p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 3;
+                        cmdu26p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 3 + " AND Pulje=?";
+                        cmdu26p3.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru26p3 = cmdu26p3.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru26p3.HasRows)
                         {
@@ -955,7 +956,7 @@ namespace SolvaNix
                                 cmd26.Parameters.AddWithValue("@KampTid", rdru26p3["KampTid"]);
                                 cmd26.Parameters.AddWithValue("@BaneNavn", Første_Bane ?? "");
                                 cmd26.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd26.Parameters.AddWithValue("@KampNr", rdru26p3["KampNr"]);
+                                cmd26.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd26.ExecuteNonQuery();
                             }
                             catch (Exception save26error)
@@ -975,8 +976,8 @@ namespace SolvaNix
                          * 2. oppgave kan omfordeles etter Andre Bane
                          * */
                         OleDbCommand cmdu27p3 = AdoconnX9.CreateCommand();
-                        // Third write to the POS 3 row; cases 29 and 30 follow.
-                        cmdu27p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 3;
+                        cmdu27p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 3 + " AND Pulje=?";
+                        cmdu27p3.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru27p3 = cmdu27p3.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru27p3.HasRows)
                         {
@@ -988,7 +989,7 @@ namespace SolvaNix
                                 cmd27.Parameters.AddWithValue("@KampTid", rdru27p3["KampTid"]);
                                 cmd27.Parameters.AddWithValue("@BaneNavn", Andre_Bane ?? "");
                                 cmd27.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd27.Parameters.AddWithValue("@KampNr", rdru27p3["KampNr"]);
+                                cmd27.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd27.ExecuteNonQuery();
                             }
                             catch (Exception save27error)
@@ -1008,8 +1009,8 @@ namespace SolvaNix
                          * 1. oppgave kan omfordeles etter Fjerde Bane
                          * */
                         OleDbCommand cmdu28p4 = AdoconnX9.CreateCommand();
-                        // Third write to the POS 4 row; cases 37 and 40 follow.
-                        cmdu28p4.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 4;
+                        cmdu28p4.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 4 + " AND Pulje=?";
+                        cmdu28p4.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru28p4 = cmdu28p4.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru28p4.HasRows)
                         {
@@ -1021,7 +1022,7 @@ namespace SolvaNix
                                 cmd28.Parameters.AddWithValue("@KampTid", rdru28p4["KampTid"]);
                                 cmd28.Parameters.AddWithValue("@BaneNavn", Fjerde_Bane ?? "");
                                 cmd28.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd28.Parameters.AddWithValue("@KampNr", rdru28p4["KampNr"]);
+                                cmd28.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd28.ExecuteNonQuery();
                             }
                             catch (Exception save28error)
@@ -1041,8 +1042,8 @@ namespace SolvaNix
                          * UTSETT Siste oppgave kan omfordeles etter Fjerde Bane
                          * */
                         OleDbCommand cmdu29p3 = AdoconnX9.CreateCommand();
-                        // Fourth write to the POS 3 row; only case 30 follows.
-                        cmdu29p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 3;
+                        cmdu29p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 3 + " AND Pulje=?";
+                        cmdu29p3.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru29p3 = cmdu29p3.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru29p3.HasRows)
                         {
@@ -1054,7 +1055,7 @@ namespace SolvaNix
                                 cmd29.Parameters.AddWithValue("@KampTid", rdru29p3["KampTid"]);
                                 cmd29.Parameters.AddWithValue("@BaneNavn", Fjerde_Bane ?? "");
                                 cmd29.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd29.Parameters.AddWithValue("@KampNr", rdru29p3["KampNr"]);
+                                cmd29.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd29.ExecuteNonQuery();
                             }
                             catch (Exception save29error)
@@ -1072,9 +1073,8 @@ namespace SolvaNix
                              * Siste oppgave kan omfordeles etter FEMTE Bane
                              * */
                             OleDbCommand cmdu30p3 = AdoconnX9.CreateCommand();
-                            // Last case for POS 3, so its field 5 is the one left on that row when
-                            // all five cases run.
-                            cmdu30p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 3;
+                            cmdu30p3.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 3 + " AND Pulje=?";
+                            cmdu30p3.Parameters.AddWithValue("@Pulje", Pulje);
                             OleDbDataReader rdru30p3 = cmdu30p3.ExecuteReader(System.Data.CommandBehavior.Default);
                             if (rdru30p3.HasRows)
                             {
@@ -1086,7 +1086,7 @@ namespace SolvaNix
                                     cmd30.Parameters.AddWithValue("@KampTid", rdru30p3["KampTid"]);
                                     cmd30.Parameters.AddWithValue("@BaneNavn", Femte_Bane ?? "");
                                     cmd30.Parameters.AddWithValue("@Pulje", Pulje);
-                                    cmd30.Parameters.AddWithValue("@KampNr", rdru30p3["KampNr"]);
+                                    cmd30.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                     cmd30.ExecuteNonQuery();
                                 }
                                 catch (Exception save30error)
@@ -1104,8 +1104,8 @@ namespace SolvaNix
                              * UTSETT Siste oppgave kan omfordeles etter Femte Bane
                              * */
                             OleDbCommand cmdu31p9 = AdoconnX9.CreateCommand();
-                            // Third write to the POS 9 row; cases 41 and 45 follow.
-                            cmdu31p9.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 9;
+                            cmdu31p9.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 9 + " AND Pulje=?";
+                            cmdu31p9.Parameters.AddWithValue("@Pulje", Pulje);
                             OleDbDataReader rdru31p9 = cmdu31p9.ExecuteReader(System.Data.CommandBehavior.Default);
                             if (rdru31p9.HasRows)
                             {
@@ -1117,7 +1117,7 @@ namespace SolvaNix
                                     cmd31.Parameters.AddWithValue("@KampTid", rdru31p9["KampTid"]);
                                     cmd31.Parameters.AddWithValue("@BaneNavn", Femte_Bane ?? "");
                                     cmd31.Parameters.AddWithValue("@Pulje", Pulje);
-                                    cmd31.Parameters.AddWithValue("@KampNr", rdru31p9["KampNr"]);
+                                    cmd31.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                     cmd31.ExecuteNonQuery();
                                 }
                                 catch (Exception save31error)
@@ -1135,8 +1135,8 @@ namespace SolvaNix
                          * Siste oppgave kan omfordeles etter Andre Bane
                          * */
                         OleDbCommand cmdu32p8 = AdoconnX9.CreateCommand();
-                        // Second write to the POS 8 row; cases 33, 42 and 43 follow.
-                        cmdu32p8.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 8;
+                        cmdu32p8.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 8 + " AND Pulje=?";
+                        cmdu32p8.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru32p8 = cmdu32p8.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru32p8.HasRows)
                         {
@@ -1148,7 +1148,7 @@ namespace SolvaNix
                                 cmd32.Parameters.AddWithValue("@KampTid", rdru32p8["KampTid"]);
                                 cmd32.Parameters.AddWithValue("@BaneNavn", Andre_Bane ?? "");
                                 cmd32.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd32.Parameters.AddWithValue("@KampNr", rdru32p8["KampNr"]);
+                                cmd32.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd32.ExecuteNonQuery();
                             }
                             catch (Exception save32error)
@@ -1168,8 +1168,8 @@ namespace SolvaNix
                          * UTSETT Siste oppgave kan omfordeles etter Forste Bane
                          * */
                         OleDbCommand cmdu33p8 = AdoconnX9.CreateCommand();
-                        // Third write to the POS 8 row; cases 42 and 43 follow.
-                        cmdu33p8.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 8;
+                        cmdu33p8.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 8 + " AND Pulje=?";
+                        cmdu33p8.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru33p8 = cmdu33p8.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru33p8.HasRows)
                         {
@@ -1181,7 +1181,7 @@ namespace SolvaNix
                                 cmd33.Parameters.AddWithValue("@KampTid", rdru33p8["KampTid"]);
                                 cmd33.Parameters.AddWithValue("@BaneNavn", Første_Bane ?? "");
                                 cmd33.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd33.Parameters.AddWithValue("@KampNr", rdru33p8["KampNr"]);
+                                cmd33.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd33.ExecuteNonQuery();
                             }
                             catch (Exception save33error)
@@ -1199,8 +1199,8 @@ namespace SolvaNix
                          * Siste oppgave kan omfordeles etter Andre Bane
                          * */
                         OleDbCommand cmdu34p7 = AdoconnX9.CreateCommand();
-                        // Third write to the POS 7 row; cases 35 and 36 follow.
-                        cmdu34p7.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 7;
+                        cmdu34p7.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 7 + " AND Pulje=?";
+                        cmdu34p7.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru34p7 = cmdu34p7.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru34p7.HasRows)
                         {
@@ -1212,7 +1212,7 @@ namespace SolvaNix
                                 cmd34.Parameters.AddWithValue("@KampTid", rdru34p7["KampTid"]);
                                 cmd34.Parameters.AddWithValue("@BaneNavn", Andre_Bane ?? "");
                                 cmd34.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd34.Parameters.AddWithValue("@KampNr", rdru34p7["KampNr"]);
+                                cmd34.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd34.ExecuteNonQuery();
                             }
                             catch (Exception save34error)
@@ -1232,8 +1232,8 @@ namespace SolvaNix
                          * UTSETT Siste oppgave kan omfordeles etter TREDJE Bane
                          * */
                         OleDbCommand cmdu35p7 = AdoconnX9.CreateCommand();
-                        // Fourth write to the POS 7 row; only case 36 follows.
-                        cmdu35p7.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 7;
+                        cmdu35p7.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 7 + " AND Pulje=?";
+                        cmdu35p7.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru35p7 = cmdu35p7.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru35p7.HasRows)
                         {
@@ -1245,7 +1245,7 @@ namespace SolvaNix
                                 cmd35.Parameters.AddWithValue("@KampTid", rdru35p7["KampTid"]);
                                 cmd35.Parameters.AddWithValue("@BaneNavn", Tredje_Bane ?? "");
                                 cmd35.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd35.Parameters.AddWithValue("@KampNr", rdru35p7["KampNr"]);
+                                cmd35.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd35.ExecuteNonQuery();
                             }
                             catch (Exception save35error)
@@ -1263,9 +1263,8 @@ namespace SolvaNix
                              * Siste oppgave kan omfordeles etter FEMTE Bane
                              * */
                             OleDbCommand cmdu36p7 = AdoconnX9.CreateCommand();
-                            // Last case for POS 7, so its field 5 is the one left on that row when
-                            // all five cases run.
-                            cmdu36p7.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 7;
+                            cmdu36p7.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 7 + " AND Pulje=?";
+                            cmdu36p7.Parameters.AddWithValue("@Pulje", Pulje);
                             OleDbDataReader rdru36p7 = cmdu36p7.ExecuteReader(System.Data.CommandBehavior.Default);
                             if (rdru36p7.HasRows)
                             {
@@ -1277,7 +1276,7 @@ namespace SolvaNix
                                     cmd36.Parameters.AddWithValue("@KampTid", rdru36p7["KampTid"]);
                                     cmd36.Parameters.AddWithValue("@BaneNavn", Femte_Bane ?? "");
                                     cmd36.Parameters.AddWithValue("@Pulje", Pulje);
-                                    cmd36.Parameters.AddWithValue("@KampNr", rdru36p7["KampNr"]);
+                                    cmd36.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                     cmd36.ExecuteNonQuery();
                                 }
                                 catch (Exception save36error)
@@ -1292,11 +1291,11 @@ namespace SolvaNix
                             break;
                     case 37:
                             /*GITT forutsetning: på Pos 4 
-                             * UTSETT Siste oppgave kan omfordeles etter Fjerde Bane
+                             * UTSETT Siste oppgave kan omfordeles etter Femte Bane
                              * */
                             OleDbCommand cmdu37p4 = AdoconnX9.CreateCommand();
-                            // Fourth write to the POS 4 row; only case 40 follows.
-                            cmdu37p4.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 4;
+                            cmdu37p4.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 4 + " AND Pulje=?";
+                            cmdu37p4.Parameters.AddWithValue("@Pulje", Pulje);
                             OleDbDataReader rdru37p4 = cmdu37p4.ExecuteReader(System.Data.CommandBehavior.Default);
                             if (rdru37p4.HasRows)
                             {
@@ -1304,11 +1303,11 @@ namespace SolvaNix
                                 try
                                 {
                                     OleDbCommand cmd37 = AdoconnX9.CreateCommand();
-                                    cmd37.CommandText = "Update Kampoppsett_FlereBaner SET KampTid =?, BaneNr = 4, BaneNavn=? Where Pulje=? AND KampNr=?";
+                                    cmd37.CommandText = "Update Kampoppsett_FlereBaner SET KampTid =?, BaneNr = 5, BaneNavn=? Where Pulje=? AND KampNr=?";
                                     cmd37.Parameters.AddWithValue("@KampTid", rdru37p4["KampTid"]);
-                                    cmd37.Parameters.AddWithValue("@BaneNavn", Fjerde_Bane ?? "");
+                                    cmd37.Parameters.AddWithValue("@BaneNavn", Femte_Bane ?? "");
                                     cmd37.Parameters.AddWithValue("@Pulje", Pulje);
-                                    cmd37.Parameters.AddWithValue("@KampNr", rdru37p4["KampNr"]);
+                                    cmd37.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                     cmd37.ExecuteNonQuery();
                                 }
                                 catch (Exception save37error)
@@ -1326,8 +1325,8 @@ namespace SolvaNix
                          * Siste oppgave kan omfordeles etter Tredje Bane
                          * */
                         OleDbCommand cmdu38p6 = AdoconnX9.CreateCommand();
-                        // Third write to the POS 6 row; cases 39 and 44 follow.
-                        cmdu38p6.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 6;
+                        cmdu38p6.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 6 + " AND Pulje=?";
+                        cmdu38p6.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru38p6 = cmdu38p6.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru38p6.HasRows)
                         {
@@ -1339,7 +1338,7 @@ namespace SolvaNix
                                 cmd38.Parameters.AddWithValue("@KampTid", rdru38p6["KampTid"]);
                                 cmd38.Parameters.AddWithValue("@BaneNavn", Tredje_Bane ?? "");
                                 cmd38.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd38.Parameters.AddWithValue("@KampNr", rdru38p6["KampNr"]);
+                                cmd38.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd38.ExecuteNonQuery();
                             }
                             catch (Exception save38error)
@@ -1359,8 +1358,8 @@ namespace SolvaNix
                          * UTSETT Siste oppgave kan omfordeles etter Fjerde bane
                          * */
                         OleDbCommand cmdu39p6 = AdoconnX9.CreateCommand();
-                        // Fourth write to the POS 6 row; only case 44 follows.
-                        cmdu39p6.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 6;
+                        cmdu39p6.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 6 + " AND Pulje=?";
+                        cmdu39p6.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru39p6 = cmdu39p6.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru39p6.HasRows)
                         {
@@ -1372,7 +1371,7 @@ namespace SolvaNix
                                 cmd39.Parameters.AddWithValue("@KampTid", rdru39p6["KampTid"]);
                                 cmd39.Parameters.AddWithValue("@BaneNavn", Fjerde_Bane ?? "");
                                 cmd39.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd39.Parameters.AddWithValue("@KampNr", rdru39p6["KampNr"]);
+                                cmd39.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd39.ExecuteNonQuery();
                             }
                             catch (Exception save39error)
@@ -1390,9 +1389,8 @@ namespace SolvaNix
                          * Siste oppgave kan omfordeles etter TREDJE bane
                          * */
                         OleDbCommand cmdu40p4 = AdoconnX9.CreateCommand();
-                        // Last case for POS 4, so its field 3 is the one left on that row when all
-                        // five cases run.
-                        cmdu40p4.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 4;
+                        cmdu40p4.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 4 + " AND Pulje=?";
+                        cmdu40p4.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru40p4 = cmdu40p4.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru40p4.HasRows)
                         {
@@ -1404,7 +1402,7 @@ namespace SolvaNix
                                 cmd40.Parameters.AddWithValue("@KampTid", rdru40p4["KampTid"]);
                                 cmd40.Parameters.AddWithValue("@BaneNavn", Tredje_Bane ?? "");
                                 cmd40.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd40.Parameters.AddWithValue("@KampNr", rdru40p4["KampNr"]);
+                                cmd40.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd40.ExecuteNonQuery();
                             }
                             catch (Exception save40error)
@@ -1422,8 +1420,8 @@ namespace SolvaNix
                          * Siste oppgave kan omfordeles etter ANdre Bane
                          * */
                         OleDbCommand cmdu41p9 = AdoconnX9.CreateCommand();
-                        // Fourth write to the POS 9 row; only case 45 follows.
-                        cmdu41p9.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 9;
+                        cmdu41p9.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 9 + " AND Pulje=?";
+                        cmdu41p9.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru41p9 = cmdu41p9.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru41p9.HasRows)
                         {
@@ -1435,7 +1433,7 @@ namespace SolvaNix
                                 cmd41.Parameters.AddWithValue("@KampTid", rdru41p9["KampTid"]);
                                 cmd41.Parameters.AddWithValue("@BaneNavn", Andre_Bane ?? "");
                                 cmd41.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd41.Parameters.AddWithValue("@KampNr", rdru41p9["KampNr"]);
+                                cmd41.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd41.ExecuteNonQuery();
                             }
                             catch (Exception save41error)
@@ -1455,8 +1453,8 @@ namespace SolvaNix
                          * UTSETT Siste oppgave kan omfordeles etter Fjerde bane
                          * */
                         OleDbCommand cmdu42p8 = AdoconnX9.CreateCommand();
-                        // Fourth write to the POS 8 row; only case 43 follows.
-                        cmdu42p8.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 8;
+                        cmdu42p8.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 8 + " AND Pulje=?";
+                        cmdu42p8.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru42p8 = cmdu42p8.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru42p8.HasRows)
                         {
@@ -1468,7 +1466,7 @@ namespace SolvaNix
                                 cmd42.Parameters.AddWithValue("@KampTid", rdru42p8["KampTid"]);
                                 cmd42.Parameters.AddWithValue("@BaneNavn", Fjerde_Bane ?? "");
                                 cmd42.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd42.Parameters.AddWithValue("@KampNr", rdru42p8["KampNr"]);
+                                cmd42.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd42.ExecuteNonQuery();
                             }
                             catch (Exception save42error)
@@ -1486,9 +1484,8 @@ namespace SolvaNix
                              * Siste oppgave kan omfordeles etter Tredje Bane
                              * */
                             OleDbCommand cmdu43p8 = AdoconnX9.CreateCommand();
-                        // Last case for POS 8, so its field 3 is the one left on that row when all
-                        // five cases run.
-                        cmdu43p8.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 8;
+                        cmdu43p8.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 8 + " AND Pulje=?";
+                        cmdu43p8.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru43p8 = cmdu43p8.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru43p8.HasRows)
                         {
@@ -1500,7 +1497,7 @@ namespace SolvaNix
                                 cmd43.Parameters.AddWithValue("@KampTid", rdru43p8["KampTid"]);
                                 cmd43.Parameters.AddWithValue("@BaneNavn", Tredje_Bane ?? "");
                                 cmd43.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd43.Parameters.AddWithValue("@KampNr", rdru43p8["KampNr"]);
+                                cmd43.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd43.ExecuteNonQuery();
                             }
                             catch (Exception save43error)
@@ -1518,9 +1515,8 @@ namespace SolvaNix
                              * UTSETT Siste oppgave kan omfordeles etter Foste bane
                              * */
                             OleDbCommand cmdu44p6 = AdoconnX9.CreateCommand();
-                        // Last case for POS 6, so its field 1 is the one left on that row when all
-                        // five cases run.
-                        cmdu44p6.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 6;
+                        cmdu44p6.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 6 + " AND Pulje=?";
+                        cmdu44p6.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru44p6 = cmdu44p6.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru44p6.HasRows)
                         {
@@ -1532,7 +1528,7 @@ namespace SolvaNix
                                 cmd44.Parameters.AddWithValue("@KampTid", rdru44p6["KampTid"]);
                                 cmd44.Parameters.AddWithValue("@BaneNavn", Første_Bane ?? "");
                                 cmd44.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd44.Parameters.AddWithValue("@KampNr", rdru44p6["KampNr"]);
+                                cmd44.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd44.ExecuteNonQuery();
                             }
                             catch (Exception save44error)
@@ -1550,9 +1546,8 @@ namespace SolvaNix
                          * Siste oppgave kan omfordeles etter Første Bane
                          * */
                         OleDbCommand cmdu45p9 = AdoconnX9.CreateCommand();
-                        // Last case for POS 9 and the highest case overall, so its field 1 is the
-                        // one left on that row when all five cases run.
-                        cmdu45p9.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 9;
+                        cmdu45p9.CommandText = "Select * from Kampoppsett_FlereBaner where POS=" + 9 + " AND Pulje=?";
+                        cmdu45p9.Parameters.AddWithValue("@Pulje", Pulje);
                         OleDbDataReader rdru45p9 = cmdu45p9.ExecuteReader(System.Data.CommandBehavior.Default);
                         if (rdru45p9.HasRows)
                         {
@@ -1564,7 +1559,7 @@ namespace SolvaNix
                                 cmd45.Parameters.AddWithValue("@KampTid", rdru45p9["KampTid"]);
                                 cmd45.Parameters.AddWithValue("@BaneNavn", Første_Bane ?? "");
                                 cmd45.Parameters.AddWithValue("@Pulje", Pulje);
-                                cmd45.Parameters.AddWithValue("@KampNr", rdru45p9["KampNr"]);
+                                cmd45.Parameters.AddWithValue("@KampNr", AdordeX9S["KampNr"]);
                                 cmd45.ExecuteNonQuery();
                             }
                             catch (Exception save45error)
