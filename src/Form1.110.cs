@@ -461,7 +461,7 @@ namespace SolvaNix
             else
             {
                 // Connection 1 is used only for the final delete. Connection 2 runs the two result
-                // checks and is never closed here.
+                // checks and is closed once they are done.
                 OleDbConnection oleDbConnection1 = new OleDbConnection(this.Connectionstring);
                 oleDbConnection1.Open();
                 OleDbConnection oleDbConnection2 = new OleDbConnection(this.Connectionstring);
@@ -513,7 +513,11 @@ namespace SolvaNix
                         oleDbCommand5.ExecuteNonQuery();
                         oleDbConnection1.Close();
                     }
+                    oleDbDataReader1.Close();
                 }
+                oleDbDataReader.Close();
+                oleDbConnection2.Close();
+                oleDbConnection1.Close();
             }
         }
 
