@@ -697,6 +697,8 @@ namespace SolvaNix
 
 
             }
+            DataReader.Close();
+            Connection.Close();
         }
         #endregion
     }
