@@ -238,10 +238,11 @@ namespace SolvaNix
 			try
 			{
 				OleDbCommand myCommand = MyConnection1.CreateCommand();
-				myCommand.CommandText = "Delete From Deltakere Where Pulje=" + Pulje.ToString() + " And Deltaker=?";
+				myCommand.CommandText = "Delete From Deltakere Where Pulje=" + Pulje.ToString() + " And Deltaker=? And Lag=?";
 				// A null choice is sent as an empty string, so only rows with an empty name could
 				// match.
 				myCommand.Parameters.AddWithValue("@Deltaker", Deltaker_For_Sletting ?? "");
+				myCommand.Parameters.AddWithValue("@Lag", Valgt_Lag ?? "");
 				myCommand.ExecuteNonQuery();
 				// The choice is cleared after the delete, so pressing the button again without
 				// picking a name targets an empty name.
@@ -430,6 +431,8 @@ namespace SolvaNix
 				listView3.View = System.Windows.Forms.View.Details;
 
 			}
+			MyDataReader10.Close();
+			MyConnection10.Close();
 			
 		}
 	
