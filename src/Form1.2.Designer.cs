@@ -395,7 +395,8 @@ namespace SolvaNix
         }
         private void textBox12_Leave(object sender, EventArgs e)
         {
-            if (int.Parse(textBox12.Text.ToString()) > 50)
+            int antallPuljer;
+            if (int.TryParse(textBox12.Text.ToString(), out antallPuljer) && antallPuljer > 50)
             {
                 MessageBox.Show("Maksimun 50 puljer er tillatt!", "Antall Puljer", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Puljer = 50;
