@@ -836,6 +836,7 @@ namespace SolvaNix
 
 
             }
+            Forbindelse.Close();
         }
     }
 }

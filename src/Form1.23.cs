@@ -1181,6 +1181,7 @@ namespace SolvaNix
                 // raises no error.
                 ForbindelseDB.Close();
             }
+            ForbindelseDB.Close();
         }
 
         /// <summary>
