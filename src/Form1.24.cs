@@ -143,7 +143,7 @@ namespace SolvaNix
          // runs, so that method never sees a value below 1000.
          if (IsSecondDay)
          {
-             int StartKampTid = (int.Parse(textBox36.Text.ToString()));
+             int StartKampTid = textBox36.Text == "" ? 0 : (int.Parse(textBox36.Text.ToString()));
              if (StartKampTid < 1000)
              {
                textBox36.Text = "1500";
