@@ -84,9 +84,8 @@ namespace SolvaNix
 
                 KampRekke[99].HomeTeam = dbRea["Lag"].ToString().ToString();
                 KampRekke[99].HomeTeamNumber = int.Parse(dbRea["Nr"].ToString());
-
-                dbRea.Close();
             }
+            dbRea.Close();
 
             OleDbCommand dbCom1 = con_serie.CreateCommand();
             dbCom1.CommandText = "Select * from SerieTabell where Pulje=?" +
@@ -143,9 +142,8 @@ namespace SolvaNix
                 KampRekke[102].HomeTeam = dbRea1["Lag"].ToString().ToString();
                 KampRekke[102].HomeTeamNumber = int.Parse(dbRea1["Nr"].ToString());
 
-
-                dbRea1.Close();
             }
+            dbRea1.Close();
 
             OleDbCommand dbCom2 = con_serie.CreateCommand();
             dbCom2.CommandText = "Select * from SerieTabell where Pulje=?" +
@@ -201,9 +199,8 @@ namespace SolvaNix
 
                 KampRekke[104].HomeTeam = dbRea2["Lag"].ToString().ToString();
                 KampRekke[104].HomeTeamNumber = int.Parse(dbRea2["Nr"].ToString());
-
-                dbRea2.Close();
             }
+            dbRea2.Close();
             OleDbCommand dbCom3 = con_serie.CreateCommand();
             dbCom3.CommandText = "Select * from SerieTabell where Pulje=?" +
                 " And Nr=14";
@@ -260,9 +257,8 @@ namespace SolvaNix
                 KampRekke[105].AwayTeam = dbRea3["Lag"].ToString().ToString();
                 KampRekke[105].AwayTeamNumber = int.Parse(dbRea3["Nr"].ToString());
 
-
-                dbRea3.Close();
             }
+            dbRea3.Close();
 
             OleDbCommand dbCom4 = con_serie.CreateCommand();
             dbCom4.CommandText = "Select * from SerieTabell where Pulje=?" +
@@ -318,10 +314,8 @@ namespace SolvaNix
 
                 KampRekke[105].HomeTeam = dbRea4["Lag"].ToString().ToString();
                 KampRekke[105].HomeTeamNumber = int.Parse(dbRea4["Nr"].ToString());
-
-                dbRea4.Close();
-
             }
+            dbRea4.Close();
 
             /// Hjemme lag
 
@@ -352,9 +346,8 @@ namespace SolvaNix
 
                 KampRekke[50].HomeTeam = dbRea5["Lag"].ToString();
                 KampRekke[50].HomeTeamNumber = int.Parse(dbRea5["Nr"].ToString());
-
-                dbRea5.Close();
             }
+            dbRea5.Close();
 
 
             OleDbCommand dbCom6 = con_serie.CreateCommand();
@@ -385,9 +378,8 @@ namespace SolvaNix
 
                 KampRekke[55].HomeTeam = dbRea6["Lag"].ToString();
                 KampRekke[55].HomeTeamNumber = int.Parse(dbRea6["Nr"].ToString());
-
-                dbRea6.Close();
             }
+            dbRea6.Close();
 
 
             OleDbCommand dbCom7 = con_serie.CreateCommand();
@@ -415,10 +407,8 @@ namespace SolvaNix
 
                 KampRekke[60].HomeTeam = dbRea7["Lag"].ToString();
                 KampRekke[60].HomeTeamNumber = int.Parse(dbRea7["Nr"].ToString());
-
-                dbRea7.Close();
-
             }
+            dbRea7.Close();
 
             OleDbCommand dbCom8 = con_serie.CreateCommand();
             dbCom8.CommandText = "Select * from SerieTabell where Pulje=?" +
@@ -445,9 +435,8 @@ namespace SolvaNix
 
                 KampRekke[65].HomeTeam = dbRea8["Lag"].ToString();
                 KampRekke[65].HomeTeamNumber = int.Parse(dbRea8["Nr"].ToString());
-
-                dbRea8.Close();
             }
+            dbRea8.Close();
 
             OleDbCommand dbCom9 = con_serie.CreateCommand();
             dbCom9.CommandText = "Select * from SerieTabell where Pulje=?" +
@@ -474,8 +463,8 @@ namespace SolvaNix
 
                 KampRekke[70].HomeTeam = dbRea9["Lag"].ToString();
                 KampRekke[70].HomeTeamNumber = int.Parse(dbRea9["Nr"].ToString());
-                dbRea9.Close();
             }
+            dbRea9.Close();
 
             OleDbCommand dbCom10 = con_serie.CreateCommand();
             dbCom10.CommandText = "Select * from SerieTabell where Pulje=?" +
@@ -505,10 +494,8 @@ namespace SolvaNix
 
                 KampRekke[75].AwayTeam = dbRea10["Lag"].ToString();
                 KampRekke[75].AwayTeamNumber = int.Parse(dbRea10["Nr"].ToString());
-
-                dbRea10.Close();
-
             }
+            dbRea10.Close();
 
             OleDbCommand dbCom11 = con_serie.CreateCommand();
             dbCom11.CommandText = "Select * from SerieTabell where Pulje=?" +
@@ -536,9 +523,8 @@ namespace SolvaNix
 
                 KampRekke[80].AwayTeam = dbRea11["Lag"].ToString();
                 KampRekke[80].AwayTeamNumber = int.Parse(dbRea11["Nr"].ToString());
-
-                dbRea11.Close();
             }
+            dbRea11.Close();
 
             OleDbCommand dbCom12 = con_serie.CreateCommand();
             dbCom12.CommandText = "Select * from SerieTabell where Pulje=?" +
@@ -566,9 +552,8 @@ namespace SolvaNix
 
                 KampRekke[85].AwayTeam = dbRea12["Lag"].ToString();
                 KampRekke[85].AwayTeamNumber = int.Parse(dbRea12["Nr"].ToString());
-
-                dbRea12.Close();
             }
+            dbRea12.Close();
 
             OleDbCommand dbCom13 = con_serie.CreateCommand();
             dbCom13.CommandText = "Select * from SerieTabell where Pulje=?" +
@@ -596,9 +581,8 @@ namespace SolvaNix
 
                 KampRekke[90].AwayTeam = dbRea13["Lag"].ToString();
                 KampRekke[90].AwayTeamNumber = int.Parse(dbRea13["Nr"].ToString());
-
-                dbRea13.Close();
             }
+            dbRea13.Close();
 
             OleDbCommand dbCom14 = con_serie.CreateCommand();
             dbCom14.CommandText = "Select * from SerieTabell where Pulje=?" +
@@ -626,9 +610,8 @@ namespace SolvaNix
 
                 KampRekke[95].AwayTeam = dbRea14["Lag"].ToString();
                 KampRekke[95].AwayTeamNumber = int.Parse(dbRea14["Nr"].ToString());
-
-                dbRea14.Close();
             }
+            dbRea14.Close();
             // All reads are done at this point. The connection is closed before the in-memory
             // reordering, which does no database access.
             con_serie.Close();
@@ -1155,8 +1138,8 @@ namespace SolvaNix
                 KampRekke[39] = KampRekke[59];
                 KampRekke[59] = KampRekke[130];
 
-                KampRekke[130] = KampRekke[44];
-                KampRekke[74] = KampRekke[74];
+                KampRekke[130] = KampRekke[74];
+                KampRekke[74] = KampRekke[59];
                 KampRekke[59] = KampRekke[130];
 
                 KampRekke[130] = KampRekke[48];
