@@ -500,7 +500,7 @@ namespace SolvaNix
                                                 // keep the values of that pair.
                                                 if (DialogResult != DialogResult.OK)
                                                 {
-                                                    Cursor = Cursors.Default; return;
+                                                    Cursor = Cursors.Default; conn.Close(); return;
                                                 }
                                             }
                                             else if (Språk_Valg.Equals("Dansk"))
@@ -508,7 +508,7 @@ namespace SolvaNix
                                                 DialogResult = MessageBox.Show("Matchkollision blev fundet for match nr.: " + KampNr_N.ToString() + " - " + KampNr2.ToString(), "Fejlmelding", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                                                 if (DialogResult != DialogResult.OK)
                                                 {
-                                                    Cursor = Cursors.Default; return;
+                                                    Cursor = Cursors.Default; conn.Close(); return;
                                                 }
                                             }
                                             else if (Språk_Valg.Equals("Svensk"))
@@ -516,7 +516,7 @@ namespace SolvaNix
                                                 DialogResult = MessageBox.Show("Match kollision hittades för match nr.: " + KampNr_N.ToString() + " - " + KampNr2.ToString(), "Felmelding", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                                                 if (DialogResult != DialogResult.OK)
                                                 {
-                                                    Cursor = Cursors.Default; return;
+                                                    Cursor = Cursors.Default; conn.Close(); return;
                                                 }
                                             }
                                             else if (Språk_Valg.Equals("English"))
@@ -524,7 +524,7 @@ namespace SolvaNix
                                                 DialogResult = MessageBox.Show("Match collision were found for match no.: " + KampNr_N.ToString() + " - " + KampNr2.ToString(), "Error message", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                                                 if (DialogResult != DialogResult.OK)
                                                 {
-                                                    Cursor = Cursors.Default; return;
+                                                    Cursor = Cursors.Default; conn.Close(); return;
                                                 }
                                             }
                                             else if (Språk_Valg.Equals("Finnish"))
@@ -532,7 +532,7 @@ namespace SolvaNix
                                                 DialogResult = MessageBox.Show("Match collision were found for match no.: " + KampNr_N.ToString() + " - " + KampNr2.ToString(), "Error message", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                                                 if (DialogResult != DialogResult.OK)
                                                 {
-                                                    Cursor = Cursors.Default; return;
+                                                    Cursor = Cursors.Default; conn.Close(); return;
                                                 }
                                             }
                                         }
@@ -548,6 +548,7 @@ namespace SolvaNix
                     }
                 }
                 dr.Close();
+                conn.Close();
                 Kamp1Nr = 0; Kamp2Nr = 0;
                 Kamp1H = ""; Kamp1B = ""; Kamp2H = ""; Kamp2B = "";
                 Cursor = Cursors.Default;
