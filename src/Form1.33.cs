@@ -708,6 +708,8 @@ namespace SolvaNix
                     dr5.Close();
                     Fyll_Opp_Ledige_Kamptider(1);
                 }
+                dr1.Close(); dr2.Close(); dr3.Close(); dr4.Close(); dr5.Close();
+                conn.Close();
                 this.Cursor = Cursors.Default;
             }
             if ((Antall_Kamper == 78) && (Antall_Baner == 5))
@@ -793,6 +795,8 @@ namespace SolvaNix
                     dr5.Close();
                     Fyll_Opp_Ledige_Kamptider(1);
                 }
+                dr.Close(); dr1.Close(); dr2.Close(); dr3.Close(); dr4.Close(); dr5.Close();
+                conn.Close();
                 this.Cursor = Cursors.Default;
             }
             if ((Antall_Kamper == 66) && (Antall_Baner == 5))
@@ -826,6 +830,8 @@ namespace SolvaNix
                     dr2.Close();
                     Fyll_Opp_Ledige_Kamptider(1);
                 }
+                dr1.Close(); dr2.Close();
+                conn.Close();
                 this.Cursor = Cursors.Default;
             }
             if ((Antall_Kamper == 55) && (Antall_Baner == 5))
@@ -897,6 +903,8 @@ namespace SolvaNix
                     dr4.Close();
                     Fyll_Opp_Ledige_Kamptider(1);
                 }
+                dr.Close(); dr1.Close(); dr2.Close(); dr3.Close(); dr4.Close();
+                conn.Close();
                 this.Cursor = Cursors.Default;
             }
         }
