@@ -169,6 +169,7 @@ namespace SolvaNix
             {
                 // A failure in parsing or in setting the spinner value ends up here, and the user
                 // only sees a message box.
+                Step_Change = true;
                 MessageBox.Show("Noe gikk feil ifm tidsangivelsen!!!", "Starttid Dag 1", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -200,6 +201,7 @@ namespace SolvaNix
             }
             catch
             {
+                Step_Change = true;
                 MessageBox.Show("Noe gikk feil ifm tidsangivelsen!!!", "Starttid Dag 1", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -349,6 +351,7 @@ namespace SolvaNix
             }
             catch
             {
+                Step_Change = true;
                 MessageBox.Show("Noe gikk feil ifm tidsangivelsen!!!", "Starttid Pause Dag 1", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -378,6 +381,7 @@ namespace SolvaNix
             }
             catch
             {
+                Step_Change = true;
                 MessageBox.Show("Noe gikk feil ifm tidsangivelsen!!!", "Starttid Pause Dag 1", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -407,6 +411,7 @@ namespace SolvaNix
             }
             catch
             {
+                Step_Change = true;
                 MessageBox.Show("Noe gikk feil ifm tidsangivelsen!!!", "Starttid Dag 2", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -436,6 +441,7 @@ namespace SolvaNix
             }
             catch
             {
+                Step_Change = true;
                 MessageBox.Show("Noe gikk feil ifm tidsangivelsen!!!", "Starttid Pause Dag 2", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -583,6 +589,7 @@ namespace SolvaNix
             }
             catch
             {
+                Step_Change = true;
                 MessageBox.Show("Noe gikk feil ifm tidsangivelsen!!!", "Starttid Dag 2", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -726,6 +733,7 @@ namespace SolvaNix
             }
             catch
             {
+                Step_Change = true;
                 MessageBox.Show("Noe gikk feil ifm tidsangivelsen!!!", "Starttid Pause Dag 2", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
