@@ -100,9 +100,9 @@ namespace SolvaNix
 						}
 					}
 
-					OleDbCommand myCommand = myConnection.CreateCommand(); ;
+					using OleDbCommand myCommand = myConnection.CreateCommand(); ;
 					myCommand.CommandText = QueryString1;
-					OleDbDataReader myReader = myCommand.ExecuteReader();
+					using OleDbDataReader myReader = myCommand.ExecuteReader();
 
 					if (myReader.HasRows == true)
 					{
@@ -431,9 +431,9 @@ namespace SolvaNix
 					// below the frame that ends at y1 + y5 + 330 = 990.
 					if (checkBox20.Checked)
 					{
-						OleDbCommand myCommand3 = myConnection.CreateCommand(); ;
+						using OleDbCommand myCommand3 = myConnection.CreateCommand(); ;
 						myCommand3.CommandText = "SELECT * FROM Puljedata Where PuljeNr =" + Pulje.ToString();
-						OleDbDataReader myReader3 = myCommand3.ExecuteReader();
+						using OleDbDataReader myReader3 = myCommand3.ExecuteReader();
 
 						if (myReader3.HasRows == true)
 						{
