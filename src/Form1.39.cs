@@ -301,6 +301,7 @@ namespace SolvaNix
 							I++;
 						}
 					}
+					adr.Close();
 					// The footer is drawn on every page when checkBox20 is checked, even on a page
 					// where no match row was found. Only the first Puljedata row for the Pulje is
 					// used.
@@ -315,6 +316,7 @@ namespace SolvaNix
 							adr1.Read() ;
 							e1.Graphics.DrawString(Convert.ToString(adr1["Fritekst"]), new Font("Arial", 10), new System.Drawing.SolidBrush(Color.Black), new RectangleF(x1+15, y7, pd.DefaultPageSettings.PrintableArea.Width, pd.DefaultPageSettings.PrintableArea.Height));
 						}
+						adr1.Close();
 					}
 				};
 
