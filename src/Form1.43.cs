@@ -294,6 +294,7 @@ namespace SolvaNix
             {
                 MessageBox.Show(Er.Message, "Feilmelding", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            myConnection.Close();
         }
         /// <summary>
         /// Fills KampOppsett1 with the current group's matches on the court named in BaneValg, in
@@ -360,6 +361,7 @@ namespace SolvaNix
                     MessageBox.Show(Er.Message, "Feilmelding", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
+            myConnection.Close();
         }
         /// <summary>
         /// Same as Lagre_Kampoppsett_BaneValg, but also limited to one Dag. The court still comes
@@ -422,6 +424,7 @@ namespace SolvaNix
                     MessageBox.Show(Er.Message, "Feilmelding", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
+            myConnection.Close();
         }
         public void LagreKampOppsett3(int Fra, int Til)
         {
