@@ -178,6 +178,8 @@ namespace SolvaNix
                     {
                         //Skriv til standard sti og ny sti
                         LagreFilSom = 1; //'Da kommer det ikke opp lagre faner!!
+                        DB_E3_Path = @"C:/SolvaNix/" + Turnering + ".drs";
+                        System.IO.File.Copy(SystemDB, DB_E3_Path, true);
                         // DBName4 is set before Init and Legg_Inn_Data_Forbundet run, because both
                         // of them build their connection string from it.
                         DBName4 = DB_E3_Path;
@@ -190,7 +192,7 @@ namespace SolvaNix
                         if (dlgResult == DialogResult.OK)
                         {
                             //Skriv til selv valgt sti
-                            System.IO.File.Copy(SystemDB, Save1.FileName, true);
+                            System.IO.File.Copy(DB_E3_Path, Save1.FileName, true);
                         }
                         else
                         {
