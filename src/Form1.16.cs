@@ -550,15 +550,19 @@ namespace SolvaNix
 
 		private void button29_Click(object sender, System.EventArgs e)
 		{
-            // An empty number gets the same range message as an out-of-range one. A non-numeric
-            // entry still reaches int.Parse and throws.
+            // An empty or non-numeric number gets the same range message as an out-of-range one.
             if (textBox21.Text.Equals(""))
             {
                 MessageBox.Show("Det er kun tillatt å registrere lokale dommere i serien 800-999!!", "Ny Dommer", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
-            int Dommernr = int.Parse(textBox21.Text.ToString());
+            int Dommernr;
+            if (!int.TryParse(textBox21.Text.ToString(), out Dommernr))
+            {
+                MessageBox.Show("Det er kun tillatt å registrere lokale dommere i serien 800-999!!", "Ny Dommer", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
 
             // Only local referees numbered 800 to 999, inclusive, can be added here.
             if (Dommernr < 800)

@@ -10,8 +10,8 @@ namespace SolvaNix
     {
         /// <summary>
         /// Prints the referee match list. PrintPage runs once per page, and the locals it captures
-        /// (T_DNr, Neste, SideNr) keep their values between pages, so each page picks up where the
-        /// previous one stopped.
+        /// (T_Rader, Neste, SideNr) keep their values between pages, so each page picks up where
+        /// the previous one stopped.
         /// </summary>
         private void button93_Click(object sender, EventArgs e)
         {
@@ -33,7 +33,7 @@ namespace SolvaNix
             Pen lightoPen = new Pen(Brushes.DeepSkyBlue, 2);
             Pen redPen = new Pen(Brushes.Black, 2);
             int Neste = 20;
-            int T_DNr = 0;
+            int T_Rader = 0;
             int SideNr = 1;
             string T_FNavn = "";
             string T_ENavn = "";
@@ -68,17 +68,22 @@ namespace SolvaNix
 
                     OleDbCommand Command = connection.CreateCommand();
 
-                    // Only rows after the last printed Dommernr are fetched. With T_DNr at 0 the
-                    // first page starts from the top, and later pages continue after the number
-                    // stored below.
-                    Command.CommandText = "SELECT * from DommerData Where Dommernr >" + T_DNr.ToString() + " Order By Dommernr asc";
+                    // Every page fetches the rows from the top and skips the rows already printed
+                    // on earlier pages, counted in T_Rader.
+                    Command.CommandText = "SELECT * from DommerData Where Dommernr > 0 Order By Dommernr asc";
                     OleDbDataReader Dr;
                     Dr = Command.ExecuteReader(CommandBehavior.Default);
+                    int T_Hopp = T_Rader;
 
                     if (Dr.HasRows)
                     {
                         while (Dr.Read())
                         {
+                            if (T_Hopp > 0)
+                            {
+                                T_Hopp--;
+                                continue;
+                            }
                             T_FNavn = "";
                             // A first name that is empty, or whose text form is empty, prints as
                             // nothing.
@@ -122,13 +127,13 @@ namespace SolvaNix
                             // Row spacing is 25. Rows start at y 70 (50 + 20), so a page holds 42
                             // rows before 50 + Neste passes 1100.
                             Neste += 25;
-                            // Remembering the last printed number lets the next page's query skip
-                            // every row already drawn.
-                            T_DNr = int.Parse(Dr["Dommernr"].ToString());
+                            // Counting the printed rows lets the next page skip every row already
+                            // drawn.
+                            T_Rader++;
 
                             // When the page is full the footer goes at y 1125 (50 + 1075). Neste
                             // is reset to 20 and the method returns, so the next PrintPage call
-                            // starts a fresh query after T_DNr.
+                            // starts a fresh query and skips the T_Rader rows already printed.
                             if (y1 + Neste > 1100)
                             {
                                 e1.HasMorePages = true;
@@ -175,7 +180,12 @@ namespace SolvaNix
             }
             // By this point the text box is known to be non-empty, and its value is read as an
             // int.
-            int T_UNr = int.Parse(textBox21.Text.ToString());
+            int T_UNr;
+            if (!int.TryParse(textBox21.Text.ToString(), out T_UNr))
+            {
+                MessageBox.Show("Kun Dommere i serien 800-999 kan slettes!!", "Slett Dommer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
 
             if (T_UNr < 800)
             {
@@ -490,12 +500,6 @@ namespace SolvaNix
 
                             e1.HasMorePages = true;
                             Page++;
-                            // At page 3 the loop is left instead of returning, so the closing
-                            // footer below is drawn on that page.
-                            if (Page.Equals(3))
-                            {
-                                break;
-                            }
                             // Returning with HasMorePages true makes the print system call the
                             // handler again for the next page.
                             return;
