@@ -68,6 +68,8 @@ namespace SolvaNix
                     Dag4++;
 
             }
+            MyReader.Close();
+            MyConnection.Close();
 
             PrintDocument docToPrint = new PrintDocument();
             PrintDialog dialog = new PrintDialog();
