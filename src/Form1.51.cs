@@ -276,9 +276,14 @@ namespace SolvaNix
 
                     OleDbCommand cmd = myConnection.CreateCommand();
                     // No Pos or row offset is part of this query, so every page reads the group's
-                    // matches from the first one again.
+                    // matches from the first one and skips the rows already printed.
                     cmd.CommandText = "SELECT * FROM KampOppsett1 Where PuljeNr =" + Pulje.ToString() + " Order By KampNr asc";
                     OleDbDataReader dr = cmd.ExecuteReader(CommandBehavior.Default);
+                    int Hopp_Over = Kamp_Teller - 1;
+                    while (Hopp_Over > 0 && dr.Read())
+                    {
+                        Hopp_Over--;
+                    }
 
                     while (dr.Read())
                     {
