@@ -78,11 +78,18 @@ namespace SolvaNix
                     // Column x offsets from x1 = 50: Dag +0/+10, Bane +50, Kampnr +120/+130,
                     // Hjemmelag +195, Bortelag +400, Kamptid +570/+575. Headings and row values
                     // have to stay in step with these offsets.
-                    myCommand8.CommandText = "SELECT * FROM Kampoppsett_FlereBaner Where Pulje =" + Pulje + " AND KampNr >= " + Første_Kamp + " AND KampNr <=" + Antall_Kamper + " Order By Dag asc, BaneNr asc, KampNr asc";
+                    myCommand8.CommandText = "SELECT * FROM Kampoppsett_FlereBaner Where Pulje =" + Pulje + " AND KampNr <=" + Antall_Kamper + " Order By Dag asc, BaneNr asc, KampNr asc";
                     OleDbDataReader myReader8 = myCommand8.ExecuteReader(CommandBehavior.Default);
+                    int Rad = 0;
 
                     while (myReader8.Read())
                     {
+                        Rad++;
+                        if (Rad < Første_Kamp)
+                        {
+                            continue;
+                        }
+
                         if (radioButton37.Checked)
                         {
                             // When radioButton37 is checked, this adds one extra 12-unit gap the
@@ -140,9 +147,9 @@ namespace SolvaNix
 
                         Kamp_Teller = Kamp_Teller + 1;
 
-                        // The next page queries from one past the last match number drawn, so a
+                        // The next page starts at the row after the last one drawn, so a
                         // second page picks up where the first one stopped.
-                        Første_Kamp = int.Parse(myReader8["KampNr"].ToString()) + 1;
+                        Første_Kamp = Kamp_Teller;
 
                         // Page break rule: up to 105 rows (Kamp_Teller counts from 1) stay on one
                         // page. After that, a second page is requested only while SideNr is not
@@ -503,9 +510,9 @@ namespace SolvaNix
                 {
                     System.Windows.Forms.MessageBox.Show(ex.Message, "Obs, noe gikk feil!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 }
-                myConnection.Close();
 
             }
+            myConnection.Close();
             // Fallback values for any control still empty after loading, including controls that
             // no column fills here.
             if (textBox29.Text == "")
