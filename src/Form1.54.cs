@@ -178,11 +178,10 @@ namespace SolvaNix
                                  p.DefaultPageSettings.PrintableArea.Width,
                                  p.DefaultPageSettings.PrintableArea.Height));
 
-                            // int.Parse throws on an empty or non-numeric score. Because the
-                            // handler runs inside p.Print(), the exception reaches the catch below
-                            // and the job ends with a message.
-                            int a = int.Parse(myOleDbDataReader["HPoeng"].ToString());
-                            int b = int.Parse(myOleDbDataReader["BPoeng"].ToString());
+                            // An empty or non-numeric score is read as 0 for the layout below, so
+                            // the row is still drawn with the stored text.
+                            int a; int.TryParse(myOleDbDataReader["HPoeng"].ToString(), out a);
+                            int b; int.TryParse(myOleDbDataReader["BPoeng"].ToString(), out b);
                             // The x position and the spacer around "-" depend on the digit count,
                             // so the scores stay in column. With a two-digit home score the text
                             // starts at x4+92 instead of x4+100. With a two-digit away score the
@@ -446,6 +445,7 @@ namespace SolvaNix
                         MessageBox.Show(ex.Message, "Obs, noe gikk feil med rapporten!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }//end if result
+                myConnection.Close();
 
         }
     }//End public partial class Form1 : Form
