@@ -207,6 +207,8 @@ namespace SolvaNix
 
                         }
 
+                        RecordSet_Serie.Close();
+
                         // Counts the pages printed so far, including the current one.
                         Teller++;
 
@@ -254,6 +256,7 @@ namespace SolvaNix
                     // Restores the cursor after both a normal run and an error.
                     Cursor = Cursors.Default;
                 }
+                myConnection.Dispose();
             }
         }
     }
