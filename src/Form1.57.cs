@@ -12,6 +12,7 @@ namespace SolvaNix {
         public void lageNyDatabaseToolStripMenuItem_Click(object sender, EventArgs e) {
 			this.saveFileDialog1.DefaultExt = "bcd";
 			this.saveFileDialog1.InitialDirectory = "C/Reservice10";
+			this.saveFileDialog1.FileName = "";
 			this.saveFileDialog1.ShowDialog();
 			// FileName stays empty when the dialog is cancelled, so no path is stored and the user
 			// sees the warning.
@@ -78,12 +79,13 @@ namespace SolvaNix {
 		}
 
 		/// <summary>
-		/// There is no try block here, so text that won't parse as an int throws after the
-		/// connection has opened.
+		/// Text that won't parse as an int is ignored, nothing is written and the connection is
+		/// closed.
 		/// </summary>
 		private void textBox36_Leave_1(object sender, EventArgs e) {
 			OleDbConnection connection1 = new OleDbConnection(this.Connectionstring);
 			connection1.Open();
+			try {
 			int num1 = int.Parse(this.textBox36.Text.ToString());
 			// Values under 1000 are replaced with 1500 before the write, so an entry of 800 is
 			// stored as 1500.
@@ -94,7 +96,10 @@ namespace SolvaNix {
 			command2.CommandText = "Update PuljeData SET Lag1Dag2=? where PuljeNr=" + this.Pulje;
 			command2.Parameters.AddWithValue("@Lag1Dag2", int.Parse(this.textBox36.Text.ToString()));
 			command2.ExecuteNonQuery();
+			} catch {
+			} finally {
 			connection1.Close();
+			}
 		}
 
 		/// <summary>
