@@ -484,6 +484,7 @@ namespace SolvaNix
                 // KamperPrDag is filled from index 1, so slot 0 stays unused. The display loop and
                 // Slett_KamperprDag rely on this.
                 Nr++;
+                ITxt = dr["Lag"].ToString();
 
                 System.Data.OleDb.OleDbCommand cmd1 = conn.CreateCommand();
                 // Every row of the match table is read here, with no filter on pool.
@@ -544,8 +545,7 @@ namespace SolvaNix
 
                     }
                 }
-                // Team stays empty for a team that matched no row. The display loop below skips
-                // such slots.
+                // A team that matched no row keeps the name from its own row, with no matches.
                 KamperPrDag[Nr].Team = ITxt;
 
 

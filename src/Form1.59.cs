@@ -362,6 +362,7 @@ namespace SolvaNix
             while (dr.Read())
             {
                 i = i + 1;
+                Navn = dr["Lag"].ToString();
                 OleDbCommand cmd1 = con.CreateCommand();
                 // This query has no pool filter. Teams are matched by name alone, against every
                 // scheduled match.
@@ -421,7 +422,7 @@ namespace SolvaNix
                     }
                 } // while (dr1.Read())
                 // The team's name is stored only after its whole schedule has been scanned. It is
-                // taken from the last matching home or away field.
+                // taken from the last matching home or away field, or from the team row if none matches.
                 KamperPrDag[i].Team = Navn;
             } // while(dr.Read())
             con.Close();

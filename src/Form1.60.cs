@@ -44,6 +44,7 @@ namespace SolvaNix
             while (myReader3.Read())
             {
                 I = I + 1;
+                Lagnavn = myReader3["Lag"].ToString();
                 OleDbCommand cmd2 = conn1.CreateCommand();
                 // This query is not filtered by pool, so every scheduled row is checked against
                 // the current team.
@@ -108,8 +109,8 @@ namespace SolvaNix
                     }
 
                 }
-                // Team takes the last name matched in the inner loop. Lagnavn is not reset between
-                // teams.
+                // Team takes the last name matched in the inner loop, or the team row's name if
+                // none matches.
                 KamperPrDag[I].Team = Lagnavn;
             }
 
