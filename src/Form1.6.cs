@@ -326,7 +326,7 @@ namespace SolvaNix
 
 
             // Clear innhold i deltakerlisten
-            for (int i = 0; i < Puljer; i++)
+            for (int i = 0; i < E_Deltaker.Length; i++)
             {
                 E_Deltaker[i].DeltakerNavn = "";
                 E_Deltaker[i].DeltakerLag = "";
