@@ -109,10 +109,14 @@ namespace SolvaNix
                     }
 
                 }
+                myReader2.Close();
                 // Team takes the last name matched in the inner loop, or the team row's name if
                 // none matches.
                 KamperPrDag[I].Team = Lagnavn;
             }
+
+            myReader3.Close();
+            conn1.Close();
 
             PrintDocument p = new PrintDocument();
             PrintDialog pd = new PrintDialog();
