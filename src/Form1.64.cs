@@ -610,10 +610,10 @@ namespace SolvaNix
 					{
 						KampRekke[K_Nr].MatchNumber = K_Nr; 
 											
-						// Only the listed numbers are handled. Remainder 1 runs up to 89,
-						// remainder 2 up to 86, remainder 3 up to 91 and remainder 0 up to 88. Any
-						// other match number, such as 90 or anything above 91, still gets its
-						// MatchNumber but keeps its earlier To_Baner and Day2.
+						// The listed numbers: remainder 1 runs up to 89, remainder 2 up to 86,
+						// remainder 3 up to 91 and remainder 0 up to 88. Any other match number,
+						// such as 90 or anything above 91, gets its pitch and Day2 from the same
+						// remainder rule in the default branch.
 						switch (K_Nr)
 						{
 							case 1: case 5: case 9: case 13: case 17: case 21: case 25: case 29: case 33: case 37: case 41: case 45: case 49: case 53: case 57: case 61: case 65: case 69: case 73: case 77: case 81: case 85: case 89: 						
@@ -634,6 +634,11 @@ namespace SolvaNix
 							case 4: case 8: case 12: case 16: case 20: case 24: case 28: case 32: case 36: case 40: case 44: case 48: case 52: case 56: case 60: case 64: case 68: case 72: case 76: case 80: case 84: case 88:
 							KampRekke[K_Nr].To_Baner = 4;
 							KampRekke[K_Nr].Day2 = 4;
+							break;
+							
+							default:
+							KampRekke[K_Nr].To_Baner = ((K_Nr - 1) % 4) + 1;
+							KampRekke[K_Nr].Day2 = ((K_Nr - 1) % 4) + 1;
 							break;
 						}
 						
