@@ -22,11 +22,11 @@ namespace SolvaNix {
             groupBox64.Visible = true;
             bool Lag = false;
             int Dag = 0;
-            OleDbConnection request = new OleDbConnection(Connectionstring);
+            using (OleDbConnection request = new OleDbConnection(Connectionstring)) {
             request.Open();
             OleDbCommand Sqlrequest = request.CreateCommand();
             Sqlrequest.CommandText = "Select * from Kampoppsett_FlereBaner where Pulje=" + Pulje + " ORDER By Dag asc, BaneNr asc, KampTid asc";
-            OleDbDataReader temp = Sqlrequest.ExecuteReader();
+            using (OleDbDataReader temp = Sqlrequest.ExecuteReader()) {
             while (temp.Read()) {
                 // Rows arrive sorted by Dag ascending, so a higher Dag marks a new day. Dag starts
                 // at 0, so the first day gets no blank row in front of it.
@@ -66,6 +66,8 @@ namespace SolvaNix {
                 Dag = int.Parse(temp["Dag"].ToString());
             }
             temp.Close();
+            }
+            }
         }
     }
 }
