@@ -112,10 +112,10 @@ namespace SolvaNix
 					// Pulje is reassigned from the combo box here even though it was already set
 					// above, so anything that changed it in between is overwritten.
 					this.Pulje = this.comboBox1.SelectedIndex + 1;
-					// Pool numbers up to 15 reset tabControl2 to its first page and clear
-					// listView26. Because this runs before the check below, for those pools the
-					// page 5/6 branch can only be reached when Pulje is above 15.
-					if (!(Pulje > 15)) {
+					// Pools with up to 15 teams reset tabControl2 to its first page and clear
+					// listView26. Because this runs before the check below, the page 5/6 branch
+					// can only be reached when TeamCount is above 15.
+					if (!(this.TeamCount > 15)) {
 						this.tabControl2.SelectedIndex = 0;
 						this.listView26.Items.Clear();
 					}
