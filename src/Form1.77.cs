@@ -21,6 +21,8 @@ namespace SolvaNix
             // One connection serves all 68 lookups and is closed only at the end of the method.
             // Every command below is created from this same open connection.
             OleDbConnection MittDataSet = new OleDbConnection(Connectionstring);
+            try
+            {
             MittDataSet.Open();
             // First slot for day 3. 34 matches starting here fill indices 69 through 102, so
             // KampRekke must hold at least 103 entries. Changing this start shifts every match
@@ -779,9 +781,13 @@ namespace SolvaNix
 
 
 
-            // When execution reaches this line, all 34 slots from 69 to 102 hold both teams, both
-            // seed numbers, day 3, and the pitch number and name.
+            // When execution reaches this point without an exception, all 34 slots from 69 to 102
+            // hold both teams, both seed numbers, day 3, and the pitch number and name.
+            }
+            finally
+            {
             MittDataSet.Close();
+            }
 
 
         }
