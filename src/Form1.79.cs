@@ -126,14 +126,16 @@ namespace SolvaNix
             listView19.Items.Clear();
             listView24.Items.Clear();
 
-            OleDbConnection objCnn = new OleDbConnection(Connectionstring);
+            using (OleDbConnection objCnn = new OleDbConnection(Connectionstring))
+            {
             objCnn.Open();
             OleDbCommand objCmd = objCnn.CreateCommand();
             // The blank-row logic below relies on rows arriving with Dag ascending, and within a
             // day by pitch and then time.
             objCmd.CommandText = "Select * from Kampoppsett_FlereBaner where Pulje=? ORDER By Dag asc, BaneNr asc, KampTid asc";
             objCmd.Parameters.AddWithValue("@Pulje", Pulje);
-            OleDbDataReader objRdr = objCmd.ExecuteReader(CommandBehavior.Default);
+            using (OleDbDataReader objRdr = objCmd.ExecuteReader(CommandBehavior.Default))
+            {
             while (objRdr.Read())
             {
 
@@ -186,6 +188,8 @@ namespace SolvaNix
             }
 
             objRdr.Close();
+            }
+            }
 
 
 
