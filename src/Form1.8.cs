@@ -672,12 +672,14 @@ namespace SolvaNix
 			// Check first if at least one match has been registered!!!
 			queryString = "SELECT * from Resultater where Pulje = " + Pulje;
 			FantKamper = false;
+			OleDbConnection myConnection = null;
+			OleDbDataReader dr = null;
 
 			try
 			{
 
 				//Create Connection
-				OleDbConnection myConnection = new OleDbConnection(Connectionstring);
+				myConnection = new OleDbConnection(Connectionstring);
 
 				//Open Connection
 				myConnection.Open();
@@ -687,7 +689,7 @@ namespace SolvaNix
 				myCommand.CommandText = queryString;
 
 				// Only do this if it has Rows
-				OleDbDataReader dr = myCommand.ExecuteReader(CommandBehavior.Default);
+				dr = myCommand.ExecuteReader(CommandBehavior.Default);
 
 				if(dr.HasRows)
 				{
@@ -703,6 +705,11 @@ namespace SolvaNix
 			catch (Exception)
 			{
 				System.Windows.Forms.MessageBox.Show("Feilmelding!", "Tell kamper", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			}
+			finally
+			{
+				if (dr != null) dr.Close();
+				if (myConnection != null) myConnection.Close();
 			}
 			
 
@@ -879,6 +886,8 @@ namespace SolvaNix
 
 			OleDbDataReader dr = myCommand.ExecuteReader(CommandBehavior.Default);
 
+			try
+			{
 			while(dr.Read())
 			{
 				Nr = dr["Nr"].ToString();
@@ -930,7 +939,12 @@ namespace SolvaNix
 				
 			}
 
-			dr.Close();
+			}
+			finally
+			{
+				dr.Close();
+				myConnection.Close();
+			}
 			
 		}
 
@@ -1029,10 +1043,12 @@ namespace SolvaNix
 
 
 
+			OleDbConnection myConnection = null;
+			OleDbDataReader dr = null;
 			try
 			{
 				//Create Connection
-				OleDbConnection myConnection = new OleDbConnection(Connectionstring);
+				myConnection = new OleDbConnection(Connectionstring);
 
 				//Open Connection
 				myConnection.Open();
@@ -1041,7 +1057,7 @@ namespace SolvaNix
 
 				myCommand.CommandText = queryString;
 
-				OleDbDataReader dr = myCommand.ExecuteReader(CommandBehavior.Default);
+				dr = myCommand.ExecuteReader(CommandBehavior.Default);
 
 				int y = 0;
 
@@ -1072,6 +1088,7 @@ namespace SolvaNix
 
 
 				dr.Close();
+				myConnection.Close();
 
 				// For example, with Type_Spill "CURLING" and 12 rows, this reads "Dommere curling
 				// (12 stk)".
@@ -1079,6 +1096,8 @@ namespace SolvaNix
 			}
 			catch (Exception j)
 			{
+				if (dr != null) dr.Close();
+				if (myConnection != null) myConnection.Close();
 				System.Windows.Forms.MessageBox.Show(j.Message + " Det oppstod en feil ved innlesing av nye Dommere!" + 
 					System.Environment.NewLine + "Det er trolig feil på Dommer-fila!","Feilmelding",MessageBoxButtons.OK,MessageBoxIcon.Asterisk);	
 			}
@@ -1166,6 +1185,8 @@ namespace SolvaNix
 				// Viser i feltet som har hurtigsøk på Dommer
 				TextBox5.Text = Dommer_FNavn + " " + Dommer_ENavn; TextBox6.Text = DommerNr.ToString(); TextBox28.Text = Dommer_Kamper.ToString();
 			}
+			dr.Close();
+			myConnection.Close();
 		
 		}
 
