@@ -95,12 +95,15 @@ namespace SolvaNix
 			bool flag2 = false;
 			int num = 0;
 			this.listView24.Items.Clear();
-			OleDbConnection oleDbConnection = new OleDbConnection(this.Connectionstring);
+			using (OleDbConnection oleDbConnection = new OleDbConnection(this.Connectionstring))
+			{
 			oleDbConnection.Open();
-			OleDbCommand oleDbCommand = oleDbConnection.CreateCommand();
+			using (OleDbCommand oleDbCommand = oleDbConnection.CreateCommand())
+			{
 			oleDbCommand.CommandText = "Select * from Kampoppsett_FlereBaner where Pulje=? ORDER By Dag asc, BaneNr asc, KampTid asc";
 			oleDbCommand.Parameters.AddWithValue("@Pulje", this.Pulje);
-			OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
+			using (OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader())
+			{
 			while (oleDbDataReader.Read())
 			{
 				// A blank row separates days; num > 0 skips this before the first row.
@@ -141,6 +144,9 @@ namespace SolvaNix
 				num = int.Parse(oleDbDataReader["Dag"].ToString());
 			}
 			oleDbDataReader.Close();
+			}
+			}
+			}
 		}
 	}
 }
