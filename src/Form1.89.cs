@@ -272,13 +272,15 @@ namespace SolvaNix
             int Dag = 0;
 
             listView24.Items.Clear();
-            OleDbConnection myConnection323 = new OleDbConnection(Connectionstring);
+            using (OleDbConnection myConnection323 = new OleDbConnection(Connectionstring))
+            {
             myConnection323.Open();
             OleDbCommand myCommand323 = myConnection323.CreateCommand();
             // The ORDER BY keeps the rows grouped by Dag. The blank-row logic below depends on
             // that grouping.
             myCommand323.CommandText = "Select * from Kampoppsett_FlereBaner where Pulje=" + Pulje.ToString() + " ORDER By Dag asc, BaneNr asc, KampTid asc";
-            OleDbDataReader myReader323 = myCommand323.ExecuteReader(CommandBehavior.Default);
+            using (OleDbDataReader myReader323 = myCommand323.ExecuteReader(CommandBehavior.Default))
+            {
                 while (myReader323.Read())
                     {
                     // Dag starts at 0, so the first day never gets a blank row before it. Each
@@ -326,8 +328,10 @@ namespace SolvaNix
                     Dag = Convert.ToInt32(myReader323["Dag"].ToString());
 
                 }
-            // Only the reader is closed here. myConnection323 stays open.
+            // The reader is closed here. myConnection323 is disposed when its block ends.
             myReader323.Close();
+            }
+            }
         }
     }
 }
