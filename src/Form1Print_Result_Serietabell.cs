@@ -662,6 +662,7 @@ namespace SolvaNix
                     MessageBoxIcon.Information);
                 }
             }
+            myConnection.Close();
         }
     }
 }
