@@ -187,6 +187,23 @@ namespace SolvaNix.Tests
         }
 
         [Fact]
+        public void A_second_day_start_left_empty_is_not_stored()
+        {
+            string file = Group(10, "A,B,C");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "radioButton37"));
+                string stored = ResultEntryTests.Value(file, "SELECT Lag1Dag2 FROM PuljeData WHERE PuljeNr = 1");
+                TextBox start2 = (TextBox)Screen.Reveal(form, "textBox36");
+                start2.Text = "";
+                Screen.Call(start2, "OnLeave", System.EventArgs.Empty);
+                Assert.Equal(stored, ResultEntryTests.Value(file, "SELECT Lag1Dag2 FROM PuljeData WHERE PuljeNr = 1"));
+            }
+        }
+
+        [Fact]
         public void Reopening_the_tournament_keeps_the_two_days_and_the_second_day_start()
         {
             string file = Group(10, "A,B,C");
@@ -307,6 +324,60 @@ namespace SolvaNix.Tests
                 Assert.All(kamper, k => Assert.Equal(4, k.Tid.Length));
                 Assert.Equal(66, kamper.Select(k => k.Dag + " " + int.Parse(k.Tid) + " " + k.Bane).Distinct().Count());
                 Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47")));
+            }
+        }
+
+        [Fact]
+        public void Fourteen_teams_over_four_days_on_four_courts_after_a_group_on_three_courts_put_one_match_on_a_court_at_a_time()
+        {
+            string file = Group(14, "A,B,C,D");
+            using (var c = new SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                new SqliteCommand("UPDATE PuljeData SET Baner1 = 'A,B,C' WHERE PuljeNr = 2", c).ExecuteNonQuery();
+                for (int n = 5; n <= 14; n++)
+                    new SqliteCommand("INSERT INTO SerieTabell (Nr, Lag, Kamper, Seire, Uavgjort, Tap, HPoeng, BPoeng, Pulje, Poeng)"
+                        + " VALUES (" + n + ", 'Lag 2-" + n + "', 0, 0, 0, 0, 0, 0, 2, 0)", c).ExecuteNonQuery();
+            }
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                // Group 2's schedule, on three courts, is made last; group 1 is chosen again on
+                // the results screen and played over four days from the schedule screen.
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button6"));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "innleggingAvResultaterToolStripMenuItem"));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button5"));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "kampOppsettToolStripMenuItem"));
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button108")));
+
+                var kamper = Stored(file);
+                Assert.Equal(Enumerable.Range(1, 91), kamper.Select(k => k.Nr).OrderBy(x => x));
+                Assert.All(kamper, k => Assert.Equal("ABCD".Substring(k.Bane - 1, 1), k.BaneNavn));
+                Assert.Equal(91, kamper.Select(k => k.Dag + " " + k.Tid + " " + k.Bane).Distinct().Count());
+            }
+        }
+
+        [Theory]
+        [InlineData("textBox29", "numericUpDown1")]
+        [InlineData("textBox30", "numericUpDown3")]
+        [InlineData("textBox33", "numericUpDown5")]
+        [InlineData("textBox34", "numericUpDown7")]
+        public void A_time_below_the_arrows_range_typed_in_leaves_the_arrows_stepping_the_time(string box, string arrows)
+        {
+            string file = Group(10, "A,B,C");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                Screen.Click(form, "radioButton37");
+                TextBox text = (TextBox)Screen.Reveal(form, box);
+                string start = text.Text;
+                text.Text = "-5";
+                Assert.Equal(new[] { "Noe gikk feil ifm tidsangivelsen!!!" },
+                    Screen.Answer(DialogResult.OK, () => Screen.Call(text, "OnLeave", System.EventArgs.Empty)));
+                ((NumericUpDown)Screen.Reveal(form, arrows)).UpButton();
+                Assert.Equal(int.Parse(start) + 1, int.Parse(text.Text));
             }
         }
 
