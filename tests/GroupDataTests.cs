@@ -65,6 +65,28 @@ namespace SolvaNix.Tests
         }
 
         [Fact]
+        public void Deleting_a_player_from_one_team_keeps_the_same_named_player_of_another_team()
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Click(form, "innleggingAvPuljedataToolStripMenuItem");
+                // Per Hansen plays for Lag B; a player of that name joins Lag A and is deleted there.
+                Screen.Pick(form, "listView4", 0);
+                Screen.Get<TextBox>(form, "textBox20").Text = "Per Hansen";
+                Screen.Click(form, "button19");
+                var players = Screen.Get<ListBox>(form, "listBox3");
+                Assert.Equal(new[] { "Ola Nordmann", "Kari Nordmann", "Per Hansen" }, players.Items.Cast<string>());
+                Screen.Pick(form, "listBox3", 2);
+                Screen.Click(form, "button25");
+                Assert.Equal(new[] { "Ola Nordmann", "Kari Nordmann" }, players.Items.Cast<string>());
+                Assert.Equal("Lag B", ResultEntryTests.Value(file, "SELECT group_concat(Lag) FROM Deltakere WHERE Deltaker='Per Hansen'"));
+            }
+        }
+
+        [Fact]
         public void Stepping_from_a_team_group_to_an_individual_group_and_back_lists_each_row_once()
         {
             Screen.NewFolder();
