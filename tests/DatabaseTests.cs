@@ -145,6 +145,26 @@ namespace SolvaNix.Tests
             }
         }
 
+        [Fact]
+        public void Leaving_the_group_count_empty_shows_nothing_and_more_than_50_gives_50()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                string file = Screen.Tournament();
+                Screen.Open(form, file);
+                Screen.Click(form, "grunndataForTurneringToolStripMenuItem");
+                var count = (TextBox)Screen.Reveal(form, "textBox12");
+                // The user empties the box and moves on to the next field.
+                count.Text = "";
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Call(count, "OnLeave", System.EventArgs.Empty)));
+                Assert.Equal("", count.Text);
+                count.Text = "75";
+                Assert.Equal(new[] { "Maksimun 50 puljer er tillatt!" }, Screen.Answer(DialogResult.OK, () => Screen.Call(count, "OnLeave", System.EventArgs.Empty)));
+                Assert.Equal("50", count.Text);
+            }
+        }
+
         private const string Points = "SELECT ToTrePoeng_Boccia || '|' || ToTrePoeng_Curling || '|' || ToTrePoeng_Handball || '|' || ToTrePoeng_Fotball || '|' || ToTrePoeng_Volleyball FROM Versjon";
 
         [Fact]
