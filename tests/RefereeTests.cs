@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -87,6 +88,48 @@ namespace SolvaNix.Tests
                 Screen.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 ResultEntryTests.Enter(form, "Lag C", "Lag D", 1, 0, 1);
                 Assert.Equal("2", ResultEntryTests.Value(file, "SELECT Dommer_Nr FROM Resultater WHERE HLag = 'Lag C'"));
+            }
+        }
+
+        [Fact]
+        public void A_referee_number_that_is_no_number_is_refused_with_the_range_message_on_add_and_delete()
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Click(form, "dommereToolStripMenuItem");
+                var list = Screen.Get<ListView>(form, "listView5");
+                Screen.Get<TextBox>(form, "textBox21").Text = "8O1";
+                Assert.Equal(new[] { "Det er kun tillatt å registrere lokale dommere i serien 800-999!!" }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button29")));
+                Assert.Equal(new[] { "Kun Dommere i serien 800-999 kan slettes!!" }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button30")));
+                Assert.Equal(2, list.Items.Count);
+                Assert.Equal("2", ResultEntryTests.Value(file, "SELECT count(*) FROM Dommere"));
+            }
+        }
+
+        [Fact]
+        public void The_referee_report_goes_on_after_a_page_break_that_falls_within_one_referees_matches()
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            using (var c = new SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                // Jon has judged 40 matches and Eva 5: a page holds 42 rows, so it breaks after
+                // Eva's second match.
+                for (int n = 1; n <= 45; n++)
+                    new SqliteCommand("INSERT INTO Resultater (Nr, HLag, BLag, HPoeng, BPoeng, Pulje, Dommer_Nr, TieBreak) VALUES (" + n + ", 'Lag A', 'Lag B', 1, 0, 1, " + (n <= 40 ? 1 : 2) + ", ' ')", c).ExecuteNonQuery();
+            }
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Click(form, "dommereToolStripMenuItem");
+                Screen.Answer(DialogResult.No, () => Screen.Click(form, "button31"));
+                var pages = Screen.Print(() => Screen.Click(form, "button93"));
+                Assert.Equal(2, pages.Count);
+                Assert.Equal(3, Regex.Matches(pages[1], @"2\s+Eva Dommer\s+Lag G\s+Lag A\s+Lag B").Count);
             }
         }
     }
