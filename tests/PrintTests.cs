@@ -138,6 +138,33 @@ namespace SolvaNix.Tests
             }
         }
 
+        [Fact]
+        public void The_schedule_of_one_day_on_one_court_prints_each_match_once_over_its_pages()
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                // Group 1 grown to twelve teams on one court: 66 matches, more than the 63 of a page.
+                new Mono.Data.Sqlite.SqliteCommand("UPDATE PuljeData SET Baner1 = 'A' WHERE PuljeNr = 1", c).ExecuteNonQuery();
+                for (int n = 7; n <= 12; n++)
+                    new Mono.Data.Sqlite.SqliteCommand("INSERT INTO SerieTabell (Nr, Lag, Kamper, Seire, Uavgjort, Tap, HPoeng, BPoeng, Pulje, Poeng)"
+                        + " VALUES (" + n + ", 'Lag " + n + "', 0, 0, 0, 0, 0, 0, 1, 0)", c).ExecuteNonQuery();
+            }
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                Screen.Click(form, "radioButton95");
+                Screen.Click(form, "radioButton99");
+                var pages = Screen.Print(() => Screen.Click(form, "button135"));
+                // Page 2 goes on after the 63 matches of page 1.
+                Assert.Equal(2, pages.Count);
+                Assert.Equal(new[] { "64", "65", "66" }, Regex.Matches(pages[1], @"(?m)^\s*(\d+)\s+Lag \w+\s+Lag \w+").Cast<Match>().Select(m => m.Groups[1].Value));
+            }
+        }
+
         /// <summary>Enters Lag G 4 - Lag H 2 in group 2 on the result screen.</summary>
         private static void EnterResultInGroup2(Form1 form)
         {
