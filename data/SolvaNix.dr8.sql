@@ -1,7 +1,8 @@
--- SolvaNix.dr8: the tournament template that "Ny turnering" copies (Form1.43.cs,
--- nyTurneringToolStripMenuItem_Click). The 17 tables of Program2.Create_New_DB with its column
--- names and types: INT for adInteger, YESNO DEFAULT 0 for adBoolean, VARCHAR(n) for adWChar with
--- DefinedSize n. No table or column that the code names is missing from Program2.
+-- SolvaNix.dr8: the tournament template that "Ny turnering" copies
+-- (Form1.SchedulePrint_NewTournament_SaveAs.cs, nyTurneringToolStripMenuItem_Click). The 17 tables
+-- of Program2.Create_New_DB with its column names and types: INT for adInteger, YESNO DEFAULT 0 for
+-- adBoolean, VARCHAR(n) for adWChar with DefinedSize n. No table or column that the code names is
+-- missing from Program2.
 BEGIN TRANSACTION;
 
 CREATE TABLE [Baner] (
@@ -262,15 +263,18 @@ CREATE TABLE [Versjon] (
     [Opsjon3] VARCHAR(100)
 );
 
--- PuljeData is only ever UPDATEd per group (Form1.33.cs, Form1.52.cs, Form1.53.cs, Form1.57.cs,
--- Form1.11.cs, Form1.13.cs, Form1.15.cs, Form1.18.cs); the only INSERT copies the rows of another
--- tournament (Form1.53.cs). So the template holds one row per group, 1 to 99 (the group count
--- of a new tournament is 1 to 99, Form1.43.cs label59). The Yes/No fields are False, as Jet
--- keeps them (never Null): Last_Grunndata (Form1.5.cs) and Last_Puljedata (Form1.6.cs)
--- bool.Parse Tie_Break, Dag2Angitt and KO_Opsjon1-3. Lag1Dag2, the kick-off time that starts
--- day 2, is read as a number by the day split (Form1.18.cs), which puts its own time in for one
--- below 1000: it starts at 0. Everything else starts empty: the readers put their defaults in
--- for empty fields.
+-- PuljeData is only ever UPDATEd per group (Form1.ScheduleTimes.cs,
+-- Form1.SchedulePrint_ScheduleSave_Language.cs, Form1.Import_Schedule_Language.cs,
+-- Form1.ScheduleInput_Database_GroupData.cs, Form1.RankingToGroups.cs,
+-- Form1.BasicData_Config_GroupData.cs, Form1.Changes.cs, Form1.ScheduleDays.cs); the only INSERT
+-- copies the rows of another tournament (Form1.Import_Schedule_Language.cs). So the template holds
+-- one row per group, 1 to 99 (the group count of a new tournament is 1 to 99,
+-- Form1.SchedulePrint_NewTournament_SaveAs.cs label59). The Yes/No fields are False, as Jet keeps
+-- them (never Null): Last_Grunndata (Form1.Licence_OpenTournament.cs) and Last_Puljedata
+-- (Form1.GroupLoad.cs) bool.Parse Tie_Break, Dag2Angitt and KO_Opsjon1-3. Lag1Dag2, the kick-off
+-- time that starts day 2, is read as a number by the day split (Form1.ScheduleDays.cs), which puts
+-- its own time in for one below 1000: it starts at 0. Everything else starts empty: the readers put
+-- their defaults in for empty fields.
 INSERT INTO [PuljeData] ([PuljeNr], [Dag2Angitt], [Dag3Angitt], [Dag4Angitt], [Tie_Break], [KO_Opsjon1], [KO_Opsjon2], [KO_Opsjon3], [Lag1Dag2])
     WITH RECURSIVE n(x) AS (SELECT 1 UNION ALL SELECT x + 1 FROM n WHERE x < 99)
     SELECT x, 0, 0, 0, 0, 0, 0, 0, '0' FROM n;

@@ -1,7 +1,8 @@
--- SolvaNix_Def.DRS: the report template that Lagre_Dommerdata_DB (Form1.48.cs) copies to
--- C:/SolvaNix/<tournament>.drs. DB_Forbund_Init empties DommerData and stamps Versjon,
--- Legg_Inn_Data_Forbundet adds one DommerData row per match, and button93 (Form1.49.cs) prints
--- DommerData. Types as in the tournament file: INT, YESNO, VARCHAR(n).
+-- SolvaNix_Def.DRS: the report template that Lagre_Dommerdata_DB (Form1.Report_RankingPrint.cs)
+-- copies to C:/SolvaNix/<tournament>.drs. DB_Forbund_Init empties DommerData and stamps Versjon,
+-- Legg_Inn_Data_Forbundet adds one DommerData row per match, and button93
+-- (Form1.Referees_Schedule_RefereeForms.cs) prints DommerData. Types as in the tournament file:
+-- INT, YESNO, VARCHAR(n).
 BEGIN TRANSACTION;
 
 CREATE TABLE [DommerData] (
