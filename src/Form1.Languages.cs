@@ -12,8 +12,8 @@ namespace SolvaNix
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Reads the stored language into Språk_Valg, hands it to the result windows through l20
-        /// and sets the texts of every screen in that language.
+        /// Reads the stored language into Språk_Valg, hands it to the result windows through
+        /// SharedLanguage and sets the texts of every screen in that language.
         /// </summary>
         public void Languages()
         {
@@ -31,7 +31,7 @@ namespace SolvaNix
             }
 
             myConnection.Close();
-            l20 = Språk_Valg;
+            SharedLanguage = Språk_Valg;
 
             Language_KO();
             Language_Pulje();

@@ -57,7 +57,7 @@ namespace SolvaNix
 		private void button64_Click(object sender, System.EventArgs e)
 		{
 			Help_TopicID = "60";
-			HelpRequested = true;
+			StopResultDisplay = true;
 		}
 
 		/// <summary>

@@ -341,7 +341,7 @@ namespace SolvaNix
         #region "button100"
         private void button100_Click(object sender, EventArgs e)
         {
-            PendingActionOne = true;
+            Klar_Trykket = true;
         }
         #endregion
         #region "tabControl1 og tabPage3"
@@ -361,7 +361,7 @@ namespace SolvaNix
         #region "Button102"
         private void button102_Click(object sender, EventArgs e)
         {
-            IsReady = true;
+            StopAdvertText = true;
         }
         #endregion
         #region "Språk_Valg"
@@ -447,7 +447,7 @@ namespace SolvaNix
         {
             // The shared values must be set before VisResult1 is created, so the new window sees
             // the current tournament.
-            SharedTitle = textBox47.Text;
+            SharedPoolChoice = textBox47.Text;
             SharedPoolCount = Puljer;
             SharedTournament = Turnering;
             ConnectionString = Connectionstring;
@@ -470,7 +470,7 @@ namespace SolvaNix
             {
                 SharedIntervalMinutes = 4;
             }
-            HelpRequested = false;
+            StopResultDisplay = false;
             VisResult1 Tegn = new VisResult1();         // Lager en instans av klasse VisResult
             Tegn.Show();                                // Viser instansen      
         }

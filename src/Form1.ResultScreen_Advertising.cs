@@ -330,7 +330,7 @@ namespace SolvaNix
             // The shared fields are all assigned before VisResult1 is created and shown, so the
             // new window is opened only after the current title, group count, tournament,
             // connection and interval have been stored.
-            SharedTitle = textBox47.Text;
+            SharedPoolChoice = textBox47.Text;
             SharedPoolCount = Puljer;
             SharedTournament = Turnering;
             ConnectionString = Connectionstring;
@@ -352,7 +352,7 @@ namespace SolvaNix
             Radio32Selected = radioButton32.Checked;
             Radio52Selected = radioButton52.Checked;
             VisResult2_Open = true;
-            HelpRequested = false;
+            StopResultDisplay = false;
             VisResult1 NyVis = new VisResult1();
             NyVis.Show();
 
@@ -846,10 +846,10 @@ namespace SolvaNix
 
         private void button69_Click(object sender, EventArgs e)
         {
-            // The text is stored in l8 before the Reklametekst window is created, and a stop
-            // pressed while no text was shown is dropped.
-            l8 = textBox49.Text;
-            IsReady = false;
+            // The text is stored in SharedAdvertText before the Reklametekst window is created, and a
+            // stop pressed while no text was shown is dropped.
+            SharedAdvertText = textBox49.Text;
+            StopAdvertText = false;
             Reklametekst Nyvis = new Reklametekst();
             Nyvis.Show();
         }

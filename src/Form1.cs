@@ -8,11 +8,11 @@ namespace SolvaNix
 {
     public partial class Form1 : Form
     {
-        public static bool HelpRequested;
-        public static bool IsReady;
+        public static bool StopResultDisplay;
+        public static bool StopAdvertText;
 
         // Read by VisResult1, Kampoppsett and Program2; set by the screens that open them.
-        public static string SharedTitle;
+        public static string SharedPoolChoice;
         public static int SharedPoolCount;
         public static int SharedIntervalMinutes;
         public static bool Radio32Selected;
@@ -25,17 +25,18 @@ namespace SolvaNix
         public static int SelectedPoolNumber;
 
         /// <summary>
-        /// l20 holds the chosen language for VisResult1; l8 the advertising text for Reklametekst.
+        /// SharedLanguage holds the chosen language for VisResult1; SharedAdvertText the advertising
+        /// text for Reklametekst.
         /// </summary>
-        public static string l20;
-        public static string l8;
+        public static string SharedLanguage;
+        public static string SharedAdvertText;
 
         private bool Data_Endret;
         private bool Pause;
         private bool FantKamper;
         private bool Valgt_Dommer;
         private bool TieBreak2;
-        private bool PendingActionOne;
+        private bool Klar_Trykket;
         private bool RapportStatus;
         private bool Nytt_Kampoppsett;
         private bool KO_Med_Retur;
@@ -520,8 +521,8 @@ namespace SolvaNix
             // Overwrites the field initializer value "80", so the first F1 after start always
             // opens topic "10" until other code changes the topic.
             Help_TopicID = "10";
-            HelpRequested = false;
-            IsReady = false;
+            StopResultDisplay = false;
+            StopAdvertText = false;
             VisResult2_Open = false;
             VisResult1_Open = false;
             // Leaves the top 75 pixels of the form free for the version labels set above.

@@ -16,10 +16,10 @@ namespace SolvaNix
         private int ForrigeRad;
         private int Antall_Kamper = 0;
         /// <summary>
-        /// Parsed once when the object is constructed, so a non-numeric SharedTitle throws
+        /// Parsed once when the object is constructed, so a non-numeric SharedPoolChoice throws
         /// FormatException here, and later changes on the form are not seen by this instance.
         /// </summary>
-        int Pulje = int.Parse(Form1.SharedTitle.ToString());
+        int Pulje = int.Parse(Form1.SharedPoolChoice.ToString());
         int Puljer = Form1.SharedPoolCount;
 
         /// <summary>

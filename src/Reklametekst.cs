@@ -14,7 +14,7 @@ namespace SolvaNix
 
         private void Reklametekst_Load(object sender, EventArgs e)
         {
-            label1.Text = Form1.l8;
+            label1.Text = Form1.SharedAdvertText;
             int p = SystemInformation.PrimaryMonitorSize.Width;
             Left = p;
             timer3.Interval = 2000;
@@ -24,10 +24,10 @@ namespace SolvaNix
 
         private void timer3_Tick(object sender, EventArgs e)
         {
-            if (Form1.IsReady)
+            if (Form1.StopAdvertText)
             {
                 timer3.Stop();
-                Form1.IsReady = false;
+                Form1.StopAdvertText = false;
                 Close();
             }
         }

@@ -20,7 +20,7 @@ namespace SolvaNix
         private int T_Puljer = 0;
         private int Puljer = Form1.SharedPoolCount;
         private int Temp_Pulje = 0;
-        private string PuljeValg = Form1.SharedTitle;
+        private string PuljeValg = Form1.SharedPoolChoice;
         private string Connectionstring = Form1.ConnectionString;
         private int T_Pulje1 = 0;
         private int T_Pulje2 = 0;
@@ -29,7 +29,7 @@ namespace SolvaNix
         private int Teller4 = 0;
         private int VisPulje_Type = 1;
         private string Turnering = Form1.SharedTournament;
-        private string SpråkValg = Form1.l20;
+        private string SpråkValg = Form1.SharedLanguage;
 
         public VisResult1.Valgt_Pulje[] E_Valg = new VisResult1.Valgt_Pulje[101];
         public VisResult1.Vis_Pulje_Nr[] E_Pulje = new VisResult1.Vis_Pulje_Nr[101];
@@ -127,7 +127,7 @@ namespace SolvaNix
             Left = p;
             timer3.Interval = 2000;
             timer3.Start();
-            if (Form1.SharedTitle.Equals("blank"))
+            if (Form1.SharedPoolChoice.Equals("blank"))
             {
                 label71.Text = Turnering;
                 label71.Top = 100;
@@ -1947,7 +1947,7 @@ namespace SolvaNix
             listView4.Clear();
             listView5.Clear();
             listView6.Clear();
-            Form1.HelpRequested = false;
+            Form1.StopResultDisplay = false;
             timer1.Stop();
             timer2.Stop();
             listView1.Visible = false;
@@ -1967,7 +1967,7 @@ namespace SolvaNix
 
         private void timer3_Tick(object sender, EventArgs e)
         {
-            if (Form1.HelpRequested)
+            if (Form1.StopResultDisplay)
             {
                 ActiveForm.Activate();
                 timer3.Stop();

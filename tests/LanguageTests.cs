@@ -17,7 +17,7 @@ namespace SolvaNix.Tests
                 Screen.Click(form, "pictureBox1");
                 Screen.Get<ComboBox>(form, "comboBox8").SelectedItem = "English";
 
-                Assert.Equal("English", Form1.l20);
+                Assert.Equal("English", Form1.SharedLanguage);
                 Assert.StartsWith("Competition Schedule", Screen.Get<Label>(form, "label12").Text);
                 Assert.Equal("Number of teams:", Screen.Get<Label>(form, "label89").Text);
                 Assert.Equal("Execute Update", Screen.Get<Button>(form, "button26").Text);

@@ -118,7 +118,7 @@ namespace SolvaNix.Tests
                 Assert.False(window.IsDisposed);
                 Screen.Click(form, "button102");
                 Pump(() => window.IsDisposed);
-                Assert.False(Form1.IsReady);
+                Assert.False(Form1.StopAdvertText);
             }
         }
 
