@@ -667,7 +667,7 @@ namespace SolvaNix
 				KampRekke[t].MatchNumber = 0;
 				KampRekke[t].HomeTeam = "";
 				KampRekke[t].AwayTeam = "";
-				KampRekke[t].Day2 = 0;
+				KampRekke[t].Dag = 0;
 				KampRekke[t].BaneNr = 0;
 				KampRekke[t].Kamp_Tid = "";
 				KampRekke[t].Status1 = false;

@@ -57,9 +57,9 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader2["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader2["Nr"].ToString());
 
-            // Day2 is set on every match this method builds. This separates them from first-day
+            // Dag is set on every match this method builds. This separates them from first-day
             // entries that may share the KampRekke array.
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             // Pitches are handed out in a fixed cycle of 1, 2, 3, 4. Match n gets pitch ((n - 1)
             // mod 4) + 1. For example, match 1 gets pitch 1, match 6 gets pitch 2 and match 23
             // gets pitch 3.
@@ -88,7 +88,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader4["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader4["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 2;
             KampRekke[Teller].BaneNavn = Andre_Bane;
 
@@ -110,7 +110,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader6["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader6["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 3;
             KampRekke[Teller].BaneNavn = Tredje_Bane;
 
@@ -136,7 +136,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader8["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader8["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 4;
             KampRekke[Teller].BaneNavn = Fjerde_Bane;
 
@@ -159,7 +159,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader10["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader10["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 1;
             KampRekke[Teller].BaneNavn = Første_Bane;
 
@@ -182,7 +182,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader12["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader12["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 2;
             KampRekke[Teller].BaneNavn = Andre_Bane;
 
@@ -205,7 +205,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader14["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader14["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 3;
             KampRekke[Teller].BaneNavn = Tredje_Bane;
 
@@ -228,7 +228,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader16["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader16["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 4;
             KampRekke[Teller].BaneNavn = Fjerde_Bane;
 
@@ -251,7 +251,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader18["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader18["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 1;
             KampRekke[Teller].BaneNavn = Første_Bane;
 
@@ -277,7 +277,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader20["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader20["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 2;
             KampRekke[Teller].BaneNavn = Andre_Bane;
 
@@ -300,7 +300,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader22["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader22["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 3;
             KampRekke[Teller].BaneNavn = Tredje_Bane;
 
@@ -323,7 +323,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader24["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader24["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 4;
             KampRekke[Teller].BaneNavn = Fjerde_Bane;
 
@@ -346,7 +346,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader26["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader26["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 1;
             KampRekke[Teller].BaneNavn = Første_Bane;
 
@@ -369,7 +369,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader28["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader28["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 2;
             KampRekke[Teller].BaneNavn = Andre_Bane;
 
@@ -392,7 +392,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader30["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader30["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 3;
             KampRekke[Teller].BaneNavn = Tredje_Bane;
 
@@ -415,7 +415,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader32["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader32["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 4;
             KampRekke[Teller].BaneNavn = Fjerde_Bane;
 
@@ -438,7 +438,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader34["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader34["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 1;
             KampRekke[Teller].BaneNavn = Første_Bane;
 
@@ -461,7 +461,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader36["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader36["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 2;
             KampRekke[Teller].BaneNavn = Andre_Bane;
 
@@ -484,7 +484,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader38["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader38["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 3;
             KampRekke[Teller].BaneNavn = Tredje_Bane;
 
@@ -507,7 +507,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader40["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader40["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 4;
             KampRekke[Teller].BaneNavn = Fjerde_Bane;
 
@@ -530,7 +530,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader42["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader42["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 1;
             KampRekke[Teller].BaneNavn = Første_Bane;
 
@@ -553,7 +553,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader44["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader44["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 2;
             KampRekke[Teller].BaneNavn = Andre_Bane;
 
@@ -577,7 +577,7 @@ namespace SolvaNix
             KampRekke[Teller].AwayTeam = myDataReader46["Lag"].ToString();
             KampRekke[Teller].AwayTeamNumber = int.Parse(myDataReader46["Nr"].ToString());
 
-            KampRekke[Teller].Day2 = 1;
+            KampRekke[Teller].Dag = 1;
             KampRekke[Teller].BaneNr = 3;
             KampRekke[Teller].BaneNavn = Tredje_Bane;
 

@@ -52,9 +52,9 @@ namespace SolvaNix
             oleDbDataReader2.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader2["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader2["Nr"].ToString());
-            // Every match in this schedule gets Day2 = 1. No slot in this method sets any other
+            // Every match in this schedule gets Dag = 1. No slot in this method sets any other
             // value.
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             // Pitches rotate 1, 2, 3 in slot order, so slot k gets pitch ((k - 1) mod 3) + 1.
             // Slots 1, 4, 7 and so on get pitch 1, and slot 23, the last, gets pitch 2. BaneNr and
             // BaneNavn must stay in step: pitch 1 goes with Første_Bane, 2 with Andre_Bane and 3
@@ -62,7 +62,7 @@ namespace SolvaNix
             this.KampRekke[num].BaneNr = 1;
             this.KampRekke[num].BaneNavn = this.Første_Bane;
             // Slot 1 is complete. Each later block repeats the same pattern: read the home side,
-            // read the away side, then set Day2 and the pitch.
+            // read the away side, then set Dag and the pitch.
             num++;
             OleDbCommand oleDbCommand3 = oleDbConnection.CreateCommand();
             oleDbCommand3.CommandText = "Select * from SerieTabell where Pulje=" + this.Pulje.ToString() + " And Nr=3";
@@ -78,7 +78,7 @@ namespace SolvaNix
             oleDbDataReader4.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader4["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader4["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 2;
             this.KampRekke[num].BaneNavn = this.Andre_Bane;
             num++;
@@ -96,7 +96,7 @@ namespace SolvaNix
             oleDbDataReader6.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader6["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader6["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 3;
             this.KampRekke[num].BaneNavn = this.Tredje_Bane;
             num++;
@@ -116,7 +116,7 @@ namespace SolvaNix
             oleDbDataReader8.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader8["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader8["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 1;
             this.KampRekke[num].BaneNavn = this.Første_Bane;
             num++;
@@ -134,7 +134,7 @@ namespace SolvaNix
             oleDbDataReader10.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader10["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader10["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 2;
             this.KampRekke[num].BaneNavn = this.Andre_Bane;
             num++;
@@ -154,7 +154,7 @@ namespace SolvaNix
             oleDbDataReader12.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader12["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader12["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 3;
             this.KampRekke[num].BaneNavn = this.Tredje_Bane;
             num++;
@@ -175,7 +175,7 @@ namespace SolvaNix
             oleDbDataReader14.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader14["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader14["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 1;
             this.KampRekke[num].BaneNavn = this.Første_Bane;
             num++;
@@ -193,7 +193,7 @@ namespace SolvaNix
             oleDbDataReader16.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader16["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader16["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 2;
             this.KampRekke[num].BaneNavn = this.Andre_Bane;
             num++;
@@ -211,7 +211,7 @@ namespace SolvaNix
             oleDbDataReader18.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader18["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader18["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 3;
             this.KampRekke[num].BaneNavn = this.Tredje_Bane;
             num++;
@@ -234,7 +234,7 @@ namespace SolvaNix
             oleDbDataReader20.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader20["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader20["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 1;
             this.KampRekke[num].BaneNavn = this.Første_Bane;
             num++;
@@ -252,7 +252,7 @@ namespace SolvaNix
             oleDbDataReader22.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader22["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader22["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 2;
             this.KampRekke[num].BaneNavn = this.Andre_Bane;
             num++;
@@ -270,7 +270,7 @@ namespace SolvaNix
             oleDbDataReader24.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader24["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader24["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 3;
             this.KampRekke[num].BaneNavn = this.Tredje_Bane;
             num++;
@@ -291,7 +291,7 @@ namespace SolvaNix
             oleDbDataReader26.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader26["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader26["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 1;
             this.KampRekke[num].BaneNavn = this.Første_Bane;
             num++;
@@ -311,7 +311,7 @@ namespace SolvaNix
             oleDbDataReader28.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader28["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader28["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 2;
             this.KampRekke[num].BaneNavn = this.Andre_Bane;
             num++;
@@ -329,7 +329,7 @@ namespace SolvaNix
             oleDbDataReader30.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader30["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader30["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 3;
             this.KampRekke[num].BaneNavn = this.Tredje_Bane;
             num++;
@@ -347,7 +347,7 @@ namespace SolvaNix
             oleDbDataReader32.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader32["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader32["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 1;
             this.KampRekke[num].BaneNavn = this.Første_Bane;
             num++;
@@ -366,7 +366,7 @@ namespace SolvaNix
             oleDbDataReader34.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader34["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader34["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 2;
             this.KampRekke[num].BaneNavn = this.Andre_Bane;
             num++;
@@ -386,7 +386,7 @@ namespace SolvaNix
             oleDbDataReader36.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader36["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader36["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 3;
             this.KampRekke[num].BaneNavn = this.Tredje_Bane;
             num++;
@@ -404,7 +404,7 @@ namespace SolvaNix
             oleDbDataReader38.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader38["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader38["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 1;
             this.KampRekke[num].BaneNavn = this.Første_Bane;
             num++;
@@ -423,7 +423,7 @@ namespace SolvaNix
             oleDbDataReader40.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader40["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader40["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 2;
             this.KampRekke[num].BaneNavn = this.Andre_Bane;
             num++;
@@ -441,7 +441,7 @@ namespace SolvaNix
             oleDbDataReader42.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader42["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader42["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 3;
             this.KampRekke[num].BaneNavn = this.Tredje_Bane;
             num++;
@@ -461,7 +461,7 @@ namespace SolvaNix
             oleDbDataReader44.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader44["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader44["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 1;
             this.KampRekke[num].BaneNavn = this.Første_Bane;
             num++;
@@ -481,7 +481,7 @@ namespace SolvaNix
             oleDbDataReader46.Read();
             this.KampRekke[num].AwayTeam = oleDbDataReader46["Lag"].ToString();
             this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader46["Nr"].ToString());
-            this.KampRekke[num].Day2 = 1;
+            this.KampRekke[num].Dag = 1;
             this.KampRekke[num].BaneNr = 2;
             this.KampRekke[num].BaneNavn = this.Andre_Bane;
             // After this increment num is 24, but nothing reads it. Any later code that walks

@@ -49,9 +49,9 @@ namespace SolvaNix
             dr1.Read();
             KampRekke[Rekke].AwayTeam = dr1["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr1["Nr"].ToString());
-            // Day2 is set to 2 on every match written here, which marks all of slots 24 to 46 as
+            // Dag is set to 2 on every match written here, which marks all of slots 24 to 46 as
             // second-day matches.
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             // Courts are assigned in a repeating cycle 1, 2, 3, 4, in the same order as the
             // pairings. Match k of this day, counting from 0, gets court (k mod 4) + 1. For
             // example, match 4 (8 against 13) returns to court 1, and the last match, 22 (4
@@ -81,7 +81,7 @@ namespace SolvaNix
             dr3.Read();
             KampRekke[Rekke].AwayTeam = dr3["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr3["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 2;
             KampRekke[Rekke].BaneNavn = Andre_Bane;
             Rekke += 1;
@@ -101,7 +101,7 @@ namespace SolvaNix
             dr5.Read();
             KampRekke[Rekke].AwayTeam = dr5["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr5["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 3;
             KampRekke[Rekke].BaneNavn = Tredje_Bane;
             Rekke += 1;
@@ -122,7 +122,7 @@ namespace SolvaNix
             dr7.Read();
             KampRekke[Rekke].AwayTeam = dr7["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr7["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 4;
             KampRekke[Rekke].BaneNavn = Fjerde_Bane;
             Rekke += 1;
@@ -143,7 +143,7 @@ namespace SolvaNix
             dr9.Read();
             KampRekke[Rekke].AwayTeam = dr9["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr9["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 1;
             KampRekke[Rekke].BaneNavn = Første_Bane;
             Rekke += 1;
@@ -164,7 +164,7 @@ namespace SolvaNix
             dr11.Read();
             KampRekke[Rekke].AwayTeam = dr11["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr11["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 2;
             KampRekke[Rekke].BaneNavn = Andre_Bane;
             Rekke += 1;
@@ -183,7 +183,7 @@ namespace SolvaNix
             dr13.Read();
             KampRekke[Rekke].AwayTeam = dr13["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr13["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 3;
             KampRekke[Rekke].BaneNavn = Tredje_Bane;
             Rekke += 1;
@@ -203,7 +203,7 @@ namespace SolvaNix
             dr15.Read();
             KampRekke[Rekke].AwayTeam = dr15["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr15["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 4;
             KampRekke[Rekke].BaneNavn = Fjerde_Bane;
             Rekke += 1;
@@ -222,7 +222,7 @@ namespace SolvaNix
             dr17.Read();
             KampRekke[Rekke].AwayTeam = dr17["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr17["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 1;
             KampRekke[Rekke].BaneNavn = Første_Bane;
             Rekke += 1;
@@ -244,7 +244,7 @@ namespace SolvaNix
             dr19.Read();
             KampRekke[Rekke].AwayTeam = dr19["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr19["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 2;
             KampRekke[Rekke].BaneNavn = Andre_Bane;
             Rekke += 1;
@@ -264,7 +264,7 @@ namespace SolvaNix
             dr21.Read();
             KampRekke[Rekke].AwayTeam = dr21["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr21["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 3;
             KampRekke[Rekke].BaneNavn = Tredje_Bane;
             Rekke += 1;
@@ -284,7 +284,7 @@ namespace SolvaNix
             dr23.Read();
             KampRekke[Rekke].AwayTeam = dr23["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr23["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 4;
             KampRekke[Rekke].BaneNavn = Fjerde_Bane;
             Rekke += 1;
@@ -305,7 +305,7 @@ namespace SolvaNix
             dr25.Read();
             KampRekke[Rekke].AwayTeam = dr25["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr25["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 1;
             KampRekke[Rekke].BaneNavn = Første_Bane;
             Rekke += 1;
@@ -324,7 +324,7 @@ namespace SolvaNix
             dr27.Read();
             KampRekke[Rekke].AwayTeam = dr27["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr27["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 2;
             KampRekke[Rekke].BaneNavn = Andre_Bane;
             Rekke += 1;
@@ -345,7 +345,7 @@ namespace SolvaNix
             dr29.Read();
             KampRekke[Rekke].AwayTeam = dr29["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr29["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 3;
             KampRekke[Rekke].BaneNavn = Tredje_Bane;
             Rekke += 1;
@@ -364,7 +364,7 @@ namespace SolvaNix
             dr31.Read();
             KampRekke[Rekke].AwayTeam = dr31["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr31["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 4;
             KampRekke[Rekke].BaneNavn = Fjerde_Bane;
             Rekke += 1;
@@ -384,7 +384,7 @@ namespace SolvaNix
             dr33.Read();
             KampRekke[Rekke].AwayTeam = dr33["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr33["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 1;
             KampRekke[Rekke].BaneNavn = Første_Bane;
             Rekke += 1;
@@ -403,7 +403,7 @@ namespace SolvaNix
             dr35.Read();
             KampRekke[Rekke].AwayTeam = dr35["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr35["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 2;
             KampRekke[Rekke].BaneNavn = Andre_Bane;
             Rekke += 1;
@@ -422,7 +422,7 @@ namespace SolvaNix
             dr37.Read();
             KampRekke[Rekke].AwayTeam = dr37["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr37["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 3;
             KampRekke[Rekke].BaneNavn = Tredje_Bane;
             Rekke += 1;
@@ -443,7 +443,7 @@ namespace SolvaNix
             dr39.Read();
             KampRekke[Rekke].AwayTeam = dr39["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr39["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 4;
             KampRekke[Rekke].BaneNavn = Fjerde_Bane;
             Rekke += 1;
@@ -463,7 +463,7 @@ namespace SolvaNix
             dr41.Read();
             KampRekke[Rekke].AwayTeam = dr41["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr41["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 1;
             KampRekke[Rekke].BaneNavn = Første_Bane;
             Rekke += 1;
@@ -483,7 +483,7 @@ namespace SolvaNix
             dr43.Read();
             KampRekke[Rekke].AwayTeam = dr43["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr43["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 2;
             KampRekke[Rekke].BaneNavn = Andre_Bane;
             Rekke += 1;
@@ -504,7 +504,7 @@ namespace SolvaNix
             dr45.Read();
             KampRekke[Rekke].AwayTeam = dr45["Lag"].ToString();
             KampRekke[Rekke].AwayTeamNumber = int.Parse(dr45["Nr"].ToString());
-            KampRekke[Rekke].Day2 = 2;
+            KampRekke[Rekke].Dag = 2;
             KampRekke[Rekke].BaneNr = 3;
             KampRekke[Rekke].BaneNavn = Tredje_Bane;
             Rekke += 1;

@@ -12,7 +12,7 @@ namespace SolvaNix
         /// and sixteen on day 2. Each match looks up both teams by their number (Nr) in SerieTabell
         /// for the current Pulje. KampRekke must therefore hold at least 47 entries, and entries 24
         /// to 46 are overwritten on every call. The pairings, days and fields are written out by
-        /// hand. Changing one match means editing its home query, its away query and its Day2,
+        /// hand. Changing one match means editing its home query, its away query and its Dag,
         /// BaneNr and BaneNavn lines together.
         /// </summary>
         public void Kamp_Rekke14C_3Baner()
@@ -63,11 +63,11 @@ namespace SolvaNix
             reader3.Read();
             KampRekke[p].AwayTeam = reader3["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader3["Nr"].ToString());
-            // The setting for each match is written only after both teams are filled in: Day2 is
+            // The setting for each match is written only after both teams are filled in: Dag is
             // the day, BaneNr the field number and BaneNavn its name. BaneNr and BaneNavn must
             // name the same field. Here 1 goes with Første_Bane, 2 with Andre_Bane and 3 with
             // Tredje_Bane.
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             // Fields are handed out in a repeating 1, 2, 3 cycle in list order. Day 1 runs
             // 1,2,3,1,2,3,1. Day 2 carries the cycle on from field 2. Putting a match in or taking
             // one out shifts the field of every match after it unless those BaneNr values are
@@ -99,7 +99,7 @@ namespace SolvaNix
             reader5.Read();
             KampRekke[p].AwayTeam = reader5["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader5["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -125,7 +125,7 @@ namespace SolvaNix
             reader7.Read();
             KampRekke[p].AwayTeam = reader7["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader7["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -151,7 +151,7 @@ namespace SolvaNix
             reader9.Read();
             KampRekke[p].AwayTeam = reader9["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader9["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -176,7 +176,7 @@ namespace SolvaNix
             reader11.Read();
             KampRekke[p].AwayTeam = reader11["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader11["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -206,7 +206,7 @@ namespace SolvaNix
             reader13.Read();
             KampRekke[p].AwayTeam = reader13["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader13["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -234,10 +234,10 @@ namespace SolvaNix
             reader15.Read();
             KampRekke[p].AwayTeam = reader15["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader15["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
-            // This is index 30, the last day-1 entry. From here on every match gets Day2 = 2.
+            // This is index 30, the last day-1 entry. From here on every match gets Dag = 2.
             p++;
 
             // Dag 2
@@ -263,7 +263,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeamNumber = int.Parse(reader17["Nr"].ToString());
             // First day-2 match. It sits at index 31 on field 2, which follows on from the day-1
             // cycle ending on field 1.
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -289,7 +289,7 @@ namespace SolvaNix
             reader19.Read();
             KampRekke[p].AwayTeam = reader19["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader19["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -317,7 +317,7 @@ namespace SolvaNix
             reader29.Read();
             KampRekke[p].AwayTeam = reader29["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader29["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -343,7 +343,7 @@ namespace SolvaNix
             reader31.Read();
             KampRekke[p].AwayTeam = reader31["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader31["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -369,7 +369,7 @@ namespace SolvaNix
             reader33.Read();
             KampRekke[p].AwayTeam = reader33["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader33["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -395,7 +395,7 @@ namespace SolvaNix
             reader35.Read();
             KampRekke[p].AwayTeam = reader35["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader35["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -424,7 +424,7 @@ namespace SolvaNix
             reader37.Read();
             KampRekke[p].AwayTeam = reader37["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader37["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -450,7 +450,7 @@ namespace SolvaNix
             reader39.Read();
             KampRekke[p].AwayTeam = reader39["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader39["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -476,7 +476,7 @@ namespace SolvaNix
             reader41.Read();
             KampRekke[p].AwayTeam = reader41["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader41["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -505,7 +505,7 @@ namespace SolvaNix
             reader43.Read();
             KampRekke[p].AwayTeam = reader43["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader43["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -532,7 +532,7 @@ namespace SolvaNix
             reader47.Read();
             KampRekke[p].AwayTeam = reader47["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader47["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -558,7 +558,7 @@ namespace SolvaNix
             reader49.Read();
             KampRekke[p].AwayTeam = reader49["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader49["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -584,7 +584,7 @@ namespace SolvaNix
             reader51.Read();
             KampRekke[p].AwayTeam = reader51["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader51["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -612,7 +612,7 @@ namespace SolvaNix
             reader53.Read();
             KampRekke[p].AwayTeam = reader53["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader53["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -638,7 +638,7 @@ namespace SolvaNix
             reader55.Read();
             KampRekke[p].AwayTeam = reader55["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader55["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -666,7 +666,7 @@ namespace SolvaNix
             reader57.Read();
             KampRekke[p].AwayTeam = reader57["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader57["Nr"].ToString());
-            KampRekke[p].Day2 = 2;
+            KampRekke[p].Dag = 2;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;

@@ -54,10 +54,10 @@ namespace SolvaNix
 
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			// Day2 is 3 for every match in this block. Pitch number and pitch name are always set
+			// Dag is 3 for every match in this block. Pitch number and pitch name are always set
 			// together, so BaneNr 1 goes with Første_Bane, 2 with Andre_Bane, 3 with Tredje_Bane
 			// and 4 with Fjerde_Bane.
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 1;
 			KampRekke[p].BaneNavn = Første_Bane;
 			// p must move forward only after both sides and the pitch are set, so the next block
@@ -85,7 +85,7 @@ namespace SolvaNix
 
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			// Second match of the first round of pitches, on pitch 2.
 			KampRekke[p].BaneNr = 2;
 			KampRekke[p].BaneNavn = Andre_Bane;
@@ -110,7 +110,7 @@ namespace SolvaNix
 
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 3;
 			KampRekke[p].BaneNavn = Tredje_Bane;
 			p = p + 1;
@@ -134,7 +134,7 @@ namespace SolvaNix
 
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 4;
 			KampRekke[p].BaneNavn = Fjerde_Bane;
 			p = p + 1;
@@ -158,7 +158,7 @@ namespace SolvaNix
 
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 1;
 			KampRekke[p].BaneNavn = Første_Bane;
 			p = p + 1;
@@ -182,7 +182,7 @@ namespace SolvaNix
 
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 2;
 			KampRekke[p].BaneNavn = Andre_Bane;
 			p = p + 1;
@@ -205,7 +205,7 @@ namespace SolvaNix
 
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 3;
 			KampRekke[p].BaneNavn = Tredje_Bane;
 			p = p + 1;
@@ -227,7 +227,7 @@ namespace SolvaNix
 
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 4;
 			KampRekke[p].BaneNavn = Fjerde_Bane;
 			p = p + 1;
@@ -251,7 +251,7 @@ namespace SolvaNix
 			
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 1;
 			KampRekke[p].BaneNavn = Første_Bane;
 			p = p + 1;
@@ -277,7 +277,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 2;
 			KampRekke[p].BaneNavn = Andre_Bane;
 			p = p + 1;
@@ -298,7 +298,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 3;
 			KampRekke[p].BaneNavn = Tredje_Bane;
 			p = p + 1;
@@ -318,7 +318,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 4;
 			KampRekke[p].BaneNavn = Fjerde_Bane;
 			p = p + 1;
@@ -339,7 +339,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 1;
 			KampRekke[p].BaneNavn = Første_Bane;
 			p = p + 1;
@@ -359,7 +359,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 2;
 			KampRekke[p].BaneNavn = Andre_Bane;
 			p = p + 1;
@@ -379,7 +379,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 3;
 			KampRekke[p].BaneNavn = Tredje_Bane;
 			p = p + 1;
@@ -399,7 +399,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 4;
 			KampRekke[p].BaneNavn = Fjerde_Bane;
 			p = p + 1;
@@ -420,7 +420,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 1;
 			KampRekke[p].BaneNavn = Første_Bane;
 			p = p + 1;
@@ -441,7 +441,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 2;
 			KampRekke[p].BaneNavn = Andre_Bane;
 			p = p + 1;
@@ -462,7 +462,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 3;
 			KampRekke[p].BaneNavn = Tredje_Bane;
 			p = p + 1;
@@ -484,7 +484,7 @@ namespace SolvaNix
 
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 4;
 			KampRekke[p].BaneNavn = Fjerde_Bane;
 			p = p + 1;
@@ -508,7 +508,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 1;
 			KampRekke[p].BaneNavn = Første_Bane;
 			p = p + 1;
@@ -531,7 +531,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 2;
 			KampRekke[p].BaneNavn = Andre_Bane;
 			p = p + 1;
@@ -554,7 +554,7 @@ namespace SolvaNix
 			objReader1.Read();
 			KampRekke[p].AwayTeam = objReader1["Lag"].ToString();
 			KampRekke[p].AwayTeamNumber = int.Parse(objReader1["Nr"].ToString());
-			KampRekke[p].Day2 = 3;
+			KampRekke[p].Dag = 3;
 			KampRekke[p].BaneNr = 3;
 			KampRekke[p].BaneNavn = Tredje_Bane;
 			p = p + 1;

@@ -61,8 +61,8 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader7["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader7["Nr"].ToString());
-            // Slots 47 to 60 get Day2 = 2. Slots 61 to 69 get Day2 = 3.
-            KampRekke[Ind].Day2 = 2;
+            // Slots 47 to 60 get Dag = 2. Slots 61 to 69 get Dag = 3.
+            KampRekke[Ind].Dag = 2;
             // Fields rotate 1, 2, 3 with each match. Field number and field name are always set as
             // a pair: 1 with Første_Bane, 2 with Andre_Bane and 3 with Tredje_Bane. When a block
             // changes one of them, the other must change too.
@@ -94,7 +94,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader8["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader8["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 2;
             KampRekke[Ind].BaneNavn = Andre_Bane;
             Ind++;
@@ -120,7 +120,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader5["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader5["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 3;
             KampRekke[Ind].BaneNavn = Tredje_Bane;
             Ind++;
@@ -146,7 +146,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader9["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader9["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 1;
             KampRekke[Ind].BaneNavn = Første_Bane;
             Ind++;
@@ -171,7 +171,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader10["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader10["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 2;
             KampRekke[Ind].BaneNavn = Andre_Bane;
             Ind++;
@@ -194,7 +194,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader11["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader11["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 3;
             KampRekke[Ind].BaneNavn = Tredje_Bane;
             Ind++;
@@ -218,7 +218,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader12["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader12["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 1;
             KampRekke[Ind].BaneNavn = Første_Bane;
             Ind++;
@@ -241,7 +241,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader13["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader13["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 2;
             KampRekke[Ind].BaneNavn = Andre_Bane;
             Ind++;
@@ -264,7 +264,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader14["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader14["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 3;
             KampRekke[Ind].BaneNavn = Tredje_Bane;
             Ind++;
@@ -289,7 +289,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader42["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader42["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 1;
             KampRekke[Ind].BaneNavn = Første_Bane;
             Ind++;
@@ -312,7 +312,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader20["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader20["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 2;
             KampRekke[Ind].BaneNavn = Andre_Bane;
             Ind++;
@@ -336,7 +336,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader22["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader22["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 3;
             KampRekke[Ind].BaneNavn = Tredje_Bane;
             Ind++;
@@ -359,7 +359,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader34["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader34["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 1;
             KampRekke[Ind].BaneNavn = Første_Bane;
             Ind++;
@@ -382,7 +382,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader35["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader35["Nr"].ToString());
-            KampRekke[Ind].Day2 = 2;
+            KampRekke[Ind].Dag = 2;
             KampRekke[Ind].BaneNr = 2;
             KampRekke[Ind].BaneNavn = Andre_Bane;
             Ind++;
@@ -407,7 +407,7 @@ namespace SolvaNix
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader28["Nr"].ToString());
             // From this slot on, the day value is 3 rather than 2. The field rotation still
             // continues unbroken from match 60: here field 3, then 1, 2 and 3 again.
-            KampRekke[Ind].Day2 = 3;
+            KampRekke[Ind].Dag = 3;
             KampRekke[Ind].BaneNr = 3;
             KampRekke[Ind].BaneNavn = Tredje_Bane;
             Ind++;
@@ -430,7 +430,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader30["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader30["Nr"].ToString());
-            KampRekke[Ind].Day2 = 3;
+            KampRekke[Ind].Dag = 3;
             KampRekke[Ind].BaneNr = 1;
             KampRekke[Ind].BaneNavn = Første_Bane;
             Ind++;
@@ -455,7 +455,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader32["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader32["Nr"].ToString());
-            KampRekke[Ind].Day2 = 3;
+            KampRekke[Ind].Dag = 3;
             KampRekke[Ind].BaneNr = 2;
             KampRekke[Ind].BaneNavn = Andre_Bane;
             Ind++;
@@ -478,7 +478,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader44["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader44["Nr"].ToString());
-            KampRekke[Ind].Day2 = 3;
+            KampRekke[Ind].Dag = 3;
             KampRekke[Ind].BaneNr = 3;
             KampRekke[Ind].BaneNavn = Tredje_Bane;
             Ind++;
@@ -501,7 +501,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader36["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader36["Nr"].ToString());
-            KampRekke[Ind].Day2 = 3;
+            KampRekke[Ind].Dag = 3;
             KampRekke[Ind].BaneNr = 1;
             KampRekke[Ind].BaneNavn = Første_Bane;
             Ind++;
@@ -524,7 +524,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader45["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader45["Nr"].ToString());
-            KampRekke[Ind].Day2 = 3;
+            KampRekke[Ind].Dag = 3;
             KampRekke[Ind].BaneNr = 2;
             KampRekke[Ind].BaneNavn = Andre_Bane;
             Ind++;
@@ -547,7 +547,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader48["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader48["Nr"].ToString());
-            KampRekke[Ind].Day2 = 3;
+            KampRekke[Ind].Dag = 3;
             KampRekke[Ind].BaneNr = 3;
             KampRekke[Ind].BaneNavn = Tredje_Bane;
             Ind++;
@@ -572,7 +572,7 @@ namespace SolvaNix
 
             KampRekke[Ind].AwayTeam = reader50["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader50["Nr"].ToString());
-            KampRekke[Ind].Day2 = 3;
+            KampRekke[Ind].Dag = 3;
             KampRekke[Ind].BaneNr = 1;
             KampRekke[Ind].BaneNavn = Første_Bane;
             Ind++;
@@ -597,7 +597,7 @@ namespace SolvaNix
             // written after it.
             KampRekke[Ind].AwayTeam = reader52["Lag"].ToString();
             KampRekke[Ind].AwayTeamNumber = int.Parse(reader52["Nr"].ToString());
-            KampRekke[Ind].Day2 = 3;
+            KampRekke[Ind].Dag = 3;
             KampRekke[Ind].BaneNr = 2;
             KampRekke[Ind].BaneNavn = Andre_Bane;
 

@@ -11,7 +11,7 @@ namespace SolvaNix
 		/// Fills the 22 fixed match slots 70 through 91 of KampRekke for one group (Pulje). Each
 		/// slot's home and away team come from the SerieTabell row at a given table position (Nr)
 		/// in that group. Each slot's pitch follows the cycle 1, 2, 3, 4, so slot 70 is on pitch 1,
-		/// 73 on pitch 4, 74 on pitch 1 again, and 91 on pitch 2. All slots here get Day2 = 4.
+		/// 73 on pitch 4, 74 on pitch 1 again, and 91 on pitch 2. All slots here get Dag = 4.
 		/// KampRekke must hold at least 92 entries, and each entry must already exist before this
 		/// runs.
 		/// </summary>
@@ -50,9 +50,9 @@ namespace SolvaNix
 			rdr4.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr4["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr4["Nr"].ToString());
-			// Day2 is fixed at 4 for every match this method writes. Kamp_rekke_X14, by contrast,
-			// sets Day2 to the pitch number.
-			KampRekke[Kamp_Nr].Day2 = 4;
+			// Dag is fixed at 4 for every match this method writes. Kamp_rekke_X14, by contrast,
+			// sets Dag to the pitch number.
+			KampRekke[Kamp_Nr].Dag = 4;
 			// BaneNr and BaneNavn must stay paired: pitch 1 goes with Første_Bane, 2 with
 			// Andre_Bane, 3 with Tredje_Bane and 4 with Fjerde_Bane.
 			KampRekke[Kamp_Nr].BaneNr = 1;
@@ -78,7 +78,7 @@ namespace SolvaNix
 			rdr11.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr11["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr11["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 2;
 			KampRekke[Kamp_Nr].BaneNavn = Andre_Bane;
 			Kamp_Nr += 1;
@@ -100,7 +100,7 @@ namespace SolvaNix
 			rdr12.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr12["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr12["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 3;
 			KampRekke[Kamp_Nr].BaneNavn = Tredje_Bane;
 			Kamp_Nr += 1;
@@ -122,7 +122,7 @@ namespace SolvaNix
 			rdr15.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr15["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr15["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 4;
 			KampRekke[Kamp_Nr].BaneNavn = Fjerde_Bane;
 			Kamp_Nr += 1;
@@ -145,7 +145,7 @@ namespace SolvaNix
 			rdr14.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr14["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr14["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 1;
 			KampRekke[Kamp_Nr].BaneNavn = Første_Bane;
 			Kamp_Nr += 1;
@@ -167,7 +167,7 @@ namespace SolvaNix
 			rdr17.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr17["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr17["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 2;
 			KampRekke[Kamp_Nr].BaneNavn = Andre_Bane;
 			Kamp_Nr += 1;
@@ -189,7 +189,7 @@ namespace SolvaNix
 			rdr18.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr18["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr18["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 3;
 			KampRekke[Kamp_Nr].BaneNavn = Tredje_Bane;
 			Kamp_Nr += 1;
@@ -211,7 +211,7 @@ namespace SolvaNix
 			rdr19.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr19["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr19["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 4;
 			KampRekke[Kamp_Nr].BaneNavn = Fjerde_Bane;
 			Kamp_Nr += 1;
@@ -233,7 +233,7 @@ namespace SolvaNix
 			rdr20.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr20["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr20["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 1;
 			KampRekke[Kamp_Nr].BaneNavn = Første_Bane;
 			Kamp_Nr += 1;
@@ -258,7 +258,7 @@ namespace SolvaNix
 			rdr21.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr21["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr21["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 2;
 			KampRekke[Kamp_Nr].BaneNavn = Andre_Bane;
 			Kamp_Nr += 1;
@@ -280,7 +280,7 @@ namespace SolvaNix
 			rdr22.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr22["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr22["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 3;
 			KampRekke[Kamp_Nr].BaneNavn = Tredje_Bane;
 			Kamp_Nr += 1;
@@ -302,7 +302,7 @@ namespace SolvaNix
 			rdr24.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr24["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr24["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 4;
 			KampRekke[Kamp_Nr].BaneNavn = Fjerde_Bane;
 			Kamp_Nr += 1;
@@ -324,7 +324,7 @@ namespace SolvaNix
 			rdr26.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr26["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr26["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 1;
 			KampRekke[Kamp_Nr].BaneNavn = Første_Bane;
 			Kamp_Nr += 1;
@@ -346,7 +346,7 @@ namespace SolvaNix
 			rdr28.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr28["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr28["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 2;
 			KampRekke[Kamp_Nr].BaneNavn = Andre_Bane;
 			Kamp_Nr += 1;
@@ -368,7 +368,7 @@ namespace SolvaNix
 			rdr30.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr30["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr30["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 3;
 			KampRekke[Kamp_Nr].BaneNavn = Tredje_Bane;
 			Kamp_Nr += 1;
@@ -390,7 +390,7 @@ namespace SolvaNix
 			rdr32.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr32["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr32["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 4;
 			KampRekke[Kamp_Nr].BaneNavn = Fjerde_Bane;
 			Kamp_Nr += 1;
@@ -412,7 +412,7 @@ namespace SolvaNix
 			rdr34.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr34["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr34["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 1;
 			KampRekke[Kamp_Nr].BaneNavn = Første_Bane;
 			Kamp_Nr += 1;
@@ -434,7 +434,7 @@ namespace SolvaNix
 			rdr36.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr36["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr36["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 2;
 			KampRekke[Kamp_Nr].BaneNavn = Andre_Bane;
 			Kamp_Nr += 1;
@@ -456,7 +456,7 @@ namespace SolvaNix
 			rdr38.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr38["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr38["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 3;
 			KampRekke[Kamp_Nr].BaneNavn = Tredje_Bane;
 			Kamp_Nr += 1;
@@ -478,7 +478,7 @@ namespace SolvaNix
 			rdr40.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr40["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr40["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 4;
 			KampRekke[Kamp_Nr].BaneNavn = Fjerde_Bane;
 			Kamp_Nr += 1;
@@ -500,7 +500,7 @@ namespace SolvaNix
 			rdr42.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr42["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr42["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 1;
 			KampRekke[Kamp_Nr].BaneNavn = Første_Bane;
 			Kamp_Nr += 1;
@@ -522,7 +522,7 @@ namespace SolvaNix
 			rdr44.Read ();
 			KampRekke[Kamp_Nr].AwayTeam = rdr44["Lag"].ToString();
 			KampRekke[Kamp_Nr].AwayTeamNumber = int.Parse (rdr44["Nr"].ToString());
-			KampRekke[Kamp_Nr].Day2 = 4;
+			KampRekke[Kamp_Nr].Dag = 4;
 			KampRekke[Kamp_Nr].BaneNr = 2;
 			KampRekke[Kamp_Nr].BaneNavn = Andre_Bane;
 			Kamp_Nr += 1;
@@ -572,7 +572,7 @@ namespace SolvaNix
 			}
 			else
 			{
-				// With one pitch every match gets To_Baner 1. Day2 is left as it was.
+				// With one pitch every match gets To_Baner 1. Dag is left as it was.
 				if (Antall_Baner == 1)
 				{
 					K_Nr = 1; 
@@ -600,7 +600,7 @@ namespace SolvaNix
 				
 				// With four pitches the pitch cycles with the match number. Remainder 1 after
 				// dividing by 4 gives pitch 1, 2 gives 2, 3 gives 3, and 0 gives 4. For example,
-				// match 70 goes to pitch 2 and match 91 to pitch 3. Day2 is set to the same number
+				// match 70 goes to pitch 2 and match 91 to pitch 3. Dag is set to the same number
 				// as To_Baner.
 				if (Antall_Baner == 4)
 				{
@@ -612,33 +612,33 @@ namespace SolvaNix
 											
 						// The listed numbers: remainder 1 runs up to 89, remainder 2 up to 86,
 						// remainder 3 up to 91 and remainder 0 up to 88. Any other match number,
-						// such as 90 or anything above 91, gets its pitch and Day2 from the same
+						// such as 90 or anything above 91, gets its pitch and Dag from the same
 						// remainder rule in the default branch.
 						switch (K_Nr)
 						{
 							case 1: case 5: case 9: case 13: case 17: case 21: case 25: case 29: case 33: case 37: case 41: case 45: case 49: case 53: case 57: case 61: case 65: case 69: case 73: case 77: case 81: case 85: case 89: 						
 							KampRekke[K_Nr].To_Baner = 1;
-							KampRekke[K_Nr].Day2 = 1;
+							KampRekke[K_Nr].Dag = 1;
 							break;
 							
 							case 2: case 6: case 10: case 14: case 18: case 22: case 26: case 30: case 34: case 38: case 42: case 46: case 50: case 54: case 58: case 62: case 66: case 70: case 74: case 78: case 82: case 86:
 							KampRekke[K_Nr].To_Baner = 2;
-							KampRekke[K_Nr].Day2 = 2;
+							KampRekke[K_Nr].Dag = 2;
 							break;
 							
 							case 3: case 7: case 11: case 15: case 19: case 23: case 27: case 31: case 35: case 39: case 43: case 47: case 51: case 55: case 59: case 63: case 67: case 71: case 75: case 79: case 83: case 87: case 91:
 							KampRekke[K_Nr].To_Baner = 3;
-							KampRekke[K_Nr].Day2 = 3;
+							KampRekke[K_Nr].Dag = 3;
 							break;
 							
 							case 4: case 8: case 12: case 16: case 20: case 24: case 28: case 32: case 36: case 40: case 44: case 48: case 52: case 56: case 60: case 64: case 68: case 72: case 76: case 80: case 84: case 88:
 							KampRekke[K_Nr].To_Baner = 4;
-							KampRekke[K_Nr].Day2 = 4;
+							KampRekke[K_Nr].Dag = 4;
 							break;
 							
 							default:
 							KampRekke[K_Nr].To_Baner = ((K_Nr - 1) % 4) + 1;
-							KampRekke[K_Nr].Day2 = ((K_Nr - 1) % 4) + 1;
+							KampRekke[K_Nr].Dag = ((K_Nr - 1) % 4) + 1;
 							break;
 						}
 						

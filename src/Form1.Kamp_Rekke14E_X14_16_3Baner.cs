@@ -76,7 +76,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader2["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader2["Nr"].ToString());
             // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                // Pitches rotate 1, 2, 3 in the order the matches are written. Each group of three
                // consecutive slots forms one round across all pitches.
                KampRekke[Teller].BaneNr = 1;
@@ -118,7 +118,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader21["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader21["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 2;
                KampRekke[Teller].BaneNavn = Andre_Bane;
                Teller++;
@@ -154,7 +154,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader32["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader32["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 3;
                KampRekke[Teller].BaneNavn = Tredje_Bane;
                Teller++;
@@ -167,7 +167,7 @@ namespace SolvaNix
                OleDbCommand Select_Cmd40 = con1.CreateCommand();
 
                // Each block below follows the same pattern. The home team number is looked up
-               // first, then the away team number, then the block writes Day2, pitch number and
+               // first, then the away team number, then the block writes Dag, pitch number and
                // pitch name.
                Select_Cmd40.CommandText = "Select * from SerieTabell where Pulje=" + Pulje.ToString() + " And Nr=2";
 
@@ -194,7 +194,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader41["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader41["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                // Because pitches cycle every three slots, slot index minus 70, modulo 3, gives the
                // pitch. For example, slot 73 gives 3 mod 3 = 0, which is pitch 1.
                KampRekke[Teller].BaneNr = 1;
@@ -233,7 +233,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader51["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader51["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 2;
                KampRekke[Teller].BaneNavn = Andre_Bane;
                Teller++;
@@ -270,7 +270,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader61["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader61["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 3;
                KampRekke[Teller].BaneNavn = Tredje_Bane;
                Teller++;
@@ -307,7 +307,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader71["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader71["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 1;
                KampRekke[Teller].BaneNavn = Første_Bane;
                Teller++;
@@ -343,7 +343,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader81["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader81["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 2;
                KampRekke[Teller].BaneNavn = Andre_Bane;
                Teller++;
@@ -381,7 +381,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader91["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader91["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 3;
                KampRekke[Teller].BaneNavn = Tredje_Bane;
                Teller++;
@@ -418,7 +418,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader101["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader101["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 1;
                KampRekke[Teller].BaneNavn = Første_Bane;
                Teller++;
@@ -455,7 +455,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader111["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader111["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 2;
                KampRekke[Teller].BaneNavn = Andre_Bane;
                Teller++;
@@ -492,7 +492,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader120["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader120["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 3;
                KampRekke[Teller].BaneNavn = Tredje_Bane;
                Teller++;
@@ -530,7 +530,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader131["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader131["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 1;
                KampRekke[Teller].BaneNavn = Første_Bane;
                Teller++;
@@ -566,7 +566,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader141["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader141["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 2;
                KampRekke[Teller].BaneNavn = Andre_Bane;
                Teller++;
@@ -602,7 +602,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader151["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader151["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 3;
                KampRekke[Teller].BaneNavn = Tredje_Bane;
                Teller++;
@@ -638,7 +638,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader161["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader161["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 1;
                KampRekke[Teller].BaneNavn = Første_Bane;
                Teller++;
@@ -672,7 +672,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader171["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader171["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 2;
                KampRekke[Teller].BaneNavn = Andre_Bane;
                Teller++;
@@ -709,7 +709,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader181["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader181["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 3;
                KampRekke[Teller].BaneNavn = Tredje_Bane;
                Teller++;
@@ -746,7 +746,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader191["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader191["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                // Slot 88 falls on pitch 1 because (88 - 70) mod 3 = 0.
                KampRekke[Teller].BaneNr = 1;
                KampRekke[Teller].BaneNavn = Første_Bane;
@@ -785,7 +785,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader201["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader201["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 2;
                KampRekke[Teller].BaneNavn = Andre_Bane;
                Teller++;
@@ -822,7 +822,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader212["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader212["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                KampRekke[Teller].BaneNr = 3;
                KampRekke[Teller].BaneNavn = Tredje_Bane;
                Teller++;
@@ -858,7 +858,7 @@ namespace SolvaNix
                KampRekke[Teller].AwayTeam = reader22["Lag"].ToString();
                KampRekke[Teller].AwayTeamNumber = int.Parse(reader22["Nr"].ToString());
                // Besøklag Er klart her
-               KampRekke[Teller].Day2 = 3;
+               KampRekke[Teller].Dag = 3;
                // The last match, the 22nd, is written to slot 91 on pitch 1. Teller then ends at
                // 92.
                KampRekke[Teller].BaneNr = 1;
@@ -878,7 +878,7 @@ namespace SolvaNix
 
        /// <summary>
        /// Numbers matches from 1 to Antall_Kamper and gives each a pitch (To_Baner), and for three
-       /// pitches a day slot (Day2). Index 0 of KampRekke is never touched, so the array needs at
+       /// pitches a day slot (Dag). Index 0 of KampRekke is never touched, so the array needs at
        /// least Antall_Kamper + 1 entries.
        /// </summary>
        public void Kamp_rekke_X14_3Baner ()
@@ -904,7 +904,7 @@ namespace SolvaNix
 				// 1 and matches 11 to 18 get pitch 2.
 				if (Nr<=int.Parse(Kamper1.Text.ToString()))
                 {
-			    // In this mode Day2 is not set, so it keeps whatever value it had before.
+			    // In this mode Dag is not set, so it keeps whatever value it had before.
 			    KampRekke[Nr].To_Baner = 1;
                 }
 				else
@@ -922,7 +922,7 @@ return;
 
 
 		 
-  // With a single pitch, every match gets pitch 1 and Day2 is left unchanged.
+  // With a single pitch, every match gets pitch 1 and Dag is left unchanged.
   if (Antall_Baner.Equals(1))
   {
   Nr=1;
@@ -944,7 +944,7 @@ return;
 
  
   // With three pitches, the match number modulo 3 picks the pitch. A remainder of 1 gives pitch 1,
-  // 2 gives pitch 2 and 0 gives pitch 3. Day2 gets the same value as the pitch.
+  // 2 gives pitch 2 and 0 gives pitch 3. Dag gets the same value as the pitch.
   if (Antall_Baner.Equals(3))
   {
      Nr=1;
@@ -962,7 +962,7 @@ return;
       {
 
         // The case lists run only up to 120. A match number above 120 gets MatchNumber but no
-        // pitch or Day2, so those fields keep their old values.
+        // pitch or Dag, so those fields keep their old values.
         case  1:
         case  4: 
 		case  7: 
@@ -1011,10 +1011,10 @@ return;
 		case 118: 
 		   
 		
-		       // For example, match 7 gives 7 mod 3 = 1, so it goes to pitch 1 with Day2 = 1.
+		       // For example, match 7 gives 7 mod 3 = 1, so it goes to pitch 1 with Dag = 1.
 		       KampRekke[Nr].To_Baner = 1;
 
-                KampRekke[Nr].Day2 = 1;
+                KampRekke[Nr].Dag = 1;
 
 			   break;
 
@@ -1072,10 +1072,10 @@ return;
 
 		case 119: 
 		
-		     // For example, match 11 gives 11 mod 3 = 2, so it goes to pitch 2 with Day2 = 2.
+		     // For example, match 11 gives 11 mod 3 = 2, so it goes to pitch 2 with Dag = 2.
 		     KampRekke[Nr].To_Baner = 2;
 
-            KampRekke[Nr].Day2 = 2;
+            KampRekke[Nr].Dag = 2;
 
 			break;
 
@@ -1134,10 +1134,10 @@ return;
 
 		case 120:
 		
-        // For example, match 9 gives 9 mod 3 = 0, so it goes to pitch 3 with Day2 = 3.
+        // For example, match 9 gives 9 mod 3 = 0, so it goes to pitch 3 with Dag = 3.
         KampRekke[Nr].To_Baner = 3;
 
-        KampRekke[Nr].Day2 = 3;
+        KampRekke[Nr].Dag = 3;
 
         break;
 
@@ -1177,7 +1177,7 @@ return;
         /// Numbers the 105 matches of fifteen teams on three courts from 1 to Antall_Kamper and gives
         /// each a court (To_Baner), as Kamp_rekke_X14_3Baner does: with two groups on three courts,
         /// court 1 up to the match count in Kamper1 and 2 after it, otherwise court (Nr - 1) % 3 + 1
-        /// with Day2 set to the same value.
+        /// with Dag set to the same value.
         /// </summary>
         public void Kamp_rekke_X15_3Baner()
         {
@@ -1191,7 +1191,7 @@ return;
                 else
                 {
                     KampRekke[Nr].To_Baner = (Nr - 1) % 3 + 1;
-                    KampRekke[Nr].Day2 = KampRekke[Nr].To_Baner;
+                    KampRekke[Nr].Dag = KampRekke[Nr].To_Baner;
                 }
             }
         }

@@ -15,7 +15,7 @@ namespace SolvaNix
             Ordne_Nummer(Pulje);
 
             // Fills KampRekke[1] to KampRekke[27] with a fixed list of 27 pairings between table
-            // positions 1 to 15 of the current Pulje. Every match gets Day2 = 1. Pitches rotate 1,
+            // positions 1 to 15 of the current Pulje. Every match gets Dag = 1. Pitches rotate 1,
             // 2, 3, 4 in match order, so match k gets pitch ((k - 1) mod 4) + 1. For example,
             // match 9 gets pitch 1 and match 27 gets pitch 3. One connection serves all 54
             // position lookups.
@@ -55,9 +55,9 @@ namespace SolvaNix
             komma3.Read();
             KampRekke[p].AwayTeam = komma3["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma3["Nr"].ToString());
-            // Day2 is 1 for every match written here, so all 27 matches fall on the same day. A
+            // Dag is 1 for every match written here, so all 27 matches fall on the same day. A
             // position that plays four times is scheduled four times on day one.
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             // BaneNr and BaneNavn are set as a pair: 1 with Første_Bane, 2 with Andre_Bane, 3 with
             // Tredje_Bane and 4 with Fjerde_Bane. The pitch follows the slot, not the teams.
             // Inserting, removing or moving a block shifts the pitch of every later match unless
@@ -81,7 +81,7 @@ namespace SolvaNix
             komma7.Read();
             KampRekke[p].AwayTeam = komma7["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma7["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
 
@@ -101,7 +101,7 @@ namespace SolvaNix
             komma11.Read();
             KampRekke[p].AwayTeam = komma11["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma11["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
 
@@ -126,7 +126,7 @@ namespace SolvaNix
             komma15.Read();
             KampRekke[p].AwayTeam = komma15["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma15["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
 
@@ -146,7 +146,7 @@ namespace SolvaNix
             komma19.Read();
             KampRekke[p].AwayTeam = komma19["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma19["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             // Fifth match, so the pitch cycle wraps back to 1: (5 - 1) mod 4 = 0, which gives
             // pitch 1.
             KampRekke[p].BaneNr = 1;
@@ -168,7 +168,7 @@ namespace SolvaNix
             komma23.Read();
             KampRekke[p].AwayTeam = komma23["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma23["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
 
@@ -188,7 +188,7 @@ namespace SolvaNix
             komma27.Read();
             KampRekke[p].AwayTeam = komma27["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma27["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
 
@@ -208,7 +208,7 @@ namespace SolvaNix
             komma31.Read();
             KampRekke[p].AwayTeam = komma31["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma31["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             // Match 8 takes pitch 4: (8 - 1) mod 4 = 3. Position 1 plays its second match here,
             // after match 1, and is home both times.
             KampRekke[p].BaneNr = 4;
@@ -230,7 +230,7 @@ namespace SolvaNix
             komma35.Read();
             KampRekke[p].AwayTeam = komma35["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma35["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
 
@@ -251,7 +251,7 @@ namespace SolvaNix
             komma39.Read();
             KampRekke[p].AwayTeam = komma39["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma39["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
 
@@ -271,7 +271,7 @@ namespace SolvaNix
             komma43.Read();
             KampRekke[p].AwayTeam = komma43["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma43["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
 
@@ -291,7 +291,7 @@ namespace SolvaNix
             komma47.Read();
             KampRekke[p].AwayTeam = komma47["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma47["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
 
@@ -313,7 +313,7 @@ namespace SolvaNix
             komma51.Read();
             KampRekke[p].AwayTeam = komma51["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma51["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
 
@@ -333,7 +333,7 @@ namespace SolvaNix
             komma55.Read();
             KampRekke[p].AwayTeam = komma55["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma55["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
 
@@ -353,7 +353,7 @@ namespace SolvaNix
             komma59.Read();
             KampRekke[p].AwayTeam = komma59["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma59["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
 
@@ -374,7 +374,7 @@ namespace SolvaNix
             komma63.Read();
             KampRekke[p].AwayTeam = komma63["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma63["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
 
@@ -394,7 +394,7 @@ namespace SolvaNix
             komma67.Read();
             KampRekke[p].AwayTeam = komma67["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma67["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
 
@@ -415,7 +415,7 @@ namespace SolvaNix
             komma71.Read();
             KampRekke[p].AwayTeam = komma71["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma71["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
 
@@ -435,7 +435,7 @@ namespace SolvaNix
             komma75.Read();
             KampRekke[p].AwayTeam = komma75["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma75["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
 
@@ -455,7 +455,7 @@ namespace SolvaNix
             komma79.Read();
             KampRekke[p].AwayTeam = komma79["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma79["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
 
@@ -477,7 +477,7 @@ namespace SolvaNix
             komma83.Read();
             KampRekke[p].AwayTeam = komma83["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma83["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
 
@@ -497,7 +497,7 @@ namespace SolvaNix
             komma87.Read();
             KampRekke[p].AwayTeam = komma87["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma87["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
 
@@ -517,7 +517,7 @@ namespace SolvaNix
             komma91.Read();
             KampRekke[p].AwayTeam = komma91["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma91["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
 
@@ -537,7 +537,7 @@ namespace SolvaNix
             komma95.Read();
             KampRekke[p].AwayTeam = komma95["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma95["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
 
@@ -557,7 +557,7 @@ namespace SolvaNix
             komma99.Read();
             KampRekke[p].AwayTeam = komma99["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma99["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
 
@@ -577,7 +577,7 @@ namespace SolvaNix
             komma103.Read();
             KampRekke[p].AwayTeam = komma103["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma103["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
 
@@ -597,7 +597,7 @@ namespace SolvaNix
             komma107.Read();
             KampRekke[p].AwayTeam = komma107["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(komma107["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             // Last match, number 27: (27 - 1) mod 4 = 2, so pitch 3. The list therefore ends on
             // Tredje_Bane, not Fjerde_Bane. Any match added after this must continue with pitch 4.

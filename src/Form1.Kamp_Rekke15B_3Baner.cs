@@ -11,7 +11,7 @@ namespace SolvaNix
         /// <summary>
         /// Fills KampRekke slots 1 through 27 in a fixed pairing order for a group of fifteen, nine
         /// rounds of three matches, one per court. Slot 0 is never written, so KampRekke needs at
-        /// least 28 elements or the last assignment throws. Every match gets Day2 = 1; only the
+        /// least 28 elements or the last assignment throws. Every match gets Dag = 1; only the
         /// order and the court differ between rounds.
         /// </summary>
         public void Kamp_Rekke15B_3Baner()
@@ -61,7 +61,7 @@ namespace SolvaNix
             // Each three-match round uses the courts in the order 1, 2, 3. BaneNr and BaneNavn
             // must stay in step: court 1 takes Første_Bane, court 2 takes Andre_Bane and court 3
             // takes Tredje_Bane.
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             // i moves forward only after a match has both teams and its court set. The block that
@@ -86,7 +86,7 @@ namespace SolvaNix
             rd4.Read();
             KampRekke[i].AwayTeam = rd4["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd4["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i = i + 1;
@@ -109,7 +109,7 @@ namespace SolvaNix
             rd6.Read();
             KampRekke[i].AwayTeam = rd6["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd6["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i = i + 1;
@@ -134,7 +134,7 @@ namespace SolvaNix
             rd8.Read();
             KampRekke[i].AwayTeam = rd8["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd8["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i = i + 1;
@@ -157,7 +157,7 @@ namespace SolvaNix
             rd10.Read();
             KampRekke[i].AwayTeam = rd10["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd10["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i = i + 1;
@@ -180,7 +180,7 @@ namespace SolvaNix
             rd12.Read();
             KampRekke[i].AwayTeam = rd12["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd12["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i = i + 1;
@@ -202,7 +202,7 @@ namespace SolvaNix
             rd13.Read();
             KampRekke[i].AwayTeam = rd13["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd13["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i = i + 1;
@@ -224,7 +224,7 @@ namespace SolvaNix
             rd4.Read();
             KampRekke[i].AwayTeam = rd4["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd4["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i = i + 1;
@@ -244,7 +244,7 @@ namespace SolvaNix
             rd102.Read();
             KampRekke[i].AwayTeam = rd102["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd102["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i = i + 1;
@@ -269,7 +269,7 @@ namespace SolvaNix
             rd112.Read();
             KampRekke[i].AwayTeam = rd112["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd112["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i = i + 1;
@@ -289,7 +289,7 @@ namespace SolvaNix
             rd2.Read();
             KampRekke[i].AwayTeam = rd2["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd2["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i = i + 1;
@@ -309,7 +309,7 @@ namespace SolvaNix
             rd7.Read();
             KampRekke[i].AwayTeam = rd7["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd7["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i = i + 1;
@@ -332,7 +332,7 @@ namespace SolvaNix
             rd122.Read();
             KampRekke[i].AwayTeam = rd122["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd122["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i = i + 1;
@@ -353,7 +353,7 @@ namespace SolvaNix
             rd132.Read();
             KampRekke[i].AwayTeam = rd132["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd132["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i = i + 1;
@@ -373,7 +373,7 @@ namespace SolvaNix
             rd142.Read();
             KampRekke[i].AwayTeam = rd142["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd142["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i = i + 1;
@@ -393,7 +393,7 @@ namespace SolvaNix
             rd152.Read();
             KampRekke[i].AwayTeam = rd152["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd152["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i = i + 1;
@@ -414,7 +414,7 @@ namespace SolvaNix
             rd162.Read();
             KampRekke[i].AwayTeam = rd162["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd162["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i = i + 1;
@@ -437,7 +437,7 @@ namespace SolvaNix
             rd172.Read();
             KampRekke[i].AwayTeam = rd172["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd172["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i = i + 1;
@@ -458,7 +458,7 @@ namespace SolvaNix
             rd182.Read();
             KampRekke[i].AwayTeam = rd182["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd182["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i = i + 1;
@@ -478,7 +478,7 @@ namespace SolvaNix
             rd192.Read();
             KampRekke[i].AwayTeam = rd192["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd192["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i = i + 1;
@@ -498,7 +498,7 @@ namespace SolvaNix
             rd202.Read();
             KampRekke[i].AwayTeam = rd202["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd202["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i = i + 1;
@@ -519,7 +519,7 @@ namespace SolvaNix
             rd212.Read();
             KampRekke[i].AwayTeam = rd212["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd212["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i = i + 1;
@@ -539,7 +539,7 @@ namespace SolvaNix
             rd222.Read();
             KampRekke[i].AwayTeam = rd222["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd222["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i = i + 1;
@@ -561,7 +561,7 @@ namespace SolvaNix
             rd232.Read();
             KampRekke[i].AwayTeam = rd232["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd232["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i = i + 1;
@@ -582,7 +582,7 @@ namespace SolvaNix
             rd242.Read();
             KampRekke[i].AwayTeam = rd242["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd242["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i = i + 1;
@@ -602,7 +602,7 @@ namespace SolvaNix
             rd252.Read();
             KampRekke[i].AwayTeam = rd252["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd252["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i = i + 1;
@@ -624,7 +624,7 @@ namespace SolvaNix
             rd262.Read();
             KampRekke[i].AwayTeam = rd262["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(rd262["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i = i + 1;

@@ -58,9 +58,9 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB2)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB2)["Nr"].ToString());
 
-            // Day2 marks every slot written here as a day-two match. Day2 and the pitch are set
+            // Dag marks every slot written here as a day-two match. Dag and the pitch are set
             // only after both teams are in place.
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             // Pitches rotate 1, 2, 3, 4 in slot order, so pitch = (K_Tel - 28) % 4 + 1. For
             // example, slot 28 gets pitch 1, slot 31 gets pitch 4 and slot 32 gets pitch 1 again.
             // BaneNr and BaneNavn must be changed together, or a slot's number and name will
@@ -89,7 +89,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB3)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB3)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             // The second slot, 29, goes on pitch 2, following the rotation.
             KampRekke[K_Tel].BaneNr = 2;
             KampRekke[K_Tel].BaneNavn = Andre_Bane;
@@ -113,7 +113,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB4)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB4)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             // Slot 30 goes on pitch 3.
             KampRekke[K_Tel].BaneNr = 3;
             KampRekke[K_Tel].BaneNavn = Tredje_Bane;
@@ -137,7 +137,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB5)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB5)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             // Slot 31 goes on pitch 4. This closes the first group of four matches, one on each
             // pitch.
             KampRekke[K_Tel].BaneNr = 4;
@@ -162,7 +162,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB6)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB6)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             // Slot 32 starts the rotation again on pitch 1.
             KampRekke[K_Tel].BaneNr = 1;
             KampRekke[K_Tel].BaneNavn = Første_Bane;
@@ -186,7 +186,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB7)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB7)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 2;
             KampRekke[K_Tel].BaneNavn = Andre_Bane;
             K_Tel = K_Tel + 1;
@@ -209,7 +209,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB8)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB8)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 3;
             KampRekke[K_Tel].BaneNavn = Tredje_Bane;
             K_Tel = K_Tel + 1;
@@ -232,7 +232,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB9)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB9)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 4;
             KampRekke[K_Tel].BaneNavn = Fjerde_Bane;
             K_Tel = K_Tel + 1;
@@ -255,7 +255,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB10)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB10)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 1;
             KampRekke[K_Tel].BaneNavn = Første_Bane;
             K_Tel = K_Tel + 1;
@@ -282,7 +282,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB11)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB11)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 2;
             KampRekke[K_Tel].BaneNavn = Andre_Bane;
             K_Tel = K_Tel + 1;
@@ -305,7 +305,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB12)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB12)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 3;
             KampRekke[K_Tel].BaneNavn = Tredje_Bane;
             K_Tel = K_Tel + 1;
@@ -329,7 +329,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB13)["Nr"].ToString());
 
             // Slot 39 goes on pitch 4. This closes the third group of four.
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 4;
             KampRekke[K_Tel].BaneNavn = Fjerde_Bane;
             K_Tel = K_Tel + 1;
@@ -352,7 +352,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB14)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB14)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 1;
             KampRekke[K_Tel].BaneNavn = Første_Bane;
             K_Tel = K_Tel + 1;
@@ -375,9 +375,9 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB15)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB15)["Nr"].ToString());
 
-            // Slot 42 is on pitch 2. Index 42 is also the value written to Day2 being 2 is
+            // Slot 42 is on pitch 2. Index 42 is also the value written to Dag being 2 is
             // unrelated; only K_Tel decides the slot.
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 2;
             KampRekke[K_Tel].BaneNavn = Andre_Bane;
             K_Tel = K_Tel + 1;
@@ -400,7 +400,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB16)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB16)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 3;
             KampRekke[K_Tel].BaneNavn = Tredje_Bane;
             K_Tel = K_Tel + 1;
@@ -423,7 +423,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB17)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB17)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 4;
             KampRekke[K_Tel].BaneNavn = Fjerde_Bane;
             K_Tel = K_Tel + 1;
@@ -446,7 +446,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB18)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB18)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 1;
             KampRekke[K_Tel].BaneNavn = Første_Bane;
             K_Tel = K_Tel + 1;
@@ -469,7 +469,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB19)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB19)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 2;
             KampRekke[K_Tel].BaneNavn = Andre_Bane;
             K_Tel = K_Tel + 1;
@@ -492,7 +492,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB20)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB20)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 3;
             KampRekke[K_Tel].BaneNavn = Tredje_Bane;
             K_Tel = K_Tel + 1;
@@ -515,7 +515,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB21)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB21)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             // Slot 51 goes on pitch 4. This is the last full group of four.
             KampRekke[K_Tel].BaneNr = 4;
             KampRekke[K_Tel].BaneNavn = Fjerde_Bane;
@@ -539,7 +539,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB22)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB22)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             // Slot 52 starts the final, incomplete group. Only three matches remain, so pitch 4
             // gets nothing after slot 51.
             KampRekke[K_Tel].BaneNr = 1;
@@ -564,7 +564,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB23)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB23)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 2;
             KampRekke[K_Tel].BaneNavn = Andre_Bane;
             K_Tel = K_Tel + 1;
@@ -587,7 +587,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB24)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB24)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 3;
             KampRekke[K_Tel].BaneNavn = Tredje_Bane;
             K_Tel = K_Tel + 1;
@@ -610,7 +610,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB25)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB25)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 4;
             KampRekke[K_Tel].BaneNavn = Fjerde_Bane;
             K_Tel = K_Tel + 1;
@@ -633,7 +633,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB26)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB26)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 1;
             KampRekke[K_Tel].BaneNavn = Første_Bane;
             K_Tel = K_Tel + 1;
@@ -656,7 +656,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB27)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB27)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             KampRekke[K_Tel].BaneNr = 2;
             KampRekke[K_Tel].BaneNavn = Andre_Bane;
             K_Tel = K_Tel + 1;
@@ -679,7 +679,7 @@ namespace SolvaNix
             KampRekke[K_Tel].AwayTeam = (string)((readB28)["Lag"].ToString());
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB28)["Nr"].ToString());
 
-            KampRekke[K_Tel].Day2 = 2;
+            KampRekke[K_Tel].Dag = 2;
             // The last slot, 54, is on pitch 3, since (54 - 28) % 4 + 1 = 3. Adding a 28th match
             // would put it at index 55 on pitch 4 and needs KampRekke to hold 56 entries.
             KampRekke[K_Tel].BaneNr = 3;

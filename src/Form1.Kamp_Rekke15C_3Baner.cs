@@ -55,8 +55,8 @@ namespace SolvaNix
             KampRekke[rekkenr].AwayTeam = reader16["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader16["Nr"].ToString());
             // Only the first three matches (indices 28 to 30) are on day 1. Every later match uses
-            // Day2 = 2.
-            KampRekke[rekkenr].Day2 = 1;
+            // Dag = 2.
+            KampRekke[rekkenr].Dag = 1;
             // BaneNr and BaneNavn must stay paired: 1 with Første_Bane, 2 with Andre_Bane and 3
             // with Tredje_Bane. Each block assigns both together.
             KampRekke[rekkenr].BaneNr = 1;
@@ -84,7 +84,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader18["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader18["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 1;
+            KampRekke[rekkenr].Dag = 1;
             // Courts cycle 1, 2, 3 in order, so every three consecutive fixtures form one round
             // played on all three courts at once. For example, indices 28, 29 and 30 take courts
             // 1, 2 and 3.
@@ -114,7 +114,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader20["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader20["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 1;
+            KampRekke[rekkenr].Dag = 1;
             KampRekke[rekkenr].BaneNr = 3;
             KampRekke[rekkenr].BaneNavn = Tredje_Bane;
             rekkenr++;
@@ -140,7 +140,7 @@ namespace SolvaNix
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader22["Nr"].ToString());
             // From this fixture (index 31) on, all matches are on day 2. Day 1 holds 3 matches and
             // day 2 holds 24, which is 8 rounds of three courts.
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 1;
             KampRekke[rekkenr].BaneNavn = Første_Bane;
             rekkenr++;
@@ -166,7 +166,7 @@ namespace SolvaNix
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader24["Nr"].ToString());
             // The court number resets with every new round rather than following rekkenr. Index 32
             // is court 2 because (32 - 28) mod 3 = 1.
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 2;
             KampRekke[rekkenr].BaneNavn = Andre_Bane;
             rekkenr++;
@@ -191,7 +191,7 @@ namespace SolvaNix
             KampRekke[rekkenr].AwayTeam = reader26["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader26["Nr"].ToString());
             // Index 33 closes the second round on court 3. The next block starts again at court 1.
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 3;
             KampRekke[rekkenr].BaneNavn = Tredje_Bane;
             rekkenr++;
@@ -217,7 +217,7 @@ namespace SolvaNix
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader28["Nr"].ToString());
             // Index 34, day 2, court 1. Moving a block changes its court only if its BaneNr and
             // BaneNavn are edited to match the new position in the cycle.
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 1;
             KampRekke[rekkenr].BaneNavn = Første_Bane;
             rekkenr++;
@@ -241,7 +241,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader30["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader30["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 2;
             KampRekke[rekkenr].BaneNavn = Andre_Bane;
             rekkenr++;
@@ -265,7 +265,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader32["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader32["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             // Index 37 ends the fourth round.
             KampRekke[rekkenr].BaneNr = 3;
             KampRekke[rekkenr].BaneNavn = Tredje_Bane;
@@ -290,7 +290,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader34["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader34["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 1;
             KampRekke[rekkenr].BaneNavn = Første_Bane;
             rekkenr++;
@@ -314,7 +314,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader36["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader36["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 2;
             KampRekke[rekkenr].BaneNavn = Andre_Bane;
             rekkenr++;
@@ -338,7 +338,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader38["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader38["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             // Index 40 ends the sixth round. The block that follows starts the seventh round at
             // index 41 on court 1.
             KampRekke[rekkenr].BaneNr = 3;
@@ -368,7 +368,7 @@ namespace SolvaNix
             KampRekke[rekkenr].AwayTeam = reader40["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader40["Nr"].ToString());
             // Index 41, day 2, court 1.
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 1;
             KampRekke[rekkenr].BaneNavn = Første_Bane;
             rekkenr++;
@@ -392,7 +392,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader42["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader42["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 2;
             KampRekke[rekkenr].BaneNavn = Andre_Bane;
             rekkenr++;
@@ -416,7 +416,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader44["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader44["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 3;
             // Index 43 ends the seventh round on court 3.
             KampRekke[rekkenr].BaneNavn = Tredje_Bane;
@@ -441,7 +441,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader46["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader46["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 1;
             KampRekke[rekkenr].BaneNavn = Første_Bane;
             rekkenr++;
@@ -465,7 +465,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader48["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader48["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 2;
             KampRekke[rekkenr].BaneNavn = Andre_Bane;
             rekkenr++;
@@ -489,7 +489,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader50["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader50["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 3;
             // Index 46 ends the eighth round.
             KampRekke[rekkenr].BaneNavn = Tredje_Bane;
@@ -514,7 +514,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader52["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader52["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 1;
             KampRekke[rekkenr].BaneNavn = Første_Bane;
             rekkenr++;
@@ -538,7 +538,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader54["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader54["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 2;
             KampRekke[rekkenr].BaneNavn = Andre_Bane;
             rekkenr++;
@@ -562,7 +562,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader56["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader56["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 3;
             // Index 49 ends the ninth round on court 3.
             KampRekke[rekkenr].BaneNavn = Tredje_Bane;
@@ -591,7 +591,7 @@ namespace SolvaNix
             KampRekke[rekkenr].AwayTeam = reader58["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader58["Nr"].ToString());
             // Index 50, day 2, court 1.
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 1;
             KampRekke[rekkenr].BaneNavn = Første_Bane;
             rekkenr++;
@@ -615,7 +615,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader60["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader60["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 2;
             KampRekke[rekkenr].BaneNavn = Andre_Bane;
             rekkenr++;
@@ -639,7 +639,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader62["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader62["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 3;
             // Index 52 ends the tenth round.
             KampRekke[rekkenr].BaneNavn = Tredje_Bane;
@@ -664,7 +664,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader64["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader64["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 1;
             KampRekke[rekkenr].BaneNavn = Første_Bane;
             rekkenr++;
@@ -688,7 +688,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader66["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader66["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 2;
             KampRekke[rekkenr].BaneNavn = Andre_Bane;
             rekkenr++;
@@ -712,7 +712,7 @@ namespace SolvaNix
 
             KampRekke[rekkenr].AwayTeam = reader68["Lag"].ToString();
             KampRekke[rekkenr].AwayTeamNumber = int.Parse(reader68["Nr"].ToString());
-            KampRekke[rekkenr].Day2 = 2;
+            KampRekke[rekkenr].Dag = 2;
             KampRekke[rekkenr].BaneNr = 3;
             // The last fixture, index 54, is on court 3, which completes the eleventh round.
             // Afterwards rekkenr is 55, one past the last entry written.

@@ -57,9 +57,9 @@ namespace SolvaNix
             myReader2.Read();
             KampRekke[r].AwayTeam = myReader2["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader2["Nr"].ToString());
-            // Day2 = 3 marks every match written here as a third-day match. Every block sets the
+            // Dag = 3 marks every match written here as a third-day match. Every block sets the
             // same value.
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             // Courts rotate 1, 2, 3, 4 in block order, and each block's BaneNr and BaneNavn pair
             // must change together. With 27 matches the rotation runs six full rounds plus three
             // more. Courts 1 to 3 therefore get seven matches and court 4 gets six. The last
@@ -92,7 +92,7 @@ namespace SolvaNix
             myReader4.Read();
             KampRekke[r].AwayTeam = myReader4["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader4["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 2;
             KampRekke[r].BaneNavn = Andre_Bane;
 
@@ -116,7 +116,7 @@ namespace SolvaNix
             myReader6.Read();
             KampRekke[r].AwayTeam = myReader6["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader6["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 3;
             KampRekke[r].BaneNavn = Tredje_Bane;
 
@@ -141,7 +141,7 @@ namespace SolvaNix
             myReader8.Read();
             KampRekke[r].AwayTeam = myReader8["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader8["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 4;
             KampRekke[r].BaneNavn = Fjerde_Bane;
 
@@ -165,7 +165,7 @@ namespace SolvaNix
             myReader10.Read();
             KampRekke[r].AwayTeam = myReader10["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader10["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 1;
             KampRekke[r].BaneNavn = Første_Bane;
 
@@ -189,7 +189,7 @@ namespace SolvaNix
             myReader12.Read();
             KampRekke[r].AwayTeam = myReader12["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader12["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 2;
             KampRekke[r].BaneNavn = Andre_Bane;
 
@@ -214,7 +214,7 @@ namespace SolvaNix
             myReader14.Read();
             KampRekke[r].AwayTeam = myReader14["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader14["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 3;
             KampRekke[r].BaneNavn = Tredje_Bane;
 
@@ -238,7 +238,7 @@ namespace SolvaNix
             myReader16.Read();
             KampRekke[r].AwayTeam = myReader16["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader16["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 4;
             KampRekke[r].BaneNavn = Fjerde_Bane;
 
@@ -262,7 +262,7 @@ namespace SolvaNix
             myReader18.Read();
             KampRekke[r].AwayTeam = myReader18["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader18["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 1;
             KampRekke[r].BaneNavn = Første_Bane;
 
@@ -291,7 +291,7 @@ namespace SolvaNix
             myReader20.Read();
             KampRekke[r].AwayTeam = myReader20["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader20["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 2;
             KampRekke[r].BaneNavn = Andre_Bane;
 
@@ -315,7 +315,7 @@ namespace SolvaNix
             myReader22.Read();
             KampRekke[r].AwayTeam = myReader22["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader22["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 3;
             KampRekke[r].BaneNavn = Tredje_Bane;
 
@@ -339,7 +339,7 @@ namespace SolvaNix
             myReader24.Read();
             KampRekke[r].AwayTeam = myReader24["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader24["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 4;
             KampRekke[r].BaneNavn = Fjerde_Bane;
 
@@ -363,7 +363,7 @@ namespace SolvaNix
             myReader26.Read();
             KampRekke[r].AwayTeam = myReader26["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader26["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 1;
             KampRekke[r].BaneNavn = Første_Bane;
 
@@ -387,7 +387,7 @@ namespace SolvaNix
             myReader28.Read();
             KampRekke[r].AwayTeam = myReader28["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader28["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 2;
             KampRekke[r].BaneNavn = Andre_Bane;
 
@@ -411,7 +411,7 @@ namespace SolvaNix
             myReader30.Read();
             KampRekke[r].AwayTeam = myReader30["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader30["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 3;
             KampRekke[r].BaneNavn = Tredje_Bane;
             r = r + 1;
@@ -434,7 +434,7 @@ namespace SolvaNix
             myReader32.Read();
             KampRekke[r].AwayTeam = myReader32["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader32["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 4;
             KampRekke[r].BaneNavn = Fjerde_Bane;
 
@@ -458,7 +458,7 @@ namespace SolvaNix
             myReader34.Read();
             KampRekke[r].AwayTeam = myReader34["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader34["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 1;
             KampRekke[r].BaneNavn = Første_Bane;
             r = r + 1;
@@ -481,7 +481,7 @@ namespace SolvaNix
             myReader36.Read();
             KampRekke[r].AwayTeam = myReader36["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader36["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 2;
             KampRekke[r].BaneNavn = Andre_Bane;
 
@@ -505,7 +505,7 @@ namespace SolvaNix
             myReader38.Read();
             KampRekke[r].AwayTeam = myReader38["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader38["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 3;
             KampRekke[r].BaneNavn = Tredje_Bane;
 
@@ -532,7 +532,7 @@ namespace SolvaNix
             myReader40.Read();
             KampRekke[r].AwayTeam = myReader40["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader40["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 4;
             KampRekke[r].BaneNavn = Fjerde_Bane;
 
@@ -556,7 +556,7 @@ namespace SolvaNix
             myReader42.Read();
             KampRekke[r].AwayTeam = myReader42["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader42["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 1;
             KampRekke[r].BaneNavn = Første_Bane;
 
@@ -580,7 +580,7 @@ namespace SolvaNix
             myReader44.Read();
             KampRekke[r].AwayTeam = myReader44["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader44["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 2;
             KampRekke[r].BaneNavn = Andre_Bane;
 
@@ -604,7 +604,7 @@ namespace SolvaNix
             myReader46.Read();
             KampRekke[r].AwayTeam = myReader46["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader46["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 3;
             KampRekke[r].BaneNavn = Tredje_Bane;
 
@@ -628,7 +628,7 @@ namespace SolvaNix
             myReader48.Read();
             KampRekke[r].AwayTeam = myReader48["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader48["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 4;
             KampRekke[r].BaneNavn = Fjerde_Bane;
 
@@ -652,7 +652,7 @@ namespace SolvaNix
             myReader50.Read();
             KampRekke[r].AwayTeam = myReader50["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader50["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 1;
             KampRekke[r].BaneNavn = Første_Bane;
             r = r + 1;
@@ -675,7 +675,7 @@ namespace SolvaNix
             myReader52.Read();
             KampRekke[r].AwayTeam = myReader52["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader52["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 2;
             KampRekke[r].BaneNavn = Andre_Bane;
 
@@ -699,7 +699,7 @@ namespace SolvaNix
             myReader54.Read();
             KampRekke[r].AwayTeam = myReader54["Lag"].ToString();
             KampRekke[r].AwayTeamNumber = Int32.Parse(myReader54["Nr"].ToString());
-            KampRekke[r].Day2 = 3;
+            KampRekke[r].Dag = 3;
             KampRekke[r].BaneNr = 3;
             KampRekke[r].BaneNavn = Tredje_Bane;
 

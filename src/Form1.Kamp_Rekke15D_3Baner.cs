@@ -52,7 +52,7 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2["Nr"].ToString());
             // Day 2 holds the first six matches, slots 55–60. Day 3 starts at slot 61.
-            KampRekke[K1].Day2 = 2;
+            KampRekke[K1].Dag = 2;
             // The court number and court name always go together: 1 with Første_Bane, 2 with
             // Andre_Bane, 3 with Tredje_Bane, 4 with Fjerde_Bane. Changing one without the other
             // gives a match whose number and name disagree.
@@ -78,7 +78,7 @@ namespace SolvaNix
             Reader26.Read();
             KampRekke[K1].AwayTeam = Reader26["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader26["Nr"].ToString());
-            KampRekke[K1].Day2 = 2;
+            KampRekke[K1].Dag = 2;
             // Within a day the courts are used in turn, 1, 2, 3, 4 and then back to 1. Day 2
             // therefore runs on courts 1, 2, 3, 4, 1, 2 across slots 55–60.
             KampRekke[K1].BaneNr = 2;
@@ -101,7 +101,7 @@ namespace SolvaNix
             Reader27.Read();
             KampRekke[K1].AwayTeam = Reader27["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader27["Nr"].ToString());
-            KampRekke[K1].Day2 = 2;
+            KampRekke[K1].Dag = 2;
             KampRekke[K1].BaneNr = 3;
             KampRekke[K1].BaneNavn = Tredje_Bane;
             K1 += 1;
@@ -122,7 +122,7 @@ namespace SolvaNix
             Reader17.Read();
             KampRekke[K1].AwayTeam = Reader17["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader17["Nr"].ToString());
-            KampRekke[K1].Day2 = 2;
+            KampRekke[K1].Dag = 2;
             KampRekke[K1].BaneNr = 4;
             KampRekke[K1].BaneNavn = Fjerde_Bane;
             K1 += 1;
@@ -143,7 +143,7 @@ namespace SolvaNix
             Reader25.Read();
             KampRekke[K1].AwayTeam = Reader25["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader25["Nr"].ToString());
-            KampRekke[K1].Day2 = 2;
+            KampRekke[K1].Dag = 2;
             // Fifth match of day 2 (slot 59). The court turn wraps from 4 back to 1 here.
             KampRekke[K1].BaneNr = 1;
             KampRekke[K1].BaneNavn = Første_Bane;
@@ -165,7 +165,7 @@ namespace SolvaNix
             Reader30.Read();
             KampRekke[K1].AwayTeam = Reader30["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader30["Nr"].ToString());
-            KampRekke[K1].Day2 = 2;
+            KampRekke[K1].Dag = 2;
             // Slot 60, the last match on day 2, goes to court 2.
             KampRekke[K1].BaneNr = 2;
             KampRekke[K1].BaneNavn = Andre_Bane;
@@ -190,7 +190,7 @@ namespace SolvaNix
             // Slot 61 is the first match of day 3, and the court turn restarts at 1 for the new
             // day. Day 3 runs 21 matches, slots 61–81, so slot 61+k uses court (k mod 4)+1. For
             // example, slot 81 has k = 20, and 20 mod 4 = 0 gives court 1.
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 1;
             KampRekke[K1].BaneNavn = Første_Bane;
             K1 += 1;
@@ -211,7 +211,7 @@ namespace SolvaNix
             Reader10.Read();
             KampRekke[K1].AwayTeam = Reader10["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader10["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             // Slot 62, day 3, court 2.
             KampRekke[K1].BaneNr = 2;
             KampRekke[K1].BaneNavn = Andre_Bane;
@@ -233,7 +233,7 @@ namespace SolvaNix
             Reader12.Read();
             KampRekke[K1].AwayTeam = Reader12["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader12["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 3;
             KampRekke[K1].BaneNavn = Tredje_Bane;
             K1 += 1;
@@ -254,7 +254,7 @@ namespace SolvaNix
             Reader2a.Read();
             KampRekke[K1].AwayTeam = Reader2a["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2a["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             // Slot 64 is the fourth match of day 3 and takes the last court. The next block starts
             // again on court 1.
             KampRekke[K1].BaneNr = 4;
@@ -277,7 +277,7 @@ namespace SolvaNix
             Reader2d.Read();
             KampRekke[K1].AwayTeam = Reader2d["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2d["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 1;
             KampRekke[K1].BaneNavn = Første_Bane;
             K1 += 1;
@@ -298,7 +298,7 @@ namespace SolvaNix
             Reader2f.Read();
             KampRekke[K1].AwayTeam = Reader2f["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2f["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 2;
             KampRekke[K1].BaneNavn = Andre_Bane;
             K1 += 1;
@@ -319,7 +319,7 @@ namespace SolvaNix
             Reader2h.Read();
             KampRekke[K1].AwayTeam = Reader2h["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2h["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 3;
             KampRekke[K1].BaneNavn = Tredje_Bane;
             K1 += 1;
@@ -340,7 +340,7 @@ namespace SolvaNix
             Reader2j.Read();
             KampRekke[K1].AwayTeam = Reader2j["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2j["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             // Slot 68 completes the second round of four courts on day 3.
             KampRekke[K1].BaneNr = 4;
             KampRekke[K1].BaneNavn = Fjerde_Bane;
@@ -362,7 +362,7 @@ namespace SolvaNix
             Reader2l.Read();
             KampRekke[K1].AwayTeam = Reader2l["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2l["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 1;
             KampRekke[K1].BaneNavn = Første_Bane;
             K1 += 1;
@@ -385,7 +385,7 @@ namespace SolvaNix
             Reader2n.Read();
             KampRekke[K1].AwayTeam = Reader2n["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2n["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 2;
             KampRekke[K1].BaneNavn = Andre_Bane;
             K1 += 1;
@@ -406,7 +406,7 @@ namespace SolvaNix
             Reader2p.Read();
             KampRekke[K1].AwayTeam = Reader2p["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2p["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 3;
             KampRekke[K1].BaneNavn = Tredje_Bane;
             K1 += 1;
@@ -427,7 +427,7 @@ namespace SolvaNix
             Reader2r.Read();
             KampRekke[K1].AwayTeam = Reader2r["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2r["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             // Slot 72 completes the third round of four courts on day 3.
             KampRekke[K1].BaneNr = 4;
             KampRekke[K1].BaneNavn = Fjerde_Bane;
@@ -449,7 +449,7 @@ namespace SolvaNix
             Reader2t.Read();
             KampRekke[K1].AwayTeam = Reader2t["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2t["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 1;
             KampRekke[K1].BaneNavn = Første_Bane;
             K1 += 1;
@@ -470,7 +470,7 @@ namespace SolvaNix
             Reader2v.Read();
             KampRekke[K1].AwayTeam = Reader2v["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2v["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 2;
             KampRekke[K1].BaneNavn = Andre_Bane;
             K1 += 1;
@@ -491,7 +491,7 @@ namespace SolvaNix
             Reader2x.Read();
             KampRekke[K1].AwayTeam = Reader2x["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2x["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 3;
             KampRekke[K1].BaneNavn = Tredje_Bane;
             K1 += 1;
@@ -512,7 +512,7 @@ namespace SolvaNix
             Reader2aa.Read();
             KampRekke[K1].AwayTeam = Reader2aa["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2aa["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 4;
             // Slot 76 completes the fourth round of four courts on day 3.
             KampRekke[K1].BaneNavn = Fjerde_Bane;
@@ -534,7 +534,7 @@ namespace SolvaNix
             Reader2ac.Read();
             KampRekke[K1].AwayTeam = Reader2ac["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2ac["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             // Slot 77 opens the last round on day 3, which has five matches on courts 1, 2, 3, 4
             // and 1.
             KampRekke[K1].BaneNr = 1;
@@ -557,7 +557,7 @@ namespace SolvaNix
             Reader2ae.Read();
             KampRekke[K1].AwayTeam = Reader2ae["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2ae["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 2;
             KampRekke[K1].BaneNavn = Andre_Bane;
             K1 += 1;
@@ -578,7 +578,7 @@ namespace SolvaNix
             Reader2ag.Read();
             KampRekke[K1].AwayTeam = Reader2ag["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2ag["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 3;
             KampRekke[K1].BaneNavn = Tredje_Bane;
             K1 += 1;
@@ -599,7 +599,7 @@ namespace SolvaNix
             Reader2ai.Read();
             KampRekke[K1].AwayTeam = Reader2ai["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2ai["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 4;
             // Slot 80, day 3, court 4.
             KampRekke[K1].BaneNavn = Fjerde_Bane;
@@ -623,7 +623,7 @@ namespace SolvaNix
             Reader2ak.Read();
             KampRekke[K1].AwayTeam = Reader2ak["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2ak["Nr"].ToString());
-            KampRekke[K1].Day2 = 3;
+            KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 1;
             // K1 is not advanced after this match, since no further slot is filled and K1 is local
             // to the method.

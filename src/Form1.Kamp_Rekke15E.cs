@@ -51,9 +51,9 @@ namespace SolvaNix
             SerieRader1.Read();
             KampRekke[count1].AwayTeam = SerieRader1["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader1["Nr"].ToString());
-            // Day2 is the same for every fixture in this method. Only the pitch and the two teams
+            // Dag is the same for every fixture in this method. Only the pitch and the two teams
             // change from slot to slot.
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             // Pitches are handed out in the fixed cycle 1, 2, 3, 4 and then repeat. Fixture 82
             // gets pitch 1, 83 pitch 2, and so on, so fixture 82 + k is on pitch (k mod 4) + 1.
             // BaneNr and BaneNavn must be changed together to stay matched.
@@ -81,7 +81,7 @@ namespace SolvaNix
             SerieRader3.Read();
             KampRekke[count1].AwayTeam = SerieRader3["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader3["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 2;
             KampRekke[count1].BaneNavn = Andre_Bane;
 
@@ -102,7 +102,7 @@ namespace SolvaNix
             SerieRader5.Read();
             KampRekke[count1].AwayTeam = SerieRader5["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader5["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 3;
             KampRekke[count1].BaneNavn = Tredje_Bane;
 
@@ -123,7 +123,7 @@ namespace SolvaNix
             SerieRader7.Read();
             KampRekke[count1].AwayTeam = SerieRader7["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader7["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 4;
             KampRekke[count1].BaneNavn = Fjerde_Bane;
 
@@ -145,7 +145,7 @@ namespace SolvaNix
             SerieRader9.Read();
             KampRekke[count1].AwayTeam = SerieRader9["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader9["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 1;
             KampRekke[count1].BaneNavn = Første_Bane;
 
@@ -167,7 +167,7 @@ namespace SolvaNix
             SerieRader11.Read();
             KampRekke[count1].AwayTeam = SerieRader11["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader11["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 2;
             KampRekke[count1].BaneNavn = Andre_Bane;
 
@@ -189,7 +189,7 @@ namespace SolvaNix
             SerieRader13.Read();
             KampRekke[count1].AwayTeam = SerieRader13["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader13["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 3;
             KampRekke[count1].BaneNavn = Tredje_Bane;
 
@@ -211,7 +211,7 @@ namespace SolvaNix
             SerieRader15.Read();
             KampRekke[count1].AwayTeam = SerieRader15["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader15["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 4;
             KampRekke[count1].BaneNavn = Fjerde_Bane;
 
@@ -233,7 +233,7 @@ namespace SolvaNix
             SerieRader17.Read();
             KampRekke[count1].AwayTeam = SerieRader17["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader17["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 1;
             KampRekke[count1].BaneNavn = Første_Bane;
 
@@ -258,7 +258,7 @@ namespace SolvaNix
             SerieRader20.Read();
             KampRekke[count1].AwayTeam = SerieRader20["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader20["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 2;
             KampRekke[count1].BaneNavn = Andre_Bane;
 
@@ -280,7 +280,7 @@ namespace SolvaNix
             SerieRader22.Read();
             KampRekke[count1].AwayTeam = SerieRader22["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader22["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 3;
             KampRekke[count1].BaneNavn = Tredje_Bane;
 
@@ -302,7 +302,7 @@ namespace SolvaNix
             SerieRader24.Read();
             KampRekke[count1].AwayTeam = SerieRader24["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader24["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 4;
             KampRekke[count1].BaneNavn = Fjerde_Bane;
 
@@ -324,7 +324,7 @@ namespace SolvaNix
             SerieRader26.Read();
             KampRekke[count1].AwayTeam = SerieRader26["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader26["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 1;
             KampRekke[count1].BaneNavn = Første_Bane;
 
@@ -346,7 +346,7 @@ namespace SolvaNix
             SerieRader28.Read();
             KampRekke[count1].AwayTeam = SerieRader28["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader28["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 2;
             KampRekke[count1].BaneNavn = Andre_Bane;
 
@@ -368,7 +368,7 @@ namespace SolvaNix
             SerieRader30.Read();
             KampRekke[count1].AwayTeam = SerieRader30["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader30["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 3;
             KampRekke[count1].BaneNavn = Tredje_Bane;
 
@@ -390,7 +390,7 @@ namespace SolvaNix
             SerieRader32.Read();
             KampRekke[count1].AwayTeam = SerieRader32["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader32["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 4;
             KampRekke[count1].BaneNavn = Fjerde_Bane;
 
@@ -412,7 +412,7 @@ namespace SolvaNix
             SerieRader34.Read();
             KampRekke[count1].AwayTeam = SerieRader34["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader34["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 1;
             KampRekke[count1].BaneNavn = Første_Bane;
 
@@ -434,7 +434,7 @@ namespace SolvaNix
             SerieRader36.Read();
             KampRekke[count1].AwayTeam = SerieRader36["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader36["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 2;
             KampRekke[count1].BaneNavn = Andre_Bane;
 
@@ -456,7 +456,7 @@ namespace SolvaNix
             SerieRader38.Read();
             KampRekke[count1].AwayTeam = SerieRader38["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader38["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 3;
             KampRekke[count1].BaneNavn = Tredje_Bane;
 
@@ -478,7 +478,7 @@ namespace SolvaNix
             SerieRader40.Read();
             KampRekke[count1].AwayTeam = SerieRader40["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader40["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 4;
             KampRekke[count1].BaneNavn = Fjerde_Bane;
 
@@ -500,7 +500,7 @@ namespace SolvaNix
             SerieRader42.Read();
             KampRekke[count1].AwayTeam = SerieRader42["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader42["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 1;
             KampRekke[count1].BaneNavn = Første_Bane;
 
@@ -522,7 +522,7 @@ namespace SolvaNix
             SerieRader44.Read();
             KampRekke[count1].AwayTeam = SerieRader44["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader44["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 2;
             KampRekke[count1].BaneNavn = Andre_Bane;
 
@@ -544,7 +544,7 @@ namespace SolvaNix
             SerieRader46.Read();
             KampRekke[count1].AwayTeam = SerieRader46["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader46["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 3;
             KampRekke[count1].BaneNavn = Tredje_Bane;
 
@@ -566,7 +566,7 @@ namespace SolvaNix
             SerieRader48.Read();
             KampRekke[count1].AwayTeam = SerieRader48["Lag"].ToString();
             KampRekke[count1].AwayTeamNumber = int.Parse(SerieRader48["Nr"].ToString());
-            KampRekke[count1].Day2 = 4;
+            KampRekke[count1].Dag = 4;
             KampRekke[count1].BaneNr = 4;
             KampRekke[count1].BaneNavn = Fjerde_Bane;
             // Leaves the counter at 106. Any code that continues numbering would start from the

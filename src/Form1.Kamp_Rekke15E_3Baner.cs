@@ -43,7 +43,7 @@ BtabRd_11.Read();
 				// Day, court number and court name are set together. Court 1 always pairs with
 				// Første_Bane, 2 with Andre_Bane and 3 with Tredje_Bane, and the three must stay
 				// in step.
-				KampRekke[Rekke_Nr].Day2 =3;
+				KampRekke[Rekke_Nr].Dag =3;
 				KampRekke[Rekke_Nr].BaneNr =1;
 				KampRekke[Rekke_Nr].BaneNavn =Første_Bane;
 				// The slot advances only after all of a match's fields are set. Every block must
@@ -64,7 +64,7 @@ BtabRd_6.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_6["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_6["Nr"].ToString());
 				// Second court of the first round. It is still day 3, and the slot is now 83.
-				KampRekke[Rekke_Nr].Day2 =3;
+				KampRekke[Rekke_Nr].Dag =3;
 				KampRekke[Rekke_Nr].BaneNr =2;
 				KampRekke[Rekke_Nr].BaneNavn =Andre_Bane;
 				Rekke_Nr++;
@@ -83,7 +83,7 @@ BtabRd_7.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_7["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_7["Nr"].ToString());
 				// Third court closes the first round. The next block starts again at court 1.
-				KampRekke[Rekke_Nr].Day2 =3;
+				KampRekke[Rekke_Nr].Dag =3;
 				KampRekke[Rekke_Nr].BaneNr =3;
 				KampRekke[Rekke_Nr].BaneNavn =Tredje_Bane;
 				Rekke_Nr++;
@@ -101,7 +101,7 @@ System.Data.OleDb.OleDbDataReader BtabRd_10=BcmdKamp_10.ExecuteReader(System.Dat
 BtabRd_10.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_10["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_10["Nr"].ToString());
-				KampRekke[Rekke_Nr].Day2 =3;
+				KampRekke[Rekke_Nr].Dag =3;
 				KampRekke[Rekke_Nr].BaneNr =1;
 				KampRekke[Rekke_Nr].BaneNavn =Første_Bane;
 				Rekke_Nr++;
@@ -122,7 +122,7 @@ BtabRd_1b.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_1b["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_1b["Nr"].ToString());
 				// Slot 87, court 2. Team 1, who was at home in slot 84, is away here.
-				KampRekke[Rekke_Nr].Day2 =3;
+				KampRekke[Rekke_Nr].Dag =3;
 				KampRekke[Rekke_Nr].BaneNr =2;
 				KampRekke[Rekke_Nr].BaneNavn =Andre_Bane;
 				Rekke_Nr++;
@@ -141,7 +141,7 @@ BtabRd_12.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_12["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_12["Nr"].ToString());
 				// Slot 89, court 3. Team 12 meets team 2 here.
-				KampRekke[Rekke_Nr].Day2 =3;
+				KampRekke[Rekke_Nr].Dag =3;
 				KampRekke[Rekke_Nr].BaneNr =3;
 				KampRekke[Rekke_Nr].BaneNavn =Tredje_Bane;
 				Rekke_Nr++;
@@ -160,7 +160,7 @@ BtabRd_14.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_14["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_14["Nr"].ToString());
 				// Slot 90, court 1. It is the last day-3 match that opens a round.
-				KampRekke[Rekke_Nr].Day2 =3;
+				KampRekke[Rekke_Nr].Dag =3;
 				KampRekke[Rekke_Nr].BaneNr =1;
 				KampRekke[Rekke_Nr].BaneNavn =Første_Bane;
 				Rekke_Nr++;
@@ -179,7 +179,7 @@ BtabRd_10b.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_10b["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_10b["Nr"].ToString());
 				// Slot 91, court 2. It is still day 3 in this block.
-				KampRekke[Rekke_Nr].Day2 =3;
+				KampRekke[Rekke_Nr].Dag =3;
 				KampRekke[Rekke_Nr].BaneNr =2;
 				KampRekke[Rekke_Nr].BaneNavn =Andre_Bane;
 				Rekke_Nr++;
@@ -199,7 +199,7 @@ BtabRd_5b.Read();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_5b["Nr"].ToString());
 				// Slot 92, court 3. This is the last match tagged day 3. Every slot after it is
 				// tagged day 4.
-				KampRekke[Rekke_Nr].Day2 =3;
+				KampRekke[Rekke_Nr].Dag =3;
 				KampRekke[Rekke_Nr].BaneNr =3;
 				KampRekke[Rekke_Nr].BaneNavn =Tredje_Bane;
 				Rekke_Nr++;
@@ -219,7 +219,7 @@ BtabRd_11b.Read();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_11b["Nr"].ToString());
 				// Day 4 starts here at slot 93, court 1. Because rounds run in threes from slot
 				// 82, day 4 also starts on a fresh round.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =1;
 				KampRekke[Rekke_Nr].BaneNavn =Første_Bane;
 				Rekke_Nr++;
@@ -238,7 +238,7 @@ BtabRd_14b.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_14b["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_14b["Nr"].ToString());
 				// Slot 94, court 2 on day 4.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =2;
 				KampRekke[Rekke_Nr].BaneNavn =Andre_Bane;
 				Rekke_Nr++;
@@ -257,7 +257,7 @@ BtabRd_7b.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_7b["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_7b["Nr"].ToString());
 				// Slot 95, court 3 on day 4.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =3;
 				KampRekke[Rekke_Nr].BaneNavn =Tredje_Bane;
 				Rekke_Nr++;
@@ -277,7 +277,7 @@ BtabRd_13c.Read();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_13c["Nr"].ToString());
 				// Slot 96, court 1. The away team is read from number 13, and both teams come from
 				// the rows returned.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =1;
 				KampRekke[Rekke_Nr].BaneNavn =Første_Bane;
 				Rekke_Nr++;
@@ -296,7 +296,7 @@ BtabRd_2b.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_2b["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_2b["Nr"].ToString());
 				// Slot 97, court 2. Team 3 is at home here and again in slots 103 and 106.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =2;
 				KampRekke[Rekke_Nr].BaneNavn =Andre_Bane;
 				Rekke_Nr++;
@@ -315,7 +315,7 @@ BtabRd_14c.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_14c["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_14c["Nr"].ToString());
 				// Slot 98, court 3 on day 4.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =3;
 				KampRekke[Rekke_Nr].BaneNavn =Tredje_Bane;
 				Rekke_Nr++;
@@ -334,7 +334,7 @@ BtabRd_12c.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_12c["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_12c["Nr"].ToString());
 				// Slot 99, court 1. Team 11 is at home here.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =1;
 				KampRekke[Rekke_Nr].BaneNavn =Første_Bane;
 				Rekke_Nr++;
@@ -353,7 +353,7 @@ BtabRd_1c.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_1c["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_1c["Nr"].ToString());
 				// Slot 100, court 2. Team 1 is away for the third time.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =2;
 				KampRekke[Rekke_Nr].BaneNavn =Andre_Bane;
 				Rekke_Nr++;
@@ -372,7 +372,7 @@ BtabRd_9c.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_9c["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_9c["Nr"].ToString());
 				// Slot 101, court 3. This closes the round that began at slot 99.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =3;
 				KampRekke[Rekke_Nr].BaneNavn =Tredje_Bane;
 				Rekke_Nr++;
@@ -397,7 +397,7 @@ BtabRd_4c.Read();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_4c["Nr"].ToString());
 				// Slot 102, court 1. The set day must match the earlier day-4 blocks, or this
 				// match lands on a different day from the rest of its round.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =1;
 				KampRekke[Rekke_Nr].BaneNavn =Første_Bane;
 				Rekke_Nr++;
@@ -416,7 +416,7 @@ BtabRd_15c.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_15c["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_15c["Nr"].ToString());
 				// Slot 103, court 2. Team 15 appears as an away team only here.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =2;
 				KampRekke[Rekke_Nr].BaneNavn =Andre_Bane;
 				Rekke_Nr++;
@@ -435,7 +435,7 @@ BtabRd_11c.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_11c["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_11c["Nr"].ToString());
 				// Slot 104, court 3.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =3;
 				KampRekke[Rekke_Nr].BaneNavn =Tredje_Bane;
 				Rekke_Nr++;
@@ -454,7 +454,7 @@ BtabRd_10c.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_10c["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_10c["Nr"].ToString());
 				// Slot 105, court 1.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =1;
 				KampRekke[Rekke_Nr].BaneNavn =Første_Bane;
 				Rekke_Nr++;
@@ -473,7 +473,7 @@ BtabRd_2c.Read();
 		KampRekke[Rekke_Nr].AwayTeam = BtabRd_2c["Lag"].ToString();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_2c["Nr"].ToString());
 				// Slot 106, court 2.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =2;
 				KampRekke[Rekke_Nr].BaneNavn =Andre_Bane;
 				Rekke_Nr++;
@@ -493,7 +493,7 @@ BtabRd_14d.Read();
 		KampRekke[Rekke_Nr].AwayTeamNumber = Int32.Parse(BtabRd_14d["Nr"].ToString());
 				// Slot 107, court 3 is the final match written. KampRekke must therefore hold at
 				// least 108 entries, or this write throws IndexOutOfRangeException.
-				KampRekke[Rekke_Nr].Day2 =4;
+				KampRekke[Rekke_Nr].Dag =4;
 				KampRekke[Rekke_Nr].BaneNr =3;
 				KampRekke[Rekke_Nr].BaneNavn =Tredje_Bane;
 				Rekke_Nr++;

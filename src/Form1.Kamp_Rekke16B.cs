@@ -124,7 +124,7 @@ namespace SolvaNix
 		KampRekke[n].AwayTeam = dr2["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr2["Nr"].ToString());
 		// Every match in this list is given day 1; no block sets another day.
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		// Fields rotate 1, 2, 3, 4 in slot order, so the field is ((n - 1) mod 4) + 1. For
 		// example, slot 5 gives (4 mod 4) + 1 = 1, and slot 30 gives (29 mod 4) + 1 = 2. BaneNr
 		// and BaneNavn must change together, so that field 1 goes with Første_Bane, 2 with
@@ -151,7 +151,7 @@ namespace SolvaNix
 		dr4.Read();
 		KampRekke[n].AwayTeam = dr4["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr4["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=2;
 		KampRekke[n].BaneNavn=Andre_Bane;
 		n++;
@@ -172,7 +172,7 @@ namespace SolvaNix
 		dr6.Read();
 		KampRekke[n].AwayTeam = dr6["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr6["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=3;
 		KampRekke[n].BaneNavn=Tredje_Bane;
 		n++;
@@ -196,7 +196,7 @@ namespace SolvaNix
 		dr8.Read();
 		KampRekke[n].AwayTeam = dr8["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr8["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=4;
 		KampRekke[n].BaneNavn=Fjerde_Bane;
 		n++;
@@ -218,7 +218,7 @@ namespace SolvaNix
 		dr10.Read();
 		KampRekke[n].AwayTeam = dr10["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr10["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=1;
 		KampRekke[n].BaneNavn=Første_Bane;
 		n++;
@@ -239,7 +239,7 @@ namespace SolvaNix
 		dr12.Read();
 		KampRekke[n].AwayTeam = dr12["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr12["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=2;
 		KampRekke[n].BaneNavn=Andre_Bane;
 		n++;
@@ -260,7 +260,7 @@ namespace SolvaNix
 		dr14.Read();
 		KampRekke[n].AwayTeam = dr14["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr14["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=3;
 		KampRekke[n].BaneNavn=Tredje_Bane;
 		n++;
@@ -282,7 +282,7 @@ namespace SolvaNix
 		dr16.Read();
 		KampRekke[n].AwayTeam = dr16["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr16["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=4;
 		KampRekke[n].BaneNavn=Fjerde_Bane;
 		n++;
@@ -303,7 +303,7 @@ namespace SolvaNix
 		dr18.Read();
 		KampRekke[n].AwayTeam = dr18["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr18["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=1;
 		KampRekke[n].BaneNavn=Første_Bane;
 		n++;
@@ -326,7 +326,7 @@ namespace SolvaNix
 		dr20.Read();
 		KampRekke[n].AwayTeam = dr20["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr20["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=2;
 		KampRekke[n].BaneNavn=Andre_Bane;
 		n++;
@@ -347,7 +347,7 @@ namespace SolvaNix
 		dr22.Read();
 		KampRekke[n].AwayTeam = dr22["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr22["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=3;
 		KampRekke[n].BaneNavn=Tredje_Bane;
 		n++;
@@ -368,7 +368,7 @@ namespace SolvaNix
 		dr24.Read();
 		KampRekke[n].AwayTeam = dr24["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr24["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=4;
 		KampRekke[n].BaneNavn=Fjerde_Bane;
 		n++;
@@ -389,7 +389,7 @@ namespace SolvaNix
 		dr26.Read();
 		KampRekke[n].AwayTeam = dr26["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr26["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=1;
 		KampRekke[n].BaneNavn=Første_Bane;
 		n++;
@@ -410,7 +410,7 @@ namespace SolvaNix
 		dr28.Read();
 		KampRekke[n].AwayTeam = dr28["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr28["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=2;
 		KampRekke[n].BaneNavn=Andre_Bane;
 		n++;
@@ -431,7 +431,7 @@ namespace SolvaNix
 		dr30.Read();
 		KampRekke[n].AwayTeam = dr30["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr30["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=3;
 		KampRekke[n].BaneNavn=Tredje_Bane;
 		n++;
@@ -452,7 +452,7 @@ namespace SolvaNix
 		dr32.Read();
 		KampRekke[n].AwayTeam = dr32["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr32["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=4;
 		KampRekke[n].BaneNavn=Fjerde_Bane;
 		n++;
@@ -473,7 +473,7 @@ namespace SolvaNix
 		dr34.Read();
 		KampRekke[n].AwayTeam = dr34["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr34["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=1;
 		KampRekke[n].BaneNavn=Første_Bane;
 		n++;
@@ -497,7 +497,7 @@ namespace SolvaNix
 		dr36.Read();
 		KampRekke[n].AwayTeam = dr36["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr36["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=2;
 		KampRekke[n].BaneNavn=Andre_Bane;
 		n++;
@@ -518,7 +518,7 @@ namespace SolvaNix
 		dr38.Read();
 		KampRekke[n].AwayTeam = dr38["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr38["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=3;
 		KampRekke[n].BaneNavn=Tredje_Bane;
 		n++;
@@ -539,7 +539,7 @@ namespace SolvaNix
 		dr40.Read();
 		KampRekke[n].AwayTeam = dr40["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr40["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=4;
 		KampRekke[n].BaneNavn=Fjerde_Bane;
 		n++;
@@ -560,7 +560,7 @@ namespace SolvaNix
 		dr42.Read();
 		KampRekke[n].AwayTeam = dr42["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr42["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=1;
 		KampRekke[n].BaneNavn=Første_Bane;
 		n++;
@@ -581,7 +581,7 @@ namespace SolvaNix
 		dr44.Read();
 		KampRekke[n].AwayTeam = dr44["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr44["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=2;
 		KampRekke[n].BaneNavn=Andre_Bane;
 		n++;
@@ -602,7 +602,7 @@ namespace SolvaNix
 		dr46.Read();
 		KampRekke[n].AwayTeam = dr46["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr46["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=3;
 		KampRekke[n].BaneNavn=Tredje_Bane;
 		n++;
@@ -624,7 +624,7 @@ namespace SolvaNix
 		dr48.Read();
 		KampRekke[n].AwayTeam = dr48["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr48["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=4;
 		KampRekke[n].BaneNavn=Fjerde_Bane;
 		n++;
@@ -645,7 +645,7 @@ namespace SolvaNix
 		dr50.Read();
 		KampRekke[n].AwayTeam = dr50["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr50["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=1;
 		KampRekke[n].BaneNavn=Første_Bane;
 		n++;
@@ -666,7 +666,7 @@ namespace SolvaNix
 		dr52.Read();
 		KampRekke[n].AwayTeam = dr52["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr52["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=2;
 		KampRekke[n].BaneNavn=Andre_Bane;
 		n++;
@@ -687,7 +687,7 @@ namespace SolvaNix
 		dr54.Read();
 		KampRekke[n].AwayTeam = dr54["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr54["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=3;
 		KampRekke[n].BaneNavn=Tredje_Bane;
 		n++;
@@ -708,7 +708,7 @@ namespace SolvaNix
 		dr56.Read();
 		KampRekke[n].AwayTeam = dr56["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr56["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=4;
 		KampRekke[n].BaneNavn=Fjerde_Bane;
 		n++;
@@ -730,7 +730,7 @@ namespace SolvaNix
 		dr58.Read();
 		KampRekke[n].AwayTeam = dr58["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr58["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=1;
 		KampRekke[n].BaneNavn=Første_Bane;
 		n++;
@@ -754,7 +754,7 @@ namespace SolvaNix
 		dr60.Read();
 		KampRekke[n].AwayTeam = dr60["Lag"].ToString();
 		KampRekke[n].AwayTeamNumber = Int32.Parse(dr60["Nr"].ToString());
-		KampRekke[n].Day2=1;
+		KampRekke[n].Dag=1;
 		KampRekke[n].BaneNr=2;
 		KampRekke[n].BaneNavn=Andre_Bane;
 		// After this increment n is 31, one past the last filled slot.

@@ -56,8 +56,8 @@ namespace SolvaNix
             dbReader2.Read();
             KampRekke[p].AwayTeam = dbReader2["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader2["Nr"].ToString());
-            // Every fixture in this schedule gets Day2 = 1. No slot gets another value.
-            KampRekke[p].Day2 = 1;
+            // Every fixture in this schedule gets Dag = 1. No slot gets another value.
+            KampRekke[p].Dag = 1;
             // BaneNr and BaneNavn are set together in each block and must name the same court.
             // Slot 1 is court 1, so it takes Første_Bane.
             KampRekke[p].BaneNr = 1;
@@ -80,7 +80,7 @@ namespace SolvaNix
             dbReader4.Read();
             KampRekke[p].AwayTeam = dbReader4["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader4["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p = p + 1;
@@ -100,7 +100,7 @@ namespace SolvaNix
             dbReader6.Read();
             KampRekke[p].AwayTeam = dbReader6["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader6["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p = p + 1;
@@ -119,7 +119,7 @@ namespace SolvaNix
             dbReader8.Read();
             KampRekke[p].AwayTeam = dbReader8["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader8["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p = p + 1;
@@ -138,7 +138,7 @@ namespace SolvaNix
             dbReader10.Read();
             KampRekke[p].AwayTeam = dbReader10["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader10["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p = p + 1;
@@ -157,7 +157,7 @@ namespace SolvaNix
             dbReader12.Read();
             KampRekke[p].AwayTeam = dbReader12["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader12["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p = p + 1;
@@ -176,7 +176,7 @@ namespace SolvaNix
             dbReader14.Read();
             KampRekke[p].AwayTeam = dbReader14["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader14["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p = p + 1;
@@ -195,7 +195,7 @@ namespace SolvaNix
             dbReader16.Read();
             KampRekke[p].AwayTeam = dbReader16["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader16["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p = p + 1;
@@ -214,7 +214,7 @@ namespace SolvaNix
             dbReader18.Read();
             KampRekke[p].AwayTeam = dbReader18["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader18["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p = p + 1;
@@ -236,7 +236,7 @@ namespace SolvaNix
             dbReader20.Read();
             KampRekke[p].AwayTeam = dbReader20["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader20["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p = p + 1;
@@ -255,7 +255,7 @@ namespace SolvaNix
             dbReader22.Read();
             KampRekke[p].AwayTeam = dbReader22["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader22["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p = p + 1;
@@ -274,7 +274,7 @@ namespace SolvaNix
             dbReader24.Read();
             KampRekke[p].AwayTeam = dbReader24["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader24["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p = p + 1;
@@ -293,7 +293,7 @@ namespace SolvaNix
             dbReader26.Read();
             KampRekke[p].AwayTeam = dbReader26["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader26["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p = p + 1;
@@ -312,7 +312,7 @@ namespace SolvaNix
             dbReader28.Read();
             KampRekke[p].AwayTeam = dbReader28["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader28["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p = p + 1;
@@ -331,7 +331,7 @@ namespace SolvaNix
             dbReader30.Read();
             KampRekke[p].AwayTeam = dbReader30["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader30["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p = p + 1;
@@ -350,7 +350,7 @@ namespace SolvaNix
             dbReader32.Read();
             KampRekke[p].AwayTeam = dbReader32["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader32["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p = p + 1;
@@ -369,7 +369,7 @@ namespace SolvaNix
             dbReader34.Read();
             KampRekke[p].AwayTeam = dbReader34["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader34["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p = p + 1;
@@ -388,7 +388,7 @@ namespace SolvaNix
             dbReader36.Read();
             KampRekke[p].AwayTeam = dbReader36["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader36["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p = p + 1;
@@ -407,7 +407,7 @@ namespace SolvaNix
             dbReader38.Read();
             KampRekke[p].AwayTeam = dbReader38["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader38["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p = p + 1;
@@ -426,7 +426,7 @@ namespace SolvaNix
             dbReader40.Read();
             KampRekke[p].AwayTeam = dbReader40["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader40["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p = p + 1;
@@ -445,7 +445,7 @@ namespace SolvaNix
             dbReader42.Read();
             KampRekke[p].AwayTeam = dbReader42["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader42["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p = p + 1;
@@ -464,7 +464,7 @@ namespace SolvaNix
             dbReader44.Read();
             KampRekke[p].AwayTeam = dbReader44["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader44["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p = p + 1;
@@ -483,7 +483,7 @@ namespace SolvaNix
             dbReader46.Read();
             KampRekke[p].AwayTeam = dbReader46["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader46["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p = p + 1;
@@ -502,7 +502,7 @@ namespace SolvaNix
             dbReader48.Read();
             KampRekke[p].AwayTeam = dbReader48["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader48["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p = p + 1;
@@ -521,7 +521,7 @@ namespace SolvaNix
             dbReader50.Read();
             KampRekke[p].AwayTeam = dbReader50["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader50["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p = p + 1;
@@ -540,7 +540,7 @@ namespace SolvaNix
             dbReader52.Read();
             KampRekke[p].AwayTeam = dbReader52["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader52["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p = p + 1;
@@ -559,7 +559,7 @@ namespace SolvaNix
             dbReader54.Read();
             KampRekke[p].AwayTeam = dbReader54["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader54["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p = p + 1;
@@ -578,7 +578,7 @@ namespace SolvaNix
             dbReader56.Read();
             KampRekke[p].AwayTeam = dbReader56["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader56["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p = p + 1;
@@ -597,7 +597,7 @@ namespace SolvaNix
             dbReader58.Read();
             KampRekke[p].AwayTeam = dbReader58["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader58["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p = p + 1;
@@ -617,7 +617,7 @@ namespace SolvaNix
             dbReader60.Read();
             KampRekke[p].AwayTeam = dbReader60["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(dbReader60["Nr"].ToString());
-            KampRekke[p].Day2 = 1;
+            KampRekke[p].Dag = 1;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p = p + 1;

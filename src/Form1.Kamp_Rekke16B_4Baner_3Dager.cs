@@ -53,8 +53,8 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS2["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS2["Nr"].ToString());
 
-			// Every slot written here gets Day2 = 1.
-			KampRekke[Turnering_Nr].Day2=1;
+			// Every slot written here gets Dag = 1.
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=1;
 			KampRekke[Turnering_Nr].BaneNavn=Første_Bane;
 			Turnering_Nr++;
@@ -76,7 +76,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS4["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS4["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=2;
 			KampRekke[Turnering_Nr].BaneNavn=Andre_Bane;
 			Turnering_Nr++;
@@ -98,7 +98,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS6["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS6["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=3;
 			KampRekke[Turnering_Nr].BaneNavn=Tredje_Bane;
 			Turnering_Nr++;
@@ -120,7 +120,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS8["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS8["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=4;
 			KampRekke[Turnering_Nr].BaneNavn=Fjerde_Bane;
 			Turnering_Nr++;
@@ -143,7 +143,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS10["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS10["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=1;
 			KampRekke[Turnering_Nr].BaneNavn=Første_Bane;
 			Turnering_Nr++;
@@ -165,7 +165,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS12["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS12["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=2;
 			KampRekke[Turnering_Nr].BaneNavn=Andre_Bane;
 			Turnering_Nr++;
@@ -187,7 +187,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS14["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS14["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=3;
 			KampRekke[Turnering_Nr].BaneNavn=Tredje_Bane;
 			Turnering_Nr++;
@@ -209,7 +209,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS16["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS16["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=4;
 			KampRekke[Turnering_Nr].BaneNavn=Fjerde_Bane;
 			Turnering_Nr++;
@@ -231,7 +231,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS18["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS18["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=1;
 			KampRekke[Turnering_Nr].BaneNavn=Første_Bane;
 			Turnering_Nr++;
@@ -255,7 +255,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS20["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS20["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=2;
 			KampRekke[Turnering_Nr].BaneNavn=Andre_Bane;
 			Turnering_Nr++;
@@ -277,7 +277,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS22["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS22["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=3;
 			KampRekke[Turnering_Nr].BaneNavn=Tredje_Bane;
 			Turnering_Nr++;
@@ -299,7 +299,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS24["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS24["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=4;
 			KampRekke[Turnering_Nr].BaneNavn=Fjerde_Bane;
 			Turnering_Nr++;
@@ -321,7 +321,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS26["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS26["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=1;
 			KampRekke[Turnering_Nr].BaneNavn=Første_Bane;
 			Turnering_Nr++;
@@ -343,7 +343,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS28["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS28["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=2;
 			KampRekke[Turnering_Nr].BaneNavn=Andre_Bane;
 			Turnering_Nr++;
@@ -365,7 +365,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS30["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS30["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=3;
 			KampRekke[Turnering_Nr].BaneNavn=Tredje_Bane;
 			Turnering_Nr++;
@@ -387,7 +387,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS32["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS32["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=4;
 			KampRekke[Turnering_Nr].BaneNavn=Fjerde_Bane;
 			Turnering_Nr++;
@@ -409,7 +409,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS34["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS34["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=1;
 			KampRekke[Turnering_Nr].BaneNavn=Første_Bane;
 			Turnering_Nr++;
@@ -431,7 +431,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS36["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS36["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=2;
 			KampRekke[Turnering_Nr].BaneNavn=Andre_Bane;
 			Turnering_Nr++;
@@ -453,7 +453,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS38["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS38["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=3;
 			KampRekke[Turnering_Nr].BaneNavn=Tredje_Bane;
 			Turnering_Nr++;
@@ -475,7 +475,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS40["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS40["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=4;
 			KampRekke[Turnering_Nr].BaneNavn=Fjerde_Bane;
 			Turnering_Nr++;
@@ -497,7 +497,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS42["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS42["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=1;
 			KampRekke[Turnering_Nr].BaneNavn=Første_Bane;
 			Turnering_Nr++;
@@ -519,7 +519,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS44["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS44["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=2;
 			KampRekke[Turnering_Nr].BaneNavn=Andre_Bane;
 			Turnering_Nr++;
@@ -541,7 +541,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS46["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS46["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=3;
 			KampRekke[Turnering_Nr].BaneNavn=Tredje_Bane;
 			Turnering_Nr++;
@@ -563,7 +563,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS48["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS48["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=4;
 			KampRekke[Turnering_Nr].BaneNavn=Fjerde_Bane;
 			Turnering_Nr++;
@@ -585,7 +585,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS50["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS50["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=1;
 			KampRekke[Turnering_Nr].BaneNavn=Første_Bane;
 			Turnering_Nr++;
@@ -607,7 +607,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS52["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS52["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=2;
 			KampRekke[Turnering_Nr].BaneNavn=Andre_Bane;
 			Turnering_Nr++;
@@ -629,7 +629,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS54["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS54["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=3;
 			KampRekke[Turnering_Nr].BaneNavn=Tredje_Bane;
 			Turnering_Nr++;
@@ -651,7 +651,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS56["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS56["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=4;
 			KampRekke[Turnering_Nr].BaneNavn=Fjerde_Bane;
 			Turnering_Nr++;
@@ -673,7 +673,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS58["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS58["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=1;
 			KampRekke[Turnering_Nr].BaneNavn=Første_Bane;
 			Turnering_Nr++;
@@ -695,7 +695,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS60["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS60["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=2;
 			KampRekke[Turnering_Nr].BaneNavn=Andre_Bane;
 			Turnering_Nr++;
@@ -717,7 +717,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS62["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS62["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=3;
 			KampRekke[Turnering_Nr].BaneNavn=Tredje_Bane;
 			Turnering_Nr++;
@@ -739,7 +739,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS64["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS64["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=4;
 			KampRekke[Turnering_Nr].BaneNavn=Fjerde_Bane;
 			Turnering_Nr++;
@@ -761,7 +761,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS66["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS66["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=1;
 			KampRekke[Turnering_Nr].BaneNavn=Første_Bane;
 			Turnering_Nr++;
@@ -783,7 +783,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS68["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS68["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=2;
 			KampRekke[Turnering_Nr].BaneNavn=Andre_Bane;
 			Turnering_Nr++;
@@ -805,7 +805,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS70["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS70["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=3;
 			KampRekke[Turnering_Nr].BaneNavn=Tredje_Bane;
 			Turnering_Nr++;
@@ -827,7 +827,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS72["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS72["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=4;
 			KampRekke[Turnering_Nr].BaneNavn=Fjerde_Bane;
 			Turnering_Nr++;
@@ -849,7 +849,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS74["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS74["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=1;
 			KampRekke[Turnering_Nr].BaneNavn=Første_Bane;
 			Turnering_Nr++;
@@ -871,7 +871,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS76["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS76["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=2;
 			KampRekke[Turnering_Nr].BaneNavn=Andre_Bane;
 			Turnering_Nr++;
@@ -893,7 +893,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS78["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS78["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=3;
 			KampRekke[Turnering_Nr].BaneNavn=Tredje_Bane;
 			Turnering_Nr++;
@@ -916,7 +916,7 @@ namespace SolvaNix
 			KampRekke[Turnering_Nr].AwayTeam=RS80["Lag"].ToString();
 			KampRekke[Turnering_Nr].AwayTeamNumber=int.Parse(RS80["Nr"].ToString());
 
-			KampRekke[Turnering_Nr].Day2=1;
+			KampRekke[Turnering_Nr].Dag=1;
 			KampRekke[Turnering_Nr].BaneNr=4;
 			KampRekke[Turnering_Nr].BaneNavn=Fjerde_Bane;
 			Turnering_Nr++;

@@ -50,9 +50,9 @@ namespace SolvaNix
 		SerieTabell2_reader.Read();
 		KampRekke[p].AwayTeam = SerieTabell2_reader["Lag"].ToString();
 		KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell2_reader["Nr"].ToString());
-                // Day2 = 2 marks every fixture in this method as a second-day match. All thirty
+                // Dag = 2 marks every fixture in this method as a second-day match. All thirty
                 // slots get the same value.
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 // Pitches rotate 1, 2, 3, 4 with each successive fixture, so the pitch follows the
                 // slot: BaneNr = ((p - 31) mod 4) + 1. For example, slot 35 gets pitch 1 and slot
                 // 60 gets pitch 2. BaneNr and BaneNavn must be changed together to keep the number
@@ -78,7 +78,7 @@ namespace SolvaNix
                 SerieTabell4_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell4_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell4_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 2;
                 KampRekke[p].BaneNavn = Andre_Bane;
                 p = p + 1;
@@ -98,7 +98,7 @@ namespace SolvaNix
                 SerieTabell6_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell6_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell6_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 3;
                 KampRekke[p].BaneNavn = Tredje_Bane;
                 p = p + 1;
@@ -119,7 +119,7 @@ namespace SolvaNix
                 SerieTabell8_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell8_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell8_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 4;
                 KampRekke[p].BaneNavn = Fjerde_Bane;
                 p = p + 1;
@@ -141,7 +141,7 @@ namespace SolvaNix
                 SerieTabell10_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell10_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell10_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 1;
                 KampRekke[p].BaneNavn = Første_Bane;
                 p = p + 1;
@@ -161,7 +161,7 @@ namespace SolvaNix
                 SerieTabell12_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell12_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell12_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 2;
                 KampRekke[p].BaneNavn = Andre_Bane;
                 p = p + 1;
@@ -180,7 +180,7 @@ namespace SolvaNix
                 SerieTabell14_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell14_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell14_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 3;
                 KampRekke[p].BaneNavn = Tredje_Bane;
                 p = p + 1;
@@ -199,7 +199,7 @@ namespace SolvaNix
                 SerieTabell16_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell16_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell16_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 4;
                 KampRekke[p].BaneNavn = Fjerde_Bane;
                 p = p + 1;
@@ -221,7 +221,7 @@ namespace SolvaNix
                 SerieTabell18_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell18_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell18_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 1;
                 KampRekke[p].BaneNavn = Første_Bane;
                 p = p + 1;
@@ -242,7 +242,7 @@ namespace SolvaNix
                 SerieTabell20_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell20_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell20_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 2;
                 KampRekke[p].BaneNavn = Andre_Bane;
                 p = p + 1;
@@ -261,7 +261,7 @@ namespace SolvaNix
                 SerieTabell22_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell22_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell22_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 3;
                 KampRekke[p].BaneNavn = Tredje_Bane;
                 p = p + 1;
@@ -280,7 +280,7 @@ namespace SolvaNix
                 SerieTabell24_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell24_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell24_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 4;
                 KampRekke[p].BaneNavn = Fjerde_Bane;
                 p = p + 1;
@@ -301,7 +301,7 @@ namespace SolvaNix
                 SerieTabell26_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell26_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell26_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 1;
                 KampRekke[p].BaneNavn = Første_Bane;
                 p = p + 1;
@@ -320,7 +320,7 @@ namespace SolvaNix
                 SerieTabell28_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell28_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell28_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 2;
                 KampRekke[p].BaneNavn = Andre_Bane;
                 p = p + 1;
@@ -339,7 +339,7 @@ namespace SolvaNix
                 SerieTabell30_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell30_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell30_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 3;
                 KampRekke[p].BaneNavn = Tredje_Bane;
                 p = p + 1;
@@ -358,7 +358,7 @@ namespace SolvaNix
                 SerieTabell32_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell32_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell32_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 4;
                 KampRekke[p].BaneNavn = Fjerde_Bane;
                 p = p + 1;
@@ -379,7 +379,7 @@ namespace SolvaNix
                 SerieTabell34_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell34_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell34_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 1;
                 KampRekke[p].BaneNavn = Første_Bane;
                 p = p + 1;
@@ -398,7 +398,7 @@ namespace SolvaNix
                 SerieTabell36_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell36_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell36_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 2;
                 KampRekke[p].BaneNavn = Andre_Bane;
                 p = p + 1;
@@ -417,7 +417,7 @@ namespace SolvaNix
                 SerieTabell38_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell38_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell38_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 3;
                 KampRekke[p].BaneNavn = Tredje_Bane;
                 p = p + 1;
@@ -437,7 +437,7 @@ namespace SolvaNix
                 SerieTabell40_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell40_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell40_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 4;
                 KampRekke[p].BaneNavn = Fjerde_Bane;
                 p = p + 1;
@@ -456,7 +456,7 @@ namespace SolvaNix
                 SerieTabell42_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell42_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell42_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 1;
                 KampRekke[p].BaneNavn = Første_Bane;
                 p = p + 1;
@@ -475,7 +475,7 @@ namespace SolvaNix
                 SerieTabell44_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell44_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell44_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 2;
                 KampRekke[p].BaneNavn = Andre_Bane;
                 p = p + 1;
@@ -494,7 +494,7 @@ namespace SolvaNix
                 SerieTabell46_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell46_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell46_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 3;
                 KampRekke[p].BaneNavn = Tredje_Bane;
                 p = p + 1;
@@ -515,7 +515,7 @@ namespace SolvaNix
                 SerieTabell48_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell48_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell48_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 4;
                 KampRekke[p].BaneNavn = Fjerde_Bane;
                 p = p + 1;
@@ -534,7 +534,7 @@ namespace SolvaNix
                 SerieTabell50_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell50_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell50_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 1;
                 KampRekke[p].BaneNavn = Første_Bane;
                 p = p + 1;
@@ -553,7 +553,7 @@ namespace SolvaNix
                 SerieTabell52_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell52_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell52_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 2;
                 KampRekke[p].BaneNavn = Andre_Bane;
                 p = p + 1;
@@ -572,7 +572,7 @@ namespace SolvaNix
                 SerieTabell54_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell54_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell54_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 3;
                 KampRekke[p].BaneNavn = Tredje_Bane;
                 p = p + 1;
@@ -591,7 +591,7 @@ namespace SolvaNix
                 SerieTabell56_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell56_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell56_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 4;
                 KampRekke[p].BaneNavn = Fjerde_Bane;
                 p = p + 1;
@@ -610,7 +610,7 @@ namespace SolvaNix
                 SerieTabell58_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell58_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell58_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 1;
                 KampRekke[p].BaneNavn = Første_Bane;
                 p = p + 1;
@@ -633,7 +633,7 @@ namespace SolvaNix
                 SerieTabell60_reader.Read();
                 KampRekke[p].AwayTeam = SerieTabell60_reader["Lag"].ToString();
                 KampRekke[p].AwayTeamNumber = int.Parse(SerieTabell60_reader["Nr"].ToString());
-                KampRekke[p].Day2 = 2;
+                KampRekke[p].Dag = 2;
                 KampRekke[p].BaneNr = 2;
                 KampRekke[p].BaneNavn = Andre_Bane;
                 p = p + 1;

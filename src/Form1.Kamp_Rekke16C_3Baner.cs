@@ -79,7 +79,7 @@ namespace SolvaNix
                 // The court number comes from the third column of the schedule row; the team
                 // lookups only decide the names and numbers.
                 int court = Rekke16C_3Baner_Dag2[i, 2];
-                KampRekke[matchIndex].Day2 = 2;
+                KampRekke[matchIndex].Dag = 2;
                 KampRekke[matchIndex].BaneNr = court;
                 KampRekke[matchIndex].BaneNavn = courtNames[court - 1];
                 matchIndex = matchIndex + 1;

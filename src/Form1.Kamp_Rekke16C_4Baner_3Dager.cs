@@ -59,7 +59,7 @@ namespace SolvaNix
                 Rd_B.Read();
                 KampRekke[i_Randnr].AwayTeam = Rd_B["Lag"].ToString();
                 KampRekke[i_Randnr].AwayTeamNumber = int.Parse(Rd_B["Nr"].ToString());
-                KampRekke[i_Randnr].Day2 = 2;
+                KampRekke[i_Randnr].Dag = 2;
                 // Courts rotate every match: k = 5 gives court 2 and Baner[1], and k = 8 returns
                 // to court 1.
                 KampRekke[i_Randnr].BaneNr = k % 4 + 1;

@@ -60,7 +60,7 @@ namespace SolvaNix
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader1["Nr"].ToString());
 			// Every match in this round is set to day 3, and the value is the same for all thirty
 			// slots.
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			// BaneNr and BaneNavn are set as a pair. Första_Bane to Fjerde_Bane must stay in step
 			// with court numbers 1 to 4, or the number and the name on a match will disagree.
 			KampRekke[x].BaneNr=1;
@@ -85,7 +85,7 @@ namespace SolvaNix
 			myReader3.Read();
 			KampRekke[x].AwayTeam=myReader3["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader3["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=2;
 			KampRekke[x].BaneNavn=Andre_Bane;
 
@@ -106,7 +106,7 @@ namespace SolvaNix
 			myReader5.Read();
 			KampRekke[x].AwayTeam=myReader5["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader5["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=3;
 			KampRekke[x].BaneNavn=Tredje_Bane;
 
@@ -127,7 +127,7 @@ namespace SolvaNix
 			myReader7.Read();
 			KampRekke[x].AwayTeam=myReader7["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader7["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=4;
 			KampRekke[x].BaneNavn=Fjerde_Bane;
 
@@ -151,7 +151,7 @@ namespace SolvaNix
 			myReader9.Read();
 			KampRekke[x].AwayTeam=myReader9["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader9["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=1;
 			KampRekke[x].BaneNavn=Første_Bane;
 
@@ -172,7 +172,7 @@ namespace SolvaNix
 			myReader11.Read();
 			KampRekke[x].AwayTeam=myReader11["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader11["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=2;
 			KampRekke[x].BaneNavn=Andre_Bane;
 
@@ -193,7 +193,7 @@ namespace SolvaNix
 			myReader13.Read();
 			KampRekke[x].AwayTeam=myReader13["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader13["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=3;
 			KampRekke[x].BaneNavn=Tredje_Bane;
 
@@ -214,7 +214,7 @@ namespace SolvaNix
 			myReader15.Read();
 			KampRekke[x].AwayTeam=myReader15["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader15["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=4;
 			KampRekke[x].BaneNavn=Fjerde_Bane;
 
@@ -235,7 +235,7 @@ namespace SolvaNix
 			myReader17.Read();
 			KampRekke[x].AwayTeam=myReader17["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader17["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=1;
 			KampRekke[x].BaneNavn=Første_Bane;
 
@@ -260,7 +260,7 @@ namespace SolvaNix
 			myReader19.Read();
 			KampRekke[x].AwayTeam=myReader19["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader19["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=2;
 			KampRekke[x].BaneNavn=Andre_Bane;
 
@@ -281,7 +281,7 @@ namespace SolvaNix
 			myReader21.Read();
 			KampRekke[x].AwayTeam=myReader21["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader21["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=3;
 			KampRekke[x].BaneNavn=Tredje_Bane;
 
@@ -302,7 +302,7 @@ namespace SolvaNix
 			myReader23.Read();
 			KampRekke[x].AwayTeam=myReader23["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader23["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=4;
 			KampRekke[x].BaneNavn=Fjerde_Bane;
 
@@ -323,7 +323,7 @@ namespace SolvaNix
 			myReader25.Read();
 			KampRekke[x].AwayTeam=myReader25["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader25["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=1;
 			KampRekke[x].BaneNavn=Første_Bane;
 
@@ -344,7 +344,7 @@ namespace SolvaNix
 			myReader27.Read();
 			KampRekke[x].AwayTeam=myReader27["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader27["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=2;
 			KampRekke[x].BaneNavn=Andre_Bane;
 
@@ -365,7 +365,7 @@ namespace SolvaNix
 			myReader29.Read();
 			KampRekke[x].AwayTeam=myReader29["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader29["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=3;
 			KampRekke[x].BaneNavn=Tredje_Bane;
 
@@ -386,7 +386,7 @@ namespace SolvaNix
 			myReader31.Read();
 			KampRekke[x].AwayTeam=myReader31["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader31["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=4;
 			KampRekke[x].BaneNavn=Fjerde_Bane;
 
@@ -407,7 +407,7 @@ namespace SolvaNix
 			myReader33.Read();
 			KampRekke[x].AwayTeam=myReader33["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader33["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=1;
 			KampRekke[x].BaneNavn=Første_Bane;
 
@@ -428,7 +428,7 @@ namespace SolvaNix
 			myReader35.Read();
 			KampRekke[x].AwayTeam=myReader35["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader35["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=2;
 			KampRekke[x].BaneNavn=Andre_Bane;
 
@@ -449,7 +449,7 @@ namespace SolvaNix
 			myReader37.Read();
 			KampRekke[x].AwayTeam=myReader37["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader37["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=3;
 			KampRekke[x].BaneNavn=Tredje_Bane;
 
@@ -470,7 +470,7 @@ namespace SolvaNix
 			myReader39.Read();
 			KampRekke[x].AwayTeam=myReader39["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader39["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=4;
 			KampRekke[x].BaneNavn=Fjerde_Bane;
 
@@ -491,7 +491,7 @@ namespace SolvaNix
 			myReader41.Read();
 			KampRekke[x].AwayTeam=myReader41["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader41["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=1;
 			KampRekke[x].BaneNavn=Første_Bane;
 
@@ -512,7 +512,7 @@ namespace SolvaNix
 			myReader43.Read();
 			KampRekke[x].AwayTeam=myReader43["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader43["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=2;
 			KampRekke[x].BaneNavn=Andre_Bane;
 
@@ -533,7 +533,7 @@ namespace SolvaNix
 			myReader45.Read();
 			KampRekke[x].AwayTeam=myReader45["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader45["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=3;
 			KampRekke[x].BaneNavn=Tredje_Bane;
 
@@ -554,7 +554,7 @@ namespace SolvaNix
 			myReader47.Read();
 			KampRekke[x].AwayTeam=myReader47["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader47["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=4;
 			KampRekke[x].BaneNavn=Fjerde_Bane;
 
@@ -575,7 +575,7 @@ namespace SolvaNix
 			myReader49.Read();
 			KampRekke[x].AwayTeam=myReader49["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader49["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=1;
 			KampRekke[x].BaneNavn=Første_Bane;
 
@@ -596,7 +596,7 @@ namespace SolvaNix
 			myReader51.Read();
 			KampRekke[x].AwayTeam=myReader51["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader51["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=2;
 			KampRekke[x].BaneNavn=Andre_Bane;
 
@@ -617,7 +617,7 @@ namespace SolvaNix
 			myReader65.Read();
 			KampRekke[x].AwayTeam=myReader65["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader65["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=3;
 			KampRekke[x].BaneNavn=Tredje_Bane;
 
@@ -638,7 +638,7 @@ namespace SolvaNix
 			myReader67.Read();
 			KampRekke[x].AwayTeam=myReader67["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader67["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=4;
 			KampRekke[x].BaneNavn=Fjerde_Bane;
 
@@ -660,7 +660,7 @@ namespace SolvaNix
 			myReader69.Read();
 			KampRekke[x].AwayTeam=myReader69["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader69["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=1;
 			KampRekke[x].BaneNavn=Første_Bane;
 
@@ -681,7 +681,7 @@ namespace SolvaNix
 			myReader71.Read();
 			KampRekke[x].AwayTeam=myReader71["Lag"].ToString();
 			KampRekke[x].AwayTeamNumber=int.Parse(myReader71["Nr"].ToString());
-			KampRekke[x].Day2=3;
+			KampRekke[x].Dag=3;
 			KampRekke[x].BaneNr=2;
 			KampRekke[x].BaneNavn=Andre_Bane;
 			// After the last match x is 91, one past the last slot this round wrote.

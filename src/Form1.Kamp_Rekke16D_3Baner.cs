@@ -45,9 +45,9 @@ namespace SolvaNix
             oleDbDataReader2.Read();
             KampRekke[num].AwayTeam = oleDbDataReader2["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader2["Nr"].ToString());
-            // Day2 = 3 marks every match written here as the third day, so other days' code can
+            // Dag = 3 marks every match written here as the third day, so other days' code can
             // fill other slots without conflict.
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             // Court number and court name are set together. BaneNr 1 always goes with Første_Bane,
             // 2 with Andre_Bane, 3 with Tredje_Bane and 4 with Fjerde_Bane. Changing one without
             // the other makes them disagree.
@@ -71,7 +71,7 @@ namespace SolvaNix
             oleDbDataReader4.Read();
             KampRekke[num].AwayTeam = oleDbDataReader4["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader4["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 2;
             KampRekke[num].BaneNavn = Andre_Bane;
             num++;
@@ -90,7 +90,7 @@ namespace SolvaNix
             oleDbDataReader6.Read();
             KampRekke[num].AwayTeam = oleDbDataReader6["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader6["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 3;
             KampRekke[num].BaneNavn = Tredje_Bane;
             num++;
@@ -109,7 +109,7 @@ namespace SolvaNix
             oleDbDataReader8.Read();
             KampRekke[num].AwayTeam = oleDbDataReader8["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader8["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 4;
             KampRekke[num].BaneNavn = Fjerde_Bane;
             num++;
@@ -129,7 +129,7 @@ namespace SolvaNix
             oleDbDataReader10.Read();
             KampRekke[num].AwayTeam = oleDbDataReader10["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader10["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 1;
             KampRekke[num].BaneNavn = Første_Bane;
             num++;
@@ -148,7 +148,7 @@ namespace SolvaNix
             oleDbDataReader12.Read();
             KampRekke[num].AwayTeam = oleDbDataReader12["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader12["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 2;
             KampRekke[num].BaneNavn = Andre_Bane;
             num++;
@@ -167,7 +167,7 @@ namespace SolvaNix
             oleDbDataReader14.Read();
             KampRekke[num].AwayTeam = oleDbDataReader14["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader14["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 3;
             KampRekke[num].BaneNavn = Tredje_Bane;
             num++;
@@ -186,7 +186,7 @@ namespace SolvaNix
             oleDbDataReader16.Read();
             KampRekke[num].AwayTeam = oleDbDataReader16["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader16["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 4;
             KampRekke[num].BaneNavn = Fjerde_Bane;
             num++;
@@ -205,7 +205,7 @@ namespace SolvaNix
             oleDbDataReader18.Read();
             KampRekke[num].AwayTeam = oleDbDataReader18["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader18["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 1;
             KampRekke[num].BaneNavn = Første_Bane;
             num++;
@@ -226,7 +226,7 @@ namespace SolvaNix
             oleDbDataReader20.Read();
             KampRekke[num].AwayTeam = oleDbDataReader20["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader20["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 2;
             KampRekke[num].BaneNavn = Andre_Bane;
             num++;
@@ -245,7 +245,7 @@ namespace SolvaNix
             oleDbDataReader22.Read();
             KampRekke[num].AwayTeam = oleDbDataReader22["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader22["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 3;
             KampRekke[num].BaneNavn = Tredje_Bane;
             num++;
@@ -264,7 +264,7 @@ namespace SolvaNix
             oleDbDataReader24.Read();
             KampRekke[num].AwayTeam = oleDbDataReader24["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader24["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 4;
             KampRekke[num].BaneNavn = Fjerde_Bane;
             num++;
@@ -283,7 +283,7 @@ namespace SolvaNix
             oleDbDataReader26.Read();
             KampRekke[num].AwayTeam = oleDbDataReader26["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader26["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 1;
             KampRekke[num].BaneNavn = Første_Bane;
             num++;
@@ -302,7 +302,7 @@ namespace SolvaNix
             oleDbDataReader28.Read();
             KampRekke[num].AwayTeam = oleDbDataReader28["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader28["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 2;
             KampRekke[num].BaneNavn = Andre_Bane;
             num++;
@@ -321,7 +321,7 @@ namespace SolvaNix
             oleDbDataReader30.Read();
             KampRekke[num].AwayTeam = oleDbDataReader30["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader30["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 3;
             KampRekke[num].BaneNavn = Tredje_Bane;
             num++;
@@ -340,7 +340,7 @@ namespace SolvaNix
             oleDbDataReader32.Read();
             KampRekke[num].AwayTeam = oleDbDataReader32["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader32["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 4;
             KampRekke[num].BaneNavn = Fjerde_Bane;
             num++;
@@ -359,7 +359,7 @@ namespace SolvaNix
             oleDbDataReader34.Read();
             KampRekke[num].AwayTeam = oleDbDataReader34["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader34["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 1;
             KampRekke[num].BaneNavn = Første_Bane;
             num++;
@@ -378,7 +378,7 @@ namespace SolvaNix
             oleDbDataReader36.Read();
             KampRekke[num].AwayTeam = oleDbDataReader36["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader36["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 2;
             KampRekke[num].BaneNavn = Andre_Bane;
             num++;
@@ -397,7 +397,7 @@ namespace SolvaNix
             oleDbDataReader38.Read();
             KampRekke[num].AwayTeam = oleDbDataReader38["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader38["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 3;
             KampRekke[num].BaneNavn = Tredje_Bane;
             num++;
@@ -416,7 +416,7 @@ namespace SolvaNix
             oleDbDataReader40.Read();
             KampRekke[num].AwayTeam = oleDbDataReader40["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader40["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 4;
             KampRekke[num].BaneNavn = Fjerde_Bane;
             num++;
@@ -435,7 +435,7 @@ namespace SolvaNix
             oleDbDataReader42.Read();
             KampRekke[num].AwayTeam = oleDbDataReader42["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader42["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 1;
             KampRekke[num].BaneNavn = Første_Bane;
             num++;
@@ -454,7 +454,7 @@ namespace SolvaNix
             oleDbDataReader44.Read();
             KampRekke[num].AwayTeam = oleDbDataReader44["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader44["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 2;
             KampRekke[num].BaneNavn = Andre_Bane;
             num++;
@@ -473,7 +473,7 @@ namespace SolvaNix
             oleDbDataReader46.Read();
             KampRekke[num].AwayTeam = oleDbDataReader46["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader46["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 3;
             KampRekke[num].BaneNavn = Tredje_Bane;
             num++;
@@ -492,7 +492,7 @@ namespace SolvaNix
             oleDbDataReader48.Read();
             KampRekke[num].AwayTeam = oleDbDataReader48["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader48["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 4;
             KampRekke[num].BaneNavn = Fjerde_Bane;
             num++;
@@ -511,7 +511,7 @@ namespace SolvaNix
             oleDbDataReader50.Read();
             KampRekke[num].AwayTeam = oleDbDataReader50["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader50["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 1;
             KampRekke[num].BaneNavn = Første_Bane;
             num++;
@@ -530,7 +530,7 @@ namespace SolvaNix
             oleDbDataReader52.Read();
             KampRekke[num].AwayTeam = oleDbDataReader52["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader52["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 2;
             KampRekke[num].BaneNavn = Andre_Bane;
             num++;
@@ -549,7 +549,7 @@ namespace SolvaNix
             oleDbDataReader54.Read();
             KampRekke[num].AwayTeam = oleDbDataReader54["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader54["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 3;
             KampRekke[num].BaneNavn = Tredje_Bane;
             num++;
@@ -568,7 +568,7 @@ namespace SolvaNix
             oleDbDataReader56.Read();
             KampRekke[num].AwayTeam = oleDbDataReader56["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader56["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 4;
             KampRekke[num].BaneNavn = Fjerde_Bane;
             num++;
@@ -587,7 +587,7 @@ namespace SolvaNix
             oleDbDataReader58.Read();
             KampRekke[num].AwayTeam = oleDbDataReader58["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader58["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 1;
             KampRekke[num].BaneNavn = Første_Bane;
             num++;
@@ -607,7 +607,7 @@ namespace SolvaNix
             oleDbDataReader60.Read();
             KampRekke[num].AwayTeam = oleDbDataReader60["Lag"].ToString();
             KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader60["Nr"].ToString());
-            KampRekke[num].Day2 = 3;
+            KampRekke[num].Dag = 3;
             KampRekke[num].BaneNr = 2;
             KampRekke[num].BaneNavn = Andre_Bane;
             num++;

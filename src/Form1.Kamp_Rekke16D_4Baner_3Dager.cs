@@ -61,8 +61,8 @@ namespace SolvaNix
             dr3.Read();
             KampRekke[i].AwayTeam = dr3["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr3["Nr"].ToString());
-            // Day2 is 3 for every one of the forty fixtures, marking this block as the third day.
-            KampRekke[i].Day2 = 3;
+            // Dag is 3 for every one of the forty fixtures, marking this block as the third day.
+            KampRekke[i].Dag = 3;
             // Courts rotate 1, 2, 3, 4 in slot order. The court for slot i is (i - 81) % 4 + 1.
             // For example, slot 81 gets 1, slot 84 gets 4, and slot 85 starts again at 1. Each run
             // of four consecutive slots forms one round with all four courts in use, which gives
@@ -91,7 +91,7 @@ namespace SolvaNix
             dr5.Read();
             KampRekke[i].AwayTeam = dr5["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr5["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i++;
@@ -111,7 +111,7 @@ namespace SolvaNix
             dr7.Read();
             KampRekke[i].AwayTeam = dr7["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr7["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
@@ -131,7 +131,7 @@ namespace SolvaNix
             dr9.Read();
             KampRekke[i].AwayTeam = dr9["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr9["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 4;
             KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
@@ -153,7 +153,7 @@ namespace SolvaNix
             dr11.Read();
             KampRekke[i].AwayTeam = dr11["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr11["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i++;
@@ -176,7 +176,7 @@ namespace SolvaNix
             dr13.Read();
             KampRekke[i].AwayTeam = dr13["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr13["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i++;
@@ -196,7 +196,7 @@ namespace SolvaNix
             dr15.Read();
             KampRekke[i].AwayTeam = dr15["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr15["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
@@ -216,7 +216,7 @@ namespace SolvaNix
             dr17.Read();
             KampRekke[i].AwayTeam = dr17["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr17["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 4;
             KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
@@ -237,7 +237,7 @@ namespace SolvaNix
             dr19.Read();
             KampRekke[i].AwayTeam = dr19["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr19["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i++;
@@ -257,7 +257,7 @@ namespace SolvaNix
             dr21.Read();
             KampRekke[i].AwayTeam = dr21["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr21["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i++;
@@ -277,7 +277,7 @@ namespace SolvaNix
             dr23.Read();
             KampRekke[i].AwayTeam = dr23["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr23["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
@@ -297,7 +297,7 @@ namespace SolvaNix
             dr25.Read();
             KampRekke[i].AwayTeam = dr25["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr25["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 4;
             KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
@@ -318,7 +318,7 @@ namespace SolvaNix
             dr27.Read();
             KampRekke[i].AwayTeam = dr27["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr27["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i++;
@@ -340,7 +340,7 @@ namespace SolvaNix
             dr29.Read();
             KampRekke[i].AwayTeam = dr29["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr29["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i++;
@@ -360,7 +360,7 @@ namespace SolvaNix
             dr31.Read();
             KampRekke[i].AwayTeam = dr31["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr31["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
@@ -380,7 +380,7 @@ namespace SolvaNix
             dr33.Read();
             KampRekke[i].AwayTeam = dr33["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr33["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 4;
             KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
@@ -401,7 +401,7 @@ namespace SolvaNix
             dr35.Read();
             KampRekke[i].AwayTeam = dr35["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr35["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i++;
@@ -421,7 +421,7 @@ namespace SolvaNix
             dr37.Read();
             KampRekke[i].AwayTeam = dr37["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr37["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i++;
@@ -441,7 +441,7 @@ namespace SolvaNix
             dr39.Read();
             KampRekke[i].AwayTeam = dr39["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr39["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
@@ -461,7 +461,7 @@ namespace SolvaNix
             dr41.Read();
             KampRekke[i].AwayTeam = dr41["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr41["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 4;
             KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
@@ -484,7 +484,7 @@ namespace SolvaNix
             dr43.Read();
             KampRekke[i].AwayTeam = dr43["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr43["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i++;
@@ -504,7 +504,7 @@ namespace SolvaNix
             dr45.Read();
             KampRekke[i].AwayTeam = dr45["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr45["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i++;
@@ -524,7 +524,7 @@ namespace SolvaNix
             dr47.Read();
             KampRekke[i].AwayTeam = dr47["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr47["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
@@ -544,7 +544,7 @@ namespace SolvaNix
             dr49.Read();
             KampRekke[i].AwayTeam = dr49["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr49["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 4;
             KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
@@ -565,7 +565,7 @@ namespace SolvaNix
             dr51.Read();
             KampRekke[i].AwayTeam = dr51["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr51["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i++;
@@ -585,7 +585,7 @@ namespace SolvaNix
             dr53.Read();
             KampRekke[i].AwayTeam = dr53["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr53["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i++;
@@ -605,7 +605,7 @@ namespace SolvaNix
             dr55.Read();
             KampRekke[i].AwayTeam = dr55["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr55["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
@@ -625,7 +625,7 @@ namespace SolvaNix
             dr57.Read();
             KampRekke[i].AwayTeam = dr57["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr57["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 4;
             KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
@@ -646,7 +646,7 @@ namespace SolvaNix
             dr59.Read();
             KampRekke[i].AwayTeam = dr59["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr59["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i++;
@@ -666,7 +666,7 @@ namespace SolvaNix
             dr61.Read();
             KampRekke[i].AwayTeam = dr61["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr61["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i++;
@@ -686,7 +686,7 @@ namespace SolvaNix
             dr63.Read();
             KampRekke[i].AwayTeam = dr63["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr63["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
@@ -706,7 +706,7 @@ namespace SolvaNix
             dr65.Read();
             KampRekke[i].AwayTeam = dr65["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr65["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 4;
             KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
@@ -728,7 +728,7 @@ namespace SolvaNix
             dr67.Read();
             KampRekke[i].AwayTeam = dr67["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr67["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i++;
@@ -748,7 +748,7 @@ namespace SolvaNix
             dr69.Read();
             KampRekke[i].AwayTeam = dr69["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr69["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i++;
@@ -768,7 +768,7 @@ namespace SolvaNix
             dr71.Read();
             KampRekke[i].AwayTeam = dr71["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr71["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
@@ -788,7 +788,7 @@ namespace SolvaNix
             dr73.Read();
             KampRekke[i].AwayTeam = dr73["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr73["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 4;
             KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
@@ -809,7 +809,7 @@ namespace SolvaNix
             dr75.Read();
             KampRekke[i].AwayTeam = dr75["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr75["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 1;
             KampRekke[i].BaneNavn = Første_Bane;
             i++;
@@ -829,7 +829,7 @@ namespace SolvaNix
             dr77.Read();
             KampRekke[i].AwayTeam = dr77["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr77["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 2;
             KampRekke[i].BaneNavn = Andre_Bane;
             i++;
@@ -849,7 +849,7 @@ namespace SolvaNix
             dr79.Read();
             KampRekke[i].AwayTeam = dr79["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr79["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 3;
             KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
@@ -871,7 +871,7 @@ namespace SolvaNix
             dr81.Read();
             KampRekke[i].AwayTeam = dr81["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(dr81["Nr"].ToString());
-            KampRekke[i].Day2 = 3;
+            KampRekke[i].Dag = 3;
             KampRekke[i].BaneNr = 4;
             KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;

@@ -47,11 +47,11 @@ namespace SolvaNix
             // fields above are already set on the slot at this point.
             KampRekke[p].AwayTeam = reader1["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader1["Nr"].ToString());
-            // Day2 is 4 for every slot this method writes. Courts rotate through 1, 2, 3 and 4,
+            // Dag is 4 for every slot this method writes. Courts rotate through 1, 2, 3 and 4,
             // and each BaneNr is paired with the court name field of the same position (1 with
             // Første_Bane, 2 with Andre_Bane, and so on). Both must be changed together to stay
             // consistent.
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             // Advances to the next slot. Every match block has to end with this, or the next block
@@ -71,7 +71,7 @@ namespace SolvaNix
             reader3.Read();
             KampRekke[p].AwayTeam = reader3["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader3["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             // Second court of the first group of four matches (slot 92). In each group of four,
             // the BaneNr/BaneNavn pair is what places the match, not the slot index.
             KampRekke[p].BaneNr = 2;
@@ -91,7 +91,7 @@ namespace SolvaNix
             reader5.Read();
             KampRekke[p].AwayTeam = reader5["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader5["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             // Slot 93 goes on court 3, and slot 94 below goes on court 4. After that the rotation
             // starts again at court 1 with slot 95.
             KampRekke[p].BaneNr = 3;
@@ -113,7 +113,7 @@ namespace SolvaNix
             reader7.Read();
             KampRekke[p].AwayTeam = reader7["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader7["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -131,7 +131,7 @@ namespace SolvaNix
             reader9.Read();
             KampRekke[p].AwayTeam = reader9["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader9["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             // Slot 95 starts the second run of the 1–2–3–4 court rotation. Slots 95, 99, 103 and
             // so on each take court 1 in turn.
             KampRekke[p].BaneNr = 1;
@@ -151,7 +151,7 @@ namespace SolvaNix
             reader11.Read();
             KampRekke[p].AwayTeam = reader11["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader11["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -169,7 +169,7 @@ namespace SolvaNix
             reader13.Read();
             KampRekke[p].AwayTeam = reader13["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader13["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -187,7 +187,7 @@ namespace SolvaNix
             reader15.Read();
             KampRekke[p].AwayTeam = reader15["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader15["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -205,7 +205,7 @@ namespace SolvaNix
             reader17.Read();
             KampRekke[p].AwayTeam = reader17["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader17["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             // Slot 99, court 1. The next block starts at slot 100.
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
@@ -227,7 +227,7 @@ namespace SolvaNix
             reader19.Read();
             KampRekke[p].AwayTeam = reader19["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader19["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -245,7 +245,7 @@ namespace SolvaNix
             reader21.Read();
             KampRekke[p].AwayTeam = reader21["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader21["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             // Slot 101 is on court 3. The four-court cycle restarts at court 1 with slot 103.
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
@@ -264,7 +264,7 @@ namespace SolvaNix
             reader23.Read();
             KampRekke[p].AwayTeam = reader23["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader23["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -282,7 +282,7 @@ namespace SolvaNix
             reader25.Read();
             KampRekke[p].AwayTeam = reader25["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader25["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             // Slot 103, court 1.
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
@@ -301,7 +301,7 @@ namespace SolvaNix
             reader27.Read();
             KampRekke[p].AwayTeam = reader27["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader27["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -319,7 +319,7 @@ namespace SolvaNix
             reader29.Read();
             KampRekke[p].AwayTeam = reader29["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader29["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -337,7 +337,7 @@ namespace SolvaNix
             reader31.Read();
             KampRekke[p].AwayTeam = reader31["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader31["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -355,7 +355,7 @@ namespace SolvaNix
             reader33.Read();
             KampRekke[p].AwayTeam = reader33["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader33["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             // Slot 107, court 1.
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
@@ -374,7 +374,7 @@ namespace SolvaNix
             reader35.Read();
             KampRekke[p].AwayTeam = reader35["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader35["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -392,7 +392,7 @@ namespace SolvaNix
             reader37.Read();
             KampRekke[p].AwayTeam = reader37["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader37["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -410,7 +410,7 @@ namespace SolvaNix
             reader39.Read();
             KampRekke[p].AwayTeam = reader39["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader39["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -428,7 +428,7 @@ namespace SolvaNix
             reader41.Read();
             KampRekke[p].AwayTeam = reader41["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader41["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             // Slot 111, court 1.
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
@@ -447,7 +447,7 @@ namespace SolvaNix
             reader43.Read();
             KampRekke[p].AwayTeam = reader43["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader43["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -465,7 +465,7 @@ namespace SolvaNix
             reader45.Read();
             KampRekke[p].AwayTeam = reader45["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader45["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -483,7 +483,7 @@ namespace SolvaNix
             reader47.Read();
             KampRekke[p].AwayTeam = reader47["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader47["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -501,7 +501,7 @@ namespace SolvaNix
             reader49.Read();
             KampRekke[p].AwayTeam = reader49["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader49["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             // Slot 115, court 1.
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
@@ -520,7 +520,7 @@ namespace SolvaNix
             reader51.Read();
             KampRekke[p].AwayTeam = reader51["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader51["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -538,7 +538,7 @@ namespace SolvaNix
             reader53.Read();
             KampRekke[p].AwayTeam = reader53["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader53["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -556,7 +556,7 @@ namespace SolvaNix
             reader55.Read();
             KampRekke[p].AwayTeam = reader55["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader55["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -574,7 +574,7 @@ namespace SolvaNix
             reader57.Read();
             KampRekke[p].AwayTeam = reader57["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader57["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             // Slot 119, court 1. The block after it, slot 120, is the last one written.
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
@@ -593,7 +593,7 @@ namespace SolvaNix
             reader59.Read();
             KampRekke[p].AwayTeam = reader59["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(reader59["Nr"].ToString());
-            KampRekke[p].Day2 = 4;
+            KampRekke[p].Dag = 4;
             // The final match, slot 120, is on court 2, so courts 3 and 4 get no match in this
             // last round of the rotation.
             KampRekke[p].BaneNr = 2;

@@ -56,8 +56,8 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			// Every game in this list gets Day2 = 4, so all thirty fall on the same day value.
-			KampRekke[n].Day2 = 4;
+			// Every game in this list gets Dag = 4, so all thirty fall on the same day value.
+			KampRekke[n].Dag = 4;
 			// Courts are assigned in a repeating 1, 2, 3, 4 cycle by game order. Games 1, 5, 9,
 			// ..., 29 use court 1, and game 30 ends on court 2. If a game is inserted or removed,
 			// the courts of every game after it shift.
@@ -84,7 +84,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 2;
 			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
@@ -103,7 +103,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 3;
 			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
@@ -122,7 +122,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 4;
 			KampRekke[n].BaneNavn = Fjerde_Bane;
 			n++;
@@ -143,7 +143,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 1;
 			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
@@ -162,7 +162,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 2;
 			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
@@ -181,7 +181,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 3;
 			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
@@ -200,7 +200,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 4;
 			KampRekke[n].BaneNavn = Fjerde_Bane;
 			n++;
@@ -219,7 +219,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 1;
 			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
@@ -239,7 +239,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 2;
 			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
@@ -260,7 +260,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 3;
 			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
@@ -279,7 +279,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 4;
 			KampRekke[n].BaneNavn = Fjerde_Bane;
 			n++;
@@ -298,7 +298,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 1;
 			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
@@ -317,7 +317,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 2;
 			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
@@ -336,7 +336,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 3;
 			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
@@ -355,7 +355,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 4;
 			KampRekke[n].BaneNavn = Fjerde_Bane;
 			n++;
@@ -374,7 +374,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 1;
 			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
@@ -393,7 +393,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 2;
 			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
@@ -412,7 +412,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 3;
 			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
@@ -431,7 +431,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 4;
 			KampRekke[n].BaneNavn = Fjerde_Bane;
 			n++;
@@ -450,7 +450,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 1;
 			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
@@ -469,7 +469,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 2;
 			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
@@ -488,7 +488,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 3;
 			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
@@ -508,7 +508,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 4;
 			KampRekke[n].BaneNavn = Fjerde_Bane;
 			n++;
@@ -527,7 +527,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 1;
 			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
@@ -546,7 +546,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 2;
 			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
@@ -565,7 +565,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 3;
 			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
@@ -585,7 +585,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 4;
 			KampRekke[n].BaneNavn = Fjerde_Bane;
 			n++;
@@ -604,7 +604,7 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 1;
 			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
@@ -624,7 +624,7 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			// The last game keeps the same day and continues the court cycle on court 2.
-			KampRekke[n].Day2 = 4;
+			KampRekke[n].Dag = 4;
 			KampRekke[n].BaneNr = 2;
 			KampRekke[n].BaneNavn = Andre_Bane;
 			// n is 121 after this line, but the value is not used once the method returns.

@@ -49,7 +49,7 @@ namespace SolvaNix
 			KampRekke[IG].AwayTeam = TrakkReader1["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader1["Nr"].ToString());
 			// Every match in this list is set to day 1. No slot is given any other day.
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			// Courts rotate 1, 2, 3, 4 in step with IG. Slot n goes to court ((n - 1) mod 4) + 1,
 			// so slot 5 returns to court 1 and slot 34 ends on court 2.
 			KampRekke[IG].BaneNr = 1;
@@ -75,7 +75,7 @@ namespace SolvaNix
 			TrakkReader2.Read();
 			KampRekke[IG].AwayTeam = TrakkReader2["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader2["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 2;
 			KampRekke[IG].BaneNavn = Andre_Bane;
 			IG++;
@@ -95,7 +95,7 @@ namespace SolvaNix
 			TrakkReader4.Read();
 			KampRekke[IG].AwayTeam = TrakkReader4["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader4["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 3;
 			KampRekke[IG].BaneNavn = Tredje_Bane;
 			IG++;
@@ -118,7 +118,7 @@ namespace SolvaNix
 			TrakkReader6.Read();
 			KampRekke[IG].AwayTeam = TrakkReader6["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader6["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 4;
 			KampRekke[IG].BaneNavn = Fjerde_Bane;
 			IG++;
@@ -138,7 +138,7 @@ namespace SolvaNix
 			TrakkReader8.Read();
 			KampRekke[IG].AwayTeam = TrakkReader8["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader8["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 1;
 			KampRekke[IG].BaneNavn = Første_Bane;
 			// Slot 5 starts the second round of four courts and goes back to court 1.
@@ -159,7 +159,7 @@ namespace SolvaNix
 			TrakkReader10.Read();
 			KampRekke[IG].AwayTeam = TrakkReader10["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader10["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 2;
 			KampRekke[IG].BaneNavn = Andre_Bane;
 			IG++;
@@ -179,7 +179,7 @@ namespace SolvaNix
 			TrakkReader12.Read();
 			KampRekke[IG].AwayTeam = TrakkReader12["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader12["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 3;
 			KampRekke[IG].BaneNavn = Tredje_Bane;
 			IG++;
@@ -199,7 +199,7 @@ namespace SolvaNix
 			TrakkReader14.Read();
 			KampRekke[IG].AwayTeam = TrakkReader14["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader14["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 4;
 			KampRekke[IG].BaneNavn = Fjerde_Bane;
 			IG++;
@@ -220,7 +220,7 @@ namespace SolvaNix
 			TrakkReader16.Read();
 			KampRekke[IG].AwayTeam = TrakkReader16["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader16["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 1;
 			KampRekke[IG].BaneNavn = Første_Bane;
 			IG++;
@@ -244,7 +244,7 @@ namespace SolvaNix
 			TrakkReader17.Read();
 			KampRekke[IG].AwayTeam = TrakkReader17["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader17["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 2;
 			KampRekke[IG].BaneNavn = Andre_Bane;
 			IG++;
@@ -266,7 +266,7 @@ namespace SolvaNix
 			TrakkReader22.Read();
 			KampRekke[IG].AwayTeam = TrakkReader22["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader22["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 3;
 			KampRekke[IG].BaneNavn = Tredje_Bane;
 			IG++;
@@ -287,7 +287,7 @@ namespace SolvaNix
 			TrakkReader24.Read();
 			KampRekke[IG].AwayTeam = TrakkReader24["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader24["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 4;
 			KampRekke[IG].BaneNavn = Fjerde_Bane;
 			IG++;
@@ -308,7 +308,7 @@ namespace SolvaNix
 			TrakkReader26.Read();
 			KampRekke[IG].AwayTeam = TrakkReader26["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader26["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 1;
 			KampRekke[IG].BaneNavn = Første_Bane;
 			IG++;
@@ -328,7 +328,7 @@ namespace SolvaNix
 			TrakkReader29.Read();
 			KampRekke[IG].AwayTeam = TrakkReader29["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader29["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 2;
 			KampRekke[IG].BaneNavn = Andre_Bane;
 			IG++;
@@ -350,7 +350,7 @@ namespace SolvaNix
 			TrakkReader32.Read();
 			KampRekke[IG].AwayTeam = TrakkReader32["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader32["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 3;
 			KampRekke[IG].BaneNavn = Tredje_Bane;
 			IG++;
@@ -370,7 +370,7 @@ namespace SolvaNix
 			TrakkReader36.Read();
 			KampRekke[IG].AwayTeam = TrakkReader36["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader36["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 4;
 			KampRekke[IG].BaneNavn = Fjerde_Bane;
 			IG++;
@@ -391,7 +391,7 @@ namespace SolvaNix
 			TrakkReader47.Read();
 			KampRekke[IG].AwayTeam = TrakkReader47["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader47["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 1;
 			KampRekke[IG].BaneNavn = Første_Bane;
 			IG++;
@@ -412,7 +412,7 @@ namespace SolvaNix
 			TrakkReader50.Read();
 			KampRekke[IG].AwayTeam = TrakkReader50["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader50["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 2;
 			KampRekke[IG].BaneNavn = Andre_Bane;
 			IG++;
@@ -432,7 +432,7 @@ namespace SolvaNix
 			TrakkReader54.Read();
 			KampRekke[IG].AwayTeam = TrakkReader54["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader54["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 3;
 			KampRekke[IG].BaneNavn = Tredje_Bane;
 			IG++;
@@ -452,7 +452,7 @@ namespace SolvaNix
 			TrakkReader58.Read();
 			KampRekke[IG].AwayTeam = TrakkReader58["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader58["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 4;
 			KampRekke[IG].BaneNavn = Fjerde_Bane;
 			IG++;
@@ -474,7 +474,7 @@ namespace SolvaNix
 			TrakkReader60.Read();
 			KampRekke[IG].AwayTeam = TrakkReader60["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader60["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			// Slot 23 is on court 3, since ((23 - 1) mod 4) + 1 = 3.
 			KampRekke[IG].BaneNr = 1;
 			KampRekke[IG].BaneNavn = Første_Bane;
@@ -495,7 +495,7 @@ namespace SolvaNix
 			TrakkReader64.Read();
 			KampRekke[IG].AwayTeam = TrakkReader64["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader64["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 2;
 			KampRekke[IG].BaneNavn = Andre_Bane;
 			IG++;
@@ -515,7 +515,7 @@ namespace SolvaNix
 			TrakkReader66.Read();
 			KampRekke[IG].AwayTeam = TrakkReader66["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader66["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 3;
 			KampRekke[IG].BaneNavn = Tredje_Bane;
 			IG++;
@@ -535,7 +535,7 @@ namespace SolvaNix
 			TrakkReader68.Read();
 			KampRekke[IG].AwayTeam = TrakkReader68["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader68["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 4;
 			KampRekke[IG].BaneNavn = Fjerde_Bane;
 			IG++;
@@ -557,7 +557,7 @@ namespace SolvaNix
 			TrakkReader70.Read();
 			KampRekke[IG].AwayTeam = TrakkReader70["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader70["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 1;
 			KampRekke[IG].BaneNavn = Første_Bane;
 			IG++;
@@ -578,7 +578,7 @@ namespace SolvaNix
 			TrakkReader72.Read();
 			KampRekke[IG].AwayTeam = TrakkReader72["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader72["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 2;
 			KampRekke[IG].BaneNavn = Andre_Bane;
 			IG++;
@@ -598,7 +598,7 @@ namespace SolvaNix
 			TrakkReader74.Read();
 			KampRekke[IG].AwayTeam = TrakkReader74["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader74["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 3;
 			KampRekke[IG].BaneNavn = Tredje_Bane;
 			IG++;
@@ -618,7 +618,7 @@ namespace SolvaNix
 			TrakkReader76.Read();
 			KampRekke[IG].AwayTeam = TrakkReader76["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader76["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 4;
 			KampRekke[IG].BaneNavn = Fjerde_Bane;
 			IG++;
@@ -638,7 +638,7 @@ namespace SolvaNix
 			TrakkReader78.Read();
 			KampRekke[IG].AwayTeam = TrakkReader78["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader78["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 1;
 			KampRekke[IG].BaneNavn = Første_Bane;
 			IG++;
@@ -660,7 +660,7 @@ namespace SolvaNix
 			TrakkReader80.Read();
 			KampRekke[IG].AwayTeam = TrakkReader80["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader80["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 2;
 			KampRekke[IG].BaneNavn = Andre_Bane;
 			IG++;
@@ -680,7 +680,7 @@ namespace SolvaNix
 			TrakkReader82.Read();
 			KampRekke[IG].AwayTeam = TrakkReader82["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReader82["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 3;
 			KampRekke[IG].BaneNavn = Tredje_Bane;
 			IG++;
@@ -700,7 +700,7 @@ namespace SolvaNix
 			TrakkReaderz40.Read();
 			KampRekke[IG].AwayTeam = TrakkReaderz40["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReaderz40["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 4;
 			KampRekke[IG].BaneNavn = Fjerde_Bane;
 			IG++;
@@ -721,7 +721,7 @@ namespace SolvaNix
 			TrakkReaderz6.Read();
 			KampRekke[IG].AwayTeam = TrakkReaderz6["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReaderz6["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 1;
 			KampRekke[IG].BaneNavn = Første_Bane;
 			IG++;
@@ -743,7 +743,7 @@ namespace SolvaNix
 			TrakkReaderz16.Read();
 			KampRekke[IG].AwayTeam = TrakkReaderz16["Lag"].ToString();
 			KampRekke[IG].AwayTeamNumber = Int32.Parse(TrakkReaderz16["Nr"].ToString());
-			KampRekke[IG].Day2 = 1;
+			KampRekke[IG].Dag = 1;
 			KampRekke[IG].BaneNr = 2;
 			KampRekke[IG].BaneNavn = Andre_Bane;
 			IG++;

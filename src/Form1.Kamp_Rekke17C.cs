@@ -46,9 +46,9 @@ namespace SolvaNix
 			myReader1.Read();
 			KampRekke[i].AwayTeam=myReader1["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader1["Nr"].ToString());
-			// Day2 is set to 2 on every match here, which marks all 34 slots as second-day
+			// Dag is set to 2 on every match here, which marks all 34 slots as second-day
 			// matches.
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			// Fields rotate 1, 2, 3, 4 by match position: match k (counting from 0) goes to field
 			// k mod 4 plus 1. Inserting or removing a match shifts the field of every match after
 			// it. For example, the fifth match (index 39) returns to field 1.
@@ -75,7 +75,7 @@ namespace SolvaNix
 			myReader3.Read();
 			KampRekke[i].AwayTeam=myReader3["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader3["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=2;
 			KampRekke[i].BaneNavn=Andre_Bane;
 			i=i+1;
@@ -95,7 +95,7 @@ namespace SolvaNix
 			myReader5.Read();
 			KampRekke[i].AwayTeam=myReader5["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader5["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=3;
 			KampRekke[i].BaneNavn=Tredje_Bane;
 			i=i+1;
@@ -115,7 +115,7 @@ namespace SolvaNix
 			myReader7.Read();
 			KampRekke[i].AwayTeam=myReader7["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader7["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=4;
 			KampRekke[i].BaneNavn=Fjerde_Bane;
 			i=i+1;
@@ -135,7 +135,7 @@ namespace SolvaNix
 			myReader9.Read();
 			KampRekke[i].AwayTeam=myReader9["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader9["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			// With 34 matches spread over four fields, fields 1 and 2 get nine matches each and
 			// fields 3 and 4 get eight each (9+9+8+8 = 34).
 			KampRekke[i].BaneNr=1;
@@ -163,7 +163,7 @@ namespace SolvaNix
 			myReader11.Read();
 			KampRekke[i].AwayTeam=myReader11["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader11["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=2;
 			KampRekke[i].BaneNavn=Andre_Bane;
 			i=i+1;
@@ -186,7 +186,7 @@ namespace SolvaNix
 			myReader13.Read();
 			KampRekke[i].AwayTeam=myReader13["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader13["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=3;
 			KampRekke[i].BaneNavn=Tredje_Bane;
 			i=i+1;
@@ -206,7 +206,7 @@ namespace SolvaNix
 			myReader15.Read();
 			KampRekke[i].AwayTeam=myReader15["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader15["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=4;
 			KampRekke[i].BaneNavn=Fjerde_Bane;
 			i=i+1;
@@ -226,7 +226,7 @@ namespace SolvaNix
 			myReader17.Read();
 			KampRekke[i].AwayTeam=myReader17["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader17["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=1;
 			KampRekke[i].BaneNavn=Første_Bane;
 			i=i+1;
@@ -246,7 +246,7 @@ namespace SolvaNix
 			myReader19.Read();
 			KampRekke[i].AwayTeam=myReader19["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader19["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=2;
 			KampRekke[i].BaneNavn=Andre_Bane;
 			i=i+1;
@@ -266,7 +266,7 @@ namespace SolvaNix
 			myReader21.Read();
 			KampRekke[i].AwayTeam=myReader21["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader21["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=3;
 			KampRekke[i].BaneNavn=Tredje_Bane;
 			i=i+1;
@@ -286,7 +286,7 @@ namespace SolvaNix
 			myReader23.Read();
 			KampRekke[i].AwayTeam=myReader23["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader23["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=4;
 			KampRekke[i].BaneNavn=Fjerde_Bane;
 			i=i+1;
@@ -306,7 +306,7 @@ namespace SolvaNix
 			myReader25.Read();
 			KampRekke[i].AwayTeam=myReader25["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader25["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=1;
 			KampRekke[i].BaneNavn=Første_Bane;
 			i=i+1;
@@ -326,7 +326,7 @@ namespace SolvaNix
 			myReader27.Read();
 			KampRekke[i].AwayTeam=myReader27["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader27["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=2;
 			KampRekke[i].BaneNavn=Andre_Bane;
 			i=i+1;
@@ -346,7 +346,7 @@ namespace SolvaNix
 			myReader29.Read();
 			KampRekke[i].AwayTeam=myReader29["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader29["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=3;
 			KampRekke[i].BaneNavn=Tredje_Bane;
 			i=i+1;
@@ -366,7 +366,7 @@ namespace SolvaNix
 			myReader31.Read();
 			KampRekke[i].AwayTeam=myReader31["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader31["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=4;
 			KampRekke[i].BaneNavn=Fjerde_Bane;
 			i=i+1;
@@ -386,7 +386,7 @@ namespace SolvaNix
 			myReader33.Read();
 			KampRekke[i].AwayTeam=myReader33["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader33["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=1;
 			KampRekke[i].BaneNavn=Første_Bane;
 			i=i+1;
@@ -406,7 +406,7 @@ namespace SolvaNix
 			myReader35.Read();
 			KampRekke[i].AwayTeam=myReader35["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader35["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=2;
 			KampRekke[i].BaneNavn=Andre_Bane;
 			i=i+1;
@@ -426,7 +426,7 @@ namespace SolvaNix
 			myReader37.Read();
 			KampRekke[i].AwayTeam=myReader37["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader37["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=3;
 			KampRekke[i].BaneNavn=Tredje_Bane;
 			i=i+1;
@@ -446,7 +446,7 @@ namespace SolvaNix
 			myReader39.Read();
 			KampRekke[i].AwayTeam=myReader39["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader39["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=4;
 			KampRekke[i].BaneNavn=Fjerde_Bane;
 			i=i+1;
@@ -466,7 +466,7 @@ namespace SolvaNix
 			myReader41.Read();
 			KampRekke[i].AwayTeam=myReader41["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader41["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=1;
 			KampRekke[i].BaneNavn=Første_Bane;
 			i=i+1;
@@ -486,7 +486,7 @@ namespace SolvaNix
 			myReader43.Read();
 			KampRekke[i].AwayTeam=myReader43["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader43["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=2;
 			KampRekke[i].BaneNavn=Andre_Bane;
 			i=i+1;
@@ -506,7 +506,7 @@ namespace SolvaNix
 			myReader45.Read();
 			KampRekke[i].AwayTeam=myReader45["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader45["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=3;
 			KampRekke[i].BaneNavn=Tredje_Bane;
 			i=i+1;
@@ -526,7 +526,7 @@ namespace SolvaNix
 			myReader47.Read();
 			KampRekke[i].AwayTeam=myReader47["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader47["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=4;
 			KampRekke[i].BaneNavn=Fjerde_Bane;
 			i=i+1;
@@ -546,7 +546,7 @@ namespace SolvaNix
 			myReader49.Read();
 			KampRekke[i].AwayTeam=myReader49["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader49["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=1;
 			KampRekke[i].BaneNavn=Første_Bane;
 			i=i+1;
@@ -566,7 +566,7 @@ namespace SolvaNix
 			myReader51.Read();
 			KampRekke[i].AwayTeam=myReader51["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader51["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=2;
 			KampRekke[i].BaneNavn=Andre_Bane;
 			i=i+1;
@@ -586,7 +586,7 @@ namespace SolvaNix
 			myReader53.Read();
 			KampRekke[i].AwayTeam=myReader53["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader53["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=3;
 			KampRekke[i].BaneNavn=Tredje_Bane;
 			i=i+1;
@@ -606,7 +606,7 @@ namespace SolvaNix
 			myReader55.Read();
 			KampRekke[i].AwayTeam=myReader55["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader55["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=4;
 			KampRekke[i].BaneNavn=Fjerde_Bane;
 			i=i+1;
@@ -626,7 +626,7 @@ namespace SolvaNix
 			myReader57.Read();
 			KampRekke[i].AwayTeam=myReader57["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader57["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=1;
 			KampRekke[i].BaneNavn=Første_Bane;
 			i=i+1;
@@ -646,7 +646,7 @@ namespace SolvaNix
 			myReader59.Read();
 			KampRekke[i].AwayTeam=myReader59["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader59["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=2;
 			KampRekke[i].BaneNavn=Andre_Bane;
 			i=i+1;
@@ -666,7 +666,7 @@ namespace SolvaNix
 			myReader61.Read();
 			KampRekke[i].AwayTeam=myReader61["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader61["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=3;
 			KampRekke[i].BaneNavn=Tredje_Bane;
 			i=i+1;
@@ -686,7 +686,7 @@ namespace SolvaNix
 			myReader63.Read();
 			KampRekke[i].AwayTeam=myReader63["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader63["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=4;
 			KampRekke[i].BaneNavn=Fjerde_Bane;
 			i=i+1;
@@ -706,7 +706,7 @@ namespace SolvaNix
 			myReader65.Read();
 			KampRekke[i].AwayTeam=myReader65["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader65["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=1;
 			KampRekke[i].BaneNavn=Første_Bane;
 			i=i+1;
@@ -726,7 +726,7 @@ namespace SolvaNix
 			myReader67.Read();
 			KampRekke[i].AwayTeam=myReader67["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber=int.Parse(myReader67["Nr"].ToString());
-			KampRekke[i].Day2=2;
+			KampRekke[i].Dag=2;
 			KampRekke[i].BaneNr=2;
 			KampRekke[i].BaneNavn=Andre_Bane;
 			i=i+1;

@@ -69,7 +69,7 @@ namespace SolvaNix
 
             // Every match in this method gets day 3. The day is the same for all 34 slots; only
             // the pitch varies.
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             // BaneNr and BaneNavn are set as a pair: 1 with Første_Bane, 2 with Andre_Bane, 3 with
             // Tredje_Bane, 4 with Fjerde_Bane. If one is changed without the other, the number and
             // the name of the pitch no longer agree.
@@ -103,7 +103,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader3["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader3["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
 
@@ -127,7 +127,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader5["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader5["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -150,7 +150,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader7["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader7["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
 
@@ -175,7 +175,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader9["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader9["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
              p++;
@@ -196,7 +196,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader11["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader11["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -218,7 +218,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader13["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader13["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -239,7 +239,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader15["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader15["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -264,7 +264,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader17["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader17["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -284,7 +284,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader19["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader19["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -304,7 +304,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader21["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader21["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -323,7 +323,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader23["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader23["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 4;
              KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -343,7 +343,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader25["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader25["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -364,7 +364,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader27["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader27["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -384,7 +384,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader29["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader29["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -403,7 +403,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader31["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader31["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -424,7 +424,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader33["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader33["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -445,7 +445,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader35["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader35["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -465,7 +465,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader37["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader37["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -485,7 +485,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader39["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader39["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -507,7 +507,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader41["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader41["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -527,7 +527,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader43["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader43["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -548,7 +548,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader45["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader45["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -568,7 +568,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader47["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader47["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -589,7 +589,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader49["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader49["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -607,7 +607,7 @@ namespace SolvaNix
             TabellDataReader51.Read();
             KampRekke[p].AwayTeam = TabellDataReader51["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader51["Nr"].ToString());
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -626,7 +626,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader53["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader53["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -646,7 +646,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader55["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader55["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -667,7 +667,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader57["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader57["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -686,7 +686,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader59["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader59["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             p++;
@@ -705,7 +705,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader61["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader61["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 3;
             KampRekke[p].BaneNavn = Tredje_Bane;
             p++;
@@ -728,7 +728,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader63["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader63["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 4;
             KampRekke[p].BaneNavn = Fjerde_Bane;
             p++;
@@ -751,7 +751,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader65["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader65["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 1;
             KampRekke[p].BaneNavn = Første_Bane;
             p++;
@@ -772,7 +772,7 @@ namespace SolvaNix
             KampRekke[p].AwayTeam = TabellDataReader67["Lag"].ToString();
             KampRekke[p].AwayTeamNumber = int.Parse(TabellDataReader67["Nr"].ToString());
 
-            KampRekke[p].Day2 = 3;
+            KampRekke[p].Dag = 3;
             KampRekke[p].BaneNr = 2;
             KampRekke[p].BaneNavn = Andre_Bane;
             // After this increment p is 103, one past the last slot written. p is local, so a

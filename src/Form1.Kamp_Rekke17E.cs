@@ -47,9 +47,9 @@ namespace SolvaNix
             OleDbDataReader MyReader9 = MyCommand9.ExecuteReader(); MyReader9.Read();
             KampRekke[n].AwayTeam = MyReader9["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader9["Nr"].ToString());
-            // Every match in this method gets Day2 = 4. Only the court changes from match to
+            // Every match in this method gets Dag = 4. Only the court changes from match to
             // match.
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             // Courts rotate 1, 2, 3, 4 in match order, so match k (counting from 0) gets court (k
             // % 4) + 1. For example, slot 107 is k = 4 and goes to court 1. BaneNr and BaneNavn
             // must always name the same court, so if one is changed the other must change with it.
@@ -72,7 +72,7 @@ namespace SolvaNix
             OleDbDataReader MyReader10 = MyCommand10.ExecuteReader(); MyReader10.Read();
             KampRekke[n].AwayTeam = MyReader10["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader10["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 2;
             // Court 2 is paired with Andre_Bane, matching the BaneNr set just above.
             KampRekke[n].BaneNavn = Andre_Bane;
@@ -89,7 +89,7 @@ namespace SolvaNix
             OleDbDataReader MyReader12 = MyCommand12.ExecuteReader(); MyReader12.Read();
             KampRekke[n].AwayTeam = MyReader12["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader12["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 3;
             // Court 3 is paired with Tredje_Bane.
             KampRekke[n].BaneNavn = Tredje_Bane;
@@ -106,7 +106,7 @@ namespace SolvaNix
             OleDbDataReader MyReader14 = MyCommand14.ExecuteReader(); MyReader14.Read();
             KampRekke[n].AwayTeam = MyReader14["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader14["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 4;
             // Court 4 is paired with Fjerde_Bane. The next match wraps back to court 1.
             KampRekke[n].BaneNavn = Fjerde_Bane;
@@ -123,7 +123,7 @@ namespace SolvaNix
             OleDbDataReader MyReader16 = MyCommand16.ExecuteReader(); MyReader16.Read();
             KampRekke[n].AwayTeam = MyReader16["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader16["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             // Fifth match, slot 107. The rotation returns to court 1 here.
             KampRekke[n].BaneNr = 1;
             KampRekke[n].BaneNavn = Første_Bane;
@@ -142,7 +142,7 @@ namespace SolvaNix
             OleDbDataReader MyReader18 = MyCommand18.ExecuteReader(); MyReader18.Read();
             KampRekke[n].AwayTeam = MyReader18["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader18["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 2;
             KampRekke[n].BaneNavn = Andre_Bane;
             n++;
@@ -158,7 +158,7 @@ namespace SolvaNix
             OleDbDataReader MyReader20 = MyCommand20.ExecuteReader(); MyReader20.Read();
             KampRekke[n].AwayTeam = MyReader20["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader20["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 3;
             KampRekke[n].BaneNavn = Tredje_Bane;
             n++;
@@ -174,7 +174,7 @@ namespace SolvaNix
             OleDbDataReader MyReader22 = MyCommand22.ExecuteReader(); MyReader22.Read();
             KampRekke[n].AwayTeam = MyReader22["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader22["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 4;
             KampRekke[n].BaneNavn = Fjerde_Bane;
             n++;
@@ -191,7 +191,7 @@ namespace SolvaNix
             OleDbDataReader MyReader24 = MyCommand24.ExecuteReader(); MyReader24.Read();
             KampRekke[n].AwayTeam = MyReader24["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader24["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 1;
             KampRekke[n].BaneNavn = Første_Bane;
             n++;
@@ -207,7 +207,7 @@ namespace SolvaNix
             OleDbDataReader MyReader26 = MyCommand26.ExecuteReader(); MyReader26.Read();
             KampRekke[n].AwayTeam = MyReader26["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader26["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 2;
             KampRekke[n].BaneNavn = Andre_Bane;
             n++;
@@ -223,7 +223,7 @@ namespace SolvaNix
             OleDbDataReader MyReader28 = MyCommand28.ExecuteReader(); MyReader28.Read();
             KampRekke[n].AwayTeam = MyReader28["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader28["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 3;
             KampRekke[n].BaneNavn = Tredje_Bane;
             n++;
@@ -239,7 +239,7 @@ namespace SolvaNix
             OleDbDataReader MyReader30 = MyCommand30.ExecuteReader(); MyReader30.Read();
             KampRekke[n].AwayTeam = MyReader30["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader30["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 4;
             KampRekke[n].BaneNavn = Fjerde_Bane;
             n++;
@@ -256,7 +256,7 @@ namespace SolvaNix
             OleDbDataReader MyReader32 = MyCommand32.ExecuteReader(); MyReader32.Read();
             KampRekke[n].AwayTeam = MyReader32["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader32["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 1;
             KampRekke[n].BaneNavn = Første_Bane;
             n++;
@@ -272,7 +272,7 @@ namespace SolvaNix
             OleDbDataReader MyReader34 = MyCommand34.ExecuteReader(); MyReader34.Read();
             KampRekke[n].AwayTeam = MyReader34["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader34["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 2;
             KampRekke[n].BaneNavn = Andre_Bane;
             n++;
@@ -288,7 +288,7 @@ namespace SolvaNix
             OleDbDataReader MyReader36 = MyCommand36.ExecuteReader(); MyReader36.Read();
             KampRekke[n].AwayTeam = MyReader36["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader36["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 3;
             KampRekke[n].BaneNavn = Tredje_Bane;
             n++;
@@ -304,7 +304,7 @@ namespace SolvaNix
             OleDbDataReader MyReader38 = MyCommand38.ExecuteReader(); MyReader38.Read();
             KampRekke[n].AwayTeam = MyReader38["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader38["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 4;
             KampRekke[n].BaneNavn = Fjerde_Bane;
             n++;
@@ -320,7 +320,7 @@ namespace SolvaNix
             OleDbDataReader MyReader40 = MyCommand40.ExecuteReader(); MyReader40.Read();
             KampRekke[n].AwayTeam = MyReader40["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader40["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 1;
             KampRekke[n].BaneNavn = Første_Bane;
             n++;
@@ -336,7 +336,7 @@ namespace SolvaNix
             OleDbDataReader MyReader42 = MyCommand42.ExecuteReader(); MyReader42.Read();
             KampRekke[n].AwayTeam = MyReader42["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader42["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 2;
             KampRekke[n].BaneNavn = Andre_Bane;
             n++;
@@ -352,7 +352,7 @@ namespace SolvaNix
             OleDbDataReader MyReader44 = MyCommand44.ExecuteReader(); MyReader44.Read();
             KampRekke[n].AwayTeam = MyReader44["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader44["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 3;
             KampRekke[n].BaneNavn = Tredje_Bane;
             n++;
@@ -370,7 +370,7 @@ namespace SolvaNix
             OleDbDataReader MyReader46 = MyCommand46.ExecuteReader(); MyReader46.Read();
             KampRekke[n].AwayTeam = MyReader46["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader46["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 4;
             KampRekke[n].BaneNavn = Fjerde_Bane;
             n++;
@@ -386,7 +386,7 @@ namespace SolvaNix
             OleDbDataReader MyReader48 = MyCommand48.ExecuteReader(); MyReader48.Read();
             KampRekke[n].AwayTeam = MyReader48["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader48["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 1;
             KampRekke[n].BaneNavn = Første_Bane;
             n++;
@@ -402,7 +402,7 @@ namespace SolvaNix
             OleDbDataReader MyReader50 = MyCommand50.ExecuteReader(); MyReader50.Read();
             KampRekke[n].AwayTeam = MyReader50["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader50["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 2;
             KampRekke[n].BaneNavn = Andre_Bane;
             n++;
@@ -418,7 +418,7 @@ namespace SolvaNix
             OleDbDataReader MyReader52 = MyCommand52.ExecuteReader(); MyReader52.Read();
             KampRekke[n].AwayTeam = MyReader52["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader52["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 3;
             KampRekke[n].BaneNavn = Tredje_Bane;
             n++;
@@ -434,7 +434,7 @@ namespace SolvaNix
             OleDbDataReader MyReader54 = MyCommand54.ExecuteReader(); MyReader54.Read();
             KampRekke[n].AwayTeam = MyReader54["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader54["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 4;
             KampRekke[n].BaneNavn = Fjerde_Bane;
             n++;
@@ -450,7 +450,7 @@ namespace SolvaNix
             OleDbDataReader MyReader56 = MyCommand56.ExecuteReader(); MyReader56.Read();
             KampRekke[n].AwayTeam = MyReader56["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader56["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 1;
             KampRekke[n].BaneNavn = Første_Bane;
             n++;
@@ -466,7 +466,7 @@ namespace SolvaNix
             OleDbDataReader MyReader58 = MyCommand58.ExecuteReader(); MyReader58.Read();
             KampRekke[n].AwayTeam = MyReader58["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader58["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 2;
             KampRekke[n].BaneNavn = Andre_Bane;
             n++;
@@ -482,7 +482,7 @@ namespace SolvaNix
             OleDbDataReader MyReader60 = MyCommand60.ExecuteReader(); MyReader60.Read();
             KampRekke[n].AwayTeam = MyReader60["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader60["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 3;
             KampRekke[n].BaneNavn = Tredje_Bane;
             n++;
@@ -498,7 +498,7 @@ namespace SolvaNix
             OleDbDataReader MyReader62 = MyCommand62.ExecuteReader(); MyReader62.Read();
             KampRekke[n].AwayTeam = MyReader62["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader62["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 4;
             KampRekke[n].BaneNavn = Fjerde_Bane;
             // Slot 118 has seed 17 at home against seed 14. Seed 14 also plays away in slots 114,
@@ -516,7 +516,7 @@ namespace SolvaNix
             OleDbDataReader MyReader64 = MyCommand64.ExecuteReader(); MyReader64.Read();
             KampRekke[n].AwayTeam = MyReader64["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader64["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 1;
             KampRekke[n].BaneNavn = Første_Bane;
             n++;
@@ -532,7 +532,7 @@ namespace SolvaNix
             OleDbDataReader MyReader66 = MyCommand66.ExecuteReader(); MyReader66.Read();
             KampRekke[n].AwayTeam = MyReader66["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader66["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 2;
             KampRekke[n].BaneNavn = Andre_Bane;
             n++;
@@ -548,7 +548,7 @@ namespace SolvaNix
             OleDbDataReader MyReader68 = MyCommand68.ExecuteReader(); MyReader68.Read();
             KampRekke[n].AwayTeam = MyReader68["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader68["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 3;
             KampRekke[n].BaneNavn = Tredje_Bane;
             n++;
@@ -564,7 +564,7 @@ namespace SolvaNix
             OleDbDataReader MyReader70 = MyCommand70.ExecuteReader(); MyReader70.Read();
             KampRekke[n].AwayTeam = MyReader70["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader70["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             KampRekke[n].BaneNr = 4;
             KampRekke[n].BaneNavn = Fjerde_Bane;
             n++;
@@ -580,7 +580,7 @@ namespace SolvaNix
             OleDbDataReader MyReader72 = MyCommand72.ExecuteReader(); MyReader72.Read();
             KampRekke[n].AwayTeam = MyReader72["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader72["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             // Slot 135 is the last match on court 1 in this rotation.
             KampRekke[n].BaneNr = 1;
             KampRekke[n].BaneNavn = Første_Bane;
@@ -600,7 +600,7 @@ namespace SolvaNix
             OleDbDataReader MyReader74 = MyCommand74.ExecuteReader(); MyReader74.Read();
             KampRekke[n].AwayTeam = MyReader74["Lag"].ToString();
             KampRekke[n].AwayTeamNumber = Int32.Parse(MyReader74["Nr"].ToString());
-            KampRekke[n].Day2 = 4;
+            KampRekke[n].Dag = 4;
             // The 34th match ends the rotation on court 2, since 34 = 8 × 4 + 2. Any match added
             // after it would continue with court 3.
             KampRekke[n].BaneNr = 2;

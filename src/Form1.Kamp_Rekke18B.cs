@@ -59,9 +59,9 @@ namespace SolvaNix
             reader2.Read();
             KampRekke[runde].AwayTeam = reader2["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader2["Nr"].ToString());
-            // A row is complete only after the away lookup, which also sets Day2, BaneNr and
+            // A row is complete only after the away lookup, which also sets Dag, BaneNr and
             // BaneNavn. The home lookup alone sets none of those three fields.
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             // Courts rotate 1, 2, 3, 4 from row to row. Each court number goes together with its
             // name field: 1 with Første_Bane, 2 with Andre_Bane, 3 with Tredje_Bane and 4 with
             // Fjerde_Bane.
@@ -90,7 +90,7 @@ namespace SolvaNix
             reader4.Read();
             KampRekke[runde].AwayTeam = reader4["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader4["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 2;
             KampRekke[runde].BaneNavn = Andre_Bane;
             runde = runde + 1;
@@ -114,7 +114,7 @@ namespace SolvaNix
             reader6.Read();
             KampRekke[runde].AwayTeam = reader6["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader6["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 3;
             KampRekke[runde].BaneNavn = Tredje_Bane;
             runde = runde + 1;
@@ -141,7 +141,7 @@ namespace SolvaNix
             reader8.Read();
             KampRekke[runde].AwayTeam = reader8["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader8["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 4;
             KampRekke[runde].BaneNavn = Fjerde_Bane;
             runde = runde + 1;
@@ -165,7 +165,7 @@ namespace SolvaNix
             reader10.Read();
             KampRekke[runde].AwayTeam = reader10["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader10["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 1;
             KampRekke[runde].BaneNavn = Første_Bane;
             runde = runde + 1;
@@ -191,7 +191,7 @@ namespace SolvaNix
             reader12.Read();
             KampRekke[runde].AwayTeam = reader12["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader12["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 2;
             KampRekke[runde].BaneNavn = Andre_Bane;
             runde = runde + 1;
@@ -215,7 +215,7 @@ namespace SolvaNix
             reader14.Read();
             KampRekke[runde].AwayTeam = reader14["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader14["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 3;
             KampRekke[runde].BaneNavn = Tredje_Bane;
             runde = runde + 1;
@@ -239,7 +239,7 @@ namespace SolvaNix
             reader16.Read();
             KampRekke[runde].AwayTeam = reader16["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader16["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 4;
             KampRekke[runde].BaneNavn = Fjerde_Bane;
             runde = runde + 1;
@@ -263,7 +263,7 @@ namespace SolvaNix
             reader18.Read();
             KampRekke[runde].AwayTeam = reader18["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader18["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 1;
             KampRekke[runde].BaneNavn = Første_Bane;
             // Row 9 ends here. With four courts per cycle, rows 9, 13, 17 and so on always land on
@@ -293,7 +293,7 @@ namespace SolvaNix
             reader20.Read();
             KampRekke[runde].AwayTeam = reader20["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader20["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 2;
             KampRekke[runde].BaneNavn = Andre_Bane;
             runde = runde + 1;
@@ -317,7 +317,7 @@ namespace SolvaNix
             reader22.Read();
             KampRekke[runde].AwayTeam = reader22["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader22["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 3;
             KampRekke[runde].BaneNavn = Tredje_Bane;
             runde = runde + 1;
@@ -342,7 +342,7 @@ namespace SolvaNix
             reader24.Read();
             KampRekke[runde].AwayTeam = reader24["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader24["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 4;
             KampRekke[runde].BaneNavn = Fjerde_Bane;
             runde = runde + 1;
@@ -366,7 +366,7 @@ namespace SolvaNix
             reader26.Read();
             KampRekke[runde].AwayTeam = reader26["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader26["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 1;
             KampRekke[runde].BaneNavn = Første_Bane;
             runde = runde + 1;
@@ -390,7 +390,7 @@ namespace SolvaNix
             reader28.Read();
             KampRekke[runde].AwayTeam = reader28["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader28["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 2;
             KampRekke[runde].BaneNavn = Andre_Bane;
             runde = runde + 1;
@@ -414,7 +414,7 @@ namespace SolvaNix
             reader30.Read();
             KampRekke[runde].AwayTeam = reader30["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader30["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 3;
             KampRekke[runde].BaneNavn = Tredje_Bane;
             runde = runde + 1;
@@ -438,7 +438,7 @@ namespace SolvaNix
             reader32.Read();
             KampRekke[runde].AwayTeam = reader32["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader32["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 4;
             KampRekke[runde].BaneNavn = Fjerde_Bane;
             runde = runde + 1;
@@ -462,7 +462,7 @@ namespace SolvaNix
             reader34.Read();
             KampRekke[runde].AwayTeam = reader34["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader34["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 1;
             KampRekke[runde].BaneNavn = Første_Bane;
             runde = runde + 1;
@@ -486,7 +486,7 @@ namespace SolvaNix
             reader36.Read();
             KampRekke[runde].AwayTeam = reader36["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader36["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 2;
             KampRekke[runde].BaneNavn = Andre_Bane;
             runde = runde + 1;
@@ -510,7 +510,7 @@ namespace SolvaNix
             reader38.Read();
             KampRekke[runde].AwayTeam = reader38["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader38["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 3;
             KampRekke[runde].BaneNavn = Tredje_Bane;
             runde = runde + 1;
@@ -536,7 +536,7 @@ namespace SolvaNix
             reader40.Read();
             KampRekke[runde].AwayTeam = reader40["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader40["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 4;
             KampRekke[runde].BaneNavn = Fjerde_Bane;
             runde = runde + 1;
@@ -560,7 +560,7 @@ namespace SolvaNix
             reader42.Read();
             KampRekke[runde].AwayTeam = reader42["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader42["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 1;
             KampRekke[runde].BaneNavn = Første_Bane;
             runde = runde + 1;
@@ -584,7 +584,7 @@ namespace SolvaNix
             reader44.Read();
             KampRekke[runde].AwayTeam = reader44["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader44["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 2;
             KampRekke[runde].BaneNavn = Andre_Bane;
             runde = runde + 1;
@@ -608,7 +608,7 @@ namespace SolvaNix
             reader46.Read();
             KampRekke[runde].AwayTeam = reader46["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader46["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 3;
             KampRekke[runde].BaneNavn = Tredje_Bane;
             runde = runde + 1;
@@ -632,7 +632,7 @@ namespace SolvaNix
             reader48.Read();
             KampRekke[runde].AwayTeam = reader48["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader48["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 4;
             KampRekke[runde].BaneNavn = Fjerde_Bane;
             runde = runde + 1;
@@ -656,7 +656,7 @@ namespace SolvaNix
             reader50.Read();
             KampRekke[runde].AwayTeam = reader50["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader50["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 1;
             KampRekke[runde].BaneNavn = Første_Bane;
             runde = runde + 1;
@@ -680,7 +680,7 @@ namespace SolvaNix
             reader52.Read();
             KampRekke[runde].AwayTeam = reader52["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader52["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 2;
             KampRekke[runde].BaneNavn = Andre_Bane;
             runde = runde + 1;
@@ -704,7 +704,7 @@ namespace SolvaNix
             reader54.Read();
             KampRekke[runde].AwayTeam = reader54["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader54["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 3;
             KampRekke[runde].BaneNavn = Tredje_Bane;
             runde = runde + 1;
@@ -728,7 +728,7 @@ namespace SolvaNix
             reader56.Read();
             KampRekke[runde].AwayTeam = reader56["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader56["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 4;
             KampRekke[runde].BaneNavn = Fjerde_Bane;
             runde = runde + 1;
@@ -752,7 +752,7 @@ namespace SolvaNix
             reader58.Read();
             KampRekke[runde].AwayTeam = reader58["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader58["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 1;
             KampRekke[runde].BaneNavn = Første_Bane;
             runde = runde + 1;
@@ -776,7 +776,7 @@ namespace SolvaNix
             reader60.Read();
             KampRekke[runde].AwayTeam = reader60["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader60["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 2;
             KampRekke[runde].BaneNavn = Andre_Bane;
             runde = runde + 1;
@@ -800,7 +800,7 @@ namespace SolvaNix
             reader62.Read();
             KampRekke[runde].AwayTeam = reader62["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader62["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 3;
             KampRekke[runde].BaneNavn = Tredje_Bane;
             runde = runde + 1;
@@ -824,7 +824,7 @@ namespace SolvaNix
             reader64.Read();
             KampRekke[runde].AwayTeam = reader64["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader64["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 4;
             KampRekke[runde].BaneNavn = Fjerde_Bane;
             runde = runde + 1;
@@ -848,7 +848,7 @@ namespace SolvaNix
             reader66.Read();
             KampRekke[runde].AwayTeam = reader66["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader66["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 1;
             KampRekke[runde].BaneNavn = Første_Bane;
             runde = runde + 1;
@@ -872,7 +872,7 @@ namespace SolvaNix
             reader68.Read();
             KampRekke[runde].AwayTeam = reader68["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader68["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 2;
             KampRekke[runde].BaneNavn = Andre_Bane;
             runde = runde + 1;
@@ -896,10 +896,10 @@ namespace SolvaNix
             reader70.Read();
             KampRekke[runde].AwayTeam = reader70["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader70["Nr"].ToString());
-            // From this row on, Day2 switches to 2. Rows 35 and 36 are set to day 2, but rows 37
-            // and 38, set up after them, go back to day 1. So Day2 does not rise in step with
+            // From this row on, Dag switches to 2. Rows 35 and 36 are set to day 2, but rows 37
+            // and 38, set up after them, go back to day 1. So Dag does not rise in step with
             // runde, and anything that sorts by day cannot rely on slot order.
-            KampRekke[runde].Day2 = 2;
+            KampRekke[runde].Dag = 2;
             // Court numbering starts again at 1 here, in step with the rotation. Row 35 is the
             // 35th row, and 35 mod 4 = 3, so by position alone this slot would fall on court 3.
             // The hard-coded 1 therefore overrides what the rotation position would give.
@@ -926,7 +926,7 @@ namespace SolvaNix
             reader72.Read();
             KampRekke[runde].AwayTeam = reader72["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader72["Nr"].ToString());
-            KampRekke[runde].Day2 = 2;
+            KampRekke[runde].Dag = 2;
             KampRekke[runde].BaneNr = 2;
             KampRekke[runde].BaneNavn = Andre_Bane;
             runde = runde + 1;
@@ -950,8 +950,8 @@ namespace SolvaNix
             reader74.Read();
             KampRekke[runde].AwayTeam = reader74["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader74["Nr"].ToString());
-            // Day2 goes back to 1 here, even though the two rows before it were set to day 2.
-            KampRekke[runde].Day2 = 1;
+            // Dag goes back to 1 here, even though the two rows before it were set to day 2.
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 3;
             KampRekke[runde].BaneNavn = Tredje_Bane;
             runde = runde + 1;
@@ -975,7 +975,7 @@ namespace SolvaNix
             reader76.Read();
             KampRekke[runde].AwayTeam = reader76["Lag"].ToString();
             KampRekke[runde].AwayTeamNumber = int.Parse(reader76["Nr"].ToString());
-            KampRekke[runde].Day2 = 1;
+            KampRekke[runde].Dag = 1;
             KampRekke[runde].BaneNr = 4;
             KampRekke[runde].BaneNavn = Fjerde_Bane;
             runde = runde + 1;

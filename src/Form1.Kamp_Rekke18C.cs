@@ -63,9 +63,9 @@ namespace SolvaNix
             // teams in one entry come from the same group.
             KampRekke[Ant].AwayTeam = dbRec1["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec1["Nr"].ToString());
-            // Every entry in this method is marked with day 2 in Day2. The trailing comment only
+            // Every entry in this method is marked with day 2 in Dag. The trailing comment only
             // repeats that value.
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             // BaneNr and BaneNavn are set as a pair: field 1 goes with Første_Bane, 2 with
             // Andre_Bane, 3 with Tredje_Bane and 4 with Fjerde_Bane. Changing one of them without
             // the other makes the number and the name disagree.
@@ -97,7 +97,7 @@ namespace SolvaNix
             dbRec4.Read();
             KampRekke[Ant].AwayTeam = dbRec4["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec4["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 2;
             KampRekke[Ant].BaneNavn = Andre_Bane;
             Ant++;
@@ -118,7 +118,7 @@ namespace SolvaNix
             dbRec6.Read();
             KampRekke[Ant].AwayTeam = dbRec6["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec6["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             // Fields are handed out in turns of four, 1-2-3-4. Matches 1 to 4 fill fields 1 to 4,
             // and match 5 starts again at field 1.
             KampRekke[Ant].BaneNr = 3;
@@ -141,7 +141,7 @@ namespace SolvaNix
             dbRec8.Read();
             KampRekke[Ant].AwayTeam = dbRec8["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec8["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 4;
             KampRekke[Ant].BaneNavn = Fjerde_Bane;
             Ant++;
@@ -162,7 +162,7 @@ namespace SolvaNix
             dbRec10.Read();
             KampRekke[Ant].AwayTeam = dbRec10["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec10["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 1;
             KampRekke[Ant].BaneNavn = Første_Bane;
             Ant++;
@@ -183,7 +183,7 @@ namespace SolvaNix
             dbRec12.Read();
             KampRekke[Ant].AwayTeam = dbRec12["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec12["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 2;
             KampRekke[Ant].BaneNavn = Andre_Bane;
             Ant++;
@@ -205,7 +205,7 @@ namespace SolvaNix
             dbRec14.Read();
             KampRekke[Ant].AwayTeam = dbRec14["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec14["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 3;
             KampRekke[Ant].BaneNavn = Tredje_Bane;
             Ant++;
@@ -226,7 +226,7 @@ namespace SolvaNix
             dbRec16.Read();
             KampRekke[Ant].AwayTeam = dbRec16["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec16["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 4;
             KampRekke[Ant].BaneNavn = Fjerde_Bane;
             Ant++;
@@ -247,7 +247,7 @@ namespace SolvaNix
             dbRec18.Read();
             KampRekke[Ant].AwayTeam = dbRec18["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec18["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 1;
             KampRekke[Ant].BaneNavn = Første_Bane;
             Ant++;
@@ -268,7 +268,7 @@ namespace SolvaNix
             dbRec20.Read();
             KampRekke[Ant].AwayTeam = dbRec20["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec20["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 2;
             KampRekke[Ant].BaneNavn = Andre_Bane;
             Ant++;
@@ -289,7 +289,7 @@ namespace SolvaNix
             dbRec22.Read();
             KampRekke[Ant].AwayTeam = dbRec22["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec22["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 3;
             KampRekke[Ant].BaneNavn = Tredje_Bane;
             Ant++;
@@ -310,7 +310,7 @@ namespace SolvaNix
             dbRec24.Read();
             KampRekke[Ant].AwayTeam = dbRec24["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec24["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 4;
             KampRekke[Ant].BaneNavn = Fjerde_Bane;
             Ant++;
@@ -331,7 +331,7 @@ namespace SolvaNix
             dbRec26.Read();
             KampRekke[Ant].AwayTeam = dbRec26["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec26["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 1;
             KampRekke[Ant].BaneNavn = Første_Bane;
             Ant++;
@@ -352,7 +352,7 @@ namespace SolvaNix
             dbRec28.Read();
             KampRekke[Ant].AwayTeam = dbRec28["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec28["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 2;
             KampRekke[Ant].BaneNavn = Andre_Bane;
             Ant++;
@@ -373,7 +373,7 @@ namespace SolvaNix
             dbRec30.Read();
             KampRekke[Ant].AwayTeam = dbRec30["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec30["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 3;
             KampRekke[Ant].BaneNavn = Tredje_Bane;
             Ant++;
@@ -394,7 +394,7 @@ namespace SolvaNix
             dbRec32.Read();
             KampRekke[Ant].AwayTeam = dbRec32["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec32["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 4;
             KampRekke[Ant].BaneNavn = Fjerde_Bane;
             Ant++;
@@ -415,7 +415,7 @@ namespace SolvaNix
             dbRec34.Read();
             KampRekke[Ant].AwayTeam = dbRec34["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec34["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 1;
             KampRekke[Ant].BaneNavn = Første_Bane;
             Ant++;
@@ -436,7 +436,7 @@ namespace SolvaNix
             dbRec36.Read();
             KampRekke[Ant].AwayTeam = dbRec36["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec36["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 2;
             KampRekke[Ant].BaneNavn = Andre_Bane;
             Ant++;
@@ -457,7 +457,7 @@ namespace SolvaNix
             dbRec38.Read();
             KampRekke[Ant].AwayTeam = dbRec38["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec38["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 3;
             KampRekke[Ant].BaneNavn = Tredje_Bane;
             Ant++;
@@ -478,7 +478,7 @@ namespace SolvaNix
             dbRec40.Read();
             KampRekke[Ant].AwayTeam = dbRec40["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec40["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 4;
             KampRekke[Ant].BaneNavn = Fjerde_Bane;
             Ant++;
@@ -499,7 +499,7 @@ namespace SolvaNix
             dbRec42.Read();
             KampRekke[Ant].AwayTeam = dbRec42["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec42["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 1;
             KampRekke[Ant].BaneNavn = Første_Bane;
             Ant++;
@@ -520,7 +520,7 @@ namespace SolvaNix
             dbRec44.Read();
             KampRekke[Ant].AwayTeam = dbRec44["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec44["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 2;
             KampRekke[Ant].BaneNavn = Andre_Bane;
             Ant++;
@@ -541,7 +541,7 @@ namespace SolvaNix
             dbRec46.Read();
             KampRekke[Ant].AwayTeam = dbRec46["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec46["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 3;
             KampRekke[Ant].BaneNavn = Tredje_Bane;
             Ant++;
@@ -562,7 +562,7 @@ namespace SolvaNix
             dbRec48.Read();
             KampRekke[Ant].AwayTeam = dbRec48["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec48["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 4;
             KampRekke[Ant].BaneNavn = Fjerde_Bane;
             Ant++;
@@ -583,7 +583,7 @@ namespace SolvaNix
             dbRec50.Read();
             KampRekke[Ant].AwayTeam = dbRec50["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec50["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 1;
             KampRekke[Ant].BaneNavn = Første_Bane;
             Ant++;
@@ -604,7 +604,7 @@ namespace SolvaNix
             dbRec52.Read();
             KampRekke[Ant].AwayTeam = dbRec52["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec52["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 2;
             KampRekke[Ant].BaneNavn = Andre_Bane;
             Ant++;
@@ -625,7 +625,7 @@ namespace SolvaNix
             dbRec54.Read();
             KampRekke[Ant].AwayTeam = dbRec54["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec54["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 3;
             KampRekke[Ant].BaneNavn = Tredje_Bane;
             Ant++;
@@ -646,7 +646,7 @@ namespace SolvaNix
             dbRec56.Read();
             KampRekke[Ant].AwayTeam = dbRec56["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec56["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 4;
             KampRekke[Ant].BaneNavn = Fjerde_Bane;
             Ant++;
@@ -667,7 +667,7 @@ namespace SolvaNix
             dbRec58.Read();
             KampRekke[Ant].AwayTeam = dbRec58["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec58["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 1;
             KampRekke[Ant].BaneNavn = Første_Bane;
             Ant++;
@@ -688,7 +688,7 @@ namespace SolvaNix
             dbRec60.Read();
             KampRekke[Ant].AwayTeam = dbRec60["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec60["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 2;
             KampRekke[Ant].BaneNavn = Andre_Bane;
             Ant++;
@@ -711,7 +711,7 @@ namespace SolvaNix
             dbRec62.Read();
             KampRekke[Ant].AwayTeam = dbRec62["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec62["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             // Field 1 here means matches 29 and 31 both have field 1 within three consecutive
             // rows. Anything that groups rows by time slot should account for this.
             KampRekke[Ant].BaneNr = 1;
@@ -735,7 +735,7 @@ namespace SolvaNix
             dbRec64.Read();
             KampRekke[Ant].AwayTeam = dbRec64["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec64["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 2;
             KampRekke[Ant].BaneNavn = Andre_Bane;
             Ant++;
@@ -756,7 +756,7 @@ namespace SolvaNix
             dbRec66.Read();
             KampRekke[Ant].AwayTeam = dbRec66["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec66["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 3;
             KampRekke[Ant].BaneNavn = Tredje_Bane;
             Ant++;
@@ -777,7 +777,7 @@ namespace SolvaNix
             dbRec68.Read();
             KampRekke[Ant].AwayTeam = dbRec68["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec68["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 4;
             KampRekke[Ant].BaneNavn = Fjerde_Bane;
             Ant++;
@@ -798,7 +798,7 @@ namespace SolvaNix
             dbRec70.Read();
             KampRekke[Ant].AwayTeam = dbRec70["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec70["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 1;
             KampRekke[Ant].BaneNavn = Første_Bane;
             Ant++;
@@ -819,7 +819,7 @@ namespace SolvaNix
             dbRec72.Read();
             KampRekke[Ant].AwayTeam = dbRec72["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec72["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 2;
             KampRekke[Ant].BaneNavn = Andre_Bane;
             Ant++;
@@ -840,7 +840,7 @@ namespace SolvaNix
             dbRec74.Read();
             KampRekke[Ant].AwayTeam = dbRec74["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec74["Nr"].ToString());
-            KampRekke[Ant].Day2 = 2;            // 2
+            KampRekke[Ant].Dag = 2;            // 2
             KampRekke[Ant].BaneNr = 3;
             KampRekke[Ant].BaneNavn = Tredje_Bane;
             Ant++;
@@ -863,7 +863,7 @@ namespace SolvaNix
             KampRekke[Ant].AwayTeam = dbRec76["Lag"].ToString();
             KampRekke[Ant].AwayTeamNumber = Int32.Parse(dbRec76["Nr"].ToString());
             // Day 2, as for every other entry in this method.
-            KampRekke[Ant].Day2 = 2;
+            KampRekke[Ant].Dag = 2;
             KampRekke[Ant].BaneNr = 4;
             KampRekke[Ant].BaneNavn = Fjerde_Bane;
             Ant++;

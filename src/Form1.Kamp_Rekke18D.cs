@@ -59,7 +59,7 @@ namespace SolvaNix
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie91["Nr"].ToString());
 			// Every match built here gets day code 3. Changing the day of this round means
 			// changing this value in all 38 steps.
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			// Fields rotate 1, 2, 3, 4 in step order, and each field number is paired with its
 			// matching name field (Første_Bane for 1, Andre_Bane for 2 and so on). Slot 77 is
 			// field 1 and slot 78 is field 2, so slot n gets field ((n - 77) mod 4) + 1. For
@@ -91,7 +91,7 @@ namespace SolvaNix
 			readerSerie90a.Read();
 			KampRekke[i].AwayTeam = readerSerie90a["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie90a["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 2;
 			KampRekke[i].BaneNavn = Andre_Bane;
 			i++;
@@ -114,7 +114,7 @@ namespace SolvaNix
 			readerSerie93.Read();
 			KampRekke[i].AwayTeam = readerSerie93["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie93["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 3;
 			KampRekke[i].BaneNavn = Tredje_Bane;
 			i++;
@@ -138,7 +138,7 @@ namespace SolvaNix
 			readerSerie95.Read();
 			KampRekke[i].AwayTeam = readerSerie95["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie95["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 4;
 			KampRekke[i].BaneNavn = Fjerde_Bane;
 			i++;
@@ -161,7 +161,7 @@ namespace SolvaNix
 			readerSerie97.Read();
 			KampRekke[i].AwayTeam = readerSerie97["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie97["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 1;
 			KampRekke[i].BaneNavn = Første_Bane;
 			i++;
@@ -186,7 +186,7 @@ namespace SolvaNix
 			readerSerie99.Read();
 			KampRekke[i].AwayTeam = readerSerie99["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie99["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 2;
 			KampRekke[i].BaneNavn = Andre_Bane;
 			i++;
@@ -209,7 +209,7 @@ namespace SolvaNix
 			readerSerie101.Read();
 			KampRekke[i].AwayTeam = readerSerie101["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie101["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 3;
 			KampRekke[i].BaneNavn = Tredje_Bane;
 			i++;
@@ -233,7 +233,7 @@ namespace SolvaNix
 			readerSerie103.Read();
 			KampRekke[i].AwayTeam = readerSerie103["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie103["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 4;
 			KampRekke[i].BaneNavn = Fjerde_Bane;
 			i++;
@@ -256,7 +256,7 @@ namespace SolvaNix
 			readerSerie105.Read();
 			KampRekke[i].AwayTeam = readerSerie105["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie105["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 1;
 			KampRekke[i].BaneNavn = Første_Bane;
 			i++;
@@ -279,7 +279,7 @@ namespace SolvaNix
 			readerSerie107.Read();
 			KampRekke[i].AwayTeam = readerSerie107["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie107["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 2;
 			KampRekke[i].BaneNavn = Andre_Bane;
 			i++;
@@ -301,7 +301,7 @@ namespace SolvaNix
 			readerSerie109.Read();
 			KampRekke[i].AwayTeam = readerSerie109["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie109["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 3;
 			KampRekke[i].BaneNavn = Tredje_Bane;
 			i++;
@@ -324,7 +324,7 @@ namespace SolvaNix
 			readerSerie111.Read();
 			KampRekke[i].AwayTeam = readerSerie111["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie111["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 4;
 			KampRekke[i].BaneNavn = Fjerde_Bane;
 			i++;
@@ -348,7 +348,7 @@ namespace SolvaNix
 			readerSerie113.Read();
 			KampRekke[i].AwayTeam = readerSerie113["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie113["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 1;
 			KampRekke[i].BaneNavn = Første_Bane;
 			i++;
@@ -371,7 +371,7 @@ namespace SolvaNix
 			readerSerie115.Read();
 			KampRekke[i].AwayTeam = readerSerie115["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie115["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 2;
 			KampRekke[i].BaneNavn = Andre_Bane;
 			i++;
@@ -394,7 +394,7 @@ namespace SolvaNix
 			readerSerie117.Read();
 			KampRekke[i].AwayTeam = readerSerie117["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie117["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 3;
 			KampRekke[i].BaneNavn = Tredje_Bane;
 			i++;
@@ -417,7 +417,7 @@ namespace SolvaNix
 			readerSerie119.Read();
 			KampRekke[i].AwayTeam = readerSerie119["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie119["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 4;
 			KampRekke[i].BaneNavn = Fjerde_Bane;
 			i++;
@@ -440,7 +440,7 @@ namespace SolvaNix
 			readerSerie121.Read();
 			KampRekke[i].AwayTeam = readerSerie121["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie121["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 1;
 			KampRekke[i].BaneNavn = Første_Bane;
 			i++;
@@ -462,7 +462,7 @@ namespace SolvaNix
 			readerSerie123.Read();
 			KampRekke[i].AwayTeam = readerSerie123["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie123["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 2;
 			KampRekke[i].BaneNavn = Andre_Bane;
 			i++;
@@ -484,7 +484,7 @@ namespace SolvaNix
 			readerSerie125.Read();
 			KampRekke[i].AwayTeam = readerSerie125["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie125["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 3;
 			KampRekke[i].BaneNavn = Tredje_Bane;
 			i++;
@@ -506,7 +506,7 @@ namespace SolvaNix
 			readerSerie127.Read();
 			KampRekke[i].AwayTeam = readerSerie127["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie127["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 4;
 			KampRekke[i].BaneNavn = Fjerde_Bane;
 			i++;
@@ -529,7 +529,7 @@ namespace SolvaNix
 			readerSerie129.Read();
 			KampRekke[i].AwayTeam = readerSerie129["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie129["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 1;
 			KampRekke[i].BaneNavn = Første_Bane;
 			i++;
@@ -552,7 +552,7 @@ namespace SolvaNix
 			readerSerie131.Read();
 			KampRekke[i].AwayTeam = readerSerie131["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie131["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 2;
 			KampRekke[i].BaneNavn = Andre_Bane;
 			i++;
@@ -574,7 +574,7 @@ namespace SolvaNix
 			readerSerie133.Read();
 			KampRekke[i].AwayTeam = readerSerie133["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie133["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 3;
 			KampRekke[i].BaneNavn = Tredje_Bane;
 			i++;
@@ -598,7 +598,7 @@ namespace SolvaNix
 			readerSerie135.Read();
 			KampRekke[i].AwayTeam = readerSerie135["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie135["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 4;
 			KampRekke[i].BaneNavn = Fjerde_Bane;
 			i++;
@@ -621,7 +621,7 @@ namespace SolvaNix
 			readerSerie137.Read();
 			KampRekke[i].AwayTeam = readerSerie137["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie137["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 1;
 			KampRekke[i].BaneNavn = Første_Bane;
 			i++;
@@ -644,7 +644,7 @@ namespace SolvaNix
 			readerSerie139.Read();
 			KampRekke[i].AwayTeam = readerSerie139["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie139["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 2;
 			KampRekke[i].BaneNavn = Andre_Bane;
 			i++;
@@ -666,7 +666,7 @@ namespace SolvaNix
 			readerSerie141.Read();
 			KampRekke[i].AwayTeam = readerSerie141["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie141["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 3;
 			KampRekke[i].BaneNavn = Tredje_Bane;
 			i++;
@@ -688,7 +688,7 @@ namespace SolvaNix
 			readerSerie143.Read();
 			KampRekke[i].AwayTeam = readerSerie143["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie143["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 4;
 			KampRekke[i].BaneNavn = Fjerde_Bane;
 			i++;
@@ -711,7 +711,7 @@ namespace SolvaNix
 			readerSerie145.Read();
 			KampRekke[i].AwayTeam = readerSerie145["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie145["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 1;
 			KampRekke[i].BaneNavn = Første_Bane;
 			i++;
@@ -734,7 +734,7 @@ namespace SolvaNix
 			readerSerie147.Read();
 			KampRekke[i].AwayTeam = readerSerie147["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie147["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 2;
 			KampRekke[i].BaneNavn = Andre_Bane;
 			i++;
@@ -756,7 +756,7 @@ namespace SolvaNix
 			readerSerie149.Read();
 			KampRekke[i].AwayTeam = readerSerie149["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie149["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 3;
 			KampRekke[i].BaneNavn = Tredje_Bane;
 			i++;
@@ -778,7 +778,7 @@ namespace SolvaNix
 			readerSerie151.Read();
 			KampRekke[i].AwayTeam = readerSerie151["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie151["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 4;
 			KampRekke[i].BaneNavn = Fjerde_Bane;
 			i++;
@@ -801,7 +801,7 @@ namespace SolvaNix
 			readerSerie153.Read();
 			KampRekke[i].AwayTeam = readerSerie153["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie153["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 1;
 			KampRekke[i].BaneNavn = Første_Bane;
 			i++;
@@ -824,7 +824,7 @@ namespace SolvaNix
 			readerSerie155.Read();
 			KampRekke[i].AwayTeam = readerSerie155["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie155["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 2;
 			KampRekke[i].BaneNavn = Andre_Bane;
 			i++;
@@ -846,7 +846,7 @@ namespace SolvaNix
 			readerSerie157.Read();
 			KampRekke[i].AwayTeam = readerSerie157["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie157["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 3;
 			KampRekke[i].BaneNavn = Tredje_Bane;
 			i++;
@@ -869,7 +869,7 @@ namespace SolvaNix
 			readerSerie159.Read();
 			KampRekke[i].AwayTeam = readerSerie159["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie159["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 4;
 			KampRekke[i].BaneNavn = Fjerde_Bane;
 			i++;
@@ -893,7 +893,7 @@ namespace SolvaNix
 			readerSerie161.Read();
 			KampRekke[i].AwayTeam = readerSerie161["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie161["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 1;
 			KampRekke[i].BaneNavn = Første_Bane;
 			i++;
@@ -917,7 +917,7 @@ namespace SolvaNix
 			readerSerie163.Read();
 			KampRekke[i].AwayTeam = readerSerie163["Lag"].ToString();
 			KampRekke[i].AwayTeamNumber = Convert.ToInt32(readerSerie163["Nr"].ToString());
-			KampRekke[i].Day2 = 3;
+			KampRekke[i].Dag = 3;
 			KampRekke[i].BaneNr = 2;
 			KampRekke[i].BaneNavn = Andre_Bane;
 			i++;

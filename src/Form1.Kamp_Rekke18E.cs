@@ -71,7 +71,7 @@ namespace SolvaNix
 
 
             // Every match written by this method is placed on day 4.
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             // BaneNr and BaneNavn are always set as a pair: 1 with Første_Bane, 2 with Andre_Bane,
             // 3 with Tredje_Bane, 4 with Fjerde_Bane. Changing the number without the name leaves
             // a slot whose two pitch fields disagree.
@@ -105,7 +105,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader868["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 2;
             KampRekke[Runde].BaneNavn = Andre_Bane;
             Runde = Runde + 1;
@@ -135,7 +135,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader47856["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 3;
             KampRekke[Runde].BaneNavn = Tredje_Bane;
             Runde = Runde + 1;
@@ -163,7 +163,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader5189["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 4;
             KampRekke[Runde].BaneNavn = Fjerde_Bane;
             Runde = Runde + 1;            
@@ -193,7 +193,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader45["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 1;
             KampRekke[Runde].BaneNavn = Første_Bane;
             Runde = Runde + 1;
@@ -223,7 +223,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader432["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 2;
             KampRekke[Runde].BaneNavn = Andre_Bane;
             Runde = Runde + 1;
@@ -252,7 +252,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader13["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 3;
             KampRekke[Runde].BaneNavn = Tredje_Bane;
             Runde = Runde + 1;
@@ -282,7 +282,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader95["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 4;
             KampRekke[Runde].BaneNavn = Fjerde_Bane;
             Runde = Runde + 1;
@@ -311,7 +311,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader0276["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 1;
             KampRekke[Runde].BaneNavn = Første_Bane;
             Runde = Runde + 1;
@@ -341,7 +341,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader437["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 2;
             KampRekke[Runde].BaneNavn = Andre_Bane;
             Runde = Runde + 1;
@@ -370,7 +370,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader438["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 3;
             KampRekke[Runde].BaneNavn = Tredje_Bane;
             Runde = Runde + 1;
@@ -400,7 +400,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader439["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 4;
             KampRekke[Runde].BaneNavn = Fjerde_Bane;
             Runde = Runde + 1;
@@ -430,7 +430,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader45931["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 1;
             KampRekke[Runde].BaneNavn = Første_Bane;
             Runde = Runde + 1;
@@ -461,7 +461,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader458["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 2;
             KampRekke[Runde].BaneNavn = Andre_Bane;
             Runde = Runde + 1;
@@ -491,7 +491,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader5078["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 3;
             KampRekke[Runde].BaneNavn = Tredje_Bane;
             Runde = Runde + 1;
@@ -521,7 +521,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader577["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 4;
             KampRekke[Runde].BaneNavn = Fjerde_Bane;
             Runde = Runde + 1;
@@ -551,7 +551,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader897["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 1;
             KampRekke[Runde].BaneNavn = Første_Bane;
             Runde = Runde + 1;
@@ -581,7 +581,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader793["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 2;
             KampRekke[Runde].BaneNavn = Andre_Bane;
             Runde = Runde + 1;
@@ -611,7 +611,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader836["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 3;
             KampRekke[Runde].BaneNavn = Tredje_Bane;
             Runde = Runde + 1;
@@ -641,7 +641,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader786["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 4;
             KampRekke[Runde].BaneNavn = Fjerde_Bane;
             Runde = Runde + 1;
@@ -672,7 +672,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader38["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 1;
             KampRekke[Runde].BaneNavn = Første_Bane;
             Runde = Runde + 1;
@@ -705,7 +705,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader8975["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 2;
             KampRekke[Runde].BaneNavn = Andre_Bane;
             Runde = Runde + 1;
@@ -735,7 +735,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader4583["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 2;
             KampRekke[Runde].BaneNavn = Andre_Bane;
             Runde = Runde + 1;
@@ -766,7 +766,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader00["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 3;
             KampRekke[Runde].BaneNavn = Tredje_Bane;
             Runde = Runde + 1;
@@ -796,7 +796,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader986["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 1;
             KampRekke[Runde].BaneNavn = Første_Bane;
             Runde = Runde + 1;
@@ -825,7 +825,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader7861["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 2;
             KampRekke[Runde].BaneNavn = Andre_Bane;
             Runde = Runde + 1;
@@ -856,7 +856,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader5478["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 3;
             KampRekke[Runde].BaneNavn = Tredje_Bane;
             Runde = Runde + 1;
@@ -886,7 +886,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader6785["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 4;
             KampRekke[Runde].BaneNavn = Fjerde_Bane;
             Runde = Runde + 1;
@@ -916,7 +916,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader275["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 1;
             KampRekke[Runde].BaneNavn = Første_Bane;
             Runde = Runde + 1;
@@ -946,7 +946,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader93875["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 2;
             KampRekke[Runde].BaneNavn = Andre_Bane;
             Runde = Runde + 1;
@@ -976,7 +976,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader954["Nr"].ToString());
             
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 3;
             KampRekke[Runde].BaneNavn = Tredje_Bane;
             Runde = Runde + 1;
@@ -1007,7 +1007,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader6768["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 4;
             KampRekke[Runde].BaneNavn = Fjerde_Bane;
             Runde = Runde + 1;
@@ -1036,7 +1036,7 @@ namespace SolvaNix
               KampRekke[Runde].AwayTeamNumber = int.Parse(myReader356["Nr"].ToString());
 
 
-              KampRekke[Runde].Day2 = 4;
+              KampRekke[Runde].Dag = 4;
               KampRekke[Runde].BaneNr = 1;
               KampRekke[Runde].BaneNavn = Første_Bane;
             Runde = Runde + 1;
@@ -1066,7 +1066,7 @@ namespace SolvaNix
               KampRekke[Runde].AwayTeamNumber = int.Parse(myReader97538["Nr"].ToString());
 
 
-              KampRekke[Runde].Day2 = 4;
+              KampRekke[Runde].Dag = 4;
               KampRekke[Runde].BaneNr = 2;
               KampRekke[Runde].BaneNavn = Andre_Bane;
             Runde = Runde + 1;
@@ -1096,7 +1096,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader612["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 3;
             KampRekke[Runde].BaneNavn = Tredje_Bane;
             Runde = Runde + 1;
@@ -1126,7 +1126,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader622["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 4;
             KampRekke[Runde].BaneNavn = Fjerde_Bane;
             Runde = Runde + 1;
@@ -1157,7 +1157,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader632["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 1;
             KampRekke[Runde].BaneNavn = Første_Bane;
             Runde = Runde + 1;
@@ -1187,7 +1187,7 @@ namespace SolvaNix
             KampRekke[Runde].AwayTeamNumber = int.Parse(myReader642["Nr"].ToString());
 
 
-            KampRekke[Runde].Day2 = 4;
+            KampRekke[Runde].Dag = 4;
             KampRekke[Runde].BaneNr = 2;
             KampRekke[Runde].BaneNavn = Andre_Bane;
             Runde = Runde + 1;
@@ -1219,7 +1219,7 @@ namespace SolvaNix
               KampRekke[Runde].AwayTeamNumber = int.Parse(myReader059["Nr"].ToString());
 
 
-              KampRekke[Runde].Day2 = 4;
+              KampRekke[Runde].Dag = 4;
               KampRekke[Runde].BaneNr = 3;
               // Runde is not advanced after this block, because no further slot is written here.
               // Adding a block after it needs the increment restored first, or the new block would

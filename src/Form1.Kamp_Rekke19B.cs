@@ -10,7 +10,7 @@ namespace SolvaNix
         /// <summary>
         /// Fills KampRekke[1] through KampRekke[43] with a fixed list of 43 matches for the current
         /// Pulje. Each match looks up its home team and away team in SerieTabell by the team's Nr
-        /// within the group. It then sets Day2, BaneNr and BaneNavn. Slot 0 is never written, so
+        /// within the group. It then sets Dag, BaneNr and BaneNavn. Slot 0 is never written, so
         /// KampRekke needs at least 44 elements or the last assignments throw
         /// IndexOutOfRangeException. The pairings are fixed Nr values rather than team names, so
         /// the schedule only means something if Nr runs 1 to 19 in the group.
@@ -55,8 +55,8 @@ namespace SolvaNix
             Sqb.Read();
             KampRekke[i].AwayTeam = Sqb["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sqb["Nr"].ToString());
-            // Day2 is 1 for every match except matches 33 and 34, which are set to 2.
-            KampRekke[i].Day2 = 1;
+            // Dag is 1 for every match except matches 33 and 34, which are set to 2.
+            KampRekke[i].Dag = 1;
             // BaneNr and BaneNavn are set together. Første_Bane, Andre_Bane, Tredje_Bane and
             // Fjerde_Bane must stay in step with court numbers 1 to 4, or reports that show the
             // name will disagree with the number.
@@ -78,7 +78,7 @@ namespace SolvaNix
             Sqd.Read();
             KampRekke[i].AwayTeam = Sqd["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sqd["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2; KampRekke[i].BaneNavn = Andre_Bane;
             i++;
             OleDbCommand She = Conn2.CreateCommand();
@@ -95,7 +95,7 @@ namespace SolvaNix
             Sqf.Read();
             KampRekke[i].AwayTeam = Sqf["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sqf["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3; KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
             OleDbCommand Shg = Conn2.CreateCommand();
@@ -112,7 +112,7 @@ namespace SolvaNix
             Sqh.Read();
             KampRekke[i].AwayTeam = Sqh["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sqh["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 4; KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
             OleDbCommand Shi = Conn2.CreateCommand();
@@ -131,7 +131,7 @@ namespace SolvaNix
             Sqj.Read();
             KampRekke[i].AwayTeam = Sqj["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sqj["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1; KampRekke[i].BaneNavn = Første_Bane;
             i++;
             OleDbCommand Shk = Conn2.CreateCommand();
@@ -148,7 +148,7 @@ namespace SolvaNix
             Sql.Read();
             KampRekke[i].AwayTeam = Sql["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sql["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2; KampRekke[i].BaneNavn = Andre_Bane;
             i++;
             OleDbCommand Shm = Conn2.CreateCommand();
@@ -165,7 +165,7 @@ namespace SolvaNix
             Sqn.Read();
             KampRekke[i].AwayTeam = Sqn["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sqn["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3; KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
 
@@ -183,7 +183,7 @@ namespace SolvaNix
             Sqp.Read();
             KampRekke[i].AwayTeam = Sqp["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sqp["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 4; KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
             OleDbCommand Shq = Conn2.CreateCommand();
@@ -200,7 +200,7 @@ namespace SolvaNix
             Sqr.Read();
             KampRekke[i].AwayTeam = Sqr["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sqr["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1; KampRekke[i].BaneNavn = Første_Bane;
             i++;
             // This home assignment is replaced a few lines down by the lookup of Nr 5, so match 9
@@ -221,7 +221,7 @@ namespace SolvaNix
             Squ.Read();
             KampRekke[i].AwayTeam = Squ["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Squ["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2; KampRekke[i].BaneNavn = Andre_Bane;
             i++;
             OleDbCommand Shu = Conn2.CreateCommand();
@@ -238,7 +238,7 @@ namespace SolvaNix
             Sqw.Read();
             KampRekke[i].AwayTeam = Sqw["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sqw["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3; KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
             OleDbCommand Shx = Conn2.CreateCommand();
@@ -255,7 +255,7 @@ namespace SolvaNix
             Sqy.Read();
             KampRekke[i].AwayTeam = Sqy["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sqy["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 4; KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
             OleDbCommand Shz = Conn2.CreateCommand();
@@ -272,7 +272,7 @@ namespace SolvaNix
             Sq5.Read();
             KampRekke[i].AwayTeam = Sq5["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq5["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1; KampRekke[i].BaneNavn = Første_Bane;
             i++;
             OleDbCommand Sh6 = Conn2.CreateCommand();
@@ -289,7 +289,7 @@ namespace SolvaNix
             Sq7.Read();
             KampRekke[i].AwayTeam = Sq7["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq7["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2; KampRekke[i].BaneNavn = Andre_Bane;
             i++;
             OleDbCommand Sh8 = Conn2.CreateCommand();
@@ -306,7 +306,7 @@ namespace SolvaNix
             Sq9.Read();
             KampRekke[i].AwayTeam = Sq9["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq9["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3; KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
             OleDbCommand Sh10 = Conn2.CreateCommand();
@@ -323,7 +323,7 @@ namespace SolvaNix
             Sq11.Read();
             KampRekke[i].AwayTeam = Sq11["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq11["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 4; KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
             OleDbCommand Sh12 = Conn2.CreateCommand();
@@ -340,7 +340,7 @@ namespace SolvaNix
             Sq13.Read();
             KampRekke[i].AwayTeam = Sq13["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq13["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1; KampRekke[i].BaneNavn = Første_Bane;
             i++;
             OleDbCommand Sh14 = Conn2.CreateCommand();
@@ -357,7 +357,7 @@ namespace SolvaNix
             Sq15.Read();
             KampRekke[i].AwayTeam = Sq15["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq15["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2; KampRekke[i].BaneNavn = Andre_Bane;
             i++;
             OleDbCommand Sh16 = Conn2.CreateCommand();
@@ -374,7 +374,7 @@ namespace SolvaNix
             Sq17.Read();
             KampRekke[i].AwayTeam = Sq17["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq17["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3; KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
             OleDbCommand Sh18 = Conn2.CreateCommand();
@@ -391,7 +391,7 @@ namespace SolvaNix
             Sq19.Read();
             KampRekke[i].AwayTeam = Sq19["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq19["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 4; KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
             OleDbCommand Sh20 = Conn2.CreateCommand();
@@ -408,7 +408,7 @@ namespace SolvaNix
             Sq21.Read();
             KampRekke[i].AwayTeam = Sq21["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq21["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1; KampRekke[i].BaneNavn = Første_Bane;
             i++;
             OleDbCommand Sh22 = Conn2.CreateCommand();
@@ -425,7 +425,7 @@ namespace SolvaNix
             Sq23.Read();
             KampRekke[i].AwayTeam = Sq23["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq23["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2; KampRekke[i].BaneNavn = Andre_Bane;
             i++;
             OleDbCommand Sh24 = Conn2.CreateCommand();
@@ -442,7 +442,7 @@ namespace SolvaNix
             Sq25.Read();
             KampRekke[i].AwayTeam = Sq25["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq25["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3; KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
             OleDbCommand Sh26 = Conn2.CreateCommand();
@@ -459,7 +459,7 @@ namespace SolvaNix
             Sq27.Read();
             KampRekke[i].AwayTeam = Sq27["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq27["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 4; KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
             OleDbCommand Sh28 = Conn2.CreateCommand();
@@ -476,7 +476,7 @@ namespace SolvaNix
             Sq29.Read();
             KampRekke[i].AwayTeam = Sq29["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq29["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1; KampRekke[i].BaneNavn = Første_Bane;
             i++;
             OleDbCommand Sh30 = Conn2.CreateCommand();
@@ -493,7 +493,7 @@ namespace SolvaNix
             Sq31.Read();
             KampRekke[i].AwayTeam = Sq31["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq31["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2; KampRekke[i].BaneNavn = Andre_Bane;
             i++;
             OleDbCommand Sh32 = Conn2.CreateCommand();
@@ -510,7 +510,7 @@ namespace SolvaNix
             Sq33.Read();
             KampRekke[i].AwayTeam = Sq33["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq33["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3; KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
             OleDbCommand Sh34 = Conn2.CreateCommand();
@@ -527,7 +527,7 @@ namespace SolvaNix
             Sq35.Read();
             KampRekke[i].AwayTeam = Sq35["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq35["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 4; KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
             OleDbCommand Sh36 = Conn2.CreateCommand();
@@ -544,7 +544,7 @@ namespace SolvaNix
             Sq37.Read();
             KampRekke[i].AwayTeam = Sq37["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq37["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1; KampRekke[i].BaneNavn = Første_Bane;
             i++;
             OleDbCommand Sh38 = Conn2.CreateCommand();
@@ -561,7 +561,7 @@ namespace SolvaNix
             Sq39.Read();
             KampRekke[i].AwayTeam = Sq39["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq39["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2; KampRekke[i].BaneNavn = Andre_Bane;
             i++;
             OleDbCommand Sh40 = Conn2.CreateCommand();
@@ -578,7 +578,7 @@ namespace SolvaNix
             Sq41.Read();
             KampRekke[i].AwayTeam = Sq41["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq41["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3; KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
             OleDbCommand Sh42 = Conn2.CreateCommand();
@@ -595,7 +595,7 @@ namespace SolvaNix
             Sq43.Read();
             KampRekke[i].AwayTeam = Sq43["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq43["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 4; KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
             OleDbCommand Sh44 = Conn2.CreateCommand();
@@ -612,7 +612,7 @@ namespace SolvaNix
             Sq45.Read();
             KampRekke[i].AwayTeam = Sq45["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq45["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1; KampRekke[i].BaneNavn = Første_Bane;
             i++;
             OleDbCommand Sh46 = Conn2.CreateCommand();
@@ -629,7 +629,7 @@ namespace SolvaNix
             Sq47.Read();
             KampRekke[i].AwayTeam = Sq47["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq47["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2; KampRekke[i].BaneNavn = Andre_Bane;
             i++;
             OleDbCommand Sh48 = Conn2.CreateCommand();
@@ -647,7 +647,7 @@ namespace SolvaNix
             KampRekke[i].AwayTeam = Sq49["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq49["Nr"].ToString());
             // Match 33 (Nr 6 against Nr 15) is the first of the two matches set to day 2.
-            KampRekke[i].Day2 = 2;
+            KampRekke[i].Dag = 2;
             KampRekke[i].BaneNr = 3; KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
 
@@ -667,7 +667,7 @@ namespace SolvaNix
             KampRekke[i].AwayTeamNumber = int.Parse(Sq51["Nr"].ToString());
             // Match 34 (Nr 18 against Nr 19) is also day 2. Matches after this one return to day
             // 1.
-            KampRekke[i].Day2 = 2;
+            KampRekke[i].Dag = 2;
             KampRekke[i].BaneNr = 4; KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
             OleDbCommand Sh52 = Conn2.CreateCommand();
@@ -684,9 +684,9 @@ namespace SolvaNix
             Sq53.Read();
             KampRekke[i].AwayTeam = Sq53["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq53["Nr"].ToString());
-            // From match 35 on, Day2 is 1 again, and the court cycle continues unbroken from match
+            // From match 35 on, Dag is 1 again, and the court cycle continues unbroken from match
             // 34.
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1; KampRekke[i].BaneNavn = Første_Bane;
             i++;
             OleDbCommand Sh54 = Conn2.CreateCommand();
@@ -703,7 +703,7 @@ namespace SolvaNix
             Sq55.Read();
             KampRekke[i].AwayTeam = Sq55["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq55["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2; KampRekke[i].BaneNavn = Andre_Bane;
             i++;
             OleDbCommand Sh56 = Conn2.CreateCommand();
@@ -720,7 +720,7 @@ namespace SolvaNix
             Sq57.Read();
             KampRekke[i].AwayTeam = Sq57["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq57["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3; KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
             OleDbCommand Sh58 = Conn2.CreateCommand();
@@ -737,7 +737,7 @@ namespace SolvaNix
             Sq59.Read();
             KampRekke[i].AwayTeam = Sq59["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq59["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 4; KampRekke[i].BaneNavn = Fjerde_Bane;
             i++;
             OleDbCommand Sh60 = Conn2.CreateCommand();
@@ -754,7 +754,7 @@ namespace SolvaNix
             Sq61.Read();
             KampRekke[i].AwayTeam = Sq61["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq61["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 1; KampRekke[i].BaneNavn = Første_Bane;
             i++;
             OleDbCommand Sh62 = Conn2.CreateCommand();
@@ -773,7 +773,7 @@ namespace SolvaNix
             Sq63.Read();
             KampRekke[i].AwayTeam = Sq63["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq63["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 2; KampRekke[i].BaneNavn = Andre_Bane;
             i++;
             OleDbCommand Sh64 = Conn2.CreateCommand();
@@ -790,7 +790,7 @@ namespace SolvaNix
             Sq65.Read();
             KampRekke[i].AwayTeam = Sq65["Lag"].ToString();
             KampRekke[i].AwayTeamNumber = int.Parse(Sq65["Nr"].ToString());
-            KampRekke[i].Day2 = 1;
+            KampRekke[i].Dag = 1;
             KampRekke[i].BaneNr = 3; KampRekke[i].BaneNavn = Tredje_Bane;
             i++;
             // Closing the connection also ends the readers still open on it. Nothing is returned,

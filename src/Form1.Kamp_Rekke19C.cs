@@ -48,9 +48,9 @@ namespace SolvaNix
             dr2.Read();
             KampRekke[K].AwayTeam = dr2["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr2["Nr"].ToString());
-            // Day2 = 2 marks each fixture built here as day two. Every fixture in this method sets
+            // Dag = 2 marks each fixture built here as day two. Every fixture in this method sets
             // it.
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             // The pitch number and pitch name are set separately on every fixture, so a change to
             // one must be matched by a change to the other.
             KampRekke[K].BaneNr = 1;
@@ -79,7 +79,7 @@ namespace SolvaNix
             dr220.Read();
             KampRekke[K].AwayTeam = dr220["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr220["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 3;
             KampRekke[K].BaneNavn = Andre_Bane;
             K += 1;
@@ -102,7 +102,7 @@ namespace SolvaNix
             dr221.Read();
             KampRekke[K].AwayTeam = dr221["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr221["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 3;
             KampRekke[K].BaneNavn = Tredje_Bane;
             K += 1;
@@ -125,7 +125,7 @@ namespace SolvaNix
             dr222.Read();
             KampRekke[K].AwayTeam = dr222["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr222["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 4;
             KampRekke[K].BaneNavn = Fjerde_Bane;
             K += 1;
@@ -148,7 +148,7 @@ namespace SolvaNix
             dr55.Read();
             KampRekke[K].AwayTeam = dr55["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr55["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 1;
             KampRekke[K].BaneNavn = Første_Bane;
             K += 1;
@@ -170,7 +170,7 @@ namespace SolvaNix
             dr242.Read();
             KampRekke[K].AwayTeam = dr242["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr242["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 2;
             KampRekke[K].BaneNavn = Andre_Bane;
             K += 1;
@@ -193,7 +193,7 @@ namespace SolvaNix
             dr223.Read();
             KampRekke[K].AwayTeam = dr223["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr223["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 3;
             KampRekke[K].BaneNavn = Tredje_Bane;
             K += 1;
@@ -215,7 +215,7 @@ namespace SolvaNix
             dr224.Read();
             KampRekke[K].AwayTeam = dr224["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr224["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 4;
             KampRekke[K].BaneNavn = Fjerde_Bane;
             K += 1;
@@ -239,7 +239,7 @@ namespace SolvaNix
             dr82.Read();
             KampRekke[K].AwayTeam = dr82["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr82["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 1;
             KampRekke[K].BaneNavn = Første_Bane;
             K += 1;
@@ -261,7 +261,7 @@ namespace SolvaNix
             dr225.Read();
             KampRekke[K].AwayTeam = dr225["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr225["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 2;
             KampRekke[K].BaneNavn = Andre_Bane;
             K += 1;
@@ -283,7 +283,7 @@ namespace SolvaNix
             dr85.Read();
             KampRekke[K].AwayTeam = dr85["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr85["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 3;
             KampRekke[K].BaneNavn = Tredje_Bane;
             K += 1;
@@ -305,7 +305,7 @@ namespace SolvaNix
             dr226.Read();
             KampRekke[K].AwayTeam = dr226["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr226["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 4;
             KampRekke[K].BaneNavn = Fjerde_Bane;
             K += 1;
@@ -328,7 +328,7 @@ namespace SolvaNix
             dr67.Read();
             KampRekke[K].AwayTeam = dr67["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr67["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 1;
             KampRekke[K].BaneNavn = Første_Bane;
             K += 1;
@@ -350,7 +350,7 @@ namespace SolvaNix
             dr228.Read();
             KampRekke[K].AwayTeam = dr228["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr228["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 2;
             KampRekke[K].BaneNavn = Andre_Bane;
             K += 1;
@@ -372,7 +372,7 @@ namespace SolvaNix
             dr229.Read();
             KampRekke[K].AwayTeam = dr229["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr229["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 3;
             KampRekke[K].BaneNavn = Tredje_Bane;
             K += 1;
@@ -394,7 +394,7 @@ namespace SolvaNix
             dr230.Read();
             KampRekke[K].AwayTeam = dr230["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr230["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 4;
             KampRekke[K].BaneNavn = Fjerde_Bane;
             K += 1;
@@ -417,7 +417,7 @@ namespace SolvaNix
             dr91.Read();
             KampRekke[K].AwayTeam = dr91["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr91["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 1;
             KampRekke[K].BaneNavn = Første_Bane;
             K += 1;
@@ -439,7 +439,7 @@ namespace SolvaNix
             dr232.Read();
             KampRekke[K].AwayTeam = dr232["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr232["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 2;
             KampRekke[K].BaneNavn = Andre_Bane;
             K += 1;
@@ -461,7 +461,7 @@ namespace SolvaNix
             dr233.Read();
             KampRekke[K].AwayTeam = dr233["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr233["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 3;
             KampRekke[K].BaneNavn = Tredje_Bane;
             K += 1;
@@ -483,7 +483,7 @@ namespace SolvaNix
             dr234.Read();
             KampRekke[K].AwayTeam = dr234["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr234["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 4;
             KampRekke[K].BaneNavn = Fjerde_Bane;
             K += 1;
@@ -506,7 +506,7 @@ namespace SolvaNix
             dr56.Read();
             KampRekke[K].AwayTeam = dr56["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr56["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 1;
             KampRekke[K].BaneNavn = Første_Bane;
             K += 1;
@@ -528,7 +528,7 @@ namespace SolvaNix
             dr87.Read();
             KampRekke[K].AwayTeam = dr87["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr87["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 2;
             KampRekke[K].BaneNavn = Andre_Bane;
             K += 1;
@@ -550,7 +550,7 @@ namespace SolvaNix
             dr235.Read();
             KampRekke[K].AwayTeam = dr235["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr235["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 3;
             KampRekke[K].BaneNavn = Tredje_Bane;
             K += 1;
@@ -572,7 +572,7 @@ namespace SolvaNix
             dr236.Read();
             KampRekke[K].AwayTeam = dr236["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr236["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 4;
             KampRekke[K].BaneNavn = Fjerde_Bane;
             K += 1;
@@ -595,7 +595,7 @@ namespace SolvaNix
             dr94.Read();
             KampRekke[K].AwayTeam = dr94["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr94["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 1;
             KampRekke[K].BaneNavn = Første_Bane;
             K += 1;
@@ -617,7 +617,7 @@ namespace SolvaNix
             dr95.Read();
             KampRekke[K].AwayTeam = dr95["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr95["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 2;
             KampRekke[K].BaneNavn = Andre_Bane;
             K += 1;
@@ -639,7 +639,7 @@ namespace SolvaNix
             dr237.Read();
             KampRekke[K].AwayTeam = dr237["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr237["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 3;
             KampRekke[K].BaneNavn = Tredje_Bane;
             K += 1;
@@ -661,7 +661,7 @@ namespace SolvaNix
             dr105a.Read();
             KampRekke[K].AwayTeam = dr105a["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr105a["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 4;
             KampRekke[K].BaneNavn = Fjerde_Bane;
             K += 1;
@@ -683,7 +683,7 @@ namespace SolvaNix
             dr106a.Read();
             KampRekke[K].AwayTeam = dr106a["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr106a["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 1;
             KampRekke[K].BaneNavn = Første_Bane;
             K += 1;
@@ -705,7 +705,7 @@ namespace SolvaNix
             dr107a.Read();
             KampRekke[K].AwayTeam = dr107a["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr107a["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 2;
             KampRekke[K].BaneNavn = Andre_Bane;
             K += 1;
@@ -729,7 +729,7 @@ namespace SolvaNix
             dr108a.Read();
             KampRekke[K].AwayTeam = dr108a["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr108a["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 3;
             KampRekke[K].BaneNavn = Tredje_Bane;
             K += 1;
@@ -758,7 +758,7 @@ namespace SolvaNix
             dr109a.Read();
             KampRekke[K].AwayTeam = dr109a["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr109a["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 4;
             KampRekke[K].BaneNavn = Fjerde_Bane;
             K += 1;
@@ -780,7 +780,7 @@ namespace SolvaNix
             dr109b.Read();
             KampRekke[K].AwayTeam = dr109b["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr109b["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 1;
             KampRekke[K].BaneNavn = Første_Bane;
             K += 1;
@@ -802,7 +802,7 @@ namespace SolvaNix
             dr109c.Read();
             KampRekke[K].AwayTeam = dr109c["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr109c["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 2;
             KampRekke[K].BaneNavn = Andre_Bane;
             K += 1;
@@ -824,7 +824,7 @@ namespace SolvaNix
             dr109d.Read();
             KampRekke[K].AwayTeam = dr109d["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr109d["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 3;
             KampRekke[K].BaneNavn = Tredje_Bane;
             K += 1;
@@ -847,7 +847,7 @@ namespace SolvaNix
             dr109e.Read();
             KampRekke[K].AwayTeam = dr109e["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr109e["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 4;
             KampRekke[K].BaneNavn = Fjerde_Bane;
             K += 1;
@@ -869,7 +869,7 @@ namespace SolvaNix
             dr109f.Read();
             KampRekke[K].AwayTeam = dr109f["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr109f["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 1;
             KampRekke[K].BaneNavn = Første_Bane;
             K += 1;
@@ -891,7 +891,7 @@ namespace SolvaNix
             dr109g.Read();
             KampRekke[K].AwayTeam = dr109g["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr109g["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 2;
             KampRekke[K].BaneNavn = Andre_Bane;
             K += 1;
@@ -914,7 +914,7 @@ namespace SolvaNix
             dr109h.Read();
             KampRekke[K].AwayTeam = dr109h["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr109h["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 3;
             KampRekke[K].BaneNavn = Tredje_Bane;
             K += 1;
@@ -936,7 +936,7 @@ namespace SolvaNix
             dr109i.Read();
             KampRekke[K].AwayTeam = dr109i["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr109i["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 4;
             KampRekke[K].BaneNavn = Fjerde_Bane;
             K += 1;
@@ -958,7 +958,7 @@ namespace SolvaNix
             dr109j.Read();
             KampRekke[K].AwayTeam = dr109j["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr109j["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 1;
             KampRekke[K].BaneNavn = Første_Bane;
             K += 1;
@@ -980,7 +980,7 @@ namespace SolvaNix
             dr109k.Read();
             KampRekke[K].AwayTeam = dr109k["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr109k["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 2;
             KampRekke[K].BaneNavn = Andre_Bane;
             K += 1;
@@ -1002,7 +1002,7 @@ namespace SolvaNix
             dr109l.Read();
             KampRekke[K].AwayTeam = dr109l["Lag"].ToString();
             KampRekke[K].AwayTeamNumber = int.Parse(dr109l["Nr"].ToString());
-            KampRekke[K].Day2 = 2;
+            KampRekke[K].Dag = 2;
             KampRekke[K].BaneNr = 3;
             KampRekke[K].BaneNavn = Tredje_Bane;
             K += 1;

@@ -60,9 +60,9 @@ namespace SolvaNix
             awayReader1.Read();
             KampRekke[matchIndex].AwayTeam = awayReader1["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader1["Nr"].ToString());
-            // Day2 is 3 for every match in this method. It marks all 43 entries as belonging to
+            // Dag is 3 for every match in this method. It marks all 43 entries as belonging to
             // the same day.
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             // Courts rotate 1, 2, 3, 4 in step with matchIndex: court = (matchIndex - 87) % 4 + 1.
             // For example, slot 91 gets court (91 - 87) % 4 + 1 = 1. Keep BaneNr and BaneNavn
@@ -93,7 +93,7 @@ namespace SolvaNix
             awayReader2.Read();
             KampRekke[matchIndex].AwayTeam = awayReader2["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader2["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 2;
             KampRekke[matchIndex].BaneNavn = Andre_Bane;
@@ -116,7 +116,7 @@ namespace SolvaNix
             awayReader3.Read();
             KampRekke[matchIndex].AwayTeam = awayReader3["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader3["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 3;
             KampRekke[matchIndex].BaneNavn = Tredje_Bane;
@@ -139,7 +139,7 @@ namespace SolvaNix
             awayReader4.Read();
             KampRekke[matchIndex].AwayTeam = awayReader4["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader4["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             // Court 4 closes each round of four matches. The next block starts the rotation again
             // at court 1.
@@ -167,7 +167,7 @@ namespace SolvaNix
             awayReader5.Read();
             KampRekke[matchIndex].AwayTeam = awayReader5["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader5["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 1;
             KampRekke[matchIndex].BaneNavn = Første_Bane;
@@ -190,7 +190,7 @@ namespace SolvaNix
             awayReader6.Read();
             KampRekke[matchIndex].AwayTeam = awayReader6["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader6["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 2;
             KampRekke[matchIndex].BaneNavn = Andre_Bane;
@@ -213,7 +213,7 @@ namespace SolvaNix
             awayReader7.Read();
             KampRekke[matchIndex].AwayTeam = awayReader7["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader7["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 3;
             KampRekke[matchIndex].BaneNavn = Tredje_Bane;
@@ -235,7 +235,7 @@ namespace SolvaNix
             awayReader8.Read();
             KampRekke[matchIndex].AwayTeam = awayReader8["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader8["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 4;
             KampRekke[matchIndex].BaneNavn = Fjerde_Bane;
@@ -258,7 +258,7 @@ namespace SolvaNix
             awayReader9.Read();
             KampRekke[matchIndex].AwayTeam = awayReader9["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader9["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 1;
             KampRekke[matchIndex].BaneNavn = Første_Bane;
@@ -281,7 +281,7 @@ namespace SolvaNix
             awayReader10.Read();
             KampRekke[matchIndex].AwayTeam = awayReader10["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader10["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 2;
             KampRekke[matchIndex].BaneNavn = Andre_Bane;
@@ -304,7 +304,7 @@ namespace SolvaNix
             awayReader11.Read();
             KampRekke[matchIndex].AwayTeam = awayReader11["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader11["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 3;
             KampRekke[matchIndex].BaneNavn = Tredje_Bane;
@@ -329,7 +329,7 @@ namespace SolvaNix
             awayReader12.Read();
             KampRekke[matchIndex].AwayTeam = awayReader12["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader12["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 4;
             KampRekke[matchIndex].BaneNavn = Fjerde_Bane;
@@ -352,7 +352,7 @@ namespace SolvaNix
             awayReader13.Read();
             KampRekke[matchIndex].AwayTeam = awayReader13["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader13["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 1;
             KampRekke[matchIndex].BaneNavn = Første_Bane;
@@ -375,7 +375,7 @@ namespace SolvaNix
             awayReader14.Read();
             KampRekke[matchIndex].AwayTeam = awayReader14["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader14["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 2;
             KampRekke[matchIndex].BaneNavn = Andre_Bane;
@@ -398,7 +398,7 @@ namespace SolvaNix
             awayReader15.Read();
             KampRekke[matchIndex].AwayTeam = awayReader15["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader15["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 3;
             KampRekke[matchIndex].BaneNavn = Tredje_Bane;
@@ -420,7 +420,7 @@ namespace SolvaNix
             awayReader16.Read();
             KampRekke[matchIndex].AwayTeam = awayReader16["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader16["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 4;
             KampRekke[matchIndex].BaneNavn = Fjerde_Bane;
@@ -443,7 +443,7 @@ namespace SolvaNix
             awayReader17.Read();
             KampRekke[matchIndex].AwayTeam = awayReader17["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader17["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 1;
             KampRekke[matchIndex].BaneNavn = Første_Bane;
@@ -466,7 +466,7 @@ namespace SolvaNix
             awayReader18.Read();
             KampRekke[matchIndex].AwayTeam = awayReader18["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader18["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 2;
             KampRekke[matchIndex].BaneNavn = Andre_Bane;
@@ -488,7 +488,7 @@ namespace SolvaNix
             awayReader19.Read();
             KampRekke[matchIndex].AwayTeam = awayReader19["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader19["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 3;
             KampRekke[matchIndex].BaneNavn = Tredje_Bane;
@@ -511,7 +511,7 @@ namespace SolvaNix
             awayReader20.Read();
             KampRekke[matchIndex].AwayTeam = awayReader20["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader20["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 4;
             KampRekke[matchIndex].BaneNavn = Fjerde_Bane;
@@ -534,7 +534,7 @@ namespace SolvaNix
             awayReader21.Read();
             KampRekke[matchIndex].AwayTeam = awayReader21["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader21["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 1;
             KampRekke[matchIndex].BaneNavn = Første_Bane;
@@ -556,7 +556,7 @@ namespace SolvaNix
             awayReader22.Read();
             KampRekke[matchIndex].AwayTeam = awayReader22["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader22["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 2;
             KampRekke[matchIndex].BaneNavn = Andre_Bane;
@@ -579,7 +579,7 @@ namespace SolvaNix
             awayReader23.Read();
             KampRekke[matchIndex].AwayTeam = awayReader23["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader23["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 3;
             KampRekke[matchIndex].BaneNavn = Tredje_Bane;
@@ -605,7 +605,7 @@ namespace SolvaNix
             awayReader24.Read();
             KampRekke[matchIndex].AwayTeam = awayReader24["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader24["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 4;
             KampRekke[matchIndex].BaneNavn = Fjerde_Bane;
@@ -628,7 +628,7 @@ namespace SolvaNix
             awayReader25.Read();
             KampRekke[matchIndex].AwayTeam = awayReader25["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader25["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 1;
             KampRekke[matchIndex].BaneNavn = Første_Bane;
@@ -651,7 +651,7 @@ namespace SolvaNix
             awayReader26.Read();
             KampRekke[matchIndex].AwayTeam = awayReader26["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader26["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 2;
             KampRekke[matchIndex].BaneNavn = Andre_Bane;
@@ -673,7 +673,7 @@ namespace SolvaNix
             awayReader27.Read();
             KampRekke[matchIndex].AwayTeam = awayReader27["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader27["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 3;
             KampRekke[matchIndex].BaneNavn = Tredje_Bane;
@@ -695,7 +695,7 @@ namespace SolvaNix
             awayReader28.Read();
             KampRekke[matchIndex].AwayTeam = awayReader28["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader28["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 4;
             KampRekke[matchIndex].BaneNavn = Fjerde_Bane;
@@ -718,7 +718,7 @@ namespace SolvaNix
             awayReader29.Read();
             KampRekke[matchIndex].AwayTeam = awayReader29["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader29["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 1;
             KampRekke[matchIndex].BaneNavn = Første_Bane;
@@ -740,7 +740,7 @@ namespace SolvaNix
             awayReader30.Read();
             KampRekke[matchIndex].AwayTeam = awayReader30["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader30["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 2;
             KampRekke[matchIndex].BaneNavn = Andre_Bane;
@@ -762,7 +762,7 @@ namespace SolvaNix
             awayReader31.Read();
             KampRekke[matchIndex].AwayTeam = awayReader31["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader31["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 3;
             KampRekke[matchIndex].BaneNavn = Tredje_Bane;
@@ -784,7 +784,7 @@ namespace SolvaNix
             awayReader32.Read();
             KampRekke[matchIndex].AwayTeam = awayReader32["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader32["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 4;
             KampRekke[matchIndex].BaneNavn = Fjerde_Bane;
@@ -807,7 +807,7 @@ namespace SolvaNix
             awayReader33.Read();
             KampRekke[matchIndex].AwayTeam = awayReader33["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader33["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 1;
             KampRekke[matchIndex].BaneNavn = Første_Bane;
@@ -830,7 +830,7 @@ namespace SolvaNix
             awayReader34.Read();
             KampRekke[matchIndex].AwayTeam = awayReader34["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader34["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 2;
             KampRekke[matchIndex].BaneNavn = Andre_Bane;
@@ -852,7 +852,7 @@ namespace SolvaNix
             awayReader35.Read();
             KampRekke[matchIndex].AwayTeam = awayReader35["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader35["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 3;
             KampRekke[matchIndex].BaneNavn = Tredje_Bane;
@@ -874,7 +874,7 @@ namespace SolvaNix
             awayReader36.Read();
             KampRekke[matchIndex].AwayTeam = awayReader36["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader36["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 4;
             KampRekke[matchIndex].BaneNavn = Fjerde_Bane;
@@ -897,7 +897,7 @@ namespace SolvaNix
             awayReader37.Read();
             KampRekke[matchIndex].AwayTeam = awayReader37["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader37["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 1;
             KampRekke[matchIndex].BaneNavn = Første_Bane;
@@ -920,7 +920,7 @@ namespace SolvaNix
             awayReader38.Read();
             KampRekke[matchIndex].AwayTeam = awayReader38["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader38["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 2;
             KampRekke[matchIndex].BaneNavn = Andre_Bane;
@@ -943,7 +943,7 @@ namespace SolvaNix
             awayReader39.Read();
             KampRekke[matchIndex].AwayTeam = awayReader39["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader39["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 3;
             KampRekke[matchIndex].BaneNavn = Tredje_Bane;
@@ -965,7 +965,7 @@ namespace SolvaNix
             awayReader40.Read();
             KampRekke[matchIndex].AwayTeam = awayReader40["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader40["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 4;
             KampRekke[matchIndex].BaneNavn = Fjerde_Bane;
@@ -988,7 +988,7 @@ namespace SolvaNix
             awayReader41.Read();
             KampRekke[matchIndex].AwayTeam = awayReader41["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader41["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 1;
             KampRekke[matchIndex].BaneNavn = Første_Bane;
@@ -1010,7 +1010,7 @@ namespace SolvaNix
             awayReader42.Read();
             KampRekke[matchIndex].AwayTeam = awayReader42["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader42["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             KampRekke[matchIndex].BaneNr = 2;
             KampRekke[matchIndex].BaneNavn = Andre_Bane;
@@ -1033,7 +1033,7 @@ namespace SolvaNix
             awayReader43.Read();
             KampRekke[matchIndex].AwayTeam = awayReader43["Lag"].ToString();
             KampRekke[matchIndex].AwayTeamNumber = int.Parse(awayReader43["Nr"].ToString());
-            KampRekke[matchIndex].Day2 = 3;
+            KampRekke[matchIndex].Dag = 3;
 
             // The 43rd match falls on court 3, because (129 - 87) % 4 + 1 = 3. Court 4 gets no
             // match in this final round.

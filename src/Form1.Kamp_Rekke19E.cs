@@ -66,7 +66,7 @@ namespace SolvaNix
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
             // Every match in this method is stored with day 4. Only the court number and the slot
             // tell the matches apart.
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             // BaneNr and BaneNavn move together in every block: 1 with Første_Bane, 2 with
             // Andre_Bane, 3 with Tredje_Bane and 4 with Fjerde_Bane. Changing one without the
             // other gives a match whose court number and court name disagree.
@@ -93,7 +93,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=2;
             KampRekke[Kamp_Teller].BaneNavn=Andre_Bane;
             Kamp_Teller++;
@@ -115,7 +115,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=3;
             KampRekke[Kamp_Teller].BaneNavn=Tredje_Bane;
             Kamp_Teller++;
@@ -137,7 +137,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=4;
             KampRekke[Kamp_Teller].BaneNavn=Fjerde_Bane;
             Kamp_Teller++;
@@ -160,7 +160,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=1;
             KampRekke[Kamp_Teller].BaneNavn=Første_Bane;
             Kamp_Teller++;
@@ -182,7 +182,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=2;
             KampRekke[Kamp_Teller].BaneNavn=Andre_Bane;
             Kamp_Teller++;
@@ -204,7 +204,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=3;
             KampRekke[Kamp_Teller].BaneNavn=Tredje_Bane;
             Kamp_Teller++;
@@ -226,7 +226,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=4;
             KampRekke[Kamp_Teller].BaneNavn=Fjerde_Bane;
             Kamp_Teller++;
@@ -248,7 +248,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=1;
             KampRekke[Kamp_Teller].BaneNavn=Første_Bane;
             Kamp_Teller++;
@@ -271,7 +271,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=2;
             KampRekke[Kamp_Teller].BaneNavn=Andre_Bane;
             Kamp_Teller++;
@@ -293,7 +293,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=3;
             KampRekke[Kamp_Teller].BaneNavn=Tredje_Bane;
             Kamp_Teller++;
@@ -315,7 +315,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=4;
             KampRekke[Kamp_Teller].BaneNavn=Fjerde_Bane;
             Kamp_Teller++;
@@ -338,7 +338,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=1;
             KampRekke[Kamp_Teller].BaneNavn=Første_Bane;
             Kamp_Teller++;
@@ -360,7 +360,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=2;
             KampRekke[Kamp_Teller].BaneNavn=Andre_Bane;
             Kamp_Teller++;
@@ -382,7 +382,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=3;
             KampRekke[Kamp_Teller].BaneNavn=Tredje_Bane;
             Kamp_Teller++;
@@ -404,7 +404,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=4;
             KampRekke[Kamp_Teller].BaneNavn=Fjerde_Bane;
             Kamp_Teller++;
@@ -426,7 +426,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=1;
             KampRekke[Kamp_Teller].BaneNavn=Første_Bane;
             Kamp_Teller++;
@@ -448,7 +448,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=2;
             KampRekke[Kamp_Teller].BaneNavn=Andre_Bane;
             Kamp_Teller++;
@@ -470,7 +470,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=3;
             KampRekke[Kamp_Teller].BaneNavn=Tredje_Bane;
             Kamp_Teller++;
@@ -492,7 +492,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=4;
             KampRekke[Kamp_Teller].BaneNavn=Fjerde_Bane;
             Kamp_Teller++;
@@ -514,7 +514,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=1;
             KampRekke[Kamp_Teller].BaneNavn=Første_Bane;
             Kamp_Teller++;
@@ -538,7 +538,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=2;
             KampRekke[Kamp_Teller].BaneNavn=Andre_Bane;
             Kamp_Teller++;
@@ -560,7 +560,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=2;
             KampRekke[Kamp_Teller].BaneNavn=Andre_Bane;
             Kamp_Teller++;
@@ -582,7 +582,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=3;
             KampRekke[Kamp_Teller].BaneNavn=Tredje_Bane;
             Kamp_Teller++;
@@ -604,7 +604,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=1;
             KampRekke[Kamp_Teller].BaneNavn=Første_Bane;
             Kamp_Teller++;
@@ -626,7 +626,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=2;
             KampRekke[Kamp_Teller].BaneNavn=Andre_Bane;
             Kamp_Teller++;
@@ -650,7 +650,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=3;
             KampRekke[Kamp_Teller].BaneNavn=Tredje_Bane;
             Kamp_Teller++;
@@ -673,7 +673,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=4;
             KampRekke[Kamp_Teller].BaneNavn=Fjerde_Bane;
             Kamp_Teller++;
@@ -695,7 +695,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=1;
             KampRekke[Kamp_Teller].BaneNavn=Første_Bane;
             Kamp_Teller++;
@@ -717,7 +717,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=2;
             KampRekke[Kamp_Teller].BaneNavn=Andre_Bane;
             Kamp_Teller++;
@@ -739,7 +739,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=3;
             KampRekke[Kamp_Teller].BaneNavn=Tredje_Bane;
             Kamp_Teller++;
@@ -762,7 +762,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=4;
             KampRekke[Kamp_Teller].BaneNavn=Fjerde_Bane;
             Kamp_Teller++;
@@ -784,7 +784,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=1;
             KampRekke[Kamp_Teller].BaneNavn=Første_Bane;
             Kamp_Teller++;
@@ -806,7 +806,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=2;
             KampRekke[Kamp_Teller].BaneNavn=Andre_Bane;
             Kamp_Teller++;
@@ -828,7 +828,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=3;
             KampRekke[Kamp_Teller].BaneNavn=Tredje_Bane;
             Kamp_Teller++;
@@ -850,7 +850,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=4;
             KampRekke[Kamp_Teller].BaneNavn=Fjerde_Bane;
             Kamp_Teller++;
@@ -873,7 +873,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=1;
             KampRekke[Kamp_Teller].BaneNavn=Første_Bane;
             Kamp_Teller++;
@@ -895,7 +895,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=2;
             KampRekke[Kamp_Teller].BaneNavn=Andre_Bane;
             Kamp_Teller++;
@@ -918,7 +918,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=3;
             KampRekke[Kamp_Teller].BaneNavn=Tredje_Bane;
             Kamp_Teller++;
@@ -941,7 +941,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=4;
             KampRekke[Kamp_Teller].BaneNavn=Fjerde_Bane;
             Kamp_Teller++;
@@ -964,7 +964,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=1;
             KampRekke[Kamp_Teller].BaneNavn=Første_Bane;
             Kamp_Teller++;
@@ -988,7 +988,7 @@ namespace SolvaNix
             Resultat.Read();
             KampRekke[Kamp_Teller].AwayTeam=Resultat["Lag"].ToString();
             KampRekke[Kamp_Teller].AwayTeamNumber=Int32.Parse(Resultat["Nr"].ToString());
-            KampRekke[Kamp_Teller].Day2=4;
+            KampRekke[Kamp_Teller].Dag=4;
             KampRekke[Kamp_Teller].BaneNr=2;
             KampRekke[Kamp_Teller].BaneNavn=Andre_Bane;
             Kamp_Teller++;

@@ -68,7 +68,7 @@ namespace SolvaNix
             // that is c advanced, so each slot holds one complete match.
             KampRekke[c].AwayTeam = r_r["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_r["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             // Pitch numbers run 1, 2, 3, 4 and then start again, so four matches in a row share a
             // round of pitches. The pitch name must match the number: 1 with Første_Bane, 2 with
             // Andre_Bane, 3 with Tredje_Bane and 4 with Fjerde_Bane.
@@ -103,7 +103,7 @@ namespace SolvaNix
             r_s.Read();
             KampRekke[c].AwayTeam = r_s["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_s["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 2;
             KampRekke[c].BaneNavn = Andre_Bane;
             c = c + 1;
@@ -134,7 +134,7 @@ namespace SolvaNix
              r_t.Read();
             KampRekke[c].AwayTeam = r_t["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_t["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 3;
             KampRekke[c].BaneNavn = Tredje_Bane;
             c = c + 1;
@@ -164,7 +164,7 @@ namespace SolvaNix
             r_u.Read();
             KampRekke[c].AwayTeam = r_u["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_u["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 4;
             KampRekke[c].BaneNavn = Fjerde_Bane;
             c = c + 1;
@@ -194,7 +194,7 @@ namespace SolvaNix
             r_oc.Read();
             KampRekke[c].AwayTeam = r_oc["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_oc["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 1;
             KampRekke[c].BaneNavn = Første_Bane;
             c = c + 1;
@@ -224,7 +224,7 @@ namespace SolvaNix
             r_ro.Read();
             KampRekke[c].AwayTeam = r_ro["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_ro["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 2;
             KampRekke[c].BaneNavn = Andre_Bane;
             c = c + 1;
@@ -254,7 +254,7 @@ namespace SolvaNix
             r_oo.Read();
             KampRekke[c].AwayTeam = r_oo["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_oo["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 3;
             KampRekke[c].BaneNavn = Tredje_Bane;
             c = c + 1;
@@ -284,7 +284,7 @@ namespace SolvaNix
             r_co.Read();
             KampRekke[c].AwayTeam = r_co["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_co["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 4;
             KampRekke[c].BaneNavn = Fjerde_Bane;
             c = c + 1;
@@ -317,7 +317,7 @@ namespace SolvaNix
             r_k.Read();
             KampRekke[c].AwayTeam = r_k["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_k["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 1;
             KampRekke[c].BaneNavn = Første_Bane;
             c = c + 1;
@@ -354,7 +354,7 @@ namespace SolvaNix
              r_gg.Read();
             KampRekke[c].AwayTeam = r_gg["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_gg["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 2;
             KampRekke[c].BaneNavn = Andre_Bane;
             c = c + 1;
@@ -385,7 +385,7 @@ namespace SolvaNix
              r_hh.Read();
             KampRekke[c].AwayTeam = r_hh["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_hh["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 3;
             KampRekke[c].BaneNavn = Tredje_Bane;
             c = c + 1;
@@ -416,7 +416,7 @@ namespace SolvaNix
             r_ff.Read();
             KampRekke[c].AwayTeam = r_ff["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_ff["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 4;
             KampRekke[c].BaneNavn = Fjerde_Bane;
             c = c + 1;
@@ -447,7 +447,7 @@ namespace SolvaNix
              r_gg2.Read();
             KampRekke[c].AwayTeam = r_gg2["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_gg2["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 1;
             KampRekke[c].BaneNavn = Første_Bane;
             c = c + 1;
@@ -478,7 +478,7 @@ namespace SolvaNix
              r_kk.Read();
             KampRekke[c].AwayTeam = r_kk["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_kk["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 2;
             KampRekke[c].BaneNavn = Andre_Bane;
             c = c + 1;
@@ -509,7 +509,7 @@ namespace SolvaNix
              r_ll.Read();
             KampRekke[c].AwayTeam = r_ll["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_ll["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 3;
             KampRekke[c].BaneNavn = Tredje_Bane;
             c = c + 1;
@@ -540,7 +540,7 @@ namespace SolvaNix
              r_mm.Read();
             KampRekke[c].AwayTeam = r_mm["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_mm["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 4;
             KampRekke[c].BaneNavn = Fjerde_Bane;
             c = c + 1;
@@ -571,7 +571,7 @@ namespace SolvaNix
              r_pp.Read();
             KampRekke[c].AwayTeam = r_pp["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_pp["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 1;
             KampRekke[c].BaneNavn = Første_Bane;
             c = c + 1;
@@ -602,7 +602,7 @@ namespace SolvaNix
              r_w.Read();
             KampRekke[c].AwayTeam = r_w["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_w["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 2;
             KampRekke[c].BaneNavn = Andre_Bane;
             c = c + 1;
@@ -631,7 +631,7 @@ namespace SolvaNix
             r_uu.Read();
             KampRekke[c].AwayTeam = r_uu["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_uu["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 3;
             KampRekke[c].BaneNavn = Tredje_Bane;
             c = c + 1;
@@ -662,7 +662,7 @@ namespace SolvaNix
              r_z2.Read();
             KampRekke[c].AwayTeam = r_z2["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_z2["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 4;
             KampRekke[c].BaneNavn = Fjerde_Bane;
             c = c + 1;
@@ -693,7 +693,7 @@ namespace SolvaNix
              r_gg3.Read();
             KampRekke[c].AwayTeam = r_gg3["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_gg3["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 1;
             KampRekke[c].BaneNavn = Første_Bane;
             c = c + 1;
@@ -724,7 +724,7 @@ namespace SolvaNix
             r_uu2.Read();
             KampRekke[c].AwayTeam = r_uu2["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_uu2["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 2;
             KampRekke[c].BaneNavn = Andre_Bane;
             c = c + 1;
@@ -755,7 +755,7 @@ namespace SolvaNix
              r_o2.Read();
             KampRekke[c].AwayTeam = r_o2["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_o2["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 3;
             KampRekke[c].BaneNavn = Tredje_Bane;
             c = c + 1;
@@ -786,7 +786,7 @@ namespace SolvaNix
              r_gg4.Read();
             KampRekke[c].AwayTeam = r_gg4["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_gg4["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 4;
             KampRekke[c].BaneNavn = Fjerde_Bane;
             c = c + 1;
@@ -817,7 +817,7 @@ namespace SolvaNix
              r_bb2.Read();
             KampRekke[c].AwayTeam = r_bb2["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_bb2["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 1;
             KampRekke[c].BaneNavn = Første_Bane;
             c = c + 1;
@@ -848,7 +848,7 @@ namespace SolvaNix
              r_ff2.Read();
             KampRekke[c].AwayTeam = r_ff2["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_ff2["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 2;
             KampRekke[c].BaneNavn = Andre_Bane;
             c = c + 1;
@@ -879,7 +879,7 @@ namespace SolvaNix
              r_hh2.Read();
             KampRekke[c].AwayTeam = r_hh2["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_hh2["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 3;
             KampRekke[c].BaneNavn = Tredje_Bane;
             c = c + 1;
@@ -909,7 +909,7 @@ namespace SolvaNix
             r_hh4.Read();
             KampRekke[c].AwayTeam = r_hh4["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_hh4["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 4;
             KampRekke[c].BaneNavn = Fjerde_Bane;
             c = c + 1;
@@ -940,7 +940,7 @@ namespace SolvaNix
              r_hh6.Read();
             KampRekke[c].AwayTeam = r_hh6["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_hh6["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 1;
             KampRekke[c].BaneNavn = Første_Bane;
             c = c + 1;
@@ -971,7 +971,7 @@ namespace SolvaNix
              r_hh8.Read();
             KampRekke[c].AwayTeam = r_hh8["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_hh8["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 2;
             KampRekke[c].BaneNavn = Andre_Bane;
             c = c + 1;
@@ -1002,7 +1002,7 @@ namespace SolvaNix
              r_jj.Read();
             KampRekke[c].AwayTeam = r_jj["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_jj["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 3;
             KampRekke[c].BaneNavn = Tredje_Bane;
             c = c + 1;
@@ -1032,7 +1032,7 @@ namespace SolvaNix
             r_kk2.Read();
             KampRekke[c].AwayTeam = r_kk2["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_kk2["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 4;
             KampRekke[c].BaneNavn = Fjerde_Bane;
             c = c + 1;
@@ -1063,7 +1063,7 @@ namespace SolvaNix
              r_gg6.Read();
             KampRekke[c].AwayTeam = r_gg6["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_gg6["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 1;
             KampRekke[c].BaneNavn = Første_Bane;
             c = c + 1;
@@ -1093,7 +1093,7 @@ namespace SolvaNix
              r_ll3.Read();
             KampRekke[c].AwayTeam = r_ll3["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_ll3["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 2;
             KampRekke[c].BaneNavn = Andre_Bane;
             c = c + 1;
@@ -1124,9 +1124,9 @@ namespace SolvaNix
              r_ss.Read();
             KampRekke[c].AwayTeam = r_ss["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_ss["Nr"].ToString());
-            // Day2 is 2 for this match, unlike the matches around it. The day value follows the
+            // Dag is 2 for this match, unlike the matches around it. The day value follows the
             // fixed table and is not worked out from c or the pitch number.
-            KampRekke[c].Day2 = 2;
+            KampRekke[c].Dag = 2;
             KampRekke[c].BaneNr = 3;
             KampRekke[c].BaneNavn = Tredje_Bane;
             c = c + 1;
@@ -1156,7 +1156,7 @@ namespace SolvaNix
             r_uu3.Read();
             KampRekke[c].AwayTeam = r_uu3["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_uu3["Nr"].ToString());
-            KampRekke[c].Day2 = 2;
+            KampRekke[c].Dag = 2;
             KampRekke[c].BaneNr = 4;
             KampRekke[c].BaneNavn = Fjerde_Bane;
             c = c + 1;
@@ -1186,8 +1186,8 @@ namespace SolvaNix
             r_ww.Read();
             KampRekke[c].AwayTeam = r_ww["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_ww["Nr"].ToString());
-            // Day2 goes back to 1 from here. A change in Day2 does not reset the pitch rotation.
-            KampRekke[c].Day2 = 1;
+            // Dag goes back to 1 from here. A change in Dag does not reset the pitch rotation.
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 1;
             KampRekke[c].BaneNavn = Første_Bane;
             c = c + 1;
@@ -1218,7 +1218,7 @@ namespace SolvaNix
              r_yy.Read();
             KampRekke[c].AwayTeam = r_yy["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_yy["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 2;
             KampRekke[c].BaneNavn = Andre_Bane;
             c = c + 1;
@@ -1248,7 +1248,7 @@ namespace SolvaNix
              r_aaa.Read();
             KampRekke[c].AwayTeam = r_aaa["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_aaa["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 3;
             KampRekke[c].BaneNavn = Tredje_Bane;
             c = c + 1;
@@ -1278,7 +1278,7 @@ namespace SolvaNix
             r_ccc.Read();
             KampRekke[c].AwayTeam = r_ccc["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_ccc["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 4;
             KampRekke[c].BaneNavn = Fjerde_Bane;
             c = c + 1;
@@ -1309,7 +1309,7 @@ namespace SolvaNix
              r_eee.Read();
             KampRekke[c].AwayTeam = r_eee["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_eee["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 1;
             KampRekke[c].BaneNavn = Første_Bane;
             c = c + 1;
@@ -1339,7 +1339,7 @@ namespace SolvaNix
              r_ggg.Read();
             KampRekke[c].AwayTeam = r_ggg["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_ggg["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 2;
             KampRekke[c].BaneNavn = Andre_Bane;
             c = c + 1;
@@ -1369,7 +1369,7 @@ namespace SolvaNix
              r_iii.Read();
             KampRekke[c].AwayTeam = r_iii["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_iii["Nr"].ToString());
-            KampRekke[c].Day2 = 1;
+            KampRekke[c].Dag = 1;
             KampRekke[c].BaneNr = 3;
             KampRekke[c].BaneNavn = Tredje_Bane;
             c = c + 1;
@@ -1399,9 +1399,9 @@ namespace SolvaNix
              r_kkk.Read();
             KampRekke[c].AwayTeam = r_kkk["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_kkk["Nr"].ToString());
-            // From this match on, most slots carry Day2 = 2, while the pitches keep running in the
+            // From this match on, most slots carry Dag = 2, while the pitches keep running in the
             // 1 to 4 cycle.
-            KampRekke[c].Day2 = 2;
+            KampRekke[c].Dag = 2;
             KampRekke[c].BaneNr = 1;
             KampRekke[c].BaneNavn = Første_Bane;
             c = c + 1;
@@ -1431,7 +1431,7 @@ namespace SolvaNix
              r_mmm.Read();
             KampRekke[c].AwayTeam = r_mmm["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_mmm["Nr"].ToString());
-            KampRekke[c].Day2 = 2;
+            KampRekke[c].Dag = 2;
             KampRekke[c].BaneNr = 2;
             KampRekke[c].BaneNavn = Andre_Bane;
             c = c + 1;
@@ -1461,7 +1461,7 @@ namespace SolvaNix
              r_ooo.Read();
             KampRekke[c].AwayTeam = r_ooo["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_ooo["Nr"].ToString());
-            KampRekke[c].Day2 = 2;
+            KampRekke[c].Dag = 2;
             KampRekke[c].BaneNr = 3;
             KampRekke[c].BaneNavn = Tredje_Bane;
             c = c + 1;
@@ -1491,7 +1491,7 @@ namespace SolvaNix
              r_qqq.Read();
             KampRekke[c].AwayTeam = r_qqq["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_qqq["Nr"].ToString());
-            KampRekke[c].Day2 = 2;
+            KampRekke[c].Dag = 2;
             KampRekke[c].BaneNr = 4;
             KampRekke[c].BaneNavn = Fjerde_Bane;
             c = c + 1;
@@ -1521,7 +1521,7 @@ namespace SolvaNix
             r_sss.Read();
             KampRekke[c].AwayTeam = r_sss["Lag"].ToString();
             KampRekke[c].AwayTeamNumber = Int32.Parse(r_sss["Nr"].ToString());
-            KampRekke[c].Day2 = 2;
+            KampRekke[c].Dag = 2;
             // Slot 48 is the last match and uses pitch 1. c is 49 after this, and nothing after
             // this point reads c.
             KampRekke[c].BaneNr = 1;

@@ -64,8 +64,8 @@ namespace SolvaNix
                 KampRekke[k].AwayTeam = r1["Lag"].ToString();
 
                 KampRekke[k].AwayTeamNumber = int.Parse(r1["Nr"].ToString());
-                // Day2 is 2 for entries 49–86. Entries from 87 on are set to 3.
-                KampRekke[k].Day2 = 2;
+                // Dag is 2 for entries 49–86. Entries from 87 on are set to 3.
+                KampRekke[k].Dag = 2;
                 // BaneNr and BaneNavn are always set as a matched pair: 1 with Første_Bane, 2 with
                 // Andre_Bane, 3 with Tredje_Bane, 4 with Fjerde_Bane. Keep both values in step
                 // when changing a court.
@@ -97,7 +97,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r3["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r3["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;
@@ -124,7 +124,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r5["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r5["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 3;
                 KampRekke[k].BaneNavn = Tredje_Bane;
                 k++;
@@ -149,7 +149,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r7["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r7["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 4;
                 KampRekke[k].BaneNavn = Fjerde_Bane;
                 k++;
@@ -175,7 +175,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r9["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r9["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 1;
                 KampRekke[k].BaneNavn = Første_Bane;
                 k++;
@@ -200,7 +200,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r11["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r11["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;
@@ -226,7 +226,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r13["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r13["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 3;
                 KampRekke[k].BaneNavn = Tredje_Bane;
                 k++;
@@ -252,7 +252,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r15["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r15["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 4;
                 KampRekke[k].BaneNavn = Fjerde_Bane;
                 k++;
@@ -278,7 +278,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r17["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r17["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 1;
                 KampRekke[k].BaneNavn = Første_Bane;
                 k++;
@@ -304,7 +304,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r19["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r19["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;
@@ -331,7 +331,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r21["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r21["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 3;
                 KampRekke[k].BaneNavn = Tredje_Bane;
                 k++;
@@ -357,7 +357,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r23["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r23["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 4;
                 KampRekke[k].BaneNavn = Fjerde_Bane;
                 k++;
@@ -383,7 +383,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r25["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r25["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 1;
                 KampRekke[k].BaneNavn = Første_Bane;
                 k++;
@@ -409,7 +409,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r27["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r27["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;
@@ -436,7 +436,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r29["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r29["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 3;
                 KampRekke[k].BaneNavn = Tredje_Bane;
                 k++;
@@ -462,7 +462,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r31["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r31["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 4;
                 KampRekke[k].BaneNavn = Fjerde_Bane;
                 k++;
@@ -488,7 +488,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r33["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r33["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 1;
                 KampRekke[k].BaneNavn = Første_Bane;
                 k++;
@@ -515,7 +515,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r35["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r35["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;
@@ -541,7 +541,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r37["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r37["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 3;
                 KampRekke[k].BaneNavn = Tredje_Bane;
                 k++;
@@ -567,7 +567,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r39["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r39["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 4;
                 KampRekke[k].BaneNavn = Fjerde_Bane;
                 k++;
@@ -593,7 +593,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r41["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r41["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 1;
                 KampRekke[k].BaneNavn = Første_Bane;
                 k++;
@@ -621,7 +621,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r43["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r43["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;
@@ -650,7 +650,7 @@ namespace SolvaNix
                 KampRekke[k].AwayTeam = r45["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r45["Nr"].ToString());
 
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 3;
                 KampRekke[k].BaneNavn = Tredje_Bane;
                 k++;
@@ -676,7 +676,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r47["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r47["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 4;
                 KampRekke[k].BaneNavn = Fjerde_Bane;
                 k++;
@@ -702,7 +702,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r49["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r49["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 1;
                 KampRekke[k].BaneNavn = Første_Bane;
                 k++;
@@ -728,7 +728,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r51["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r51["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;
@@ -755,7 +755,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r53["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r53["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 3;
                 KampRekke[k].BaneNavn = Tredje_Bane;
                 k++;
@@ -781,7 +781,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r55["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r55["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 4;
                 KampRekke[k].BaneNavn = Fjerde_Bane;
                 k++;
@@ -807,7 +807,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r57["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r57["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 1;
                 KampRekke[k].BaneNavn = Første_Bane;
                 k++;
@@ -833,7 +833,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r59["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r59["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;
@@ -859,7 +859,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r61["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r61["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 1;
                 KampRekke[k].BaneNavn = Første_Bane;
                 k++;
@@ -887,7 +887,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r63["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r63["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;
@@ -914,7 +914,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r65["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r65["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 3;
                 KampRekke[k].BaneNavn = Tredje_Bane;
                 k++;
@@ -940,7 +940,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r67["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r67["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 4;
                 KampRekke[k].BaneNavn = Fjerde_Bane;
                 k++;
@@ -966,7 +966,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r69["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r69["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 1;
                 KampRekke[k].BaneNavn = Første_Bane;
                 k++;
@@ -992,7 +992,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r71["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r71["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;
@@ -1017,7 +1017,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r73["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r73["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 3;
                 KampRekke[k].BaneNavn = Tredje_Bane;
                 k++;
@@ -1044,7 +1044,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r75["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r75["Nr"].ToString());
-                KampRekke[k].Day2 = 2;
+                KampRekke[k].Dag = 2;
                 KampRekke[k].BaneNr = 4;
                 KampRekke[k].BaneNavn = Fjerde_Bane;
                 k++;
@@ -1071,9 +1071,9 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r77["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r77["Nr"].ToString());
-                // From this entry to the end, Day2 is 3. Any new day-2 slot must go before entry
+                // From this entry to the end, Dag is 3. Any new day-2 slot must go before entry
                 // 87 so that the two days stay in separate blocks.
-                KampRekke[k].Day2 = 3;
+                KampRekke[k].Dag = 3;
                 KampRekke[k].BaneNr = 1;
                 KampRekke[k].BaneNavn = Første_Bane;
                 k++;
@@ -1098,7 +1098,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r79["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r79["Nr"].ToString());
-                KampRekke[k].Day2 = 3;
+                KampRekke[k].Dag = 3;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;
@@ -1124,7 +1124,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r81["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r81["Nr"].ToString());
-                KampRekke[k].Day2 = 3;
+                KampRekke[k].Dag = 3;
                 KampRekke[k].BaneNr = 3;
                 KampRekke[k].BaneNavn = Tredje_Bane;
                 k++;
@@ -1149,7 +1149,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r83["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r83["Nr"].ToString());
-                KampRekke[k].Day2 = 3;
+                KampRekke[k].Dag = 3;
                 KampRekke[k].BaneNr = 4;
                 KampRekke[k].BaneNavn = Fjerde_Bane;
                 k++;
@@ -1175,7 +1175,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r85["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r85["Nr"].ToString());
-                KampRekke[k].Day2 = 3;
+                KampRekke[k].Dag = 3;
                 KampRekke[k].BaneNr = 1;
                 KampRekke[k].BaneNavn = Første_Bane;
                 k++;
@@ -1203,7 +1203,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r87["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r87["Nr"].ToString());
-                KampRekke[k].Day2 = 3;
+                KampRekke[k].Dag = 3;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;
@@ -1229,7 +1229,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r89["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r89["Nr"].ToString());
-                KampRekke[k].Day2 = 3;
+                KampRekke[k].Dag = 3;
                 KampRekke[k].BaneNr = 3;
                 KampRekke[k].BaneNavn = Tredje_Bane;
                 k++;
@@ -1254,7 +1254,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r91["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r91["Nr"].ToString());
-                KampRekke[k].Day2 = 3;
+                KampRekke[k].Dag = 3;
                 KampRekke[k].BaneNr = 4;
                 KampRekke[k].BaneNavn = Fjerde_Bane;
                 k++;
@@ -1280,7 +1280,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r93["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r93["Nr"].ToString());
-                KampRekke[k].Day2 = 3;
+                KampRekke[k].Dag = 3;
                 KampRekke[k].BaneNr = 1;
                 KampRekke[k].BaneNavn = Første_Bane;
                 k++;
@@ -1307,7 +1307,7 @@ namespace SolvaNix
 
                 KampRekke[k].AwayTeam = r95["Lag"].ToString();
                 KampRekke[k].AwayTeamNumber = int.Parse(r95["Nr"].ToString());
-                KampRekke[k].Day2 = 3;
+                KampRekke[k].Dag = 3;
                 KampRekke[k].BaneNr = 2;
                 KampRekke[k].BaneNavn = Andre_Bane;
                 k++;

@@ -50,9 +50,9 @@ namespace SolvaNix
             rdr2.Read();
             KampRekke[k].AwayTeam = rdr2["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr2["Nr"].ToString());
-            // Day2 3 and 4 are the two days of this weekend. The first 28 matches (slots 97 to
+            // Dag 3 and 4 are the two days of this weekend. The first 28 matches (slots 97 to
             // 124) are on day 3.
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             // BaneNr and BaneNavn must agree: 1 with Første_Bane, 2 with Andre_Bane, 3 with
             // Tredje_Bane and 4 with Fjerde_Bane. Each block sets both fields, so changing a field
             // means editing both lines.
@@ -79,7 +79,7 @@ namespace SolvaNix
             KampRekke[k].AwayTeamNumber = int.Parse(rdr4["Nr"].ToString());
             // On day 3 the fields run in the repeating order 3, 4, 1, 2, starting with the first
             // match.
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 4;
             KampRekke[k].BaneNavn = Fjerde_Bane;
             // Each block repeats the same pattern: home lookup, away lookup, then day, field
@@ -102,7 +102,7 @@ namespace SolvaNix
             rdr6.Read();
             KampRekke[k].AwayTeam = rdr6["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr6["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 1;
             KampRekke[k].BaneNavn = Første_Bane;
             k++;
@@ -122,7 +122,7 @@ namespace SolvaNix
             rdr8.Read();
             KampRekke[k].AwayTeam = rdr8["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr8["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 2;
             KampRekke[k].BaneNavn = Andre_Bane;
             k++;
@@ -142,7 +142,7 @@ namespace SolvaNix
             rdr10.Read();
             KampRekke[k].AwayTeam = rdr10["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr10["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 3;
             KampRekke[k].BaneNavn = Tredje_Bane;
             k++;
@@ -162,7 +162,7 @@ namespace SolvaNix
             rdr12.Read();
             KampRekke[k].AwayTeam = rdr12["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr12["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 4;
             KampRekke[k].BaneNavn = Fjerde_Bane;
             k++;
@@ -182,7 +182,7 @@ namespace SolvaNix
             rdr14.Read();
             KampRekke[k].AwayTeam = rdr14["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr14["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 1;
             KampRekke[k].BaneNavn = Første_Bane;
             k++;
@@ -202,7 +202,7 @@ namespace SolvaNix
             rdr16.Read();
             KampRekke[k].AwayTeam = rdr16["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr16["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 2;
             KampRekke[k].BaneNavn = Andre_Bane;
             k++;
@@ -222,7 +222,7 @@ namespace SolvaNix
             rdr18.Read();
             KampRekke[k].AwayTeam = rdr18["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr18["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 3;
             KampRekke[k].BaneNavn = Tredje_Bane;
             k++;
@@ -242,7 +242,7 @@ namespace SolvaNix
             rdr20.Read();
             KampRekke[k].AwayTeam = rdr20["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr20["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 4;
             KampRekke[k].BaneNavn = Fjerde_Bane;
             k++;
@@ -262,7 +262,7 @@ namespace SolvaNix
             rdr22.Read();
             KampRekke[k].AwayTeam = rdr22["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr22["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 1;
             KampRekke[k].BaneNavn = Første_Bane;
             k++;
@@ -282,7 +282,7 @@ namespace SolvaNix
             rdr24.Read();
             KampRekke[k].AwayTeam = rdr24["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr24["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 2;
             KampRekke[k].BaneNavn = Andre_Bane;
             k++;
@@ -302,7 +302,7 @@ namespace SolvaNix
             rdr26.Read();
             KampRekke[k].AwayTeam = rdr26["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr26["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 3;
             KampRekke[k].BaneNavn = Tredje_Bane;
             k++;
@@ -322,7 +322,7 @@ namespace SolvaNix
             rdr28.Read();
             KampRekke[k].AwayTeam = rdr28["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr28["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 4;
             KampRekke[k].BaneNavn = Fjerde_Bane;
             k++;
@@ -342,7 +342,7 @@ namespace SolvaNix
             rdr30.Read();
             KampRekke[k].AwayTeam = rdr30["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr30["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 1;
             KampRekke[k].BaneNavn = Første_Bane;
             k++;
@@ -362,7 +362,7 @@ namespace SolvaNix
             rdr32.Read();
             KampRekke[k].AwayTeam = rdr32["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr32["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 2;
             KampRekke[k].BaneNavn = Andre_Bane;
             k++;
@@ -382,7 +382,7 @@ namespace SolvaNix
             rdr34.Read();
             KampRekke[k].AwayTeam = rdr34["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr34["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 3;
             KampRekke[k].BaneNavn = Tredje_Bane;
             k++;
@@ -402,7 +402,7 @@ namespace SolvaNix
             rdr36.Read();
             KampRekke[k].AwayTeam = rdr36["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr36["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 4;
             KampRekke[k].BaneNavn = Fjerde_Bane;
             k++;
@@ -422,7 +422,7 @@ namespace SolvaNix
             rdr38.Read();
             KampRekke[k].AwayTeam = rdr38["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr38["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 1;
             KampRekke[k].BaneNavn = Første_Bane;
             k++;
@@ -442,7 +442,7 @@ namespace SolvaNix
             rdr40.Read();
             KampRekke[k].AwayTeam = rdr40["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr40["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 2;
             KampRekke[k].BaneNavn = Andre_Bane;
             k++;
@@ -462,7 +462,7 @@ namespace SolvaNix
             rdr42.Read();
             KampRekke[k].AwayTeam = rdr42["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr42["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 3;
             KampRekke[k].BaneNavn = Tredje_Bane;
             k++;
@@ -482,7 +482,7 @@ namespace SolvaNix
             rdr44.Read();
             KampRekke[k].AwayTeam = rdr44["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr44["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 4;
             KampRekke[k].BaneNavn = Fjerde_Bane;
             k++;
@@ -502,7 +502,7 @@ namespace SolvaNix
             rdr46.Read();
             KampRekke[k].AwayTeam = rdr46["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr46["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 1;
             KampRekke[k].BaneNavn = Første_Bane;
             k++;
@@ -522,7 +522,7 @@ namespace SolvaNix
             rdr48.Read();
             KampRekke[k].AwayTeam = rdr48["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr48["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 2;
             KampRekke[k].BaneNavn = Andre_Bane;
             k++;
@@ -542,7 +542,7 @@ namespace SolvaNix
             rdr50.Read();
             KampRekke[k].AwayTeam = rdr50["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr50["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 3;
             KampRekke[k].BaneNavn = Tredje_Bane;
             k++;
@@ -562,7 +562,7 @@ namespace SolvaNix
             rdr52.Read();
             KampRekke[k].AwayTeam = rdr52["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr52["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 4;
             KampRekke[k].BaneNavn = Fjerde_Bane;
             k++;
@@ -582,7 +582,7 @@ namespace SolvaNix
             rdr54.Read();
             KampRekke[k].AwayTeam = rdr54["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr54["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 1;
             KampRekke[k].BaneNavn = Første_Bane;
             k++;
@@ -602,7 +602,7 @@ namespace SolvaNix
             rdr56.Read();
             KampRekke[k].AwayTeam = rdr56["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr56["Nr"].ToString());
-            KampRekke[k].Day2 = 3;
+            KampRekke[k].Dag = 3;
             KampRekke[k].BaneNr = 2;
             KampRekke[k].BaneNavn = Andre_Bane;
             k++;
@@ -624,7 +624,7 @@ namespace SolvaNix
             KampRekke[k].AwayTeamNumber = int.Parse(rdr58["Nr"].ToString());
             // From here on the matches are on day 4. This is the 29th match, slot 125, and it
             // starts the last 20 matches, slots 125 to 144.
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             // On day 4 the field order restarts at 1 and runs 1, 2, 3, 4.
             KampRekke[k].BaneNr = 1;
             KampRekke[k].BaneNavn = Første_Bane;
@@ -645,7 +645,7 @@ namespace SolvaNix
             rdr60.Read();
             KampRekke[k].AwayTeam = rdr60["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr60["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 2;
             KampRekke[k].BaneNavn = Andre_Bane;
             k++;
@@ -666,7 +666,7 @@ namespace SolvaNix
             // Seed 20 appears only on day 4 in this block, here and twice as the home team below.
             KampRekke[k].AwayTeam = rdr62["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr62["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 3;
             KampRekke[k].BaneNavn = Tredje_Bane;
             k++;
@@ -686,7 +686,7 @@ namespace SolvaNix
             rdr64.Read();
             KampRekke[k].AwayTeam = rdr64["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr64["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 4;
             KampRekke[k].BaneNavn = Fjerde_Bane;
             k++;
@@ -706,7 +706,7 @@ namespace SolvaNix
             rdr66.Read();
             KampRekke[k].AwayTeam = rdr66["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr66["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 1;
             KampRekke[k].BaneNavn = Første_Bane;
             k++;
@@ -726,7 +726,7 @@ namespace SolvaNix
             rdr68.Read();
             KampRekke[k].AwayTeam = rdr68["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr68["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 2;
             KampRekke[k].BaneNavn = Andre_Bane;
             k++;
@@ -746,7 +746,7 @@ namespace SolvaNix
             rdr70.Read();
             KampRekke[k].AwayTeam = rdr70["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr70["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 3;
             KampRekke[k].BaneNavn = Tredje_Bane;
             k++;
@@ -766,7 +766,7 @@ namespace SolvaNix
             rdr72.Read();
             KampRekke[k].AwayTeam = rdr72["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr72["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 4;
             KampRekke[k].BaneNavn = Fjerde_Bane;
             k++;
@@ -786,7 +786,7 @@ namespace SolvaNix
             rdr74.Read();
             KampRekke[k].AwayTeam = rdr74["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr74["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 1;
             KampRekke[k].BaneNavn = Første_Bane;
             k++;
@@ -806,7 +806,7 @@ namespace SolvaNix
             rdr76.Read();
             KampRekke[k].AwayTeam = rdr76["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr76["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 2;
             KampRekke[k].BaneNavn = Andre_Bane;
             k++;
@@ -826,7 +826,7 @@ namespace SolvaNix
             rdr78.Read();
             KampRekke[k].AwayTeam = rdr78["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr78["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 3;
             KampRekke[k].BaneNavn = Tredje_Bane;
             k++;
@@ -846,7 +846,7 @@ namespace SolvaNix
             rdr80.Read();
             KampRekke[k].AwayTeam = rdr80["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr80["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 4;
             KampRekke[k].BaneNavn = Fjerde_Bane;
             k++;
@@ -866,7 +866,7 @@ namespace SolvaNix
             rdr82.Read();
             KampRekke[k].AwayTeam = rdr82["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr82["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 1;
             KampRekke[k].BaneNavn = Første_Bane;
             k++;
@@ -886,7 +886,7 @@ namespace SolvaNix
             rdr84.Read();
             KampRekke[k].AwayTeam = rdr84["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr84["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 2;
             KampRekke[k].BaneNavn = Andre_Bane;
             k++;
@@ -906,7 +906,7 @@ namespace SolvaNix
             rdr86.Read();
             KampRekke[k].AwayTeam = rdr86["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr86["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 3;
             KampRekke[k].BaneNavn = Tredje_Bane;
             k++;
@@ -926,7 +926,7 @@ namespace SolvaNix
             rdr88.Read();
             KampRekke[k].AwayTeam = rdr88["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr88["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 4;
             KampRekke[k].BaneNavn = Fjerde_Bane;
             k++;
@@ -946,7 +946,7 @@ namespace SolvaNix
             rdr90.Read();
             KampRekke[k].AwayTeam = rdr90["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr90["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 1;
             KampRekke[k].BaneNavn = Første_Bane;
             k++;
@@ -966,7 +966,7 @@ namespace SolvaNix
             rdr92.Read();
             KampRekke[k].AwayTeam = rdr92["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr92["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 2;
             KampRekke[k].BaneNavn = Andre_Bane;
             k++;
@@ -986,7 +986,7 @@ namespace SolvaNix
             rdr94.Read();
             KampRekke[k].AwayTeam = rdr94["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr94["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 3;
             KampRekke[k].BaneNavn = Tredje_Bane;
             k++;
@@ -1006,7 +1006,7 @@ namespace SolvaNix
             rdr96.Read();
             KampRekke[k].AwayTeam = rdr96["Lag"].ToString();
             KampRekke[k].AwayTeamNumber = int.Parse(rdr96["Nr"].ToString());
-            KampRekke[k].Day2 = 4;
+            KampRekke[k].Dag = 4;
             KampRekke[k].BaneNr = 4;
             KampRekke[k].BaneNavn = Fjerde_Bane;
             // After this increment k is 145, one past the last slot written.

@@ -60,9 +60,9 @@ namespace SolvaNix
 			// after both reads succeed.
 			this.KampRekke[num].AwayTeam = oleDbDataReader2["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader2["Nr"].ToString());
-			// Day2 is 4 for every slot this method writes. It marks all 46 fixtures as belonging
+			// Dag is 4 for every slot this method writes. It marks all 46 fixtures as belonging
 			// to the same day.
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			// BaneNr and BaneNavn always change together, using these pairs: 1 with Første_Bane, 2
 			// with Andre_Bane, 3 with Tredje_Bane and 4 with Fjerde_Bane. If one of them is edited
 			// without the other, the pitch number and the pitch name disagree.
@@ -90,7 +90,7 @@ namespace SolvaNix
 			oleDbDataReader4.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader4["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader4["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			// Pitch 2 here uses Andre_Bane, matching the pairing rule above.
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
@@ -110,7 +110,7 @@ namespace SolvaNix
 			oleDbDataReader6.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader6["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader6["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
 			num++;
@@ -128,7 +128,7 @@ namespace SolvaNix
 			oleDbDataReader8.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader8["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader8["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			// Pitch 3 is paired with Tredje_Bane.
 			this.KampRekke[num].BaneNr = 3;
 			this.KampRekke[num].BaneNavn = this.Tredje_Bane;
@@ -147,7 +147,7 @@ namespace SolvaNix
 			oleDbDataReader10.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader10["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader10["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 1;
 			this.KampRekke[num].BaneNavn = this.Første_Bane;
 			// From here the blocks keep the same pattern. Only the two Nr values and the pitch
@@ -167,7 +167,7 @@ namespace SolvaNix
 			oleDbDataReader12.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader12["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader12["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
 			num++;
@@ -187,7 +187,7 @@ namespace SolvaNix
 			oleDbDataReader14.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader14["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader14["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 3;
 			this.KampRekke[num].BaneNavn = this.Tredje_Bane;
 			num++;
@@ -205,7 +205,7 @@ namespace SolvaNix
 			oleDbDataReader16.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader16["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader16["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			// Pitch 4 is paired with Fjerde_Bane.
 			this.KampRekke[num].BaneNr = 4;
 			this.KampRekke[num].BaneNavn = this.Fjerde_Bane;
@@ -224,7 +224,7 @@ namespace SolvaNix
 			oleDbDataReader18.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader18["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader18["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 1;
 			this.KampRekke[num].BaneNavn = this.Første_Bane;
 			num++;
@@ -242,7 +242,7 @@ namespace SolvaNix
 			oleDbDataReader20.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader20["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader20["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
 			num++;
@@ -260,7 +260,7 @@ namespace SolvaNix
 			oleDbDataReader22.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader22["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader22["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 3;
 			this.KampRekke[num].BaneNavn = this.Tredje_Bane;
 			num++;
@@ -280,7 +280,7 @@ namespace SolvaNix
 			oleDbDataReader24.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader24["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader24["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 4;
 			this.KampRekke[num].BaneNavn = this.Fjerde_Bane;
 			num++;
@@ -298,7 +298,7 @@ namespace SolvaNix
 			oleDbDataReader26.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader26["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader26["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 1;
 			this.KampRekke[num].BaneNavn = this.Første_Bane;
 			num++;
@@ -316,7 +316,7 @@ namespace SolvaNix
 			oleDbDataReader28.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader28["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader28["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
 			num++;
@@ -334,7 +334,7 @@ namespace SolvaNix
 			oleDbDataReader30.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader30["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader30["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 3;
 			this.KampRekke[num].BaneNavn = this.Tredje_Bane;
 			num++;
@@ -352,7 +352,7 @@ namespace SolvaNix
 			oleDbDataReader32.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader32["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader32["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 4;
 			this.KampRekke[num].BaneNavn = this.Fjerde_Bane;
 			num++;
@@ -373,7 +373,7 @@ namespace SolvaNix
 			oleDbDataReader34.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader34["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader34["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 1;
 			this.KampRekke[num].BaneNavn = this.Første_Bane;
 			num++;
@@ -391,7 +391,7 @@ namespace SolvaNix
 			oleDbDataReader36.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader36["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader36["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
 			num++;
@@ -409,7 +409,7 @@ namespace SolvaNix
 			oleDbDataReader38.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader38["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader38["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 3;
 			this.KampRekke[num].BaneNavn = this.Tredje_Bane;
 			num++;
@@ -427,7 +427,7 @@ namespace SolvaNix
 			oleDbDataReader40.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader40["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader40["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 4;
 			this.KampRekke[num].BaneNavn = this.Fjerde_Bane;
 			num++;
@@ -445,7 +445,7 @@ namespace SolvaNix
 			oleDbDataReader42.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader42["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader42["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 1;
 			this.KampRekke[num].BaneNavn = this.Første_Bane;
 			num++;
@@ -463,7 +463,7 @@ namespace SolvaNix
 			oleDbDataReader44.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader44["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader44["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
 			num++;
@@ -481,7 +481,7 @@ namespace SolvaNix
 			oleDbDataReader46.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader46["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader46["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 3;
 			this.KampRekke[num].BaneNavn = this.Tredje_Bane;
 			num++;
@@ -499,7 +499,7 @@ namespace SolvaNix
 			oleDbDataReader48.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader48["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader48["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 4;
 			this.KampRekke[num].BaneNavn = this.Fjerde_Bane;
 			num++;
@@ -517,7 +517,7 @@ namespace SolvaNix
 			oleDbDataReader50.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader50["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader50["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 1;
 			this.KampRekke[num].BaneNavn = this.Første_Bane;
 			num++;
@@ -535,7 +535,7 @@ namespace SolvaNix
 			oleDbDataReader52.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader52["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader52["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
 			num++;
@@ -553,7 +553,7 @@ namespace SolvaNix
 			oleDbDataReader54.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader54["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader54["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 3;
 			this.KampRekke[num].BaneNavn = this.Tredje_Bane;
 			num++;
@@ -572,7 +572,7 @@ namespace SolvaNix
 			oleDbDataReader56.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader56["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader56["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 4;
 			this.KampRekke[num].BaneNavn = this.Fjerde_Bane;
 			num++;
@@ -590,7 +590,7 @@ namespace SolvaNix
 			oleDbDataReader58.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader58["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader58["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 1;
 			this.KampRekke[num].BaneNavn = this.Første_Bane;
 			num++;
@@ -608,7 +608,7 @@ namespace SolvaNix
 			oleDbDataReader60.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader60["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader60["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
 			num++;
@@ -626,7 +626,7 @@ namespace SolvaNix
 			oleDbDataReader62.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader62["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader62["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 3;
 			this.KampRekke[num].BaneNavn = this.Tredje_Bane;
 			num++;
@@ -644,7 +644,7 @@ namespace SolvaNix
 			oleDbDataReader64.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader64["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader64["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 4;
 			this.KampRekke[num].BaneNavn = this.Fjerde_Bane;
 			num++;
@@ -662,7 +662,7 @@ namespace SolvaNix
 			oleDbDataReader66.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader66["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader66["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 1;
 			this.KampRekke[num].BaneNavn = this.Første_Bane;
 			num++;
@@ -680,7 +680,7 @@ namespace SolvaNix
 			oleDbDataReader68.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader68["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader68["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
 			num++;
@@ -698,7 +698,7 @@ namespace SolvaNix
 			oleDbDataReader70.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader70["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader70["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 3;
 			this.KampRekke[num].BaneNavn = this.Tredje_Bane;
 			num++;
@@ -716,7 +716,7 @@ namespace SolvaNix
 			oleDbDataReader72.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader72["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader72["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 4;
 			this.KampRekke[num].BaneNavn = this.Fjerde_Bane;
 			num++;
@@ -734,7 +734,7 @@ namespace SolvaNix
 			oleDbDataReader74.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader74["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader74["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 1;
 			this.KampRekke[num].BaneNavn = this.Første_Bane;
 			num++;
@@ -752,7 +752,7 @@ namespace SolvaNix
 			oleDbDataReader76.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader76["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader76["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
 			num++;
@@ -770,7 +770,7 @@ namespace SolvaNix
 			oleDbDataReader78.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader78["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader78["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 3;
 			this.KampRekke[num].BaneNavn = this.Tredje_Bane;
 			num++;
@@ -788,7 +788,7 @@ namespace SolvaNix
 			oleDbDataReader80.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader80["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader80["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 4;
 			this.KampRekke[num].BaneNavn = this.Fjerde_Bane;
 			num++;
@@ -806,7 +806,7 @@ namespace SolvaNix
 			oleDbDataReader82.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader82["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader82["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 1;
 			this.KampRekke[num].BaneNavn = this.Første_Bane;
 			num++;
@@ -824,7 +824,7 @@ namespace SolvaNix
 			oleDbDataReader84.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader84["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader84["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
 			num++;
@@ -842,7 +842,7 @@ namespace SolvaNix
 			oleDbDataReader86.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader86["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader86["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 3;
 			this.KampRekke[num].BaneNavn = this.Tredje_Bane;
 			num++;
@@ -860,7 +860,7 @@ namespace SolvaNix
 			oleDbDataReader88.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader88["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader88["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 4;
 			this.KampRekke[num].BaneNavn = this.Fjerde_Bane;
 			num++;
@@ -878,7 +878,7 @@ namespace SolvaNix
 			oleDbDataReader90.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader90["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader90["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 1;
 			this.KampRekke[num].BaneNavn = this.Første_Bane;
 			num++;
@@ -897,7 +897,7 @@ namespace SolvaNix
 			oleDbDataReader92.Read();
 			this.KampRekke[num].AwayTeam = oleDbDataReader92["Lag"].ToString();
 			this.KampRekke[num].AwayTeamNumber = int.Parse(oleDbDataReader92["Nr"].ToString());
-			this.KampRekke[num].Day2 = 4;
+			this.KampRekke[num].Dag = 4;
 			this.KampRekke[num].BaneNr = 2;
 			this.KampRekke[num].BaneNavn = this.Andre_Bane;
 			num++;

@@ -40,7 +40,7 @@ namespace SolvaNix
                 else
                 {
                     // Only 1 and 4 courts are handled here. Any other count leaves To_Baner and
-                    // Day2 as they were and sets no MatchNumber.
+                    // Dag as they were and sets no MatchNumber.
                     if (Antall_Baner.Equals(1))
                     {
                         k = 1;
@@ -60,13 +60,13 @@ namespace SolvaNix
                         {
                             KampRekke[k].MatchNumber = k;
                             // Matches rotate over the four courts as (k - 1) % 4 + 1, so match 6
-                            // goes to court 2 and match 12 to court 4. Day2 takes the same value
+                            // goes to court 2 and match 12 to court 4. Dag takes the same value
                             // as the court.
                             switch (k)
                             {
                                 // The case lists stop at 105 for court 1 and 104 for courts 2 to
                                 // 4. Above that, a match gets a MatchNumber but keeps its old
-                                // To_Baner and Day2.
+                                // To_Baner and Dag.
                                 case 1:
                                 case 5:
                                 case 9:
@@ -95,7 +95,7 @@ namespace SolvaNix
                                 case 101:
                                 case 105:
                                     KampRekke[k].To_Baner = 1;
-                                    KampRekke[k].Day2 = 1;
+                                    KampRekke[k].Dag = 1;
                                     break;
 
                                 case 2:
@@ -125,7 +125,7 @@ namespace SolvaNix
                                 case 98:
                                 case 102:
                                     KampRekke[k].To_Baner = 2;
-                                    KampRekke[k].Day2 = 2;
+                                    KampRekke[k].Dag = 2;
                                     break;
 
                                 case 3:
@@ -155,7 +155,7 @@ namespace SolvaNix
                                 case 99:
                                 case 103:
                                     KampRekke[k].To_Baner = 3;
-                                    KampRekke[k].Day2 = 3;
+                                    KampRekke[k].Dag = 3;
                                     break;
 
                                 case 4:
@@ -185,7 +185,7 @@ namespace SolvaNix
                                 case 100:
                                 case 104:
                                     KampRekke[k].To_Baner = 4;
-                                    KampRekke[k].Day2 = 4;
+                                    KampRekke[k].Dag = 4;
                                     break;
                             }
 

@@ -52,7 +52,7 @@ namespace SolvaNix
                     //1
                     Teller = 1;
 
-                    // With a single pitch every match keeps To_Baner 1 and Day2 is not set.
+                    // With a single pitch every match keeps To_Baner 1 and Dag is not set.
                     while (Teller <= Antall_Kamper)
                     {
                         KampRekke[Teller].MatchNumber = Teller;
@@ -88,13 +88,13 @@ namespace SolvaNix
 
                     // With four pitches, matches rotate round the pitches in blocks of four: match
                     // 1 gets 1, 2 gets 2, 3 gets 3, 4 gets 4, then match 5 starts again at 1.
-                    // To_Baner and Day2 always get the same value.
+                    // To_Baner and Dag always get the same value.
                     while (Teller <= Antall_Kamper)
                     {
                         KampRekke[Teller].MatchNumber = Teller;
 
                         // The case lists only cover matches 1 to 120; any higher match number
-                        // keeps its MatchNumber but has To_Baner and Day2 left unchanged. For
+                        // keeps its MatchNumber but has To_Baner and Dag left unchanged. For
                         // numbers inside that range this equals (Teller - 1) % 4 + 1, e.g. match
                         // 10 gives 9 % 4 + 1 = 2.
                         switch (Teller)
@@ -131,7 +131,7 @@ namespace SolvaNix
                             case 117:
 
                                 KampRekke[Teller].To_Baner = 1;
-                                KampRekke[Teller].Day2 = 1;
+                                KampRekke[Teller].Dag = 1;
                                 break;
                             case 2:
                             case 6:
@@ -164,7 +164,7 @@ namespace SolvaNix
                             case 114:
                             case 118:
                                 KampRekke[Teller].To_Baner = 2;
-                                KampRekke[Teller].Day2 = 2;
+                                KampRekke[Teller].Dag = 2;
                                 break;
                             case 3:
                             case 7:
@@ -198,7 +198,7 @@ namespace SolvaNix
                             case 119:
 
                                 KampRekke[Teller].To_Baner = 3;
-                                KampRekke[Teller].Day2 = 3;
+                                KampRekke[Teller].Dag = 3;
                                 break;
 
                             case 4:
@@ -232,7 +232,7 @@ namespace SolvaNix
                             case 116:
                             case 120:
                                 KampRekke[Teller].To_Baner = 4;
-                                KampRekke[Teller].Day2 = 4;
+                                KampRekke[Teller].Dag = 4;
                                 break;
 
                         }
@@ -269,7 +269,7 @@ namespace SolvaNix
         /// Numbers the 120 matches of the three-day layout for sixteen teams from 1 to
         /// Antall_Kamper and gives each a court (To_Baner), as Kamp_rekke_X16 does for four courts:
         /// with two groups on three courts, court 1 up to the match count in Kamper1 and 2 after it,
-        /// otherwise court (Teller - 1) % 4 + 1 with Day2 set to the same value.
+        /// otherwise court (Teller - 1) % 4 + 1 with Dag set to the same value.
         /// </summary>
         public void Kamp_rekke_X16_4Baner_3Dager()
         {
@@ -283,7 +283,7 @@ namespace SolvaNix
                 else
                 {
                     KampRekke[Teller].To_Baner = (Teller - 1) % 4 + 1;
-                    KampRekke[Teller].Day2 = KampRekke[Teller].To_Baner;
+                    KampRekke[Teller].Dag = KampRekke[Teller].To_Baner;
                 }
             }
         }

@@ -61,19 +61,19 @@ namespace SolvaNix
 							{
 							case 1:
 								KampRekke[i].To_Baner = 1;
-								KampRekke[i].Day2 = 1;
+								KampRekke[i].Dag = 1;
 								break;
 							case 2:
 								KampRekke[i].To_Baner = 2;
-								KampRekke[i].Day2 = 2;
+								KampRekke[i].Dag = 2;
 								break;
 							case 3:
 								KampRekke[i].To_Baner = 3;
-								KampRekke[i].Day2 = 3;
+								KampRekke[i].Dag = 3;
 								break;
 							case 0:
 								KampRekke[i].To_Baner = 4;
-								KampRekke[i].Day2 = 4;
+								KampRekke[i].Dag = 4;
 								break;
 							}
 						}

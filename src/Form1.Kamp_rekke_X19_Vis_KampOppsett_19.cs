@@ -55,7 +55,7 @@ namespace SolvaNix
 					{
 						this.KampRekke[fTeller].MatchNumber = fTeller;
 						// This rotates courts 1,2,3,4 by match number, which matches (fTeller - 1)
-						// % 4 + 1 for listed numbers. Match 10 goes to court 2. Day2 is set equal
+						// % 4 + 1 for listed numbers. Match 10 goes to court 2. Dag is set equal
 						// to the court.
 						switch (fTeller)
 						{
@@ -104,9 +104,9 @@ namespace SolvaNix
 							case 169:
 								// The listed cases run only to 169, 170 and 171, and 168, in the
 								// four groups. A higher match number hits no case and keeps its
-								// earlier To_Baner and Day2.
+								// earlier To_Baner and Dag.
 								this.KampRekke[fTeller].To_Baner = 1;
-								this.KampRekke[fTeller].Day2 = 1;
+								this.KampRekke[fTeller].Dag = 1;
 								break;
 							case 2:
 							case 6:
@@ -152,7 +152,7 @@ namespace SolvaNix
 							case 166:
 							case 170:
 								this.KampRekke[fTeller].To_Baner = 2;
-								this.KampRekke[fTeller].Day2 = 2;
+								this.KampRekke[fTeller].Dag = 2;
 								break;
 							case 3:
 							case 7:
@@ -198,7 +198,7 @@ namespace SolvaNix
 							case 167:
 							case 171:
 								this.KampRekke[fTeller].To_Baner = 3;
-								this.KampRekke[fTeller].Day2 = 3;
+								this.KampRekke[fTeller].Dag = 3;
 								break;
 							case 4:
 							case 8:
@@ -243,7 +243,7 @@ namespace SolvaNix
 							case 164:
 							case 168:
 								this.KampRekke[fTeller].To_Baner = 4;
-								this.KampRekke[fTeller].Day2 = 4;
+								this.KampRekke[fTeller].Dag = 4;
 								break;
 						}
 						fTeller += 1;

@@ -58,10 +58,10 @@ namespace SolvaNix
                 {
                     KampRekke[i].MatchNumber = i;
                     // With four courts, the match number modulo 4 picks the court: 1, 5, 9 go to
-                    // court 1; 2, 6, 10 to court 2; 3, 7, 11 to court 3; 4, 8, 12 to court 4. Day2
+                    // court 1; 2, 6, 10 to court 2; 3, 7, 11 to court 3; 4, 8, 12 to court 4. Dag
                     // is set to the same value as To_Baner. The cases stop at 190 (court 2) and
                     // 189, 187, 188, so any match number above 190 keeps whatever To_Baner and
-                    // Day2 it already had.
+                    // Dag it already had.
                     switch (i)
                     {
                         case 1:
@@ -113,7 +113,7 @@ namespace SolvaNix
                         case 185:
                         case 189:
                             KampRekke[i].To_Baner = 1;
-                            KampRekke[i].Day2 = 1;
+                            KampRekke[i].Dag = 1;
                             break;
                         case 2:
                         case 6:
@@ -164,7 +164,7 @@ namespace SolvaNix
                         case 186:
                         case 190:
                             KampRekke[i].To_Baner = 2;
-                            KampRekke[i].Day2 = 2;
+                            KampRekke[i].Dag = 2;
                             break;
                         case 3:
                         case 7:
@@ -214,7 +214,7 @@ namespace SolvaNix
                         case 183:
                         case 187:
                             KampRekke[i].To_Baner = 3;
-                            KampRekke[i].Day2 = 3;
+                            KampRekke[i].Dag = 3;
                             break;
                         case 4:
                         case 8:
@@ -264,7 +264,7 @@ namespace SolvaNix
                         case 184:
                         case 188:
                             KampRekke[i].To_Baner = 4;
-                            KampRekke[i].Day2 = 4;
+                            KampRekke[i].Dag = 4;
                             break;
                     }
                     i++;

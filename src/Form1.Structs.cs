@@ -54,7 +54,7 @@ namespace SolvaNix
             public string AwayTeam;
             public string Kamp_Tid;
             public int To_Baner;
-            public int Day2;
+            public int Dag;
             public int BaneNr;
             public string BaneNavn;
             public bool Status1;
@@ -125,7 +125,7 @@ namespace SolvaNix
             /// </summary>
             public object Kamp_Tid;
             public int To_Baner;
-            public int Day2;
+            public int Dag;
 
         }
 
