@@ -520,7 +520,7 @@ namespace SolvaNix
                 DBhandler.Parameters.AddWithValue("@TypeSpill", comboBox3.Text);
                 // The cast to object lets the ?? operator pick "" when Pulje_Opsjon is null, so
                 // the parameter always has a value.
-                DBhandler.Parameters.AddWithValue("@Opsjon", (object)Pulje_Opsjon?.ToString() ?? "");
+                DBhandler.Parameters.AddWithValue("@Opsjon", Pulje_Opsjon ?? "");
                 DBhandler.ExecuteNonQuery();
             }
             catch (Exception h)

@@ -309,9 +309,9 @@ namespace SolvaNix
             if (readerSammeKampRekke14.HasRows)
             {
                 readerSammeKampRekke14.Read();
-                KampRekke[77].AwayTeam = readerSammeKampRekke14["Lag"].ToString().ToString();
+                KampRekke[77].AwayTeam = readerSammeKampRekke14["Lag"].ToString();
                 KampRekke[77].AwayTeamNumber = int.Parse(readerSammeKampRekke14["Nr"].ToString());
-                KampRekke[78].AwayTeam = readerSammeKampRekke14["Lag"].ToString().ToString();
+                KampRekke[78].AwayTeam = readerSammeKampRekke14["Lag"].ToString();
                 KampRekke[78].AwayTeamNumber = int.Parse(readerSammeKampRekke14["Nr"].ToString());
                 readerSammeKampRekke14.Close();
             }
@@ -324,7 +324,7 @@ namespace SolvaNix
             if (readerSammeKampRekke15.HasRows)
             {
                 readerSammeKampRekke15.Read();
-                KampRekke[76].AwayTeam = readerSammeKampRekke15["Lag"].ToString().ToString();
+                KampRekke[76].AwayTeam = readerSammeKampRekke15["Lag"].ToString();
                 KampRekke[76].AwayTeamNumber = int.Parse(readerSammeKampRekke15["Nr"].ToString());
                 readerSammeKampRekke15.Close();
             }

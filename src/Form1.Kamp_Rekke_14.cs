@@ -48,9 +48,9 @@ namespace SolvaNix
                             // Slots 86 to 91 hold the six matches among teams 11 to 14 themselves:
                             // 86 is 12 v 11, 87 is 13 v 11, 88 is 11 v 14, 89 is 13 v 12, 90 is 14
                             // v 12 and 91 is 13 v 14 (home team first).
-                            KampRekke[86].AwayTeam = rdr["Lag"].ToString().ToString(); KampRekke[86].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
-                            KampRekke[87].AwayTeam = rdr["Lag"].ToString().ToString(); KampRekke[87].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
-                            KampRekke[88].HomeTeam = rdr["Lag"].ToString().ToString(); KampRekke[88].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
+                            KampRekke[86].AwayTeam = rdr["Lag"].ToString(); KampRekke[86].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
+                            KampRekke[87].AwayTeam = rdr["Lag"].ToString(); KampRekke[87].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
+                            KampRekke[88].HomeTeam = rdr["Lag"].ToString(); KampRekke[88].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
                         }
                     }
                 }
@@ -77,11 +77,11 @@ namespace SolvaNix
                             KampRekke[75].HomeTeam = rdr["Lag"].ToString(); KampRekke[75].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
                             KampRekke[79].AwayTeam = rdr["Lag"].ToString(); KampRekke[79].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
                             KampRekke[83].AwayTeam = rdr["Lag"].ToString(); KampRekke[83].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
-                            KampRekke[89].AwayTeam = rdr["Lag"].ToString().ToString(); KampRekke[89].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
-                            KampRekke[90].AwayTeam = rdr["Lag"].ToString().ToString(); KampRekke[90].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
+                            KampRekke[89].AwayTeam = rdr["Lag"].ToString(); KampRekke[89].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
+                            KampRekke[90].AwayTeam = rdr["Lag"].ToString(); KampRekke[90].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
                             // Team 12 is the home side in slot 86, against team 11 as the away
                             // side.
-                            KampRekke[86].HomeTeam = rdr["Lag"].ToString().ToString(); KampRekke[86].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
+                            KampRekke[86].HomeTeam = rdr["Lag"].ToString(); KampRekke[86].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
                         }
                     }
                 }
@@ -107,9 +107,9 @@ namespace SolvaNix
                             KampRekke[84].AwayTeam = rdr["Lag"].ToString(); KampRekke[84].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
                             // Team 13 is at home in all three of its matches against teams 11, 12
                             // and 14 (slots 87, 89 and 91).
-                            KampRekke[91].HomeTeam = rdr["Lag"].ToString().ToString(); KampRekke[91].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
-                            KampRekke[87].HomeTeam = rdr["Lag"].ToString().ToString(); KampRekke[87].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
-                            KampRekke[89].HomeTeam = rdr["Lag"].ToString().ToString(); KampRekke[89].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
+                            KampRekke[91].HomeTeam = rdr["Lag"].ToString(); KampRekke[91].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
+                            KampRekke[87].HomeTeam = rdr["Lag"].ToString(); KampRekke[87].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
+                            KampRekke[89].HomeTeam = rdr["Lag"].ToString(); KampRekke[89].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
                         }
                     }
                 }
@@ -135,9 +135,9 @@ namespace SolvaNix
                             KampRekke[85].AwayTeam = rdr["Lag"].ToString(); KampRekke[85].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
                             // Team 14 is away to 11 and 13 (slots 88 and 91) and at home to 12
                             // (slot 90).
-                            KampRekke[91].AwayTeam = rdr["Lag"].ToString().ToString(); KampRekke[91].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
-                            KampRekke[88].AwayTeam = rdr["Lag"].ToString().ToString(); KampRekke[88].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
-                            KampRekke[90].HomeTeam = rdr["Lag"].ToString().ToString(); KampRekke[90].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
+                            KampRekke[91].AwayTeam = rdr["Lag"].ToString(); KampRekke[91].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
+                            KampRekke[88].AwayTeam = rdr["Lag"].ToString(); KampRekke[88].AwayTeamNumber = int.Parse(rdr["Nr"].ToString());
+                            KampRekke[90].HomeTeam = rdr["Lag"].ToString(); KampRekke[90].HomeTeamNumber = int.Parse(rdr["Nr"].ToString());
                         }
                     }
                 }

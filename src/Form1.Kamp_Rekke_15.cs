@@ -73,16 +73,16 @@ namespace SolvaNix
                 // is 14 v 12, 102 is 12 v 15, 103 is 13 v 14, 104 is 13 v 15 and 105 is 15 v 14.
                 // Each slot gets its home side from one team's block and its away side from
                 // another's.
-                KampRekke[96].AwayTeam = dbRea["Lag"].ToString().ToString();
+                KampRekke[96].AwayTeam = dbRea["Lag"].ToString();
                 KampRekke[96].AwayTeamNumber = int.Parse(dbRea["Nr"].ToString());
 
-                KampRekke[97].AwayTeam = dbRea["Lag"].ToString().ToString();
+                KampRekke[97].AwayTeam = dbRea["Lag"].ToString();
                 KampRekke[97].AwayTeamNumber = int.Parse(dbRea["Nr"].ToString());
 
-                KampRekke[98].HomeTeam = dbRea["Lag"].ToString().ToString();
+                KampRekke[98].HomeTeam = dbRea["Lag"].ToString();
                 KampRekke[98].HomeTeamNumber = int.Parse(dbRea["Nr"].ToString());
 
-                KampRekke[99].HomeTeam = dbRea["Lag"].ToString().ToString();
+                KampRekke[99].HomeTeam = dbRea["Lag"].ToString();
                 KampRekke[99].HomeTeamNumber = int.Parse(dbRea["Nr"].ToString());
             }
             dbRea.Close();
@@ -130,16 +130,16 @@ namespace SolvaNix
                 KampRekke[92].HomeTeam = dbRea1["Lag"].ToString();
                 KampRekke[92].HomeTeamNumber = int.Parse(dbRea1["Nr"].ToString());
 
-                KampRekke[96].HomeTeam = dbRea1["Lag"].ToString().ToString();
+                KampRekke[96].HomeTeam = dbRea1["Lag"].ToString();
                 KampRekke[96].HomeTeamNumber = int.Parse(dbRea1["Nr"].ToString());
 
-                KampRekke[100].AwayTeam = dbRea1["Lag"].ToString().ToString();
+                KampRekke[100].AwayTeam = dbRea1["Lag"].ToString();
                 KampRekke[100].AwayTeamNumber = int.Parse(dbRea1["Nr"].ToString());
 
-                KampRekke[101].AwayTeam = dbRea1["Lag"].ToString().ToString();
+                KampRekke[101].AwayTeam = dbRea1["Lag"].ToString();
                 KampRekke[101].AwayTeamNumber = int.Parse(dbRea1["Nr"].ToString());
 
-                KampRekke[102].HomeTeam = dbRea1["Lag"].ToString().ToString();
+                KampRekke[102].HomeTeam = dbRea1["Lag"].ToString();
                 KampRekke[102].HomeTeamNumber = int.Parse(dbRea1["Nr"].ToString());
 
             }
@@ -188,16 +188,16 @@ namespace SolvaNix
                 KampRekke[93].HomeTeam = dbRea2["Lag"].ToString();
                 KampRekke[93].HomeTeamNumber = int.Parse(dbRea2["Nr"].ToString());
 
-                KampRekke[97].HomeTeam = dbRea2["Lag"].ToString().ToString();
+                KampRekke[97].HomeTeam = dbRea2["Lag"].ToString();
                 KampRekke[97].HomeTeamNumber = int.Parse(dbRea2["Nr"].ToString());
 
-                KampRekke[100].HomeTeam = dbRea2["Lag"].ToString().ToString();
+                KampRekke[100].HomeTeam = dbRea2["Lag"].ToString();
                 KampRekke[100].HomeTeamNumber = int.Parse(dbRea2["Nr"].ToString());
 
-                KampRekke[103].HomeTeam = dbRea2["Lag"].ToString().ToString();
+                KampRekke[103].HomeTeam = dbRea2["Lag"].ToString();
                 KampRekke[103].HomeTeamNumber = int.Parse(dbRea2["Nr"].ToString());
 
-                KampRekke[104].HomeTeam = dbRea2["Lag"].ToString().ToString();
+                KampRekke[104].HomeTeam = dbRea2["Lag"].ToString();
                 KampRekke[104].HomeTeamNumber = int.Parse(dbRea2["Nr"].ToString());
             }
             dbRea2.Close();
@@ -245,16 +245,16 @@ namespace SolvaNix
                 KampRekke[94].HomeTeam = dbRea3["Lag"].ToString();
                 KampRekke[94].HomeTeamNumber = int.Parse(dbRea3["Nr"].ToString());
 
-                KampRekke[98].AwayTeam = dbRea3["Lag"].ToString().ToString();
+                KampRekke[98].AwayTeam = dbRea3["Lag"].ToString();
                 KampRekke[98].AwayTeamNumber = int.Parse(dbRea3["Nr"].ToString());
 
-                KampRekke[101].HomeTeam = dbRea3["Lag"].ToString().ToString();
+                KampRekke[101].HomeTeam = dbRea3["Lag"].ToString();
                 KampRekke[101].HomeTeamNumber = int.Parse(dbRea3["Nr"].ToString());
 
-                KampRekke[103].AwayTeam = dbRea3["Lag"].ToString().ToString();
+                KampRekke[103].AwayTeam = dbRea3["Lag"].ToString();
                 KampRekke[103].AwayTeamNumber = int.Parse(dbRea3["Nr"].ToString());
 
-                KampRekke[105].AwayTeam = dbRea3["Lag"].ToString().ToString();
+                KampRekke[105].AwayTeam = dbRea3["Lag"].ToString();
                 KampRekke[105].AwayTeamNumber = int.Parse(dbRea3["Nr"].ToString());
 
             }
@@ -303,16 +303,16 @@ namespace SolvaNix
                 KampRekke[95].HomeTeam = dbRea4["Lag"].ToString();
                 KampRekke[95].HomeTeamNumber = int.Parse(dbRea4["Nr"].ToString());
 
-                KampRekke[99].AwayTeam = dbRea4["Lag"].ToString().ToString();
+                KampRekke[99].AwayTeam = dbRea4["Lag"].ToString();
                 KampRekke[99].AwayTeamNumber = int.Parse(dbRea4["Nr"].ToString());
 
-                KampRekke[104].AwayTeam = dbRea4["Lag"].ToString().ToString();
+                KampRekke[104].AwayTeam = dbRea4["Lag"].ToString();
                 KampRekke[104].AwayTeamNumber = int.Parse(dbRea4["Nr"].ToString());
 
-                KampRekke[102].AwayTeam = dbRea4["Lag"].ToString().ToString();
+                KampRekke[102].AwayTeam = dbRea4["Lag"].ToString();
                 KampRekke[102].AwayTeamNumber = int.Parse(dbRea4["Nr"].ToString());
 
-                KampRekke[105].HomeTeam = dbRea4["Lag"].ToString().ToString();
+                KampRekke[105].HomeTeam = dbRea4["Lag"].ToString();
                 KampRekke[105].HomeTeamNumber = int.Parse(dbRea4["Nr"].ToString());
             }
             dbRea4.Close();
