@@ -31,8 +31,7 @@ namespace SolvaNix
 			}
 			else
 			{
-				bool flag = this.Antall_Baner.Equals(1);
-				if (flag)
+				if (this.Antall_Baner.Equals(1))
 				{
 					i = 1;
 					while (i <= this.Antall_Kamper)
@@ -43,8 +42,7 @@ namespace SolvaNix
 					}
 				}
 				// Field counts other than 1 or 4 leave KampRekke unchanged.
-				flag = this.Antall_Baner.Equals(4);
-				if (flag)
+				if (this.Antall_Baner.Equals(4))
 				{
 					i = 1;
 					while (i <= this.Antall_Kamper)
@@ -86,14 +84,13 @@ namespace SolvaNix
 		public void Vis_KampOppsett_18()
 		{
 			this.tabControl2.SelectedIndex = 6;
-			bool flag = true;
 			this.IsFourthDay = true;
 			this.PopulateListView24();
 			this.listView26.Items.Clear();
 			this.listView19.Items.Clear();
-			this.groupBox64.Visible = flag;
-			bool flag2 = false;
-			int num = 0;
+			this.groupBox64.Visible = true;
+			bool Ny_Dag = false;
+			int Dag = 0;
 			this.listView24.Items.Clear();
 			using (OleDbConnection oleDbConnection = new OleDbConnection(this.Connectionstring))
 			{
@@ -106,12 +103,12 @@ namespace SolvaNix
 			{
 			while (oleDbDataReader.Read())
 			{
-				// A blank row separates days; num > 0 skips this before the first row.
-				if (int.Parse(oleDbDataReader["Dag"].ToString()) > num && num > 0)
+				// A blank row separates days; Dag > 0 skips this before the first row.
+				if (int.Parse(oleDbDataReader["Dag"].ToString()) > Dag && Dag > 0)
 				{
-					flag2 = flag;
+					Ny_Dag = true;
 				}
-				if (flag2)
+				if (Ny_Dag)
 				{
 					this.listView24.Items.Add(new ListViewItem
 					{
@@ -120,7 +117,7 @@ namespace SolvaNix
 							" "
 						}
 					});
-					flag2 = false;
+					Ny_Dag = false;
 				}
 				// The first column stays empty, so the data starts at the second column.
 				ListViewItem listViewItem = new ListViewItem();
@@ -141,7 +138,7 @@ namespace SolvaNix
 				
 				listViewItem.SubItems.Add(oleDbDataReader["Dag"].ToString());
 				this.listView24.Items.Add(listViewItem);
-				num = int.Parse(oleDbDataReader["Dag"].ToString());
+				Dag = int.Parse(oleDbDataReader["Dag"].ToString());
 			}
 			oleDbDataReader.Close();
 			}
