@@ -86,10 +86,10 @@ namespace SolvaNix {
 			OleDbConnection connection1 = new OleDbConnection(this.Connectionstring);
 			connection1.Open();
 			try {
-			int num1 = int.Parse(this.textBox36.Text.ToString());
+			int StartKampTid = int.Parse(this.textBox36.Text.ToString());
 			// Values under 1000 are replaced with 1500 before the write, so an entry of 800 is
 			// stored as 1500.
-			if (num1 < 1000) {
+			if (StartKampTid < 1000) {
 				this.textBox36.Text = "1500";
 			}
 			OleDbCommand command2 = connection1.CreateCommand();
@@ -108,8 +108,8 @@ namespace SolvaNix {
 		/// </summary>
 		private void textBox29_TextChanged(object sender, EventArgs e) {
 			try {
-				int num1 = int.Parse(this.textBox29.Text.ToString());
-				if (num1 > 2400) {
+				int Klokkeslett = int.Parse(this.textBox29.Text.ToString());
+				if (Klokkeslett > 2400) {
 					this.textBox29.Text = "1000";
 				}
 				// Step_Change is false only while the spinner and Spin1_Old are updated. If the
@@ -137,8 +137,8 @@ namespace SolvaNix {
 		/// </summary>
 		private void textBox30_TextChanged(object sender, EventArgs e) {
 			try {
-				int num1 = int.Parse(this.textBox30.Text.ToString());
-				if (num1 > 2400) {
+				int Klokkeslett = int.Parse(this.textBox30.Text.ToString());
+				if (Klokkeslett > 2400) {
 					this.textBox30.Text = "1300";
 				}
 				this.Step_Change = false;
@@ -161,8 +161,8 @@ namespace SolvaNix {
 		/// </summary>
 		private void textBox33_TextChanged(object sender, EventArgs e) {
 			try {
-				int num1 = int.Parse(this.textBox33.Text.ToString());
-				if (num1 > 2400) {
+				int Klokkeslett = int.Parse(this.textBox33.Text.ToString());
+				if (Klokkeslett > 2400) {
 					this.textBox33.Text = "1000";
 				}
 				this.Step_Change = false;
@@ -185,8 +185,8 @@ namespace SolvaNix {
 		/// </summary>
 		private void textBox34_TextChanged(object sender, EventArgs e) {
 			try {
-				int num1 = int.Parse(this.textBox34.Text.ToString());
-				if (num1 > 2400) {
+				int Klokkeslett = int.Parse(this.textBox34.Text.ToString());
+				if (Klokkeslett > 2400) {
 					this.textBox34.Text = "1000";
 				}
 				this.Step_Change = false;
