@@ -191,7 +191,6 @@ namespace SolvaNix
 			oleDbCommand.ExecuteNonQuery();
 			int matchOffset = 0;
 			int reverse = 0;
-			int ant_Rank_Puljer = this.Ant_Rank_Puljer;
 			// Gives out PrintOrder in a snake pattern, one round of Ant_Rank_Puljer matches at a
 			// time. Odd rounds count up and even rounds count down. With 3 pools, KampNr 1,2,3 get
 			// 1,2,3 and KampNr 4,5,6 get 3,2,1. The number of rounds is rounded up, so with 7
@@ -199,7 +198,7 @@ namespace SolvaNix
 			// at least 1 after parsing, so the division cannot be by zero.
 			for (int i = 1; i < (this.ListView20.Items.Count + this.Ant_Rank_Puljer - 1) / this.Ant_Rank_Puljer + 1; i++)
 			{
-				for (int j = 1; j < ant_Rank_Puljer + 1; j++)
+				for (int j = 1; j < this.Ant_Rank_Puljer + 1; j++)
 				{
 					if (reverse.Equals(0))
 					{
@@ -442,46 +441,46 @@ namespace SolvaNix
 				{
 					if (!oleDbDataReader12["PrintOrder"].ToString().Equals(lastOrder)) { rowCount = 0; lastOrder = oleDbDataReader12["PrintOrder"].ToString(); }
 					rowCount++;
-					string text = oleDbDataReader12["PrintOrder"].ToString();
+					string printOrder = oleDbDataReader12["PrintOrder"].ToString();
 					// PrintOrder 1 to 10 maps to pool1 to pool10. Any other value keeps the poolNr
 					// of the previous row, or 0 on the first row.
-					if (text.Equals("1"))
+					if (printOrder.Equals("1"))
 					{
 						poolNr = pool1;
 					}
-					else if (text.Equals("2"))
+					else if (printOrder.Equals("2"))
 					{
 						poolNr = pool2;
 					}
-					else if (text.Equals("3"))
+					else if (printOrder.Equals("3"))
 					{
 						poolNr = pool3;
 					}
-					else if (text.Equals("4"))
+					else if (printOrder.Equals("4"))
 					{
 						poolNr = pool4;
 					}
-					else if (text.Equals("5"))
+					else if (printOrder.Equals("5"))
 					{
 						poolNr = pool5;
 					}
-					else if (text.Equals("6"))
+					else if (printOrder.Equals("6"))
 					{
 						poolNr = pool6;
 					}
-					else if (text.Equals("7"))
+					else if (printOrder.Equals("7"))
 					{
 						poolNr = pool7;
 					}
-					else if (text.Equals("8"))
+					else if (printOrder.Equals("8"))
 					{
 						poolNr = pool8;
 					}
-					else if (text.Equals("9"))
+					else if (printOrder.Equals("9"))
 					{
 						poolNr = pool9;
 					}
-					else if (text.Equals("10"))
+					else if (printOrder.Equals("10"))
 					{
 						poolNr = pool10;
 					}
@@ -489,7 +488,7 @@ namespace SolvaNix
 					{
 						// The team column combines HLag and BLag with a space between them. Lag2
 						// takes BaneNavn1 with a trailing space.
-						string text2 = oleDbDataReader12["HLag"].ToString() + " " + oleDbDataReader12["BLag"].ToString();
+						string teamName = oleDbDataReader12["HLag"].ToString() + " " + oleDbDataReader12["BLag"].ToString();
 						OleDbCommand oleDbCommand14 = oleDbConnection.CreateCommand();
 						// Each insert starts a new row with all match and point counters set to
 						// zero. A failed insert is reported and the loop goes on with the next
@@ -502,7 +501,7 @@ namespace SolvaNix
 							poolNr.ToString(),
 							", ?)"
 						});
-						oleDbCommand14.Parameters.AddWithValue("?", text2);
+						oleDbCommand14.Parameters.AddWithValue("?", teamName);
 						oleDbCommand14.Parameters.AddWithValue("?", oleDbDataReader12["BaneNavn1"]?.ToString() + " ");
 						oleDbCommand14.ExecuteNonQuery();
 					}
@@ -515,16 +514,16 @@ namespace SolvaNix
 				oleDbCommand.CommandText = "Update Ranking SET Opt2=False";
 				oleDbCommand.ExecuteNonQuery();
 				this.ListView20.Items.Clear();
-				string text3 = "";
+				string opsjon = "";
 				// This Opsjon value is "Individuelt". Lagre_ListeData stores "Individuelt spill"
 				// for the same radio button.
 				if (this.radioButton68.Checked.Equals(true))
 				{
-					text3 = "Individuelt";
+					opsjon = "Individuelt";
 				}
 				else
 				{
-					text3 = "Lagspill";
+					opsjon = "Lagspill";
 				}
 				if (this.radioButton66.Checked.Equals(true))
 				{
@@ -548,7 +547,7 @@ namespace SolvaNix
 						oleDbCommand.Parameters.Clear();
 						oleDbCommand.Parameters.AddWithValue("?", this.ComboBox5.Text);
 						oleDbCommand.Parameters.AddWithValue("?", this.TextBox58.Text);
-						oleDbCommand.Parameters.AddWithValue("?", text3);
+						oleDbCommand.Parameters.AddWithValue("?", opsjon);
 						oleDbCommand.Parameters.AddWithValue("?", this.T_Klasse_T);
 						oleDbCommand.Parameters.AddWithValue("?", this.T_Baner1 ?? "");
 						oleDbCommand.ExecuteNonQuery();
@@ -566,7 +565,7 @@ namespace SolvaNix
 						oleDbCommand.Parameters.Clear();
 						oleDbCommand.Parameters.AddWithValue("?", this.ComboBox5.Text);
 						oleDbCommand.Parameters.AddWithValue("?", this.TextBox58.Text);
-						oleDbCommand.Parameters.AddWithValue("?", text3);
+						oleDbCommand.Parameters.AddWithValue("?", opsjon);
 						oleDbCommand.Parameters.AddWithValue("?", this.T_Klasse_T);
 						oleDbCommand.Parameters.AddWithValue("?", this.T_Baner1 ?? "");
 						oleDbCommand.ExecuteNonQuery();
@@ -584,7 +583,7 @@ namespace SolvaNix
 						oleDbCommand.Parameters.Clear();
 						oleDbCommand.Parameters.AddWithValue("?", this.ComboBox5.Text);
 						oleDbCommand.Parameters.AddWithValue("?", this.TextBox58.Text);
-						oleDbCommand.Parameters.AddWithValue("?", text3);
+						oleDbCommand.Parameters.AddWithValue("?", opsjon);
 						oleDbCommand.Parameters.AddWithValue("?", this.T_Klasse_T);
 						oleDbCommand.Parameters.AddWithValue("?", this.T_Baner1 ?? "");
 						oleDbCommand.ExecuteNonQuery();
@@ -602,7 +601,7 @@ namespace SolvaNix
 						oleDbCommand.Parameters.Clear();
 						oleDbCommand.Parameters.AddWithValue("?", this.ComboBox5.Text);
 						oleDbCommand.Parameters.AddWithValue("?", this.TextBox58.Text);
-						oleDbCommand.Parameters.AddWithValue("?", text3);
+						oleDbCommand.Parameters.AddWithValue("?", opsjon);
 						oleDbCommand.Parameters.AddWithValue("?", this.T_Klasse_T);
 						oleDbCommand.Parameters.AddWithValue("?", this.T_Baner1 ?? "");
 						oleDbCommand.ExecuteNonQuery();
@@ -620,7 +619,7 @@ namespace SolvaNix
 						oleDbCommand.Parameters.Clear();
 						oleDbCommand.Parameters.AddWithValue("?", this.ComboBox5.Text);
 						oleDbCommand.Parameters.AddWithValue("?", this.TextBox58.Text);
-						oleDbCommand.Parameters.AddWithValue("?", text3);
+						oleDbCommand.Parameters.AddWithValue("?", opsjon);
 						oleDbCommand.Parameters.AddWithValue("?", this.T_Klasse_T);
 						oleDbCommand.Parameters.AddWithValue("?", this.T_Baner1 ?? "");
 						oleDbCommand.ExecuteNonQuery();
@@ -638,7 +637,7 @@ namespace SolvaNix
 						oleDbCommand.Parameters.Clear();
 						oleDbCommand.Parameters.AddWithValue("?", this.ComboBox5.Text);
 						oleDbCommand.Parameters.AddWithValue("?", this.TextBox58.Text);
-						oleDbCommand.Parameters.AddWithValue("?", text3);
+						oleDbCommand.Parameters.AddWithValue("?", opsjon);
 						oleDbCommand.Parameters.AddWithValue("?", this.T_Klasse_T);
 						oleDbCommand.Parameters.AddWithValue("?", this.T_Baner1 ?? "");
 						oleDbCommand.ExecuteNonQuery();
@@ -683,8 +682,7 @@ namespace SolvaNix
 				{
 					MessageBox.Show("Feilmelding ved sletting midlertidige poster 1", "Ranking", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
-				bool flag = Opsjon.Equals(2);
-				if (flag)
+				if (Opsjon.Equals(2))
 				{
 					this.ListView20.Items.Clear();
 				}
@@ -698,26 +696,24 @@ namespace SolvaNix
 		/// </summary>
 		public void Lagre_ListeData(int ListeNr)
 		{
-			string text = "";
-			bool value = false;
-			bool @checked = this.radioButton68.Checked;
-			if (@checked)
+			string spillOpsjon = "";
+			bool tieBreak = false;
+			if (this.radioButton68.Checked)
 			{
-				text = "Individuelt spill";
+				spillOpsjon = "Individuelt spill";
 			}
 			else
 			{
-				text = "Lagspill";
+				spillOpsjon = "Lagspill";
 			}
-			// value always ends up equal to checkBox22.Checked. It is written as True or False.
-			bool checked2 = this.checkBox22.Checked;
-			if (checked2)
+			// tieBreak always ends up equal to checkBox22.Checked. It is written as True or False.
+			if (this.checkBox22.Checked)
 			{
-				value = true;
+				tieBreak = true;
 			}
 			else
 			{
-				value = false;
+				tieBreak = false;
 			}
 			checked
 			{
@@ -729,9 +725,9 @@ namespace SolvaNix
 					oleDbCommand.CommandText = string.Concat(new string[]
 					{
 						"Update Ranking_KlData SET SpillOpsjon = '",
-						text,
+						spillOpsjon,
 						"', TieBreak = ",
-						value.ToString(),
+						tieBreak.ToString(),
 						" Where KlasseNr = ",
 						ListeNr.ToString()
 					});
@@ -764,36 +760,31 @@ namespace SolvaNix
 				{
 					// The error text follows Språk_Valg. Any language not listed here gets no
 					// message at all.
-					bool flag = this.Språk_Valg.Equals("Norsk");
-					if (flag)
+					if (this.Språk_Valg.Equals("Norsk"))
 					{
 						MessageBox.Show("Noe gikk feil ifm sletting av tabell=Kampoppsett", "Feilmelding", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					}
 					else
 					{
-						bool flag2 = this.Språk_Valg.Equals("Dansk");
-						if (flag2)
+						if (this.Språk_Valg.Equals("Dansk"))
 						{
 							MessageBox.Show("Noget gik galt med at slette en tabel = Match Setup", "Fejl besked", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						}
 						else
 						{
-							bool flag3 = this.Språk_Valg.Equals("Svensk");
-							if (flag3)
+							if (this.Språk_Valg.Equals("Svensk"))
 							{
 								MessageBox.Show("Något gick fel med att ta bort en tabell = Matchinställningar", "Felmeddelande", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 							}
 							else
 							{
-								bool flag4 = this.Språk_Valg.Equals("English");
-								if (flag4)
+								if (this.Språk_Valg.Equals("English"))
 								{
 									MessageBox.Show("Something went wrong with deleting a table = Match Setup", "Error message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 								}
 								else
 								{
-									bool flag5 = this.Språk_Valg.Equals("Finnish");
-									if (flag5)
+									if (this.Språk_Valg.Equals("Finnish"))
 									{
 										MessageBox.Show("Jotain meni pieleen taulukon poistamisessa = Match Setup", "Virheviesti", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 									}
@@ -817,8 +808,7 @@ namespace SolvaNix
 			{
 				try
 				{
-					bool flag = this.DBName.Equals("");
-					if (flag)
+					if (this.DBName.Equals(""))
 					{
 						MessageBox.Show("Du må åpne en turnering først!!!", "Grunndata", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					}
