@@ -17,7 +17,7 @@ namespace SolvaNix
             this.numericUpDown10.Value = Decimal.One;
             this.BaneValg = this.Fjerde_Bane;
             this.Bane_Valg = 4;
-            this.numericUpDown13.Value = (Decimal)this.Antall_Kamper;
+            this.numericUpDown13.Value = this.Antall_Kamper;
             this.BaneValgDommerkort = true;
         }
 
@@ -27,7 +27,7 @@ namespace SolvaNix
             this.numericUpDown10.Value = Decimal.One;
             this.BaneValg = this.Femte_Bane;
             this.Bane_Valg = 5;
-            this.numericUpDown13.Value = (Decimal)this.Antall_Kamper;
+            this.numericUpDown13.Value = this.Antall_Kamper;
             this.BaneValgDommerkort = true;
         }
 
@@ -37,7 +37,7 @@ namespace SolvaNix
             this.numericUpDown10.Value = Decimal.One;
             this.BaneValg = this.Sjette_Bane;
             this.Bane_Valg = 6;
-            this.numericUpDown13.Value = (Decimal)this.Antall_Kamper;
+            this.numericUpDown13.Value = this.Antall_Kamper;
             this.BaneValgDommerkort = true;
         }
 
@@ -62,63 +62,63 @@ namespace SolvaNix
 
         private void button134_Click(object sender, EventArgs e)
         {
-            int num1 = 0;
-            int num2 = 0;
-            string str = "";
+            int Valgt_Dag = 0;
+            int Valgt_Bane = 0;
+            string Omganger = "";
             if (this.radioButton82.Checked)
-                num2 = 1;
+                Valgt_Bane = 1;
             else if (this.radioButton83.Checked)
-                num2 = 2;
+                Valgt_Bane = 2;
             else if (this.radioButton84.Checked)
-                num2 = 3;
+                Valgt_Bane = 3;
             else if (this.radioButton85.Checked)
-                num2 = 4;
+                Valgt_Bane = 4;
             else if (this.radioButton86.Checked)
-                num2 = 5;
+                Valgt_Bane = 5;
             else if (this.radioButton87.Checked)
-                num2 = 6;
+                Valgt_Bane = 6;
             // These are separate ifs, not else-ifs, so if more than one day button were checked
             // the last one tested would win.
             if (this.radioButton89.Checked)
-                num1 = 1;
+                Valgt_Dag = 1;
             if (this.radioButton90.Checked)
-                num1 = 2;
+                Valgt_Dag = 2;
             if (this.radioButton91.Checked)
-                num1 = 3;
+                Valgt_Dag = 3;
             if (this.radioButton92.Checked)
-                num1 = 4;
+                Valgt_Dag = 4;
             // The match length text is added only to the Norwegian confirmation. The English
             // message leaves it out.
             if (this.radioButton94.Checked)
-                str = "Spill over 4 omganger";
+                Omganger = "Spill over 4 omganger";
             else
-                str = "Spill over 6 omganger";
+                Omganger = "Spill over 6 omganger";
             // The day check comes before the court check, so with neither chosen only the day
             // message appears. Day accepts only 1 to 4 and court only 1 to 6.
-            if (num1 == 0)
+            if (Valgt_Dag == 0)
             {
-                int num3 = (int)MessageBox.Show("Du må velge en Dag først!", "Dommerskjema!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Du må velge en Dag først!", "Dommerskjema!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            else if (num2 == 0)
+            else if (Valgt_Bane == 0)
             {
-                int num3 = (int)MessageBox.Show("Du må velge en Bane først!", "Dommerskjema!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Du må velge en Bane først!", "Dommerskjema!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
                 DialogResult dialogResult;
                 if (this.Språk_Valg == "Norsk")
                 {
-                    dialogResult = MessageBox.Show("Du har valgt å printe dommerskjemaer for: " + Environment.NewLine + "Dag: " + num1.ToString() + ", Bane: " + num2.ToString() + ", " + str + Environment.NewLine + "Svar OK eller Avbryt", "Dommerskjema!", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+                    dialogResult = MessageBox.Show("Du har valgt å printe dommerskjemaer for: " + Environment.NewLine + "Dag: " + Valgt_Dag.ToString() + ", Bane: " + Valgt_Bane.ToString() + ", " + Omganger + Environment.NewLine + "Svar OK eller Avbryt", "Dommerskjema!", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                     // The third argument is always 0 in this path. Printing happens only when the
                     // user confirms with OK.
                     if (dialogResult == DialogResult.OK)
-                        this.Dommerskjema10_BaneValg(num1, num2, 0);
+                        this.Dommerskjema10_BaneValg(Valgt_Dag, Valgt_Bane, 0);
                 }
                 else
                 {
-                    dialogResult = MessageBox.Show("You have chosen to print refereeforms for Day:" + num1.ToString() + ", Track: " + num2.ToString() + Environment.NewLine + " Answer OK or Cancel", "Referee formular!", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+                    dialogResult = MessageBox.Show("You have chosen to print refereeforms for Day:" + Valgt_Dag.ToString() + ", Track: " + Valgt_Bane.ToString() + Environment.NewLine + " Answer OK or Cancel", "Referee formular!", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                     if (dialogResult == DialogResult.OK)
-                        this.Dommerskjema10_BaneValg(num1, num2, 0);
+                        this.Dommerskjema10_BaneValg(Valgt_Dag, Valgt_Bane, 0);
                 }
             }
         }
@@ -130,107 +130,97 @@ namespace SolvaNix
 
         private void Kampoppsett_Valgbart()
         {
-            int num1 = 0;
-            int num2 = 0;
-            string str1 = "";
+            int Valgt_Dag = 0;
+            int Valgt_Bane = 0;
             if (this.radioButton95.Checked)
-                num1 = 1;
+                Valgt_Dag = 1;
             else if (this.radioButton96.Checked)
-                num1 = 2;
+                Valgt_Dag = 2;
             else if (this.radioButton97.Checked)
-                num1 = 3;
+                Valgt_Dag = 3;
             else if (this.radioButton98.Checked)
-                num1 = 4;
-            if (num1 == 0)
+                Valgt_Dag = 4;
+            if (Valgt_Dag == 0)
             {
-                int num3 = (int)MessageBox.Show("Du må velge en Dag først!", "Kampoppsett!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Du må velge en Dag først!", "Kampoppsett!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
                 if (this.radioButton99.Checked)
-                    num2 = 1;
+                    Valgt_Bane = 1;
                 else if (this.radioButton100.Checked)
-                    num2 = 2;
+                    Valgt_Bane = 2;
                 else if (this.radioButton101.Checked)
-                    num2 = 3;
+                    Valgt_Bane = 3;
                 else if (this.radioButton102.Checked)
-                    num2 = 4;
-                if (num2 == 0)
+                    Valgt_Bane = 4;
+                if (Valgt_Bane == 0)
                 {
-                    int num3 = (int)MessageBox.Show("Du må velge en Bane først!", "Kampoppsett!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("Du må velge en Bane først!", "Kampoppsett!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else
                 {
                     // The store step runs before the renumbering, so the Pos update and the
                     // printout work on the rows it has just saved.
-                    this.Lagre_Kampoppsett_BaneValg_StorePuljer(num1, num2, 0);
+                    this.Lagre_Kampoppsett_BaneValg_StorePuljer(Valgt_Dag, Valgt_Bane, 0);
                     // Pos numbering starts at 1 and rises by one per row read. Example: three
                     // matches in the group get Pos 1, 2 and 3 in day, court and match order.
-                    int num3 = 1;
+                    int Pos = 1;
                     OleDbConnection oleDbConnection1 = new OleDbConnection(this.Connectionstring);
                     oleDbConnection1.Open();
                     OleDbCommand oleDbCommand1 = oleDbConnection1.CreateCommand();
-                    OleDbCommand oleDbCommand2 = oleDbCommand1;
-                    int num4 = this.Pulje;
                     // The ordering by day, court and match number decides the Pos sequence written
                     // below. Changing the ORDER BY changes which match gets Pos 1.
-                    string str2 = "SELECT * FROM Kampoppsett_FlereBaner Where Pulje =" + num4.ToString() + " Order By Dag asc, BaneNr asc, KampNr asc";
-                    oleDbCommand2.CommandText = str2;
+                    oleDbCommand1.CommandText = "SELECT * FROM Kampoppsett_FlereBaner Where Pulje =" + this.Pulje.ToString() + " Order By Dag asc, BaneNr asc, KampNr asc";
                     OleDbDataReader oleDbDataReader = oleDbCommand1.ExecuteReader(CommandBehavior.Default);
                     while (oleDbDataReader.Read())
                     {
                         // The update runs on the same connection while the reader over the same
                         // table is still open.
                         OleDbCommand oleDbCommand3 = oleDbConnection1.CreateCommand();
-                        OleDbCommand oleDbCommand4 = oleDbCommand3;
-                        num4 = this.Pulje;
-                        string str3 = num4.ToString();
-                        string str4 = oleDbDataReader["KampNr"]?.ToString();
                         // Rows are matched on group and KampNr only. If two rows in one group
                         // share a KampNr, both receive the Pos of whichever row was read last.
-                        string str5 = "Update Kampoppsett_FlereBaner SET Pos=" + num3.ToString() + " Where Pulje=" + str3 + " And KampNr=" + str4;
-                        oleDbCommand4.CommandText = str5;
+                        oleDbCommand3.CommandText = "Update Kampoppsett_FlereBaner SET Pos=" + Pos.ToString() + " Where Pulje=" + this.Pulje.ToString() + " And KampNr=" + oleDbDataReader["KampNr"]?.ToString();
                         oleDbCommand3.ExecuteNonQuery();
-                        ++num3;
+                        ++Pos;
                     }
                     oleDbConnection1.Close();
                     // Both branches make the same call, so Dag4_Valgt has no effect on what gets
                     // printed here.
                     if (!this.Dag4_Valgt)
-                        this.Skriv_Ut_Kampoppsett_Indiv(num1, num2);
+                        this.Skriv_Ut_Kampoppsett_Indiv(Valgt_Dag, Valgt_Bane);
                     else
-                        this.Skriv_Ut_Kampoppsett_Indiv(num1, num2);
+                        this.Skriv_Ut_Kampoppsett_Indiv(Valgt_Dag, Valgt_Bane);
                 }
             }
         }
 
         private void button135_Click(object sender, EventArgs e)
         {
-            int num1 = 0;
-            int num2 = 0;
-            string str = "";
+            int Valgt_Dag = 0;
+            int Valgt_Bane = 0;
             if (this.radioButton95.Checked)
-                num1 = 1;
+                Valgt_Dag = 1;
             else if (this.radioButton96.Checked)
-                num1 = 2;
+                Valgt_Dag = 2;
             else if (this.radioButton97.Checked)
-                num1 = 3;
+                Valgt_Dag = 3;
             else if (this.radioButton98.Checked)
-                num1 = 4;
-            if (num1 == 0)
+                Valgt_Dag = 4;
+            if (Valgt_Dag == 0)
             {
-                int num3 = (int)MessageBox.Show("Du må velge en Dag først!", "Kampoppsett!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Du må velge en Dag først!", "Kampoppsett!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
                 if (this.radioButton99.Checked)
-                    num2 = 1;
+                    Valgt_Bane = 1;
                 else if (this.radioButton100.Checked)
-                    num2 = 2;
+                    Valgt_Bane = 2;
                 else if (this.radioButton101.Checked)
-                    num2 = 3;
+                    Valgt_Bane = 3;
                 else if (this.radioButton102.Checked)
-                    num2 = 4;
+                    Valgt_Bane = 4;
                 // The day and court chosen here are not passed on. Kampoppsett_Valgbart reads the
                 // radio buttons again and shows its own messages when nothing is selected.
                 this.Kampoppsett_Valgbart();
@@ -365,7 +355,7 @@ namespace SolvaNix
             // been chosen and nothing is deleted.
             if (this.textBox100.Text == "")
             {
-                int num = (int)MessageBox.Show("Du må velge en kamp først!", "Slette?", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Du må velge en kamp først!", "Slette?", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
@@ -385,14 +375,10 @@ namespace SolvaNix
                 else
                 {
                     OleDbCommand oleDbCommand1 = oleDbConnection.CreateCommand();
-                    OleDbCommand oleDbCommand2 = oleDbCommand1;
-                    int num = this.Pulje;
                     // The group number is built into the SQL text, while the match Nr goes in as a
                     // positional parameter. OleDb matches "?" by position, not by name.
-                    string str1 = num.ToString() + " And Nr=?";
-                    string str2 = "Delete From Resultater Where Pulje=" + str1;
-                    oleDbCommand2.CommandText = str2;
-                    oleDbCommand2.Parameters.AddWithValue("?", this.textBox100.Text);
+                    oleDbCommand1.CommandText = "Delete From Resultater Where Pulje=" + this.Pulje.ToString() + " And Nr=?";
+                    oleDbCommand1.Parameters.AddWithValue("?", this.textBox100.Text);
                     oleDbCommand1.ExecuteNonQuery();
                     oleDbConnection.Close();
                     // The table is rebuilt without the deleted result, as the delete on Endring does.
@@ -449,14 +435,14 @@ namespace SolvaNix
             // This selects all groups, 1 through Puljer. Puljer must be at least 1 and within the
             // spinner's limits, or setting Value throws.
             this.numericUpDown14.Value = Decimal.One;
-            this.numericUpDown15.Value = (Decimal)this.Puljer;
+            this.numericUpDown15.Value = this.Puljer;
         }
 
         private void button56_Click_1(object sender, EventArgs e)
         {
             if (this.textBox18.Text == "")
             {
-                int num = (int)MessageBox.Show("Du må velge en spiller eller lag først!", "Slette?", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Du må velge en spiller eller lag først!", "Slette?", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
@@ -467,12 +453,8 @@ namespace SolvaNix
                 OleDbConnection oleDbConnection2 = new OleDbConnection(this.Connectionstring);
                 oleDbConnection2.Open();
                 OleDbCommand oleDbCommand1 = oleDbConnection2.CreateCommand();
-                OleDbCommand oleDbCommand2 = oleDbCommand1;
-                int num = this.Pulje;
-                string str1 = num.ToString() + " And HLag=?";
-                string str2 = "SELECT * FROM  Resultater Where Pulje =" + str1;
-                oleDbCommand2.CommandText = str2;
-                oleDbCommand2.Parameters.AddWithValue("?", this.textBox18.Text);
+                oleDbCommand1.CommandText = "SELECT * FROM  Resultater Where Pulje =" + this.Pulje.ToString() + " And HLag=?";
+                oleDbCommand1.Parameters.AddWithValue("?", this.textBox18.Text);
                 OleDbDataReader oleDbDataReader = oleDbCommand1.ExecuteReader(CommandBehavior.Default);
                 // Because Read is called and then HasRows tested, one matching row is enough to
                 // block the delete. The home team column is checked first, then the away team
@@ -480,36 +462,28 @@ namespace SolvaNix
                 oleDbDataReader.Read();
                 if (oleDbDataReader.HasRows)
                 {
-                    num = (int)MessageBox.Show("Dette laget/spiller har registrert kampresultater, dette/disse må slettes først!!", "Slette kampres.?", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("Dette laget/spiller har registrert kampresultater, dette/disse må slettes først!!", "Slette kampres.?", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else
                 {
                     OleDbCommand oleDbCommand3 = oleDbConnection2.CreateCommand();
-                    OleDbCommand oleDbCommand4 = oleDbCommand3;
-                    int maxValue = this.Pulje;
-                    string str3 = maxValue.ToString() + " And BLag=?";
-                    string str4 = "SELECT * FROM  Resultater Where Pulje =" + str3;
-                    oleDbCommand4.CommandText = str4;
-                    oleDbCommand4.Parameters.AddWithValue("?", this.textBox18.Text);
+                    oleDbCommand3.CommandText = "SELECT * FROM  Resultater Where Pulje =" + this.Pulje.ToString() + " And BLag=?";
+                    oleDbCommand3.Parameters.AddWithValue("?", this.textBox18.Text);
                     OleDbDataReader oleDbDataReader1 = oleDbCommand3.ExecuteReader(CommandBehavior.Default);
                     oleDbDataReader1.Read();
                     if (oleDbDataReader1.HasRows)
                     {
-                        maxValue = (int)MessageBox.Show("Dette laget/spiller har registrert kampresultater, dette/disse må slettes først!!", "Slette kampres.?", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show("Dette laget/spiller har registrert kampresultater, dette/disse må slettes først!!", "Slette kampres.?", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
                         OleDbCommand oleDbCommand5 = oleDbConnection1.CreateCommand();
-                        OleDbCommand oleDbCommand6 = oleDbCommand5;
-                        maxValue = this.Pulje;
-                        string str5 = maxValue.ToString() + " And Lag=? And Lag2=?";
                         // The delete matches both Lag and Lag2, taken from textBox18 and textBox66
                         // in that order. The parameter order must follow the order of the
                         // placeholders.
-                        string str6 = "Delete From Serietabell Where Pulje=" + str5;
-                        oleDbCommand6.CommandText = str6;
-                        oleDbCommand6.Parameters.AddWithValue("?", this.textBox18.Text);
-                        oleDbCommand6.Parameters.AddWithValue("?", this.textBox66.Text);
+                        oleDbCommand5.CommandText = "Delete From Serietabell Where Pulje=" + this.Pulje.ToString() + " And Lag=? And Lag2=?";
+                        oleDbCommand5.Parameters.AddWithValue("?", this.textBox18.Text);
+                        oleDbCommand5.Parameters.AddWithValue("?", this.textBox66.Text);
                         oleDbCommand5.ExecuteNonQuery();
                         oleDbConnection1.Close();
                     }
@@ -548,42 +522,35 @@ namespace SolvaNix
 
         private void Sjekker_Antall_Lag_Puljer()
         {
-            int num1 = int.Parse(this.numericUpDown14.Value.ToString());
-            int num2 = int.Parse(this.numericUpDown15.Value.ToString());
-            int num3 = 0;
-            int num4 = 0;
-            int num5 = 0;
+            int fraPulje = int.Parse(this.numericUpDown14.Value.ToString());
+            int tilPulje = int.Parse(this.numericUpDown15.Value.ToString());
+            int antallKamper = 0;
+            int antallLag = 0;
             // Both ends of the group range come from the two spinners and are inclusive, so range
             // 2 to 2 checks only group 2. The value-changed handlers keep the start at or below
             // the end, so the loop runs at least once.
-            for (int index = num1; index <= num2; ++index)
+            for (int pulje = fraPulje; pulje <= tilPulje; ++pulje)
             {
-                num4 = 0;
-                num5 = 0;
+                antallKamper = 0;
+                antallLag = 0;
                 // A new connection is opened for every group. Both readers on it are left open, so
                 // a second command runs while the first reader is still open.
                 OleDbConnection cn = new OleDbConnection(this.Connectionstring);
                 cn.Open();
                 OleDbCommand oleDbCommand1 = cn.CreateCommand();
-                OleDbCommand oleDbCommand2 = oleDbCommand1;
-                int num6 = index;
-                string str1 = "SELECT * FROM  Resultater Where Pulje =" + num6.ToString();
-                oleDbCommand2.CommandText = str1;
+                oleDbCommand1.CommandText = "SELECT * FROM  Resultater Where Pulje =" + pulje.ToString();
                 OleDbDataReader oleDbDataReader1 = oleDbCommand1.ExecuteReader(CommandBehavior.Default);
                 while (oleDbDataReader1.Read())
-                    ++num4;
+                    ++antallKamper;
                 OleDbCommand oleDbCommand3 = cn.CreateCommand();
-                OleDbCommand oleDbCommand4 = oleDbCommand3;
-                num6 = index;
-                string str2 = "SELECT * FROM  Serietabell Where Pulje =" + num6.ToString();
-                oleDbCommand4.CommandText = str2;
+                oleDbCommand3.CommandText = "SELECT * FROM  Serietabell Where Pulje =" + pulje.ToString();
                 OleDbDataReader oleDbDataReader2 = oleDbCommand3.ExecuteReader(CommandBehavior.Default);
                 // Lag_Kamper ends up as the Serietabell row count for this group plus the
                 // Resultater row count. It is only reassigned inside this loop, so a group with no
                 // Serietabell rows keeps the value left by the previous group. Example: 20 table
                 // rows and 40 result rows give 60, which trips the limit of 57.
                 while (oleDbDataReader2.Read())
-                    this.Lag_Kamper = ++num5 + num4;
+                    this.Lag_Kamper = ++antallLag + antallKamper;
                 // Past 57 combined rows, one group already fills a multi-page report, so the
                 // warning is shown and the scan stops at the first such group. The break skips
                 // cn.Close() for that connection.
