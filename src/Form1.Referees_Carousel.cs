@@ -24,8 +24,7 @@ namespace SolvaNix
             oleDbConnection2.Open();
             // Answering No leaves the Dommere table untouched. Only Yes continues to the delete
             // and import.
-            bool flag = MessageBox.Show("Alle eksisterende Dommere vil ble slettet og nye lagt inn," + Environment.NewLine + "vil du alikevel fortsette?", "Les inn Dommere", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No;
-            if (flag)
+            if (MessageBox.Show("Alle eksisterende Dommere vil ble slettet og nye lagt inn," + Environment.NewLine + "vil du alikevel fortsette?", "Les inn Dommere", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No)
             {
                 this.Cursor = Cursors.Default;
             }
@@ -47,8 +46,7 @@ namespace SolvaNix
                 openFileDialog.InitialDirectory = "C:\\SolvaNix";
                 openFileDialog.FileName = "*.rst";
                 openFileDialog.Filter = "SolvaNix|*.rst";
-                bool flag2 = openFileDialog.ShowDialog() == DialogResult.OK;
-                if (flag2)
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     this.DBName2 = openFileDialog.FileName;
                 }
@@ -140,11 +138,11 @@ namespace SolvaNix
         /// </summary>
         private void LastDommerkamper(int Dommer_Nummer)
         {
-            int num = 0;
-            string text = "";
-            string text2 = "";
-            string text3 = "";
-            string text4 = "";
+            int Nr = 0;
+            string HLag = "";
+            string BLag = "";
+            string HPoeng = "";
+            string BPoeng = "";
             this.listView6.Items.Clear();
             try
             {
@@ -159,17 +157,17 @@ namespace SolvaNix
                 {
                     // int.Parse throws if Nr is empty or not numeric. The catch below then stops
                     // the whole list, and the rows already added stay in listView6.
-                    num = int.Parse(oleDbDataReader["Nr"].ToString());
-                    text = oleDbDataReader["Hlag"].ToString();
-                    text2 = oleDbDataReader["BLag"].ToString();
-                    text3 = oleDbDataReader["HPoeng"].ToString();
-                    text4 = oleDbDataReader["BPoeng"].ToString();
+                    Nr = int.Parse(oleDbDataReader["Nr"].ToString());
+                    HLag = oleDbDataReader["Hlag"].ToString();
+                    BLag = oleDbDataReader["BLag"].ToString();
+                    HPoeng = oleDbDataReader["HPoeng"].ToString();
+                    BPoeng = oleDbDataReader["BPoeng"].ToString();
                     ListViewItem listViewItem = new ListViewItem();
-                    listViewItem.SubItems.Add(num.ToString());
-                    listViewItem.SubItems.Add(text);
-                    listViewItem.SubItems.Add(text2);
-                    listViewItem.SubItems.Add(text3);
-                    listViewItem.SubItems.Add(text4);
+                    listViewItem.SubItems.Add(Nr.ToString());
+                    listViewItem.SubItems.Add(HLag);
+                    listViewItem.SubItems.Add(BLag);
+                    listViewItem.SubItems.Add(HPoeng);
+                    listViewItem.SubItems.Add(BPoeng);
                     this.listView6.Items.Add(listViewItem);
                 }
                 oleDbDataReader.Close();
@@ -190,60 +188,53 @@ namespace SolvaNix
         {
             OleDbConnection oleDbConnection = new OleDbConnection(this.Connectionstring);
             oleDbConnection.Open();
-            string text = "";
-            bool flag = Opsjon.Equals(1);
-            if (flag)
+            string queryString = "";
+            if (Opsjon.Equals(1))
             {
-                text = "SELECT * from Dommere  Order by DommerNr asc";
+                queryString = "SELECT * from Dommere  Order by DommerNr asc";
             }
             else
             {
-                bool flag2 = Opsjon.Equals(2);
-                if (flag2)
+                if (Opsjon.Equals(2))
                 {
-                    text = "SELECT * from Dommere Order by Dommer_Enavn, Dommernr asc";
+                    queryString = "SELECT * from Dommere Order by Dommer_Enavn, Dommernr asc";
                 }
                 else
                 {
-                    bool flag3 = Opsjon.Equals(3);
-                    if (flag3)
+                    if (Opsjon.Equals(3))
                     {
-                        text = "SELECT * from Dommere Order by Dommer_Kamper desc, Dommernr asc";
+                        queryString = "SELECT * from Dommere Order by Dommer_Kamper desc, Dommernr asc";
                     }
                     else
                     {
-                        bool flag4 = Opsjon.Equals(4);
-                        if (flag4)
+                        if (Opsjon.Equals(4))
                         {
                             // Sorting on a Yes/No column puts Jet's True, stored as -1, ahead of
                             // False, stored as 0. So boccia referees come first when sorting
                             // ascending.
-                            text = "SELECT * from Dommere Order by Dommer_Boccia, Dommernr asc";
+                            queryString = "SELECT * from Dommere Order by Dommer_Boccia, Dommernr asc";
                         }
                         else
                         {
-                            bool flag5 = Opsjon.Equals(5);
-                            if (flag5)
+                            if (Opsjon.Equals(5))
                             {
-                                text = "SELECT * from Dommere Order by Dommer_Curling, Dommernr asc";
+                                queryString = "SELECT * from Dommere Order by Dommer_Curling, Dommernr asc";
                             }
                             else
                             {
-                                bool flag6 = Opsjon.Equals(6);
-                                if (flag6)
+                                if (Opsjon.Equals(6))
                                 {
-                                    text = "SELECT * from Dommere Order by DommerNr desc";
+                                    queryString = "SELECT * from Dommere Order by DommerNr desc";
                                 }
                                 else
                                 {
-                                    bool flag7 = Opsjon.Equals(7);
-                                    if (flag7)
+                                    if (Opsjon.Equals(7))
                                     {
-                                        text = "SELECT * from Dommere Order by Dommer_Fnavn, Dommernr asc";
+                                        queryString = "SELECT * from Dommere Order by Dommer_Fnavn, Dommernr asc";
                                     }
                                     else
                                     {
-                                        text = "SELECT * from Dommere";
+                                        queryString = "SELECT * from Dommere";
                                     }
                                 }
                             }
@@ -260,7 +251,7 @@ namespace SolvaNix
                 this.DommerTeller_Curling = 0;
                 this.listView5.Items.Clear();
                 OleDbCommand oleDbCommand = oleDbConnection.CreateCommand();
-                oleDbCommand.CommandText = text;
+                oleDbCommand.CommandText = queryString;
                 OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader(CommandBehavior.Default);
                 while (oleDbDataReader.Read())
                 {
@@ -270,8 +261,7 @@ namespace SolvaNix
                     listViewItem.SubItems.Add(oleDbDataReader["Dommer_ENavn"].ToString());
                     listViewItem.SubItems.Add(oleDbDataReader["Dommer_Kamper"].ToString());
                     // Equals(true) is false for DBNull, so a missing flag counts the same as "no".
-                    bool flag8 = oleDbDataReader["Dommer_Boccia"].Equals(true);
-                    if (flag8)
+                    if (oleDbDataReader["Dommer_Boccia"].Equals(true))
                     {
                         listViewItem.SubItems.Add("X");
                     }
@@ -279,8 +269,7 @@ namespace SolvaNix
                     {
                         listViewItem.SubItems.Add("");
                     }
-                    bool flag9 = oleDbDataReader["Dommer_Curling"].Equals(true);
-                    if (flag9)
+                    if (oleDbDataReader["Dommer_Curling"].Equals(true))
                     {
                         listViewItem.SubItems.Add("X");
                     }
@@ -290,13 +279,11 @@ namespace SolvaNix
                     }
                     this.listView5.Items.Add(listViewItem);
                     this.DommerTeller++;
-                    bool flag10 = oleDbDataReader["Dommer_Boccia"].Equals(true);
-                    if (flag10)
+                    if (oleDbDataReader["Dommer_Boccia"].Equals(true))
                     {
                         this.DommerTeller_Boccia++;
                     }
-                    bool flag11 = oleDbDataReader["Dommer_Curling"].Equals(true);
-                    if (flag11)
+                    if (oleDbDataReader["Dommer_Curling"].Equals(true))
                     {
                         this.DommerTeller_Curling++;
                     }
@@ -320,8 +307,7 @@ namespace SolvaNix
             oleDbDataReader2.Read();
             // An empty PHON leaves textBox27 and Dato_Dommerliste exactly as they were. This keeps
             // a date set earlier, for example by the import.
-            bool flag12 = string.IsNullOrEmpty(oleDbDataReader2["PHON"].ToString());
-            if (!flag12)
+            if (!string.IsNullOrEmpty(oleDbDataReader2["PHON"].ToString()))
             {
                 this.Dato_Dommerliste = oleDbDataReader2["Phon"].ToString();
                 this.textBox27.Text = this.Dato_Dommerliste;
@@ -366,11 +352,10 @@ namespace SolvaNix
             {
                 OleDbConnection oleDbConnection = new OleDbConnection(this.Connectionstring);
                 oleDbConnection.Open();
-                int num = 0;
+                int antallKamper = 0;
                 // Pulje is set to 1 if it is 0, as a side effect. It is not used in the count
                 // itself.
-                bool flag = this.Pulje.Equals(0);
-                if (flag)
+                if (this.Pulje.Equals(0))
                 {
                     this.Pulje = 1;
                 }
@@ -381,13 +366,13 @@ namespace SolvaNix
                 // 0, which overwrites the earlier value.
                 while (oleDbDataReader.Read())
                 {
-                    num++;
+                    antallKamper++;
                 }
                 oleDbDataReader.Close();
                 OleDbCommand oleDbCommand2 = oleDbConnection.CreateCommand();
                 // Both values are ints, so the SQL text holds only digits. For example, DNR 12
                 // with 5 matches gives "... SET Dommer_Kamper =5 Where DommerNr=12".
-                oleDbCommand2.CommandText = "Update Dommere SET Dommer_Kamper =" + num.ToString() + " Where DommerNr=" + DNR;
+                oleDbCommand2.CommandText = "Update Dommere SET Dommer_Kamper =" + antallKamper.ToString() + " Where DommerNr=" + DNR;
                 oleDbCommand2.ExecuteNonQuery();
                 oleDbConnection.Close();
             }
@@ -418,8 +403,7 @@ namespace SolvaNix
             this.T_Puljer = this.T_Pulje2 - this.T_Pulje1 + 1;
             // With more than 18 groups the display still runs, but the user is warned that only
             // the first 18 take part.
-            bool flag = this.T_Puljer > 18;
-            if (flag)
+            if (this.T_Puljer > 18)
             {
                 MessageBox.Show("Obs at kun de 18 første puljene vil inngå i visningen!");
             }
@@ -439,8 +423,7 @@ namespace SolvaNix
         private void Fyll_Seks_Puljer()
         {
             this.Pulje += 6;
-            bool flag = this.Pulje > this.Puljer;
-            if (flag)
+            if (this.Pulje > this.Puljer)
             {
                 this.Pulje = 1;
             }
@@ -487,11 +470,9 @@ namespace SolvaNix
                     // In the next round, group numbers come from E_Valg at the shared counter
                     // Teller4, which is advanced once per pass. On the first round they come from
                     // E_Valg[i].
-                    bool neste_Runde = this.Neste_Runde;
-                    if (neste_Runde)
+                    if (this.Neste_Runde)
                     {
-                        bool flag = this.VisPulje_Type.Equals(1);
-                        if (flag)
+                        if (this.VisPulje_Type.Equals(1))
                         {
                             this.Temp_Pulje = this.E_Valg[Teller4].Valg;
                         }
@@ -504,8 +485,7 @@ namespace SolvaNix
                     {
                         this.Temp_Pulje = this.E_Valg[i].Valg;
                     }
-                    bool flag2 = i.Equals(1);
-                    if (flag2)
+                    if (i.Equals(1))
                     {
                         // The argument 0 is passed on every pass. The group to show is handed over
                         // through Temp_Pulje, which is set just above.
@@ -513,36 +493,31 @@ namespace SolvaNix
                     }
                     else
                     {
-                        bool flag3 = i.Equals(2);
-                        if (flag3)
+                        if (i.Equals(2))
                         {
                             this.LastTabell1_11(0);
                         }
                         else
                         {
-                            bool flag4 = i.Equals(3);
-                            if (flag4)
+                            if (i.Equals(3))
                             {
                                 this.LastTabell1_12(0);
                             }
                             else
                             {
-                                bool flag5 = i.Equals(4);
-                                if (flag5)
+                                if (i.Equals(4))
                                 {
                                     this.LastTabell1_13(0);
                                 }
                                 else
                                 {
-                                    bool flag6 = i.Equals(5);
-                                    if (flag6)
+                                    if (i.Equals(5))
                                     {
                                         this.LastTabell1_14(0);
                                     }
                                     else
                                     {
-                                        bool flag7 = i.Equals(6);
-                                        if (flag7)
+                                        if (i.Equals(6))
                                         {
                                             this.LastTabell1_15(0);
                                         }
@@ -589,8 +564,7 @@ namespace SolvaNix
             // The language strings must match Språk_Valg exactly, since Equals is case-sensitive.
             // A value that matches none of them leaves the headers blank but still adds seven
             // columns.
-            bool flag = this.Språk_Valg.Equals("Norsk");
-            if (flag)
+            if (this.Språk_Valg.Equals("Norsk"))
             {
                 columnHeader.Text = "-";
                 columnHeader.TextAlign = HorizontalAlignment.Left;
@@ -618,8 +592,7 @@ namespace SolvaNix
             }
             else
             {
-                bool flag2 = this.Språk_Valg.Equals("Dansk");
-                if (flag2)
+                if (this.Språk_Valg.Equals("Dansk"))
                 {
                     columnHeader.Text = "-";
                     columnHeader.TextAlign = HorizontalAlignment.Left;
@@ -645,8 +618,7 @@ namespace SolvaNix
                 }
                 else
                 {
-                    bool flag3 = this.Språk_Valg.Equals("Svensk");
-                    if (flag3)
+                    if (this.Språk_Valg.Equals("Svensk"))
                     {
                         columnHeader.Text = "-";
                         columnHeader.TextAlign = HorizontalAlignment.Left;
@@ -672,8 +644,7 @@ namespace SolvaNix
                     }
                     else
                     {
-                        bool flag4 = this.Språk_Valg.Equals("English");
-                        if (flag4)
+                        if (this.Språk_Valg.Equals("English"))
                         {
                             columnHeader.Text = "-";
                             columnHeader.TextAlign = HorizontalAlignment.Left;
@@ -699,8 +670,7 @@ namespace SolvaNix
                         }
                         else
                         {
-                            bool flag5 = this.Språk_Valg.Equals("Finnish");
-                            if (flag5)
+                            if (this.Språk_Valg.Equals("Finnish"))
                             {
                                 columnHeader.Text = "-";
                                 columnHeader.TextAlign = HorizontalAlignment.Left;
@@ -755,8 +725,7 @@ namespace SolvaNix
             ColumnHeader columnHeader5 = new ColumnHeader();
             ColumnHeader columnHeader6 = new ColumnHeader();
             ColumnHeader columnHeader7 = new ColumnHeader();
-            bool flag = this.Språk_Valg.Equals("Norsk");
-            if (flag)
+            if (this.Språk_Valg.Equals("Norsk"))
             {
                 columnHeader.Text = "-";
                 columnHeader.TextAlign = HorizontalAlignment.Left;
@@ -782,8 +751,7 @@ namespace SolvaNix
             }
             else
             {
-                bool flag2 = this.Språk_Valg.Equals("Dansk");
-                if (flag2)
+                if (this.Språk_Valg.Equals("Dansk"))
                 {
                     columnHeader.Text = "-";
                     columnHeader.TextAlign = HorizontalAlignment.Left;
@@ -809,8 +777,7 @@ namespace SolvaNix
                 }
                 else
                 {
-                    bool flag3 = this.Språk_Valg.Equals("Svensk");
-                    if (flag3)
+                    if (this.Språk_Valg.Equals("Svensk"))
                     {
                         columnHeader.Text = "-";
                         columnHeader.TextAlign = HorizontalAlignment.Left;
@@ -836,8 +803,7 @@ namespace SolvaNix
                     }
                     else
                     {
-                        bool flag4 = this.Språk_Valg.Equals("English");
-                        if (flag4)
+                        if (this.Språk_Valg.Equals("English"))
                         {
                             columnHeader.Text = "-";
                             columnHeader.TextAlign = HorizontalAlignment.Left;
@@ -863,8 +829,7 @@ namespace SolvaNix
                         }
                         else
                         {
-                            bool flag5 = this.Språk_Valg.Equals("Finnish");
-                            if (flag5)
+                            if (this.Språk_Valg.Equals("Finnish"))
                             {
                                 columnHeader.Text = "-";
                                 columnHeader.TextAlign = HorizontalAlignment.Left;
