@@ -43,11 +43,11 @@ namespace SolvaNix
             // The return value of Read is not checked. If no row has this Pulje and Nr, reading
             // the "Lag" column on the next line throws, and the slots before this one stay filled.
             readA2.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA2)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA2["Lag"].ToString();
             // Nr is read back as text and parsed, so a null or non-numeric Nr in the table makes
             // int.Parse throw. On success it always equals the Nr in the query.
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA2)["Nr"].ToString());
-            Lag_Ref = (string)((readA2)["Lag"].ToString());
+            Lag_Ref = readA2["Lag"].ToString();
             Nr_Ref = int.Parse((readA2)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB2 = MyConn.CreateCommand();
@@ -55,7 +55,7 @@ namespace SolvaNix
             comB2.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB2 = comB2.ExecuteReader();
             readB2.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB2)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB2["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB2)["Nr"].ToString());
 
             // Dag marks every slot written here as a day-two match. Dag and the pitch are set
@@ -76,9 +76,9 @@ namespace SolvaNix
             comA3.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA3 = comA3.ExecuteReader();
             readA3.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA3)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA3["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA3)["Nr"].ToString());
-            Lag_Ref = (string)((readA3)["Lag"].ToString());
+            Lag_Ref = readA3["Lag"].ToString();
             Nr_Ref = int.Parse((readA3)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB3 = MyConn.CreateCommand();
@@ -86,7 +86,7 @@ namespace SolvaNix
             comB3.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB3 = comB3.ExecuteReader();
             readB3.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB3)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB3["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB3)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -100,9 +100,9 @@ namespace SolvaNix
             comA4.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA4 = comA4.ExecuteReader();
             readA4.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA4)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA4["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA4)["Nr"].ToString());
-            Lag_Ref = (string)((readA4)["Lag"].ToString());
+            Lag_Ref = readA4["Lag"].ToString();
             Nr_Ref = int.Parse((readA4)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB4 = MyConn.CreateCommand();
@@ -110,7 +110,7 @@ namespace SolvaNix
             comB4.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB4 = comB4.ExecuteReader();
             readB4.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB4)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB4["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB4)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -124,9 +124,9 @@ namespace SolvaNix
             comA5.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA5 = comA5.ExecuteReader();
             readA5.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA5)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA5["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA5)["Nr"].ToString());
-            Lag_Ref = (string)((readA5)["Lag"].ToString());
+            Lag_Ref = readA5["Lag"].ToString();
             Nr_Ref = int.Parse((readA5)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB5 = MyConn.CreateCommand();
@@ -134,7 +134,7 @@ namespace SolvaNix
             comB5.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB5 = comB5.ExecuteReader();
             readB5.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB5)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB5["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB5)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -149,9 +149,9 @@ namespace SolvaNix
             comA6.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA6 = comA6.ExecuteReader();
             readA6.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA6)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA6["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA6)["Nr"].ToString());
-            Lag_Ref = (string)((readA6)["Lag"].ToString());
+            Lag_Ref = readA6["Lag"].ToString();
             Nr_Ref = int.Parse((readA6)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB6 = MyConn.CreateCommand();
@@ -159,7 +159,7 @@ namespace SolvaNix
             comB6.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB6 = comB6.ExecuteReader();
             readB6.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB6)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB6["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB6)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -173,9 +173,9 @@ namespace SolvaNix
             comA7.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA7 = comA7.ExecuteReader();
             readA7.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA7)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA7["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA7)["Nr"].ToString());
-            Lag_Ref = (string)((readA7)["Lag"].ToString());
+            Lag_Ref = readA7["Lag"].ToString();
             Nr_Ref = int.Parse((readA7)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB7 = MyConn.CreateCommand();
@@ -183,7 +183,7 @@ namespace SolvaNix
             comB7.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB7 = comB7.ExecuteReader();
             readB7.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB7)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB7["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB7)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -196,9 +196,9 @@ namespace SolvaNix
             comA8.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA8 = comA8.ExecuteReader();
             readA8.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA8)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA8["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA8)["Nr"].ToString());
-            Lag_Ref = (string)((readA8)["Lag"].ToString());
+            Lag_Ref = readA8["Lag"].ToString();
             Nr_Ref = int.Parse((readA8)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB8 = MyConn.CreateCommand();
@@ -206,7 +206,7 @@ namespace SolvaNix
             comB8.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB8 = comB8.ExecuteReader();
             readB8.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB8)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB8["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB8)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -219,9 +219,9 @@ namespace SolvaNix
             comA9.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA9 = comA9.ExecuteReader();
             readA9.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA9)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA9["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA9)["Nr"].ToString());
-            Lag_Ref = (string)((readA9)["Lag"].ToString());
+            Lag_Ref = readA9["Lag"].ToString();
             Nr_Ref = int.Parse((readA9)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB9 = MyConn.CreateCommand();
@@ -229,7 +229,7 @@ namespace SolvaNix
             comB9.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB9 = comB9.ExecuteReader();
             readB9.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB9)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB9["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB9)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -242,9 +242,9 @@ namespace SolvaNix
             comA10.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA10 = comA10.ExecuteReader();
             readA10.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA10)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA10["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA10)["Nr"].ToString());
-            Lag_Ref = (string)((readA10)["Lag"].ToString());
+            Lag_Ref = readA10["Lag"].ToString();
             Nr_Ref = int.Parse((readA10)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB10 = MyConn.CreateCommand();
@@ -252,7 +252,7 @@ namespace SolvaNix
             comB10.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB10 = comB10.ExecuteReader();
             readB10.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB10)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB10["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB10)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -269,9 +269,9 @@ namespace SolvaNix
             comA11.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA11 = comA11.ExecuteReader();
             readA11.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA11)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA11["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA11)["Nr"].ToString());
-            Lag_Ref = (string)((readA11)["Lag"].ToString());
+            Lag_Ref = readA11["Lag"].ToString();
             Nr_Ref = int.Parse((readA11)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB11 = MyConn.CreateCommand();
@@ -279,7 +279,7 @@ namespace SolvaNix
             comB11.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB11 = comB11.ExecuteReader();
             readB11.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB11)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB11["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB11)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -292,9 +292,9 @@ namespace SolvaNix
             comA12.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA12 = comA12.ExecuteReader();
             readA12.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA12)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA12["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA12)["Nr"].ToString());
-            Lag_Ref = (string)((readA12)["Lag"].ToString());
+            Lag_Ref = readA12["Lag"].ToString();
             Nr_Ref = int.Parse((readA12)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB12 = MyConn.CreateCommand();
@@ -302,7 +302,7 @@ namespace SolvaNix
             comB12.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB12 = comB12.ExecuteReader();
             readB12.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB12)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB12["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB12)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -315,9 +315,9 @@ namespace SolvaNix
             comA13.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA13 = comA13.ExecuteReader();
             readA13.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA13)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA13["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA13)["Nr"].ToString());
-            Lag_Ref = (string)((readA13)["Lag"].ToString());
+            Lag_Ref = readA13["Lag"].ToString();
             Nr_Ref = int.Parse((readA13)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB13 = MyConn.CreateCommand();
@@ -325,7 +325,7 @@ namespace SolvaNix
             comB13.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB13 = comB13.ExecuteReader();
             readB13.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB13)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB13["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB13)["Nr"].ToString());
 
             // Slot 39 goes on pitch 4. This closes the third group of four.
@@ -339,9 +339,9 @@ namespace SolvaNix
             comA14.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA14 = comA14.ExecuteReader();
             readA14.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA14)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA14["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA14)["Nr"].ToString());
-            Lag_Ref = (string)((readA14)["Lag"].ToString());
+            Lag_Ref = readA14["Lag"].ToString();
             Nr_Ref = int.Parse((readA14)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB14 = MyConn.CreateCommand();
@@ -349,7 +349,7 @@ namespace SolvaNix
             comB14.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB14 = comB14.ExecuteReader();
             readB14.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB14)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB14["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB14)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -362,9 +362,9 @@ namespace SolvaNix
             comA15.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA15 = comA15.ExecuteReader();
             readA15.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA15)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA15["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA15)["Nr"].ToString());
-            Lag_Ref = (string)((readA15)["Lag"].ToString());
+            Lag_Ref = readA15["Lag"].ToString();
             Nr_Ref = int.Parse((readA15)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB15 = MyConn.CreateCommand();
@@ -372,7 +372,7 @@ namespace SolvaNix
             comB15.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB15 = comB15.ExecuteReader();
             readB15.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB15)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB15["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB15)["Nr"].ToString());
 
             // Slot 42 is on pitch 2. Index 42 is also the value written to Dag being 2 is
@@ -387,9 +387,9 @@ namespace SolvaNix
             comA16.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA16 = comA16.ExecuteReader();
             readA16.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA16)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA16["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA16)["Nr"].ToString());
-            Lag_Ref = (string)((readA16)["Lag"].ToString());
+            Lag_Ref = readA16["Lag"].ToString();
             Nr_Ref = int.Parse((readA16)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB16 = MyConn.CreateCommand();
@@ -397,7 +397,7 @@ namespace SolvaNix
             comB16.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB16 = comB16.ExecuteReader();
             readB16.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB16)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB16["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB16)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -410,9 +410,9 @@ namespace SolvaNix
             comA17.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA17 = comA17.ExecuteReader();
             readA17.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA17)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA17["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA17)["Nr"].ToString());
-            Lag_Ref = (string)((readA17)["Lag"].ToString());
+            Lag_Ref = readA17["Lag"].ToString();
             Nr_Ref = int.Parse((readA17)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB17 = MyConn.CreateCommand();
@@ -420,7 +420,7 @@ namespace SolvaNix
             comB17.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB17 = comB17.ExecuteReader();
             readB17.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB17)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB17["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB17)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -433,9 +433,9 @@ namespace SolvaNix
             comA18.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA18 = comA18.ExecuteReader();
             readA18.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA18)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA18["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA18)["Nr"].ToString());
-            Lag_Ref = (string)((readA18)["Lag"].ToString());
+            Lag_Ref = readA18["Lag"].ToString();
             Nr_Ref = int.Parse((readA18)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB18 = MyConn.CreateCommand();
@@ -443,7 +443,7 @@ namespace SolvaNix
             comB18.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB18 = comB18.ExecuteReader();
             readB18.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB18)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB18["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB18)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -456,9 +456,9 @@ namespace SolvaNix
             comA19.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA19 = comA19.ExecuteReader();
             readA19.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA19)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA19["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA19)["Nr"].ToString());
-            Lag_Ref = (string)((readA19)["Lag"].ToString());
+            Lag_Ref = readA19["Lag"].ToString();
             Nr_Ref = int.Parse((readA19)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB19 = MyConn.CreateCommand();
@@ -466,7 +466,7 @@ namespace SolvaNix
             comB19.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB19 = comB19.ExecuteReader();
             readB19.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB19)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB19["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB19)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -479,9 +479,9 @@ namespace SolvaNix
             comA20.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA20 = comA20.ExecuteReader();
             readA20.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA20)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA20["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA20)["Nr"].ToString());
-            Lag_Ref = (string)((readA20)["Lag"].ToString());
+            Lag_Ref = readA20["Lag"].ToString();
             Nr_Ref = int.Parse((readA20)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB20 = MyConn.CreateCommand();
@@ -489,7 +489,7 @@ namespace SolvaNix
             comB20.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB20 = comB20.ExecuteReader();
             readB20.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB20)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB20["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB20)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -502,9 +502,9 @@ namespace SolvaNix
             comA21.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA21 = comA21.ExecuteReader();
             readA21.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA21)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA21["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA21)["Nr"].ToString());
-            Lag_Ref = (string)((readA21)["Lag"].ToString());
+            Lag_Ref = readA21["Lag"].ToString();
             Nr_Ref = int.Parse((readA21)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB21 = MyConn.CreateCommand();
@@ -512,7 +512,7 @@ namespace SolvaNix
             comB21.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB21 = comB21.ExecuteReader();
             readB21.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB21)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB21["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB21)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -526,9 +526,9 @@ namespace SolvaNix
             comA22.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA22 = comA22.ExecuteReader();
             readA22.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA22)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA22["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA22)["Nr"].ToString());
-            Lag_Ref = (string)((readA22)["Lag"].ToString());
+            Lag_Ref = readA22["Lag"].ToString();
             Nr_Ref = int.Parse((readA22)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB22 = MyConn.CreateCommand();
@@ -536,7 +536,7 @@ namespace SolvaNix
             comB22.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB22 = comB22.ExecuteReader();
             readB22.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB22)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB22["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB22)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -551,9 +551,9 @@ namespace SolvaNix
             comA23.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA23 = comA23.ExecuteReader();
             readA23.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA23)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA23["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA23)["Nr"].ToString());
-            Lag_Ref = (string)((readA23)["Lag"].ToString());
+            Lag_Ref = readA23["Lag"].ToString();
             Nr_Ref = int.Parse((readA23)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB23 = MyConn.CreateCommand();
@@ -561,7 +561,7 @@ namespace SolvaNix
             comB23.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB23 = comB23.ExecuteReader();
             readB23.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB23)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB23["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB23)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -574,9 +574,9 @@ namespace SolvaNix
             comA24.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA24 = comA24.ExecuteReader();
             readA24.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA24)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA24["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA24)["Nr"].ToString());
-            Lag_Ref = (string)((readA24)["Lag"].ToString());
+            Lag_Ref = readA24["Lag"].ToString();
             Nr_Ref = int.Parse((readA24)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB24 = MyConn.CreateCommand();
@@ -584,7 +584,7 @@ namespace SolvaNix
             comB24.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB24 = comB24.ExecuteReader();
             readB24.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB24)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB24["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB24)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -597,9 +597,9 @@ namespace SolvaNix
             comA25.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA25 = comA25.ExecuteReader();
             readA25.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA25)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA25["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA25)["Nr"].ToString());
-            Lag_Ref = (string)((readA25)["Lag"].ToString());
+            Lag_Ref = readA25["Lag"].ToString();
             Nr_Ref = int.Parse((readA25)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB25 = MyConn.CreateCommand();
@@ -607,7 +607,7 @@ namespace SolvaNix
             comB25.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB25 = comB25.ExecuteReader();
             readB25.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB25)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB25["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB25)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -620,9 +620,9 @@ namespace SolvaNix
             comA26.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA26 = comA26.ExecuteReader();
             readA26.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA26)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA26["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA26)["Nr"].ToString());
-            Lag_Ref = (string)((readA26)["Lag"].ToString());
+            Lag_Ref = readA26["Lag"].ToString();
             Nr_Ref = int.Parse((readA26)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB26 = MyConn.CreateCommand();
@@ -630,7 +630,7 @@ namespace SolvaNix
             comB26.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB26 = comB26.ExecuteReader();
             readB26.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB26)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB26["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB26)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -643,9 +643,9 @@ namespace SolvaNix
             comA27.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA27 = comA27.ExecuteReader();
             readA27.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA27)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA27["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA27)["Nr"].ToString());
-            Lag_Ref = (string)((readA27)["Lag"].ToString());
+            Lag_Ref = readA27["Lag"].ToString();
             Nr_Ref = int.Parse((readA27)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB27 = MyConn.CreateCommand();
@@ -653,7 +653,7 @@ namespace SolvaNix
             comB27.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB27 = comB27.ExecuteReader();
             readB27.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB27)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB27["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB27)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
@@ -666,9 +666,9 @@ namespace SolvaNix
             comA28.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readA28 = comA28.ExecuteReader();
             readA28.Read ();
-            KampRekke[K_Tel].HomeTeam = (string)((readA28)["Lag"].ToString());
+            KampRekke[K_Tel].HomeTeam = readA28["Lag"].ToString();
             KampRekke[K_Tel].HomeTeamNumber = int.Parse((readA28)["Nr"].ToString());
-            Lag_Ref = (string)((readA28)["Lag"].ToString());
+            Lag_Ref = readA28["Lag"].ToString();
             Nr_Ref = int.Parse((readA28)["Nr"].ToString());
 
             System.Data.OleDb.OleDbCommand comB28 = MyConn.CreateCommand();
@@ -676,7 +676,7 @@ namespace SolvaNix
             comB28.Parameters.AddWithValue("?", Pulje);
             System.Data.OleDb.OleDbDataReader readB28 = comB28.ExecuteReader();
             readB28.Read ();
-            KampRekke[K_Tel].AwayTeam = (string)((readB28)["Lag"].ToString());
+            KampRekke[K_Tel].AwayTeam = readB28["Lag"].ToString();
             KampRekke[K_Tel].AwayTeamNumber = int.Parse((readB28)["Nr"].ToString());
 
             KampRekke[K_Tel].Dag = 2;
