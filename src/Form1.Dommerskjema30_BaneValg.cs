@@ -157,19 +157,19 @@ namespace SolvaNix
                     if (oleDbDataReader4.HasRows)
                     {
                         oleDbDataReader4.Read();
-                        e1.Graphics.DrawString("Dommerskjema for " + Type_Spill, new Font("Arial", 14f), new SolidBrush(Color.Black), new RectangleF(50f, 30f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("D30", new Font("Arial", 10f), new SolidBrush(Color.Black), new RectangleF(750f, 30f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Dato / Date " + TurneringsDato, new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 10f, (float)(y1 + 10), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Pulje/Group: " + Pulje, new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF((float)(x1 + 300), (float)(y1 + 10), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("KampNr : " + oleDbDataReader4["KampNr"], new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF((float)(x1 + 600), (float)(y1 + 10), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Kamptid : kl. " + oleDbDataReader4["KampTid"], new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 10f, (float)(y1 + 30), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Klasse : "+ Klasse, new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF((float)(x1 + 300), (float)(y1 + 30), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Bane : " + oleDbDataReader4["BaneNavn1"], new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF((float)(x1 + 600), (float)(y1 + 30), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Turnering/Sted : " + Turnerings_Sted, new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 10f, (float)(y1 + 50), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Dommerskjema for " + Type_Spill, new Font("Arial", 14f), new SolidBrush(Color.Black), new RectangleF(50f, 30f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("D30", new Font("Arial", 10f), new SolidBrush(Color.Black), new RectangleF(750f, 30f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Dato / Date " + TurneringsDato, new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF(x1 + 10f, y1 + 10, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Pulje/Group: " + Pulje, new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF(x1 + 300, y1 + 10, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("KampNr : " + oleDbDataReader4["KampNr"], new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF(x1 + 600, y1 + 10, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Kamptid : kl. " + oleDbDataReader4["KampTid"], new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF(x1 + 10f, y1 + 30, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Klasse : "+ Klasse, new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF(x1 + 300, y1 + 30, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Bane : " + oleDbDataReader4["BaneNavn1"], new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF(x1 + 600, y1 + 30, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Turnering/Sted : " + Turnerings_Sted, new Font("Arial", 11f), new SolidBrush(Color.Black), new RectangleF(x1 + 10f, y1 + 50, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                         // Two outer frames are drawn from the same corner: one 1000 high, and one
                         // y5 + 330 = 930 high.
                         e1.Graphics.DrawRectangle(pen5, x1, y1, Box1, Box1_1);
-                        e1.Graphics.DrawRectangle(pen5, (float)x1, (float)y1, (float)Box1, y5 + 330f);
+                        e1.Graphics.DrawRectangle(pen5, x1, y1, Box1, y5 + 330f);
                         // Box2_1 - 45 makes the team-name boxes 35 high. The boxes below use
                         // Box2_1 - 50, which gives 30.
                         e1.Graphics.DrawRectangle(pen5, x1 + 5, y2, Box2, Box2_1 - 45);
@@ -178,25 +178,25 @@ namespace SolvaNix
                         // labels drawn later are the only headings in these boxes.
                         if (!checkBox10.Checked)
                         {
-                            e1.Graphics.DrawString(oleDbDataReader4["HLag"].ToString(), new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(200f, (float)(y2 + 10), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                            e1.Graphics.DrawString(oleDbDataReader4["BLag"].ToString(), new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(550f, (float)(y2 + 10), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
+                            e1.Graphics.DrawString(oleDbDataReader4["HLag"].ToString(), new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(200f, y2 + 10, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                            e1.Graphics.DrawString(oleDbDataReader4["BLag"].ToString(), new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(550f, y2 + 10, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                         }
                         e1.Graphics.DrawRectangle(pen5, x1 + 5, y3 - 44, Box2, Box2_1 - 50);
                         e1.Graphics.DrawRectangle(pen5, x1 + Box2 + 20, y3 - 42, Box2, Box2_1 - 50);
-                        e1.Graphics.DrawString("Spiller 1: " + SpillerA1, new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(50f, (float)(y3 + 5), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Spiller 2: " + SpillerA2, new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(50f, (float)(y3 + 35), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Spiller 3: " + SpillerA3, new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(50f, (float)(y3 + 65), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Spiller 1: " + SpillerB1, new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(425f, (float)(y3 + 5), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Spiller 2: " + SpillerB2, new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(425f, (float)(y3 + 35), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Spiller 3: " + SpillerB3, new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(425f, (float)(y3 + 65), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Spiller 1: " + SpillerA1, new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(50f, y3 + 5, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Spiller 2: " + SpillerA2, new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(50f, y3 + 35, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Spiller 3: " + SpillerA3, new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(50f, y3 + 65, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Spiller 1: " + SpillerB1, new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(425f, y3 + 5, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Spiller 2: " + SpillerB2, new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(425f, y3 + 35, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Spiller 3: " + SpillerB3, new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(425f, y3 + 65, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                         e1.Graphics.DrawLine(pen5, x1, y2 - 5, 790, y2 - 5);
                         // The thicker grey divider at x1 + Box2 + 12 = 412 splits the home and
                         // away halves from y2 - 5 = 130 down to y5 + 250 = 850.
-                        e1.Graphics.DrawLine(pen6, (float)(x1 + Box2 + 12), (float)(y2 - 5), (float)(x1 + Box2 + 12), y5 + 250f);
-                        e1.Graphics.DrawString("Poeng for               Poeng                 Over-", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 25f, (float)y4, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("ord. omgang           Totalt                  tramp", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 25f, (float)(y4 + 20), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Poeng for                Poeng                Over-", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)(x1 + 400), (float)y4, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("ord. omgang            Totalt                 tramp", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)(x1 + 400), (float)(y4 + 20), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawLine(pen6, x1 + Box2 + 12, y2 - 5, x1 + Box2 + 12, y5 + 250f);
+                        e1.Graphics.DrawString("Poeng for               Poeng                 Over-", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y4, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("ord. omgang           Totalt                  tramp", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y4 + 20, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Poeng for                Poeng                Over-", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 400, y4, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("ord. omgang            Totalt                 tramp", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 400, y4 + 20, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                         // The comparison is case-insensitive, so "boccia" in any casing selects
                         // the boccia layout.
                         if (Type_Spill.ToUpper() == "BOCCIA")
@@ -232,13 +232,13 @@ namespace SolvaNix
                             // sets are drawn on top of each other.
                             if (radioButton43.Checked)
                             {
-                                e1.Graphics.DrawString("Rødt lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(200f, (float)(y3 - 38), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                                e1.Graphics.DrawString("Blått lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(550f, (float)(y3 - 38), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
+                                e1.Graphics.DrawString("Rødt lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(200f, y3 - 38, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                                e1.Graphics.DrawString("Blått lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(550f, y3 - 38, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                             }
                             else
                             {
-                                e1.Graphics.DrawString("Rødt lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(200f, (float)(y3 - 38), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                                e1.Graphics.DrawString("Gult lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(550f, (float)(y3 - 38), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
+                                e1.Graphics.DrawString("Rødt lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(200f, y3 - 38, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                                e1.Graphics.DrawString("Gult lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(550f, y3 - 38, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                             }
                         }
                         else
@@ -272,13 +272,13 @@ namespace SolvaNix
                         {
                             if (radioButton45.Checked)
                             {
-                                e1.Graphics.DrawString("Rødt lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(200f, (float)(y3 - 38), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                                e1.Graphics.DrawString("Gult lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(550f, (float)(y3 - 38), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
+                                e1.Graphics.DrawString("Rødt lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(200f, y3 - 38, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                                e1.Graphics.DrawString("Gult lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(550f, y3 - 38, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                             }
                             else
                             {
-                                e1.Graphics.DrawString("Rødt lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(200f, (float)(y3 - 38), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                                e1.Graphics.DrawString("Hvitt lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(550f, (float)(y3 - 38), (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
+                                e1.Graphics.DrawString("Rødt lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(200f, y3 - 38, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                                e1.Graphics.DrawString("Hvitt lag", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(550f, y3 - 38, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                             }
                         }
                         // These four ruled lines, every 30 units from y4 + 40 to y4 + 130, are
@@ -296,41 +296,41 @@ namespace SolvaNix
                         // The space stays empty, because the rows below keep their fixed offsets.
                         if (!checkBox12.Checked)
                         {
-                            e1.Graphics.DrawString("Poeng for", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 25f, y5 - 38f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                            e1.Graphics.DrawString("ekstra omgang", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 25f, y5 - 20f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                            e1.Graphics.DrawString("Poeng for", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)(x1 + 400), y5 - 38f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                            e1.Graphics.DrawString("ekstra omgang", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)(x1 + 400), y5 - 20f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + 10), y5, (float)(x1 + 10), y5 + 120f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + 150), y5, (float)(x1 + 150), y5 + 120f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + 260), y5, (float)(x1 + 260), y5 + 120f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + Box3 + 5), y5, (float)(x1 + Box3 + 5), y5 + 120f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + Box3 + 30), y5, (float)(x1 + Box3 + 30), y5 + 120f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + 540), y5, (float)(x1 + 540), y5 + 120f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + 650), y5, (float)(x1 + 650), y5 + 120f);
+                            e1.Graphics.DrawString("Poeng for", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y5 - 38f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                            e1.Graphics.DrawString("ekstra omgang", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y5 - 20f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                            e1.Graphics.DrawString("Poeng for", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 400, y5 - 38f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                            e1.Graphics.DrawString("ekstra omgang", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 400, y5 - 20f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                            e1.Graphics.DrawLine(pen5, x1 + 10, y5, x1 + 10, y5 + 120f);
+                            e1.Graphics.DrawLine(pen5, x1 + 150, y5, x1 + 150, y5 + 120f);
+                            e1.Graphics.DrawLine(pen5, x1 + 260, y5, x1 + 260, y5 + 120f);
+                            e1.Graphics.DrawLine(pen5, x1 + Box3 + 5, y5, x1 + Box3 + 5, y5 + 120f);
+                            e1.Graphics.DrawLine(pen5, x1 + Box3 + 30, y5, x1 + Box3 + 30, y5 + 120f);
+                            e1.Graphics.DrawLine(pen5, x1 + 540, y5, x1 + 540, y5 + 120f);
+                            e1.Graphics.DrawLine(pen5, x1 + 650, y5, x1 + 650, y5 + 120f);
                             e1.Graphics.DrawLine(pen5, 775f, y5, 775f, y5 + 120f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + 10), y5, (float)(x1 + Box3 + 5), y5);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + 10), y5 + 30f, (float)(x1 + Box3 + 5), y5 + 30f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + 10), y5 + 60f, (float)(x1 + Box3 + 5), y5 + 60f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + 10), y5 + 90f, (float)(x1 + Box3 + 5), y5 + 90f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + 10), y5 + 120f, (float)(x1 + Box3 + 5), y5 + 120f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + Box3 + 30), y5, 775f, y5);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + Box3 + 30), y5 + 30f, 775f, y5 + 30f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + Box3 + 30), y5 + 60f, 775f, y5 + 60f);
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + Box3 + 30), y5 + 90f, 775f, y5 + 90f);
+                            e1.Graphics.DrawLine(pen5, x1 + 10, y5, x1 + Box3 + 5, y5);
+                            e1.Graphics.DrawLine(pen5, x1 + 10, y5 + 30f, x1 + Box3 + 5, y5 + 30f);
+                            e1.Graphics.DrawLine(pen5, x1 + 10, y5 + 60f, x1 + Box3 + 5, y5 + 60f);
+                            e1.Graphics.DrawLine(pen5, x1 + 10, y5 + 90f, x1 + Box3 + 5, y5 + 90f);
+                            e1.Graphics.DrawLine(pen5, x1 + 10, y5 + 120f, x1 + Box3 + 5, y5 + 120f);
+                            e1.Graphics.DrawLine(pen5, x1 + Box3 + 30, y5, 775f, y5);
+                            e1.Graphics.DrawLine(pen5, x1 + Box3 + 30, y5 + 30f, 775f, y5 + 30f);
+                            e1.Graphics.DrawLine(pen5, x1 + Box3 + 30, y5 + 60f, 775f, y5 + 60f);
+                            e1.Graphics.DrawLine(pen5, x1 + Box3 + 30, y5 + 90f, 775f, y5 + 90f);
                             // The last line on the right ends at 778, while the lines above it end
                             // at 775.
-                            e1.Graphics.DrawLine(pen5, (float)(x1 + Box3 + 30), y5 + 120f, 778f, y5 + 120f);
+                            e1.Graphics.DrawLine(pen5, x1 + Box3 + 30, y5 + 120f, 778f, y5 + 120f);
                         }
-                        e1.Graphics.DrawString("Sluttpoeng : ..........................                                      Sluttpoeng: ............................", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 25f, y5 + 150f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawLine(pen5, (float)x1, y5 + 175f, 785f, y5 + 175f);
-                        e1.Graphics.DrawString("                   ....................................                                 ......................................", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 25f, y5 + 210f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("                      Underskrift lagleder                                       Underskrift lagleder", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 25f, y5 + 225f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawLine(pen5, (float)x1, y5 + 250f, 785f, y5 + 250f);
-                        e1.Graphics.DrawString("Resultat:             -                                                     Vinner: ............................................", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 25f, y5 + 275f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawLine(pen5, (float)x1, y5 + 300f, 785f, y5 + 300f);
-                        e1.Graphics.DrawString("Dommer:", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 25f, y5 + 325f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Dommernummer: .............................                          Sign. : ......................................", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 25f, y5 + 350f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
-                        e1.Graphics.DrawString("Kampstart: .............................                          Kampslutt : ......................................", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 25f, y5 + 420f, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Sluttpoeng : ..........................                                      Sluttpoeng: ............................", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y5 + 150f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawLine(pen5, x1, y5 + 175f, 785f, y5 + 175f);
+                        e1.Graphics.DrawString("                   ....................................                                 ......................................", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y5 + 210f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("                      Underskrift lagleder                                       Underskrift lagleder", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y5 + 225f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawLine(pen5, x1, y5 + 250f, 785f, y5 + 250f);
+                        e1.Graphics.DrawString("Resultat:             -                                                     Vinner: ............................................", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y5 + 275f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawLine(pen5, x1, y5 + 300f, 785f, y5 + 300f);
+                        e1.Graphics.DrawString("Dommer:", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y5 + 325f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Dommernummer: .............................                          Sign. : ......................................", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y5 + 350f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
+                        e1.Graphics.DrawString("Kampstart: .............................                          Kampslutt : ......................................", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y5 + 420f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                         // The page count is compared to Til, so a page is printed for every step
                         // from Fra to Til, even when the queries return the same row.
                         Teller3 = Teller3+1;
@@ -355,7 +355,7 @@ namespace SolvaNix
                         if (oleDbDataReader5.HasRows)
                         {
                             oleDbDataReader5.Read();
-                            e1.Graphics.DrawString(oleDbDataReader5["Fritekst"].ToString(), new Font("Arial", 10f), new SolidBrush(Color.Black), new RectangleF((float)x1 + 15f, (float)y7, (float)p.DefaultPageSettings.PrintableArea.Width, (float)p.DefaultPageSettings.PrintableArea.Height));
+                            e1.Graphics.DrawString(oleDbDataReader5["Fritekst"].ToString(), new Font("Arial", 10f), new SolidBrush(Color.Black), new RectangleF(x1 + 15f, y7, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                         }
                     }
                 };
