@@ -133,11 +133,11 @@ namespace SolvaNix
 						if (!checkBox10.Checked)
 						{
 							e1.Graphics.DrawString(dr3["HLag"].ToString(), new Font("Arial", 12),
-								new SolidBrush(Color.Black), new RectangleF(200, (int)(y2 + 10),
+								new SolidBrush(Color.Black), new RectangleF(200, y2 + 10,
 								printDocument.DefaultPageSettings.PrintableArea.Width,
 								printDocument.DefaultPageSettings.PrintableArea.Height));
 							e1.Graphics.DrawString(dr3["BLag"].ToString(), new Font("Arial", 12),
-								new SolidBrush(Color.Black), new RectangleF(550, (int)(y2 + 10),
+								new SolidBrush(Color.Black), new RectangleF(550, y2 + 10,
 								printDocument.DefaultPageSettings.PrintableArea.Width,
 								printDocument.DefaultPageSettings.PrintableArea.Height));
 						}
@@ -209,22 +209,22 @@ namespace SolvaNix
 							if (radioButton43.Checked)
 							{
 								e1.Graphics.DrawString("Rødt lag", new Font("Arial", 12),
-									new SolidBrush(Color.Black), new RectangleF(200, (int)(y3 + 10),
+									new SolidBrush(Color.Black), new RectangleF(200, y3 + 10,
 									printDocument.DefaultPageSettings.PrintableArea.Width,
 									printDocument.DefaultPageSettings.PrintableArea.Height));
 								e1.Graphics.DrawString("Blått lag", new Font("Arial", 12),
-									new SolidBrush(Color.Black), new RectangleF(550, (int)(y3 + 10),
+									new SolidBrush(Color.Black), new RectangleF(550, y3 + 10,
 									printDocument.DefaultPageSettings.PrintableArea.Width,
 									printDocument.DefaultPageSettings.PrintableArea.Height));
 							}
 							else
 							{
 								e1.Graphics.DrawString("Rødt lag", new Font("Arial", 12),
-									new SolidBrush(Color.Black), new RectangleF(200, (int)(y3 + 10),
+									new SolidBrush(Color.Black), new RectangleF(200, y3 + 10,
 									printDocument.DefaultPageSettings.PrintableArea.Width,
 									printDocument.DefaultPageSettings.PrintableArea.Height));
 								e1.Graphics.DrawString("Gult lag", new Font("Arial", 12),
-									new SolidBrush(Color.Black), new RectangleF(550, (int)(y3 + 10),
+									new SolidBrush(Color.Black), new RectangleF(550, y3 + 10,
 									printDocument.DefaultPageSettings.PrintableArea.Width,
 									printDocument.DefaultPageSettings.PrintableArea.Height));
 							}
@@ -260,22 +260,22 @@ namespace SolvaNix
 							if (radioButton45.Checked)
 							{
 								e1.Graphics.DrawString("Rødt lag", new Font("Arial", 12),
-									new SolidBrush(Color.Black), new RectangleF(200, (int)(y3 + 10),
+									new SolidBrush(Color.Black), new RectangleF(200, y3 + 10,
 									printDocument.DefaultPageSettings.PrintableArea.Width,
 									printDocument.DefaultPageSettings.PrintableArea.Height));
 								e1.Graphics.DrawString("Gult lag", new Font("Arial", 12),
-									new SolidBrush(Color.Black), new RectangleF(550, (int)(y3 + 10),
+									new SolidBrush(Color.Black), new RectangleF(550, y3 + 10,
 									printDocument.DefaultPageSettings.PrintableArea.Width,
 									printDocument.DefaultPageSettings.PrintableArea.Height));
 							}
 							else
 							{
 								e1.Graphics.DrawString("Rødt lag", new Font("Arial", 12),
-									new SolidBrush(Color.Black), new RectangleF(200, (int)(y3 + 10),
+									new SolidBrush(Color.Black), new RectangleF(200, y3 + 10,
 									printDocument.DefaultPageSettings.PrintableArea.Width,
 									printDocument.DefaultPageSettings.PrintableArea.Height));
 								e1.Graphics.DrawString("Hvitt lag", new Font("Arial", 12),
-									new SolidBrush(Color.Black), new RectangleF(550, (int)(y3 + 10),
+									new SolidBrush(Color.Black), new RectangleF(550, y3 + 10,
 									printDocument.DefaultPageSettings.PrintableArea.Width,
 									printDocument.DefaultPageSettings.PrintableArea.Height));
 							}
