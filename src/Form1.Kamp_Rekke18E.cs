@@ -27,7 +27,7 @@ namespace SolvaNix
             // the block in position k, counting from 0, writes index 115 + k. The 39th block
             // therefore writes 115 + 38 = 153. Changing this start value moves all 39 matches
             // together.
-            int Runde = 115;
+            int Rekke_Nr = 115;
             // Every block overwrites Lag_FH and Nr_FH with its home team and that team's Nr, so
             // after any block they hold that block's home side.
             string Lag_FH = "";
@@ -51,10 +51,10 @@ namespace SolvaNix
 
             // HomeTeam and HomeTeamNumber are taken from the same row, so the name and number of a
             // side always belong together.
-            KampRekke[Runde].HomeTeam = myReader86["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeam = myReader86["Lag"].ToString();
             // int.Parse throws FormatException if the Nr column text is not a whole number. The
             // WHERE clause pins Nr, so the parsed value here is 15, the same as the literal.
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader86["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader86["Nr"].ToString());
             Lag_FH = myReader86["Lag"].ToString();
             Nr_FH = int.Parse(myReader86["Nr"].ToString());
 
@@ -66,20 +66,20 @@ namespace SolvaNix
 
             // The away side comes from a second, separate query. Swapping the two Nr literals of a
             // block swaps home and away without changing the pairing.
-            KampRekke[Runde].AwayTeam = myReader49["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader49["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader49["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader49["Nr"].ToString());
 
 
             // Every match written by this method is placed on day 4.
-            KampRekke[Runde].Dag = 4;
+            KampRekke[Rekke_Nr].Dag = 4;
             // BaneNr and BaneNavn are always set as a pair: 1 with Første_Bane, 2 with Andre_Bane,
             // 3 with Tredje_Bane, 4 with Fjerde_Bane. Changing the number without the name leaves
             // a slot whose two pitch fields disagree.
-            KampRekke[Runde].BaneNr = 1;
-            KampRekke[Runde].BaneNavn = Første_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
             // The index advances only after all fields of the match are set. Moving this line
             // earlier would spread one match over two slots.
-            Runde = Runde + 1;
+            Rekke_Nr = Rekke_Nr + 1;
           
             //Neste runde Fra bunnen.........
             OleDbCommand com1 = sqlConn6.CreateCommand();
@@ -89,8 +89,8 @@ namespace SolvaNix
             OleDbDataReader myReader68 = com1.ExecuteReader(CommandBehavior.Default);
             myReader68.Read();
 
-            KampRekke[Runde].HomeTeam = myReader68["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader68["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader68["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader68["Nr"].ToString());
             Lag_FH = myReader68["Lag"].ToString();
             Nr_FH = int.Parse(myReader68["Nr"].ToString());
 
@@ -101,14 +101,14 @@ namespace SolvaNix
             OleDbDataReader myReader868 = com3.ExecuteReader(CommandBehavior.Default);
             myReader868.Read();
 
-            KampRekke[Runde].AwayTeam = myReader868["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader868["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader868["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader868["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 2;
-            KampRekke[Runde].BaneNavn = Andre_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -119,8 +119,8 @@ namespace SolvaNix
             OleDbDataReader myReader5489 = com49.ExecuteReader(CommandBehavior.Default);
             myReader5489.Read();
 
-            KampRekke[Runde].HomeTeam = myReader5489["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader5489["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader5489["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader5489["Nr"].ToString());
             Lag_FH = myReader5489["Lag"].ToString();
             Nr_FH = int.Parse(myReader5489["Nr"].ToString());
 
@@ -131,14 +131,14 @@ namespace SolvaNix
             OleDbDataReader myReader47856 = com757.ExecuteReader(CommandBehavior.Default);
             myReader47856.Read();
 
-            KampRekke[Runde].AwayTeam = myReader47856["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader47856["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader47856["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader47856["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 3;
-            KampRekke[Runde].BaneNavn = Tredje_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
             //Neste runde Fra bunnen.........
             OleDbCommand com853 = sqlConn6.CreateCommand();
@@ -148,8 +148,8 @@ namespace SolvaNix
             OleDbDataReader myReader6387 = com853.ExecuteReader(CommandBehavior.Default);
             myReader6387.Read();
 
-            KampRekke[Runde].HomeTeam = myReader6387["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader6387["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader6387["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader6387["Nr"].ToString());
             Lag_FH = myReader6387["Lag"].ToString();
             Nr_FH = int.Parse(myReader6387["Nr"].ToString());
 
@@ -159,14 +159,14 @@ namespace SolvaNix
             OleDbDataReader myReader5189 = com566.ExecuteReader(CommandBehavior.Default);
             myReader5189.Read();
 
-            KampRekke[Runde].AwayTeam = myReader5189["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader5189["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader5189["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader5189["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 4;
-            KampRekke[Runde].BaneNavn = Fjerde_Bane;
-            Runde = Runde + 1;            
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 4;
+            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            Rekke_Nr = Rekke_Nr + 1;            
           
 
             //Neste runde Fra bunnen.........
@@ -177,8 +177,8 @@ namespace SolvaNix
             OleDbDataReader myReader48 = com747.ExecuteReader(CommandBehavior.Default);
             myReader48.Read();
 
-            KampRekke[Runde].HomeTeam = myReader48["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader48["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader48["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader48["Nr"].ToString());
             Lag_FH = myReader48["Lag"].ToString();
             Nr_FH = int.Parse(myReader48["Nr"].ToString());
 
@@ -189,14 +189,14 @@ namespace SolvaNix
             OleDbDataReader myReader45 = com39.ExecuteReader(CommandBehavior.Default);
             myReader45.Read();
 
-            KampRekke[Runde].AwayTeam = myReader45["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader45["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader45["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader45["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 1;
-            KampRekke[Runde].BaneNavn = Første_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -207,8 +207,8 @@ namespace SolvaNix
             OleDbDataReader myReader935 = com23.ExecuteReader(CommandBehavior.Default);
             myReader935.Read();
 
-            KampRekke[Runde].HomeTeam = myReader935["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader935["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader935["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader935["Nr"].ToString());
             Lag_FH = myReader935["Lag"].ToString();
             Nr_FH = int.Parse(myReader935["Nr"].ToString());
 
@@ -219,14 +219,14 @@ namespace SolvaNix
             OleDbDataReader myReader432 = com3568.ExecuteReader(CommandBehavior.Default);
             myReader432.Read();
 
-            KampRekke[Runde].AwayTeam = myReader432["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader432["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader432["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader432["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 2;
-            KampRekke[Runde].BaneNavn = Andre_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -237,8 +237,8 @@ namespace SolvaNix
             OleDbDataReader myReader64987 = com358.ExecuteReader(CommandBehavior.Default);
             myReader64987.Read();
 
-            KampRekke[Runde].HomeTeam = myReader64987["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader64987["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader64987["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader64987["Nr"].ToString());
             Lag_FH = myReader64987["Lag"].ToString();
             Nr_FH = int.Parse(myReader64987["Nr"].ToString());
 
@@ -248,14 +248,14 @@ namespace SolvaNix
             OleDbDataReader myReader13 = com3455.ExecuteReader(CommandBehavior.Default);
             myReader13.Read();
 
-            KampRekke[Runde].AwayTeam = myReader13["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader13["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader13["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader13["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 3;
-            KampRekke[Runde].BaneNavn = Tredje_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -266,8 +266,8 @@ namespace SolvaNix
             OleDbDataReader myReader467 = com8.ExecuteReader(CommandBehavior.Default);
             myReader467.Read();
 
-            KampRekke[Runde].HomeTeam = myReader467["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader467["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader467["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader467["Nr"].ToString());
             Lag_FH = myReader467["Lag"].ToString();
             Nr_FH = int.Parse(myReader467["Nr"].ToString());
 
@@ -278,14 +278,14 @@ namespace SolvaNix
             OleDbDataReader myReader95 = com9.ExecuteReader(CommandBehavior.Default);
             myReader95.Read();
 
-            KampRekke[Runde].AwayTeam = myReader95["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader95["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader95["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader95["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 4;
-            KampRekke[Runde].BaneNavn = Fjerde_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 4;
+            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
             //Neste runde Fra bunnen.........
         
             OleDbCommand com09 = sqlConn6.CreateCommand();
@@ -295,8 +295,8 @@ namespace SolvaNix
             OleDbDataReader myReader083 = com09.ExecuteReader(CommandBehavior.Default);
             myReader083.Read();
 
-            KampRekke[Runde].HomeTeam = myReader083["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader083["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader083["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader083["Nr"].ToString());
             Lag_FH = myReader083["Lag"].ToString();
             Nr_FH = int.Parse(myReader083["Nr"].ToString());
 
@@ -307,14 +307,14 @@ namespace SolvaNix
             OleDbDataReader myReader0276 = com0931.ExecuteReader(CommandBehavior.Default);
             myReader0276.Read();
 
-            KampRekke[Runde].AwayTeam = myReader0276["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader0276["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader0276["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader0276["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 1;
-            KampRekke[Runde].BaneNavn = Første_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -325,8 +325,8 @@ namespace SolvaNix
             OleDbDataReader myReader021 = com2931.ExecuteReader(CommandBehavior.Default);
             myReader021.Read();
 
-            KampRekke[Runde].HomeTeam = myReader021["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader021["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader021["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader021["Nr"].ToString());
             Lag_FH = myReader021["Lag"].ToString();
             Nr_FH = int.Parse(myReader021["Nr"].ToString());
 
@@ -337,14 +337,14 @@ namespace SolvaNix
             OleDbDataReader myReader437 = com41.ExecuteReader(CommandBehavior.Default);
             myReader437.Read();
 
-            KampRekke[Runde].AwayTeam = myReader437["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader437["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader437["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader437["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 2;
-            KampRekke[Runde].BaneNavn = Andre_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
             //Neste runde Fra bunnen.........
             OleDbCommand com195 = sqlConn6.CreateCommand();
@@ -354,8 +354,8 @@ namespace SolvaNix
             OleDbDataReader myReader7894 = com195.ExecuteReader(CommandBehavior.Default);
             myReader7894.Read();
 
-            KampRekke[Runde].HomeTeam = myReader7894["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader7894["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader7894["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader7894["Nr"].ToString());
             Lag_FH = myReader7894["Lag"].ToString();
             Nr_FH = int.Parse(myReader7894["Nr"].ToString());
 
@@ -366,14 +366,14 @@ namespace SolvaNix
             OleDbDataReader myReader438 = com42.ExecuteReader(CommandBehavior.Default);
             myReader438.Read();
 
-            KampRekke[Runde].AwayTeam = myReader438["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader438["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader438["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader438["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 3;
-            KampRekke[Runde].BaneNavn = Tredje_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -384,8 +384,8 @@ namespace SolvaNix
             OleDbDataReader myReader6589 = com569.ExecuteReader(CommandBehavior.Default);
             myReader6589.Read();
 
-            KampRekke[Runde].HomeTeam = myReader6589["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader6589["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader6589["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader6589["Nr"].ToString());
             Lag_FH = myReader6589["Lag"].ToString();
             Nr_FH = int.Parse(myReader6589["Nr"].ToString());
 
@@ -396,14 +396,14 @@ namespace SolvaNix
             OleDbDataReader myReader439 = com43.ExecuteReader(CommandBehavior.Default);
             myReader439.Read();
 
-            KampRekke[Runde].AwayTeam = myReader439["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader439["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader439["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader439["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 4;
-            KampRekke[Runde].BaneNavn = Fjerde_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 4;
+            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -414,8 +414,8 @@ namespace SolvaNix
             OleDbDataReader myReader32 = com44.ExecuteReader(CommandBehavior.Default);
             myReader32.Read();
 
-            KampRekke[Runde].HomeTeam = myReader32["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader32["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader32["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader32["Nr"].ToString());
             Lag_FH = myReader32["Lag"].ToString();
             Nr_FH = int.Parse(myReader32["Nr"].ToString());
 
@@ -426,14 +426,14 @@ namespace SolvaNix
             OleDbDataReader myReader45931 = com46.ExecuteReader(CommandBehavior.Default);
             myReader45931.Read();
 
-            KampRekke[Runde].AwayTeam = myReader45931["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader45931["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader45931["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader45931["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 1;
-            KampRekke[Runde].BaneNavn = Første_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
 
@@ -445,8 +445,8 @@ namespace SolvaNix
             OleDbDataReader myReader76392 = com457.ExecuteReader(CommandBehavior.Default);
             myReader76392.Read();
 
-            KampRekke[Runde].HomeTeam = myReader76392["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader76392["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader76392["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader76392["Nr"].ToString());
             Lag_FH = myReader76392["Lag"].ToString();
             Nr_FH = int.Parse(myReader76392["Nr"].ToString());
 
@@ -457,14 +457,14 @@ namespace SolvaNix
             OleDbDataReader myReader458 = com475.ExecuteReader(CommandBehavior.Default);
             myReader458.Read();
 
-            KampRekke[Runde].AwayTeam = myReader458["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader458["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader458["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader458["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 2;
-            KampRekke[Runde].BaneNavn = Andre_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -475,8 +475,8 @@ namespace SolvaNix
             OleDbDataReader myReader9237 = com49931.ExecuteReader(CommandBehavior.Default);
             myReader9237.Read();
 
-            KampRekke[Runde].HomeTeam = myReader9237["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader9237["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader9237["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader9237["Nr"].ToString());
             Lag_FH = myReader9237["Lag"].ToString();
             Nr_FH = int.Parse(myReader9237["Nr"].ToString());
 
@@ -487,14 +487,14 @@ namespace SolvaNix
             OleDbDataReader myReader5078 = com46921.ExecuteReader(CommandBehavior.Default);
             myReader5078.Read();
 
-            KampRekke[Runde].AwayTeam = myReader5078["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader5078["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader5078["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader5078["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 3;
-            KampRekke[Runde].BaneNavn = Tredje_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -505,8 +505,8 @@ namespace SolvaNix
             OleDbDataReader myReader69853 = com46923.ExecuteReader(CommandBehavior.Default);
             myReader69853.Read();
 
-            KampRekke[Runde].HomeTeam = myReader69853["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader69853["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader69853["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader69853["Nr"].ToString());
             Lag_FH = myReader69853["Lag"].ToString();
             Nr_FH = int.Parse(myReader69853["Nr"].ToString());
 
@@ -517,14 +517,14 @@ namespace SolvaNix
             OleDbDataReader myReader577 = com799.ExecuteReader(CommandBehavior.Default);
             myReader577.Read();
 
-            KampRekke[Runde].AwayTeam = myReader577["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader577["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader577["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader577["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 4;
-            KampRekke[Runde].BaneNavn = Fjerde_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 4;
+            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -535,8 +535,8 @@ namespace SolvaNix
             OleDbDataReader myReader390 = com7908.ExecuteReader(CommandBehavior.Default);
             myReader390.Read();
 
-            KampRekke[Runde].HomeTeam = myReader390["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader390["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader390["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader390["Nr"].ToString());
             Lag_FH = myReader390["Lag"].ToString();
             Nr_FH = int.Parse(myReader390["Nr"].ToString());
 
@@ -547,14 +547,14 @@ namespace SolvaNix
             OleDbDataReader myReader897 = com7645.ExecuteReader(CommandBehavior.Default);
             myReader897.Read();
 
-            KampRekke[Runde].AwayTeam = myReader897["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader897["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader897["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader897["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 1;
-            KampRekke[Runde].BaneNavn = Første_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -565,8 +565,8 @@ namespace SolvaNix
             OleDbDataReader myReader8075 = com396.ExecuteReader(CommandBehavior.Default);
             myReader8075.Read();
 
-            KampRekke[Runde].HomeTeam = myReader8075["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader8075["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader8075["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader8075["Nr"].ToString());
             Lag_FH = myReader8075["Lag"].ToString();
             Nr_FH = int.Parse(myReader8075["Nr"].ToString());
 
@@ -577,14 +577,14 @@ namespace SolvaNix
             OleDbDataReader myReader793 = com785.ExecuteReader(CommandBehavior.Default);
             myReader793.Read();
 
-            KampRekke[Runde].AwayTeam = myReader793["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader793["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader793["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader793["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 2;
-            KampRekke[Runde].BaneNavn = Andre_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -595,8 +595,8 @@ namespace SolvaNix
             OleDbDataReader myReader46951 = com345.ExecuteReader(CommandBehavior.Default);
             myReader46951.Read();
 
-            KampRekke[Runde].HomeTeam = myReader46951["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader46951["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader46951["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader46951["Nr"].ToString());
             Lag_FH = myReader46951["Lag"].ToString();
             Nr_FH = int.Parse(myReader46951["Nr"].ToString());
 
@@ -607,14 +607,14 @@ namespace SolvaNix
             OleDbDataReader myReader836 = com79.ExecuteReader(CommandBehavior.Default);
             myReader836.Read();
 
-            KampRekke[Runde].AwayTeam = myReader836["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader836["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader836["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader836["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 3;
-            KampRekke[Runde].BaneNavn = Tredje_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -625,8 +625,8 @@ namespace SolvaNix
             OleDbDataReader myReader26 = com6895.ExecuteReader(CommandBehavior.Default);
             myReader26.Read();
 
-            KampRekke[Runde].HomeTeam = myReader26["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader26["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader26["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader26["Nr"].ToString());
             Lag_FH = myReader26["Lag"].ToString();
             Nr_FH = int.Parse(myReader26["Nr"].ToString());
 
@@ -637,14 +637,14 @@ namespace SolvaNix
             OleDbDataReader myReader786 = com09567.ExecuteReader(CommandBehavior.Default);
             myReader786.Read();
 
-            KampRekke[Runde].AwayTeam = myReader786["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader786["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader786["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader786["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 4;
-            KampRekke[Runde].BaneNavn = Fjerde_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 4;
+            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
 
@@ -656,8 +656,8 @@ namespace SolvaNix
             OleDbDataReader myReader3457 = com549.ExecuteReader(CommandBehavior.Default);
             myReader3457.Read();
 
-            KampRekke[Runde].HomeTeam = myReader3457["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader3457["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader3457["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader3457["Nr"].ToString());
             Lag_FH = myReader3457["Lag"].ToString();
             Nr_FH = int.Parse(myReader3457["Nr"].ToString());
 
@@ -668,19 +668,19 @@ namespace SolvaNix
             OleDbDataReader myReader38 = com36.ExecuteReader(CommandBehavior.Default);
             myReader38.Read();
 
-            KampRekke[Runde].AwayTeam = myReader38["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader38["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader38["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader38["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 1;
-            KampRekke[Runde].BaneNavn = Første_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
          
-            KampRekke[Runde].HomeTeam = Lag_FH;
+            KampRekke[Rekke_Nr].HomeTeam = Lag_FH;
             // Match at index 136 (115 + 21), pitch 2: Nr 10 at home against Nr 7. HomeTeam ends up
             // holding the name read from the Nr 10 row below.
             OleDbCommand com73 = sqlConn6.CreateCommand();
@@ -689,8 +689,8 @@ namespace SolvaNix
             OleDbDataReader myReader8295 = com73.ExecuteReader(CommandBehavior.Default);
             myReader8295.Read();
 
-            KampRekke[Runde].HomeTeam = myReader8295["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader8295["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader8295["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader8295["Nr"].ToString());
             Lag_FH = myReader8295["Lag"].ToString();
             Nr_FH = int.Parse(myReader8295["Nr"].ToString());
 
@@ -701,14 +701,14 @@ namespace SolvaNix
             OleDbDataReader myReader8975 = com829.ExecuteReader(CommandBehavior.Default);
             myReader8975.Read();
 
-            KampRekke[Runde].AwayTeam = myReader8975["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader8975["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader8975["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader8975["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 2;
-            KampRekke[Runde].BaneNavn = Andre_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -719,8 +719,8 @@ namespace SolvaNix
             OleDbDataReader myReader9683 = com497.ExecuteReader(CommandBehavior.Default);
             myReader9683.Read();
 
-            KampRekke[Runde].HomeTeam = myReader9683["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader9683["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader9683["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader9683["Nr"].ToString());
             Lag_FH = myReader9683["Lag"].ToString();
             Nr_FH = int.Parse(myReader9683["Nr"].ToString());
 
@@ -731,14 +731,14 @@ namespace SolvaNix
             OleDbDataReader myReader4583 = com569872.ExecuteReader(CommandBehavior.Default);
             myReader4583.Read();
 
-            KampRekke[Runde].AwayTeam = myReader4583["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader4583["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader4583["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader4583["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 2;
-            KampRekke[Runde].BaneNavn = Andre_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
 
@@ -750,8 +750,8 @@ namespace SolvaNix
             OleDbDataReader myReader63458 = com65890.ExecuteReader(CommandBehavior.Default);
             myReader63458.Read();
 
-            KampRekke[Runde].HomeTeam = myReader63458["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader63458["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader63458["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader63458["Nr"].ToString());
             Lag_FH = myReader63458["Lag"].ToString();
             Nr_FH = int.Parse(myReader63458["Nr"].ToString());
 
@@ -762,14 +762,14 @@ namespace SolvaNix
             OleDbDataReader myReader00 = com6987.ExecuteReader(CommandBehavior.Default);
             myReader00.Read();
 
-            KampRekke[Runde].AwayTeam = myReader00["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader00["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader00["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader00["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 3;
-            KampRekke[Runde].BaneNavn = Tredje_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -780,8 +780,8 @@ namespace SolvaNix
             OleDbDataReader myReader9687 = com468.ExecuteReader(CommandBehavior.Default);
             myReader9687.Read();
 
-            KampRekke[Runde].HomeTeam = myReader9687["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader9687["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader9687["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader9687["Nr"].ToString());
             Lag_FH = myReader9687["Lag"].ToString();
             Nr_FH = int.Parse(myReader9687["Nr"].ToString());
 
@@ -792,14 +792,14 @@ namespace SolvaNix
             OleDbDataReader myReader986 = com718.ExecuteReader(CommandBehavior.Default);
             myReader986.Read();
 
-            KampRekke[Runde].AwayTeam = myReader986["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader986["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader986["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader986["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 1;
-            KampRekke[Runde].BaneNavn = Første_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -810,8 +810,8 @@ namespace SolvaNix
             OleDbDataReader myReader9675 = com6098.ExecuteReader(CommandBehavior.Default);
             myReader9675.Read();
 
-            KampRekke[Runde].HomeTeam = myReader9675["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader9675["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader9675["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader9675["Nr"].ToString());
             Lag_FH = myReader9675["Lag"].ToString();
             Nr_FH = int.Parse(myReader9675["Nr"].ToString());
 
@@ -821,27 +821,27 @@ namespace SolvaNix
             OleDbDataReader myReader7861 = com57.ExecuteReader(CommandBehavior.Default);
             myReader7861.Read();
 
-            KampRekke[Runde].AwayTeam = myReader7861["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader7861["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader7861["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader7861["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 2;
-            KampRekke[Runde].BaneNavn = Andre_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             // Match at index 141 (115 + 26), pitch 3: Nr 8 at home against Nr 5. HomeTeam ends up
             // holding the name read from the Nr 8 row below.
-            KampRekke[Runde].HomeTeam = Lag_FH;
+            KampRekke[Rekke_Nr].HomeTeam = Lag_FH;
             OleDbCommand com574 = sqlConn6.CreateCommand();
             com574.CommandText = "Select * from SerieTabell where Pulje=? And Nr=8";
             com574.Parameters.AddWithValue("Pulje", Pulje);
             OleDbDataReader myReader78956 = com574.ExecuteReader(CommandBehavior.Default);
             myReader78956.Read();
 
-            KampRekke[Runde].HomeTeam = myReader78956["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader78956["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader78956["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader78956["Nr"].ToString());
             Lag_FH = myReader78956["Lag"].ToString();
             Nr_FH = int.Parse(myReader78956["Nr"].ToString());
 
@@ -852,14 +852,14 @@ namespace SolvaNix
             OleDbDataReader myReader5478 = com578.ExecuteReader(CommandBehavior.Default);
             myReader5478.Read();
 
-            KampRekke[Runde].AwayTeam = myReader5478["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader5478["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader5478["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader5478["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 3;
-            KampRekke[Runde].BaneNavn = Tredje_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -870,8 +870,8 @@ namespace SolvaNix
             OleDbDataReader myReader97 = com2356.ExecuteReader(CommandBehavior.Default);
             myReader97.Read();
 
-            KampRekke[Runde].HomeTeam = myReader97["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader97["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader97["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader97["Nr"].ToString());
             Lag_FH = myReader97["Lag"].ToString();
             Nr_FH = int.Parse(myReader97["Nr"].ToString());
 
@@ -882,14 +882,14 @@ namespace SolvaNix
             OleDbDataReader myReader6785 = com57865.ExecuteReader(CommandBehavior.Default);
             myReader6785.Read();
 
-            KampRekke[Runde].AwayTeam = myReader6785["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader6785["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader6785["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader6785["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 4;
-            KampRekke[Runde].BaneNavn = Fjerde_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 4;
+            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -900,8 +900,8 @@ namespace SolvaNix
             OleDbDataReader myReader6091 = com270.ExecuteReader(CommandBehavior.Default);
             myReader6091.Read();
 
-            KampRekke[Runde].HomeTeam = myReader6091["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader6091["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader6091["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader6091["Nr"].ToString());
             Lag_FH = myReader6091["Lag"].ToString();
             Nr_FH = int.Parse(myReader6091["Nr"].ToString());
 
@@ -912,14 +912,14 @@ namespace SolvaNix
             OleDbDataReader myReader275 = com57586.ExecuteReader(CommandBehavior.Default);
             myReader275.Read();
 
-            KampRekke[Runde].AwayTeam = myReader275["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader275["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader275["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader275["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 1;
-            KampRekke[Runde].BaneNavn = Første_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -930,8 +930,8 @@ namespace SolvaNix
             OleDbDataReader myReader95387 = com78.ExecuteReader(CommandBehavior.Default);
             myReader95387.Read();
 
-            KampRekke[Runde].HomeTeam = myReader95387["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader95387["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader95387["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader95387["Nr"].ToString());
             Lag_FH = myReader95387["Lag"].ToString();
             Nr_FH = int.Parse(myReader95387["Nr"].ToString());
 
@@ -942,14 +942,14 @@ namespace SolvaNix
             OleDbDataReader myReader93875 = com79856.ExecuteReader(CommandBehavior.Default);
             myReader93875.Read();
 
-            KampRekke[Runde].AwayTeam = myReader93875["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader93875["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader93875["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader93875["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 2;
-            KampRekke[Runde].BaneNavn = Andre_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -960,8 +960,8 @@ namespace SolvaNix
             OleDbDataReader myReader9783 = com795.ExecuteReader(CommandBehavior.Default);
             myReader9783.Read();
 
-            KampRekke[Runde].HomeTeam = myReader9783["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader9783["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader9783["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader9783["Nr"].ToString());
             Lag_FH = myReader9783["Lag"].ToString();
             Nr_FH = int.Parse(myReader9783["Nr"].ToString());
 
@@ -972,18 +972,18 @@ namespace SolvaNix
             OleDbDataReader myReader954 = com42193.ExecuteReader(CommandBehavior.Default);
             myReader954.Read();
 
-            KampRekke[Runde].AwayTeam = myReader954["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader954["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader954["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader954["Nr"].ToString());
             
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 3;
-            KampRekke[Runde].BaneNavn = Tredje_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
-            KampRekke[Runde].HomeTeam = Lag_FH;
+            KampRekke[Rekke_Nr].HomeTeam = Lag_FH;
             // Match at index 146 (115 + 31), pitch 4: Nr 15 at home against Nr 3.
             OleDbCommand com75 = sqlConn6.CreateCommand();
             com75.CommandText = "Select * from SerieTabell where Pulje=? And Nr=15";
@@ -991,8 +991,8 @@ namespace SolvaNix
             OleDbDataReader myReader2585 = com75.ExecuteReader(CommandBehavior.Default);
             myReader2585.Read();
 
-            KampRekke[Runde].HomeTeam = myReader2585["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader2585["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader2585["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader2585["Nr"].ToString());
             Lag_FH = myReader2585["Lag"].ToString();
             Nr_FH = int.Parse(myReader2585["Nr"].ToString());
 
@@ -1003,14 +1003,14 @@ namespace SolvaNix
             OleDbDataReader myReader6768 = com3576.ExecuteReader(CommandBehavior.Default);
             myReader6768.Read();
 
-            KampRekke[Runde].AwayTeam = myReader6768["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader6768["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader6768["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader6768["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 4;
-            KampRekke[Runde].BaneNavn = Fjerde_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 4;
+            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
           
             //Neste runde Fra bunnen.........
             OleDbCommand com7396 = sqlConn6.CreateCommand();
@@ -1020,8 +1020,8 @@ namespace SolvaNix
             OleDbDataReader myReader8967 = com7396.ExecuteReader(CommandBehavior.Default);
             myReader8967.Read();
 
-            KampRekke[Runde].HomeTeam = myReader8967["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader8967["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader8967["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader8967["Nr"].ToString());
             Lag_FH = myReader8967["Lag"].ToString();
             Nr_FH = int.Parse(myReader8967["Nr"].ToString());
 
@@ -1032,14 +1032,14 @@ namespace SolvaNix
               OleDbDataReader myReader356 = com35.ExecuteReader(CommandBehavior.Default);
               myReader356.Read();
 
-              KampRekke[Runde].AwayTeam = myReader356["Lag"].ToString();
-              KampRekke[Runde].AwayTeamNumber = int.Parse(myReader356["Nr"].ToString());
+              KampRekke[Rekke_Nr].AwayTeam = myReader356["Lag"].ToString();
+              KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader356["Nr"].ToString());
 
 
-              KampRekke[Runde].Dag = 4;
-              KampRekke[Runde].BaneNr = 1;
-              KampRekke[Runde].BaneNavn = Første_Bane;
-            Runde = Runde + 1;
+              KampRekke[Rekke_Nr].Dag = 4;
+              KampRekke[Rekke_Nr].BaneNr = 1;
+              KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -1050,8 +1050,8 @@ namespace SolvaNix
               OleDbDataReader myReader7853 = com8527.ExecuteReader(CommandBehavior.Default);
               myReader7853.Read();
 
-              KampRekke[Runde].HomeTeam = myReader7853["Lag"].ToString();
-              KampRekke[Runde].HomeTeamNumber = int.Parse(myReader7853["Nr"].ToString());
+              KampRekke[Rekke_Nr].HomeTeam = myReader7853["Lag"].ToString();
+              KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader7853["Nr"].ToString());
               Lag_FH = myReader7853["Lag"].ToString();
               Nr_FH = int.Parse(myReader7853["Nr"].ToString());
 
@@ -1062,14 +1062,14 @@ namespace SolvaNix
               OleDbDataReader myReader97538 = com8541.ExecuteReader(CommandBehavior.Default);
               myReader97538.Read();
 
-              KampRekke[Runde].AwayTeam = myReader97538["Lag"].ToString();
-              KampRekke[Runde].AwayTeamNumber = int.Parse(myReader97538["Nr"].ToString());
+              KampRekke[Rekke_Nr].AwayTeam = myReader97538["Lag"].ToString();
+              KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader97538["Nr"].ToString());
 
 
-              KampRekke[Runde].Dag = 4;
-              KampRekke[Runde].BaneNr = 2;
-              KampRekke[Runde].BaneNavn = Andre_Bane;
-            Runde = Runde + 1;
+              KampRekke[Rekke_Nr].Dag = 4;
+              KampRekke[Rekke_Nr].BaneNr = 2;
+              KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -1080,8 +1080,8 @@ namespace SolvaNix
             OleDbDataReader myReader611 = com611.ExecuteReader(CommandBehavior.Default);
             myReader611.Read();
 
-            KampRekke[Runde].HomeTeam = myReader611["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader611["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader611["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader611["Nr"].ToString());
             Lag_FH = myReader611["Lag"].ToString();
             Nr_FH = int.Parse(myReader611["Nr"].ToString());
 
@@ -1092,14 +1092,14 @@ namespace SolvaNix
             OleDbDataReader myReader612 = com612.ExecuteReader(CommandBehavior.Default);
             myReader612.Read();
 
-            KampRekke[Runde].AwayTeam = myReader612["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader612["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader612["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader612["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 3;
-            KampRekke[Runde].BaneNavn = Tredje_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -1110,8 +1110,8 @@ namespace SolvaNix
             OleDbDataReader myReader621 = com621.ExecuteReader(CommandBehavior.Default);
             myReader621.Read();
 
-            KampRekke[Runde].HomeTeam = myReader621["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader621["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader621["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader621["Nr"].ToString());
             Lag_FH = myReader621["Lag"].ToString();
             Nr_FH = int.Parse(myReader621["Nr"].ToString());
 
@@ -1122,18 +1122,18 @@ namespace SolvaNix
             OleDbDataReader myReader622 = com622.ExecuteReader(CommandBehavior.Default);
             myReader622.Read();
 
-            KampRekke[Runde].AwayTeam = myReader622["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader622["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader622["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader622["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 4;
-            KampRekke[Runde].BaneNavn = Fjerde_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 4;
+            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
-            KampRekke[Runde].HomeTeam = Lag_FH;
+            KampRekke[Rekke_Nr].HomeTeam = Lag_FH;
             // Match at index 151 (115 + 36), pitch 1: Nr 18 at home against Nr 15.
             OleDbCommand com631 = sqlConn6.CreateCommand();
             com631.CommandText = "Select * from SerieTabell where Pulje=? And Nr=18";
@@ -1141,8 +1141,8 @@ namespace SolvaNix
             OleDbDataReader myReader631 = com631.ExecuteReader(CommandBehavior.Default);
             myReader631.Read();
 
-            KampRekke[Runde].HomeTeam = myReader631["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader631["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader631["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader631["Nr"].ToString());
             Lag_FH = myReader631["Lag"].ToString();
             Nr_FH = int.Parse(myReader631["Nr"].ToString());
 
@@ -1153,14 +1153,14 @@ namespace SolvaNix
             OleDbDataReader myReader632 = com632.ExecuteReader(CommandBehavior.Default);
             myReader632.Read();
 
-            KampRekke[Runde].AwayTeam = myReader632["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader632["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader632["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader632["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 1;
-            KampRekke[Runde].BaneNavn = Første_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
@@ -1171,8 +1171,8 @@ namespace SolvaNix
             OleDbDataReader myReader641 = com641.ExecuteReader(CommandBehavior.Default);
             myReader641.Read();
 
-            KampRekke[Runde].HomeTeam = myReader641["Lag"].ToString();
-            KampRekke[Runde].HomeTeamNumber = int.Parse(myReader641["Nr"].ToString());
+            KampRekke[Rekke_Nr].HomeTeam = myReader641["Lag"].ToString();
+            KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader641["Nr"].ToString());
             Lag_FH = myReader641["Lag"].ToString();
             Nr_FH = int.Parse(myReader641["Nr"].ToString());
 
@@ -1183,18 +1183,18 @@ namespace SolvaNix
             OleDbDataReader myReader642 = com642.ExecuteReader(CommandBehavior.Default);
             myReader642.Read();
 
-            KampRekke[Runde].AwayTeam = myReader642["Lag"].ToString();
-            KampRekke[Runde].AwayTeamNumber = int.Parse(myReader642["Nr"].ToString());
+            KampRekke[Rekke_Nr].AwayTeam = myReader642["Lag"].ToString();
+            KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader642["Nr"].ToString());
 
 
-            KampRekke[Runde].Dag = 4;
-            KampRekke[Runde].BaneNr = 2;
-            KampRekke[Runde].BaneNavn = Andre_Bane;
-            Runde = Runde + 1;
+            KampRekke[Rekke_Nr].Dag = 4;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            Rekke_Nr = Rekke_Nr + 1;
 
 
             //Neste runde Fra bunnen.........
-              KampRekke[Runde].HomeTeam = Lag_FH;
+              KampRekke[Rekke_Nr].HomeTeam = Lag_FH;
               // Match at index 153 (115 + 38), pitch 3: Nr 5 at home against Nr 10. This is the
               // last slot this method fills.
               OleDbCommand com39756893 = sqlConn6.CreateCommand();
@@ -1203,8 +1203,8 @@ namespace SolvaNix
               OleDbDataReader myReader398 = com39756893.ExecuteReader(CommandBehavior.Default);
               myReader398.Read();
 
-              KampRekke[Runde].HomeTeam = myReader398["Lag"].ToString();
-              KampRekke[Runde].HomeTeamNumber = int.Parse(myReader398["Nr"].ToString());
+              KampRekke[Rekke_Nr].HomeTeam = myReader398["Lag"].ToString();
+              KampRekke[Rekke_Nr].HomeTeamNumber = int.Parse(myReader398["Nr"].ToString());
               Lag_FH = myReader398["Lag"].ToString();
               Nr_FH = int.Parse(myReader398["Nr"].ToString());
 
@@ -1215,16 +1215,16 @@ namespace SolvaNix
               OleDbDataReader myReader059 = com7835.ExecuteReader(CommandBehavior.Default);
               myReader059.Read();
 
-              KampRekke[Runde].AwayTeam = myReader059["Lag"].ToString();
-              KampRekke[Runde].AwayTeamNumber = int.Parse(myReader059["Nr"].ToString());
+              KampRekke[Rekke_Nr].AwayTeam = myReader059["Lag"].ToString();
+              KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(myReader059["Nr"].ToString());
 
 
-              KampRekke[Runde].Dag = 4;
-              KampRekke[Runde].BaneNr = 3;
-              // Runde is not advanced after this block, because no further slot is written here.
+              KampRekke[Rekke_Nr].Dag = 4;
+              KampRekke[Rekke_Nr].BaneNr = 3;
+              // Rekke_Nr is not advanced after this block, because no further slot is written here.
               // Adding a block after it needs the increment restored first, or the new block would
               // overwrite index 153.
-              KampRekke[Runde].BaneNavn = Tredje_Bane;
+              KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
 
             // Reached only when all 39 matches have been written. An exception from any lookup or
             // parse above leaves the method before this line.
