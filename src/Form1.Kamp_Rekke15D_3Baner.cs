@@ -54,7 +54,7 @@ namespace SolvaNix
             // Day 2 holds the first six matches, slots 55–60. Day 3 starts at slot 61.
             KampRekke[K1].Dag = 2;
             // The court number and court name always go together: 1 with Første_Bane, 2 with
-            // Andre_Bane, 3 with Tredje_Bane, 4 with Fjerde_Bane. Changing one without the other
+            // Andre_Bane, 3 with Tredje_Bane. Changing one without the other
             // gives a match whose number and name disagree.
             KampRekke[K1].BaneNr = 1;
             // The string held by Første_Bane at call time is stored, so assigning a new name to
@@ -79,8 +79,8 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader26["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader26["Nr"].ToString());
             KampRekke[K1].Dag = 2;
-            // Within a day the courts are used in turn, 1, 2, 3, 4 and then back to 1. Day 2
-            // therefore runs on courts 1, 2, 3, 4, 1, 2 across slots 55–60.
+            // Within a day the courts are used in turn, 1, 2, 3 and then back to 1. Day 2
+            // therefore runs on courts 1, 2, 3, 1, 2, 3 across slots 55–60.
             KampRekke[K1].BaneNr = 2;
             KampRekke[K1].BaneNavn = Andre_Bane;
             K1 += 1;
@@ -123,8 +123,8 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader17["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader17["Nr"].ToString());
             KampRekke[K1].Dag = 2;
-            KampRekke[K1].BaneNr = 4;
-            KampRekke[K1].BaneNavn = Fjerde_Bane;
+            KampRekke[K1].BaneNr = 1;
+            KampRekke[K1].BaneNavn = Første_Bane;
             K1 += 1;
 
             OleDbCommand Kommand21 = OleDbCon.CreateCommand();
@@ -144,9 +144,9 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader25["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader25["Nr"].ToString());
             KampRekke[K1].Dag = 2;
-            // Fifth match of day 2 (slot 59). The court turn wraps from 4 back to 1 here.
-            KampRekke[K1].BaneNr = 1;
-            KampRekke[K1].BaneNavn = Første_Bane;
+            // Fifth match of day 2 (slot 59), on court 2.
+            KampRekke[K1].BaneNr = 2;
+            KampRekke[K1].BaneNavn = Andre_Bane;
             K1 += 1;
 
             OleDbCommand Kommand33 = OleDbCon.CreateCommand();
@@ -166,9 +166,9 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader30["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader30["Nr"].ToString());
             KampRekke[K1].Dag = 2;
-            // Slot 60, the last match on day 2, goes to court 2.
-            KampRekke[K1].BaneNr = 2;
-            KampRekke[K1].BaneNavn = Andre_Bane;
+            // Slot 60, the last match on day 2, goes to court 3.
+            KampRekke[K1].BaneNr = 3;
+            KampRekke[K1].BaneNavn = Tredje_Bane;
             K1 += 1;
 
             OleDbCommand Kommand23 = OleDbCon.CreateCommand();
@@ -188,8 +188,8 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader22["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader22["Nr"].ToString());
             // Slot 61 is the first match of day 3, and the court turn restarts at 1 for the new
-            // day. Day 3 runs 21 matches, slots 61–81, so slot 61+k uses court (k mod 4)+1. For
-            // example, slot 81 has k = 20, and 20 mod 4 = 0 gives court 1.
+            // day. Day 3 runs 21 matches, slots 61–81, so slot 61+k uses court (k mod 3)+1. For
+            // example, slot 81 has k = 20, and 20 mod 3 = 2 gives court 3.
             KampRekke[K1].Dag = 3;
             KampRekke[K1].BaneNr = 1;
             KampRekke[K1].BaneNavn = Første_Bane;
@@ -255,10 +255,9 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2a["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2a["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            // Slot 64 is the fourth match of day 3 and takes the last court. The next block starts
-            // again on court 1.
-            KampRekke[K1].BaneNr = 4;
-            KampRekke[K1].BaneNavn = Fjerde_Bane;
+            // Slot 64 is the fourth match of day 3 and starts the second round of three courts.
+            KampRekke[K1].BaneNr = 1;
+            KampRekke[K1].BaneNavn = Første_Bane;
             K1 += 1;
 
             OleDbCommand Kommand2c = OleDbCon.CreateCommand();
@@ -278,8 +277,8 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2d["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2d["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            KampRekke[K1].BaneNr = 1;
-            KampRekke[K1].BaneNavn = Første_Bane;
+            KampRekke[K1].BaneNr = 2;
+            KampRekke[K1].BaneNavn = Andre_Bane;
             K1 += 1;
 
             OleDbCommand Kommand2e = OleDbCon.CreateCommand();
@@ -299,8 +298,8 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2f["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2f["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            KampRekke[K1].BaneNr = 2;
-            KampRekke[K1].BaneNavn = Andre_Bane;
+            KampRekke[K1].BaneNr = 3;
+            KampRekke[K1].BaneNavn = Tredje_Bane;
             K1 += 1;
 
             OleDbCommand Kommand2g = OleDbCon.CreateCommand();
@@ -320,8 +319,8 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2h["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2h["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            KampRekke[K1].BaneNr = 3;
-            KampRekke[K1].BaneNavn = Tredje_Bane;
+            KampRekke[K1].BaneNr = 1;
+            KampRekke[K1].BaneNavn = Første_Bane;
             K1 += 1;
 
             OleDbCommand Kommand31 = OleDbCon.CreateCommand();
@@ -341,9 +340,9 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2j["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2j["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            // Slot 68 completes the second round of four courts on day 3.
-            KampRekke[K1].BaneNr = 4;
-            KampRekke[K1].BaneNavn = Fjerde_Bane;
+            // Slot 68, day 3, court 2.
+            KampRekke[K1].BaneNr = 2;
+            KampRekke[K1].BaneNavn = Andre_Bane;
             K1 += 1;
 
             OleDbCommand Kommand2k = OleDbCon.CreateCommand();
@@ -363,8 +362,8 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2l["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2l["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            KampRekke[K1].BaneNr = 1;
-            KampRekke[K1].BaneNavn = Første_Bane;
+            KampRekke[K1].BaneNr = 3;
+            KampRekke[K1].BaneNavn = Tredje_Bane;
             K1 += 1;
 
             KampRekke[K1].HomeTeam = Lag_Nr_4;
@@ -386,8 +385,8 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2n["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2n["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            KampRekke[K1].BaneNr = 2;
-            KampRekke[K1].BaneNavn = Andre_Bane;
+            KampRekke[K1].BaneNr = 1;
+            KampRekke[K1].BaneNavn = Første_Bane;
             K1 += 1;
 
             OleDbCommand Kommand2o = OleDbCon.CreateCommand();
@@ -407,8 +406,8 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2p["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2p["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            KampRekke[K1].BaneNr = 3;
-            KampRekke[K1].BaneNavn = Tredje_Bane;
+            KampRekke[K1].BaneNr = 2;
+            KampRekke[K1].BaneNavn = Andre_Bane;
             K1 += 1;
 
             OleDbCommand Kommand2q = OleDbCon.CreateCommand();
@@ -428,9 +427,9 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2r["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2r["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            // Slot 72 completes the third round of four courts on day 3.
-            KampRekke[K1].BaneNr = 4;
-            KampRekke[K1].BaneNavn = Fjerde_Bane;
+            // Slot 72 completes the fourth round of three courts on day 3.
+            KampRekke[K1].BaneNr = 3;
+            KampRekke[K1].BaneNavn = Tredje_Bane;
             K1 += 1;
 
             OleDbCommand Kommand2s = OleDbCon.CreateCommand();
@@ -513,9 +512,9 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2aa["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2aa["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            KampRekke[K1].BaneNr = 4;
-            // Slot 76 completes the fourth round of four courts on day 3.
-            KampRekke[K1].BaneNavn = Fjerde_Bane;
+            KampRekke[K1].BaneNr = 1;
+            // Slot 76 opens the sixth round of three courts on day 3.
+            KampRekke[K1].BaneNavn = Første_Bane;
             K1 += 1;
 
             OleDbCommand Kommand2ab = OleDbCon.CreateCommand();
@@ -535,10 +534,9 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2ac["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2ac["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            // Slot 77 opens the last round on day 3, which has five matches on courts 1, 2, 3, 4
-            // and 1.
-            KampRekke[K1].BaneNr = 1;
-            KampRekke[K1].BaneNavn = Første_Bane;
+            // Slot 77, day 3, court 2.
+            KampRekke[K1].BaneNr = 2;
+            KampRekke[K1].BaneNavn = Andre_Bane;
             K1 += 1;
 
             OleDbCommand Kommand2ad = OleDbCon.CreateCommand();
@@ -558,8 +556,8 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2ae["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2ae["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            KampRekke[K1].BaneNr = 2;
-            KampRekke[K1].BaneNavn = Andre_Bane;
+            KampRekke[K1].BaneNr = 3;
+            KampRekke[K1].BaneNavn = Tredje_Bane;
             K1 += 1;
 
             OleDbCommand Kommand2af = OleDbCon.CreateCommand();
@@ -579,8 +577,8 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2ag["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2ag["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            KampRekke[K1].BaneNr = 3;
-            KampRekke[K1].BaneNavn = Tredje_Bane;
+            KampRekke[K1].BaneNr = 1;
+            KampRekke[K1].BaneNavn = Første_Bane;
             K1 += 1;
 
             OleDbCommand Kommand2ah = OleDbCon.CreateCommand();
@@ -600,13 +598,13 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2ai["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2ai["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            KampRekke[K1].BaneNr = 4;
-            // Slot 80, day 3, court 4.
-            KampRekke[K1].BaneNavn = Fjerde_Bane;
+            KampRekke[K1].BaneNr = 2;
+            // Slot 80, day 3, court 2.
+            KampRekke[K1].BaneNavn = Andre_Bane;
             K1 += 1;
 
-            // Slot 81 is the last match written. It takes court 1 because 21 day-3 matches fill
-            // five full rounds of four courts plus one more.
+            // Slot 81 is the last match written. It takes court 3 because 21 day-3 matches fill
+            // seven full rounds of three courts.
             OleDbCommand Kommand2aj = OleDbCon.CreateCommand();
             Kommand2aj.CommandText = "Select * from SerieTabell where Pulje=? And Nr=13";
             Kommand2aj.Parameters.AddWithValue("@Pulje", Pulje);
@@ -624,10 +622,10 @@ namespace SolvaNix
             KampRekke[K1].AwayTeam = Reader2ak["Lag"].ToString();
             KampRekke[K1].AwayTeamNumber = int.Parse(Reader2ak["Nr"].ToString());
             KampRekke[K1].Dag = 3;
-            KampRekke[K1].BaneNr = 1;
+            KampRekke[K1].BaneNr = 3;
             // K1 is not advanced after this match, since no further slot is filled and K1 is local
             // to the method.
-            KampRekke[K1].BaneNavn = Første_Bane;
+            KampRekke[K1].BaneNavn = Tredje_Bane;
 
             OleDbCon.Close();
         }

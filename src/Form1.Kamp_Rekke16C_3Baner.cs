@@ -11,33 +11,33 @@ namespace SolvaNix
             { 4, 2, 1 },
             { 14, 15, 2 },
             { 10, 16, 3 },
-            { 3, 5, 4 },
-            { 12, 15, 1 },
-            { 4, 16, 2 },
-            { 2, 5, 3 },
-            { 11, 1, 4 },
-            { 12, 13, 1 },
-            { 6, 1, 2 },
-            { 7, 8, 3 },
-            { 10, 2, 4 },
+            { 3, 5, 1 },
+            { 12, 15, 2 },
+            { 4, 16, 3 },
+            { 2, 5, 1 },
+            { 11, 1, 2 },
+            { 12, 13, 3 },
+            { 6, 1, 1 },
+            { 7, 8, 2 },
+            { 10, 2, 3 },
             { 7, 9, 1 },
             { 8, 12, 2 },
             { 11, 16, 3 },
-            { 2, 13, 4 },
-            { 3, 7, 1 },
-            { 12, 14, 2 },
-            { 9, 6, 3 },
-            { 13, 1, 4 },
-            { 14, 10, 1 },
-            { 6, 7, 2 },
-            { 4, 5, 3 },
-            { 3, 8, 4 },
+            { 2, 13, 1 },
+            { 3, 7, 2 },
+            { 12, 14, 3 },
+            { 9, 6, 1 },
+            { 13, 1, 2 },
+            { 14, 10, 3 },
+            { 6, 7, 1 },
+            { 4, 5, 2 },
+            { 3, 8, 3 },
             { 5, 1, 1 },
             { 4, 11, 2 },
             { 13, 9, 3 },
-            { 8, 15, 4 },
-            { 6, 14, 1 },
-            { 10, 3, 2 }
+            { 8, 15, 1 },
+            { 6, 14, 2 },
+            { 10, 3, 3 }
         };
 
         public void Kamp_Rekke16C_3Baner()
@@ -49,9 +49,9 @@ namespace SolvaNix
             // Day-2 matches fill KampRekke from entry 31 on, one entry per table row, so 30 rows
             // fill entries 31 to 60.
             int matchIndex = 31;
-            // Court numbers in the table run 1 to 4, so court N takes its name from courtNames[N -
-            // 1]; a court number outside 1 to 4 would throw when the name is looked up.
-            string[] courtNames = { Første_Bane, Andre_Bane, Tredje_Bane, Fjerde_Bane };
+            // Court numbers in the table rotate 1, 2, 3, so court N takes its name from
+            // courtNames[N - 1]; a court number outside 1 to 3 would throw when the name is looked up.
+            string[] courtNames = { Første_Bane, Andre_Bane, Tredje_Bane };
             for (int i = 0; i < Rekke16C_3Baner_Dag2.GetLength(0); i++)
             {
                 OleDbCommand homeCommand = connection.CreateCommand();

@@ -11,8 +11,8 @@ namespace SolvaNix
         /// <summary>
         /// Writes the third-day matches for a sixteen-team group into KampRekke slots 61 to 90
         /// inclusive, 30 in all. Each slot gets a home team, an away team, their group numbers, day
-        /// 3 and a court. The courts cycle 1, 2, 3, 4, and since 30 = 7 × 4 + 2 the last two
-        /// matches land on courts 1 and 2. KampRekke must already hold entries up to index 90. Each
+        /// 3 and a court. The courts cycle 1, 2, 3, and since 30 = 10 × 3 the last match lands on
+        /// court 3. KampRekke must already hold entries up to index 90. Each
         /// team is read from SerieTabell by the current Pulje and its number Nr.
         /// </summary>
         public void Kamp_Rekke16D_3Baner()
@@ -49,7 +49,7 @@ namespace SolvaNix
             // fill other slots without conflict.
             KampRekke[Rekke_Nr].Dag = 3;
             // Court number and court name are set together. BaneNr 1 always goes with Første_Bane,
-            // 2 with Andre_Bane, 3 with Tredje_Bane and 4 with Fjerde_Bane. Changing one without
+            // 2 with Andre_Bane and 3 with Tredje_Bane. Changing one without
             // the other makes them disagree.
             KampRekke[Rekke_Nr].BaneNr = 1;
             KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
@@ -95,7 +95,8 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand7 = oleDbConnection.CreateCommand();
-            // Slot 64: 15 against 7, on court 4, which ends the first round of four courts.
+            // Slot 64: 15 against 7, back on court 1. The court order repeats in blocks of three
+            // slots: 64–66, 67–69, and so on.
             oleDbCommand7.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=15";
             OleDbDataReader oleDbDataReader7 = oleDbCommand7.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader7.Read();
@@ -110,12 +111,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader8["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader8["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 4;
-            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand9 = oleDbConnection.CreateCommand();
-            // Slot 65: 11 against 14, back on court 1. The court order repeats in blocks of four
-            // slots: 65–68, 69–72, and so on.
+            // Slot 65: 11 against 14, on court 2.
             oleDbCommand9.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=11";
             OleDbDataReader oleDbDataReader9 = oleDbCommand9.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader9.Read();
@@ -130,11 +130,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader10["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader10["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 1;
-            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand11 = oleDbConnection.CreateCommand();
-            // Slot 66: 3 against 9, on court 2.
+            // Slot 66: 3 against 9, on court 3.
             oleDbCommand11.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=3";
             OleDbDataReader oleDbDataReader11 = oleDbCommand11.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader11.Read();
@@ -149,11 +149,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader12["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader12["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 2;
-            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand13 = oleDbConnection.CreateCommand();
-            // Slot 67: 13 against 16, on court 3.
+            // Slot 67: 13 against 16, on court 1.
             oleDbCommand13.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=13";
             OleDbDataReader oleDbDataReader13 = oleDbCommand13.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader13.Read();
@@ -168,11 +168,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader14["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader14["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 3;
-            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand15 = oleDbConnection.CreateCommand();
-            // Slot 68: 3 against 6, on court 4.
+            // Slot 68: 3 against 6, on court 2.
             oleDbCommand15.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=3";
             OleDbDataReader oleDbDataReader15 = oleDbCommand15.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader15.Read();
@@ -187,11 +187,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader16["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader16["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 4;
-            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand17 = oleDbConnection.CreateCommand();
-            // Slot 69: 14 against 7, on court 1.
+            // Slot 69: 14 against 7, on court 3.
             oleDbCommand17.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=14";
             OleDbDataReader oleDbDataReader17 = oleDbCommand17.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader17.Read();
@@ -206,11 +206,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader18["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader18["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 1;
-            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
             Rekke_Nr++;
             // HomeTeam is set here, then replaced two lines later by the Nr=5 lookup. Slot 70
-            // therefore ends as 5 against 15, on court 2.
+            // therefore ends as 5 against 15, on court 1.
             KampRekke[Rekke_Nr].HomeTeam = h_Lag;
             OleDbCommand oleDbCommand19 = oleDbConnection.CreateCommand();
             oleDbCommand19.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=5";
@@ -227,11 +227,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader20["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader20["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 2;
-            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand21 = oleDbConnection.CreateCommand();
-            // Slot 71: 16 against 9, on court 3.
+            // Slot 71: 16 against 9, on court 2.
             oleDbCommand21.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=16";
             OleDbDataReader oleDbDataReader21 = oleDbCommand21.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader21.Read();
@@ -246,11 +246,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader22["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader22["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 3;
-            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand23 = oleDbConnection.CreateCommand();
-            // Slot 72: 1 against 8, on court 4.
+            // Slot 72: 1 against 8, on court 3.
             oleDbCommand23.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=1";
             OleDbDataReader oleDbDataReader23 = oleDbCommand23.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader23.Read();
@@ -265,8 +265,8 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader24["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader24["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 4;
-            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand25 = oleDbConnection.CreateCommand();
             // Slot 73: 8 against 11, on court 1.
@@ -326,7 +326,7 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand31 = oleDbConnection.CreateCommand();
-            // Slot 76: 13 against 3, on court 4.
+            // Slot 76: 13 against 3, on court 1.
             oleDbCommand31.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=13";
             OleDbDataReader oleDbDataReader31 = oleDbCommand31.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader31.Read();
@@ -341,11 +341,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader32["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader32["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 4;
-            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand33 = oleDbConnection.CreateCommand();
-            // Slot 77: 12 against 1, on court 1.
+            // Slot 77: 12 against 1, on court 2.
             oleDbCommand33.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=12";
             OleDbDataReader oleDbDataReader33 = oleDbCommand33.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader33.Read();
@@ -360,11 +360,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader34["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader34["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 1;
-            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand35 = oleDbConnection.CreateCommand();
-            // Slot 78: 6 against 10, on court 2.
+            // Slot 78: 6 against 10, on court 3.
             oleDbCommand35.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=6";
             OleDbDataReader oleDbDataReader35 = oleDbCommand35.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader35.Read();
@@ -379,11 +379,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader36["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader36["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 2;
-            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand37 = oleDbConnection.CreateCommand();
-            // Slot 79: 5 against 9, on court 3.
+            // Slot 79: 5 against 9, on court 1.
             oleDbCommand37.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=5";
             OleDbDataReader oleDbDataReader37 = oleDbCommand37.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader37.Read();
@@ -398,11 +398,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader38["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader38["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 3;
-            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand39 = oleDbConnection.CreateCommand();
-            // Slot 80: 2 against 7, on court 4.
+            // Slot 80: 2 against 7, on court 2.
             oleDbCommand39.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=2";
             OleDbDataReader oleDbDataReader39 = oleDbCommand39.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader39.Read();
@@ -417,11 +417,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader40["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader40["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 4;
-            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand41 = oleDbConnection.CreateCommand();
-            // Slot 81: 12 against 16, on court 1.
+            // Slot 81: 12 against 16, on court 3.
             oleDbCommand41.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=12";
             OleDbDataReader oleDbDataReader41 = oleDbCommand41.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader41.Read();
@@ -436,11 +436,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader42["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader42["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 1;
-            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand43 = oleDbConnection.CreateCommand();
-            // Slot 82: 14 against 2, on court 2.
+            // Slot 82: 14 against 2, on court 1.
             oleDbCommand43.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=14";
             OleDbDataReader oleDbDataReader43 = oleDbCommand43.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader43.Read();
@@ -455,11 +455,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader44["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader44["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 2;
-            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand45 = oleDbConnection.CreateCommand();
-            // Slot 83: 15 against 4, on court 3.
+            // Slot 83: 15 against 4, on court 2.
             oleDbCommand45.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=15";
             OleDbDataReader oleDbDataReader45 = oleDbCommand45.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader45.Read();
@@ -474,11 +474,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader46["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader46["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 3;
-            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand47 = oleDbConnection.CreateCommand();
-            // Slot 84: 5 against 10, on court 4.
+            // Slot 84: 5 against 10, on court 3.
             oleDbCommand47.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=5";
             OleDbDataReader oleDbDataReader47 = oleDbCommand47.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader47.Read();
@@ -493,8 +493,8 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader48["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader48["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 4;
-            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand49 = oleDbConnection.CreateCommand();
             // Slot 85: 14 against 1, on court 1.
@@ -554,7 +554,7 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand55 = oleDbConnection.CreateCommand();
-            // Slot 88: 10 against 7, on court 4.
+            // Slot 88: 10 against 7, on court 1.
             oleDbCommand55.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=10";
             OleDbDataReader oleDbDataReader55 = oleDbCommand55.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader55.Read();
@@ -569,11 +569,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader56["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader56["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 4;
-            KampRekke[Rekke_Nr].BaneNavn = Fjerde_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 1;
+            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand57 = oleDbConnection.CreateCommand();
-            // Slot 89: 2 against 8, on court 1.
+            // Slot 89: 2 against 8, on court 2.
             oleDbCommand57.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=2";
             OleDbDataReader oleDbDataReader57 = oleDbCommand57.ExecuteReader(CommandBehavior.Default);
             oleDbDataReader57.Read();
@@ -588,11 +588,11 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader58["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader58["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 1;
-            KampRekke[Rekke_Nr].BaneNavn = Første_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 2;
+            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
             Rekke_Nr++;
             OleDbCommand oleDbCommand59 = oleDbConnection.CreateCommand();
-            // Slot 90, the last one: 4 against 12, on court 2. After it Rekke_Nr is 91, and that slot
+            // Slot 90, the last one: 4 against 12, on court 3. After it Rekke_Nr is 91, and that slot
             // is not written.
             oleDbCommand59.CommandText = "Select * from SerieTabell where Pulje=" + Pulje + " And Nr=4";
             OleDbDataReader oleDbDataReader59 = oleDbCommand59.ExecuteReader(CommandBehavior.Default);
@@ -608,8 +608,8 @@ namespace SolvaNix
             KampRekke[Rekke_Nr].AwayTeam = oleDbDataReader60["Lag"].ToString();
             KampRekke[Rekke_Nr].AwayTeamNumber = int.Parse(oleDbDataReader60["Nr"].ToString());
             KampRekke[Rekke_Nr].Dag = 3;
-            KampRekke[Rekke_Nr].BaneNr = 2;
-            KampRekke[Rekke_Nr].BaneNavn = Andre_Bane;
+            KampRekke[Rekke_Nr].BaneNr = 3;
+            KampRekke[Rekke_Nr].BaneNavn = Tredje_Bane;
             Rekke_Nr++;
             // Reached only if every lookup found its row and every Nr value parsed as an integer.
             // int.Parse throws on a non-numeric Nr.

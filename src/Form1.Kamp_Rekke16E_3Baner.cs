@@ -58,12 +58,12 @@ namespace SolvaNix
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			// Every game in this list gets Dag = 4, so all thirty fall on the same day value.
 			KampRekke[n].Dag = 4;
-			// Courts are assigned in a repeating 1, 2, 3, 4 cycle by game order. Games 1, 5, 9,
-			// ..., 29 use court 1, and game 30 ends on court 2. If a game is inserted or removed,
+			// Courts are assigned in a repeating 1, 2, 3 cycle by game order. Games 1, 4, 7,
+			// ..., 28 use court 1, and game 30 ends on court 3. If a game is inserted or removed,
 			// the courts of every game after it shift.
 			KampRekke[n].BaneNr = 1;
 			// The court name must match BaneNr: court 1 is Første_Bane, 2 is Andre_Bane, 3 is
-			// Tredje_Bane, and 4 is Fjerde_Bane.
+			// Tredje_Bane.
 			KampRekke[n].BaneNavn = Første_Bane;
 			// n must advance exactly once per game, or the next game overwrites this slot.
 			n++;
@@ -123,8 +123,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 4;
-			KampRekke[n].BaneNavn = Fjerde_Bane;
+			KampRekke[n].BaneNr = 1;
+			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
 			// 5.spill
 			Comm = Conn.CreateCommand();
@@ -144,8 +144,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 1;
-			KampRekke[n].BaneNavn = Første_Bane;
+			KampRekke[n].BaneNr = 2;
+			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
 			// 6.spill
 			Comm = Conn.CreateCommand();
@@ -163,8 +163,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 2;
-			KampRekke[n].BaneNavn = Andre_Bane;
+			KampRekke[n].BaneNr = 3;
+			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
 			// 7.spill
 			Comm = Conn.CreateCommand();
@@ -182,8 +182,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 3;
-			KampRekke[n].BaneNavn = Tredje_Bane;
+			KampRekke[n].BaneNr = 1;
+			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
 			// 8.spill
 			Comm = Conn.CreateCommand();
@@ -201,8 +201,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 4;
-			KampRekke[n].BaneNavn = Fjerde_Bane;
+			KampRekke[n].BaneNr = 2;
+			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
 			// 9.spill
 			Comm = Conn.CreateCommand();
@@ -220,8 +220,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 1;
-			KampRekke[n].BaneNavn = Første_Bane;
+			KampRekke[n].BaneNr = 3;
+			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
 			// 10.spill
 			KampRekke[n].HomeTeam = Str;
@@ -240,8 +240,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 2;
-			KampRekke[n].BaneNavn = Andre_Bane;
+			KampRekke[n].BaneNr = 1;
+			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
 			// 11.spill
 			Comm = Conn.CreateCommand();
@@ -261,8 +261,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 3;
-			KampRekke[n].BaneNavn = Tredje_Bane;
+			KampRekke[n].BaneNr = 2;
+			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
 			// 12.spill
 			Comm = Conn.CreateCommand();
@@ -280,8 +280,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 4;
-			KampRekke[n].BaneNavn = Fjerde_Bane;
+			KampRekke[n].BaneNr = 3;
+			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
 			// 13.spill
 			Comm = Conn.CreateCommand();
@@ -356,8 +356,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 4;
-			KampRekke[n].BaneNavn = Fjerde_Bane;
+			KampRekke[n].BaneNr = 1;
+			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
 			// 17.spill
 			Comm = Conn.CreateCommand();
@@ -375,8 +375,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 1;
-			KampRekke[n].BaneNavn = Første_Bane;
+			KampRekke[n].BaneNr = 2;
+			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
 			// 18.spill
 			Comm = Conn.CreateCommand();
@@ -394,8 +394,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 2;
-			KampRekke[n].BaneNavn = Andre_Bane;
+			KampRekke[n].BaneNr = 3;
+			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
 			// 19.spill
 			Comm = Conn.CreateCommand();
@@ -413,8 +413,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 3;
-			KampRekke[n].BaneNavn = Tredje_Bane;
+			KampRekke[n].BaneNr = 1;
+			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
 			// 20.spill
 			Comm = Conn.CreateCommand();
@@ -432,8 +432,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 4;
-			KampRekke[n].BaneNavn = Fjerde_Bane;
+			KampRekke[n].BaneNr = 2;
+			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
 			// 21.spill
 			Comm = Conn.CreateCommand();
@@ -451,8 +451,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 1;
-			KampRekke[n].BaneNavn = Første_Bane;
+			KampRekke[n].BaneNr = 3;
+			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
 			// 22.spill
 			Comm = Conn.CreateCommand();
@@ -470,8 +470,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 2;
-			KampRekke[n].BaneNavn = Andre_Bane;
+			KampRekke[n].BaneNr = 1;
+			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
 			// 23.spill
 			Comm = Conn.CreateCommand();
@@ -489,8 +489,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 3;
-			KampRekke[n].BaneNavn = Tredje_Bane;
+			KampRekke[n].BaneNr = 2;
+			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
 			// 24.spill
 			Comm = Conn.CreateCommand();
@@ -509,8 +509,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 4;
-			KampRekke[n].BaneNavn = Fjerde_Bane;
+			KampRekke[n].BaneNr = 3;
+			KampRekke[n].BaneNavn = Tredje_Bane;
 			n++;
 			// 25.spill
 			Comm = Conn.CreateCommand();
@@ -571,7 +571,7 @@ namespace SolvaNix
 			n++;
 			// 28.spill
 			Comm = Conn.CreateCommand();
-			// Nr 8 is home in games 15, 17, 22 and 28, each time on a different court.
+			// Nr 8 is home in games 15, 17, 22 and 28.
 			Comm.CommandText = "Select * from SerieTabell where Pulje="+Pulje+" And Nr=8";
 			DtR = Comm.ExecuteReader();
 			DtR.Read();
@@ -586,8 +586,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 4;
-			KampRekke[n].BaneNavn = Fjerde_Bane;
+			KampRekke[n].BaneNr = 1;
+			KampRekke[n].BaneNavn = Første_Bane;
 			n++;
 			// 29.spill
 			Comm = Conn.CreateCommand();
@@ -605,8 +605,8 @@ namespace SolvaNix
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 1;
-			KampRekke[n].BaneNavn = Første_Bane;
+			KampRekke[n].BaneNr = 2;
+			KampRekke[n].BaneNavn = Andre_Bane;
 			n++;
 			// 30.spill
 			Comm = Conn.CreateCommand();
@@ -623,10 +623,10 @@ namespace SolvaNix
 			DtR1.Read();
 			KampRekke[n].AwayTeam = DtR1["Lag"].ToString();
 			KampRekke[n].AwayTeamNumber = int.Parse(DtR1["Nr"].ToString());
-			// The last game keeps the same day and continues the court cycle on court 2.
+			// The last game keeps the same day and continues the court cycle on court 3.
 			KampRekke[n].Dag = 4;
-			KampRekke[n].BaneNr = 2;
-			KampRekke[n].BaneNavn = Andre_Bane;
+			KampRekke[n].BaneNr = 3;
+			KampRekke[n].BaneNavn = Tredje_Bane;
 			// n is 121 after this line, but the value is not used once the method returns.
 			n++;
 			// The connection is closed only on this path. An exception in any earlier game leaves
