@@ -37,8 +37,8 @@ namespace SolvaNix {
                 // Seed 1 plays at home four times and away four times. Its last match, slot 32, is
                 // against seed 8.
                 KampRekke[32].HomeTeam = KampReader9["Lag"].ToString();
-                KampReader9.Close();
             }
+            KampReader9.Close();
 
             OleDbCommand KampRekkKom9_1 = cnn9H.CreateCommand();
             KampRekkKom9_1.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=2";
@@ -54,8 +54,8 @@ namespace SolvaNix {
                 KampRekke[25].AwayTeam = KampReader9_1["Lag"].ToString();
                 KampRekke[30].AwayTeam = KampReader9_1["Lag"].ToString();
                 KampRekke[35].HomeTeam = KampReader9_1["Lag"].ToString();
-                KampReader9_1.Close();
             }
+            KampReader9_1.Close();
 
             OleDbCommand KampRekkKom9_2 = cnn9H.CreateCommand();
             KampRekkKom9_2.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=3";
@@ -71,8 +71,8 @@ namespace SolvaNix {
                 KampRekke[24].AwayTeam = KampReader9_2["Lag"].ToString();
                 KampRekke[29].AwayTeam = KampReader9_2["Lag"].ToString();
                 KampRekke[34].HomeTeam = KampReader9_2["Lag"].ToString();
-                KampReader9_2.Close();
             }
+            KampReader9_2.Close();
 
             OleDbCommand KampRekkKom9_3 = cnn9H.CreateCommand();
             KampRekkKom9_3.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=4";
@@ -88,8 +88,8 @@ namespace SolvaNix {
                 KampRekke[24].HomeTeam = KampReader9_3["Lag"].ToString();
                 KampRekke[28].HomeTeam = KampReader9_3["Lag"].ToString();
                 KampRekke[33].HomeTeam = KampReader9_3["Lag"].ToString();
-                KampReader9_3.Close();
             }
+            KampReader9_3.Close();
 
             OleDbCommand KampRekkKom9_4 = cnn9H.CreateCommand();
             KampRekkKom9_4.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=5";
@@ -105,8 +105,8 @@ namespace SolvaNix {
                 KampRekke[25].HomeTeam = KampReader9_4["Lag"].ToString();
                 KampRekke[29].HomeTeam = KampReader9_4["Lag"].ToString();
                 KampRekke[33].AwayTeam = KampReader9_4["Lag"].ToString();
-                KampReader9_4.Close();
             }
+            KampReader9_4.Close();
 
             OleDbCommand KampRekkKom9_5 = cnn9H.CreateCommand();
             KampRekkKom9_5.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=6";
@@ -122,8 +122,8 @@ namespace SolvaNix {
                 KampRekke[26].HomeTeam = KampReader9_5["Lag"].ToString();
                 KampRekke[30].HomeTeam = KampReader9_5["Lag"].ToString();
                 KampRekke[34].AwayTeam = KampReader9_5["Lag"].ToString();
-                KampReader9_5.Close();
             }
+            KampReader9_5.Close();
 
             OleDbCommand KampRekkKom9_6 = cnn9H.CreateCommand();
             KampRekkKom9_6.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=7";
@@ -139,8 +139,8 @@ namespace SolvaNix {
                 KampRekke[27].AwayTeam = KampReader9_6["Lag"].ToString();
                 KampRekke[31].AwayTeam = KampReader9_6["Lag"].ToString();
                 KampRekke[35].AwayTeam = KampReader9_6["Lag"].ToString();
-                KampReader9_6.Close();
             }
+            KampReader9_6.Close();
 
             OleDbCommand KampRekkKom9_7 = cnn9H.CreateCommand();
             KampRekkKom9_7.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=8";
@@ -156,8 +156,8 @@ namespace SolvaNix {
                 KampRekke[27].HomeTeam = KampReader9_7["Lag"].ToString();
                 KampRekke[32].AwayTeam = KampReader9_7["Lag"].ToString();
                 KampRekke[36].AwayTeam = KampReader9_7["Lag"].ToString();
-                KampReader9_7.Close();
             }
+            KampReader9_7.Close();
 
             OleDbCommand KampRekkKom9_8 = cnn9H.CreateCommand();
             KampRekkKom9_8.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=9";
@@ -174,8 +174,8 @@ namespace SolvaNix {
                 KampRekke[26].AwayTeam = KampReader9_8["Lag"].ToString();
                 KampRekke[31].HomeTeam = KampReader9_8["Lag"].ToString();
                 KampRekke[36].HomeTeam = KampReader9_8["Lag"].ToString();
-                KampReader9_8.Close();
             }
+            KampReader9_8.Close();
 
             // Kamp_rekke_X runs only after all nine seeds are placed, so it sees the full
             // schedule. It runs while the connection is still open, and the connection is closed
@@ -196,7 +196,7 @@ namespace SolvaNix {
             OleDbConnection cnn10H = new OleDbConnection(Connectionstring);
             cnn10H.Open();
 
-            // All ten lookups share this connection. Each reader is closed inside its block before
+            // All ten lookups share this connection. Each reader is closed after its block, before
             // the next ExecuteReader runs.
             OleDbCommand KampRekkKom10 = cnn10H.CreateCommand();
             KampRekkKom10.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=1";
@@ -232,8 +232,8 @@ namespace SolvaNix {
                 KampRekke[40].AwayTeamNumber = int.Parse(KampReader10["Nr"].ToString());
                 KampRekke[45].HomeTeam = KampReader10["Lag"].ToString();
                 KampRekke[45].HomeTeamNumber = int.Parse(KampReader10["Nr"].ToString());
-                KampReader10.Close();
             }
+            KampReader10.Close();
 
             OleDbCommand KampRekkKom10_1 = cnn10H.CreateCommand();
             KampRekkKom10_1.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=2";
@@ -259,8 +259,8 @@ namespace SolvaNix {
                 KampRekke[36].AwayTeamNumber = int.Parse(KampReader10_1["Nr"].ToString());
                 KampRekke[42].HomeTeam = KampReader10_1["Lag"].ToString();
                 KampRekke[42].HomeTeamNumber = int.Parse(KampReader10_1["Nr"].ToString());
-                KampReader10_1.Close();
             }
+            KampReader10_1.Close();
 
             OleDbCommand KampRekkKom10_2 = cnn10H.CreateCommand();
             KampRekkKom10_2.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=3";
@@ -286,8 +286,8 @@ namespace SolvaNix {
                 KampRekke[39].AwayTeamNumber = int.Parse(KampReader10_2["Nr"].ToString());
                 KampRekke[43].HomeTeam = KampReader10_2["Lag"].ToString();
                 KampRekke[43].HomeTeamNumber = int.Parse(KampReader10_2["Nr"].ToString());
-                KampReader10_2.Close();
             }
+            KampReader10_2.Close();
 
             OleDbCommand KampRekkKom10_3 = cnn10H.CreateCommand();
             KampRekkKom10_3.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=4";
@@ -313,8 +313,8 @@ namespace SolvaNix {
                 KampRekke[37].AwayTeamNumber = int.Parse(KampReader10_3["Nr"].ToString());
                 KampRekke[41].HomeTeam = KampReader10_3["Lag"].ToString();
                 KampRekke[41].HomeTeamNumber = int.Parse(KampReader10_3["Nr"].ToString());
-                KampReader10_3.Close();
             }
+            KampReader10_3.Close();
 
             OleDbCommand KampRekkKom10_4 = cnn10H.CreateCommand();
             KampRekkKom10_4.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=5";
@@ -340,8 +340,8 @@ namespace SolvaNix {
                 KampRekke[38].AwayTeamNumber = int.Parse(KampReader10_4["Nr"].ToString());
                 KampRekke[44].HomeTeam = KampReader10_4["Lag"].ToString();
                 KampRekke[44].HomeTeamNumber = int.Parse(KampReader10_4["Nr"].ToString());
-                KampReader10_4.Close();
             }
+            KampReader10_4.Close();
 
             OleDbCommand KampRekkKom10_5 = cnn10H.CreateCommand();
             KampRekkKom10_5.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=6";
@@ -367,8 +367,8 @@ namespace SolvaNix {
                 KampRekke[37].HomeTeamNumber = int.Parse(KampReader10_5["Nr"].ToString());
                 KampRekke[43].AwayTeam = KampReader10_5["Lag"].ToString();
                 KampRekke[43].AwayTeamNumber = int.Parse(KampReader10_5["Nr"].ToString());
-                KampReader10_5.Close();
             }
+            KampReader10_5.Close();
 
             OleDbCommand KampRekkKom10_6 = cnn10H.CreateCommand();
             KampRekkKom10_6.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=7";
@@ -394,8 +394,8 @@ namespace SolvaNix {
                 KampRekke[40].HomeTeamNumber = int.Parse(KampReader10_6["Nr"].ToString());
                 KampRekke[44].AwayTeam = KampReader10_6["Lag"].ToString();
                 KampRekke[44].AwayTeamNumber = int.Parse(KampReader10_6["Nr"].ToString());
-                KampReader10_6.Close();
             }
+            KampReader10_6.Close();
 
             OleDbCommand KampRekkKom10_7 = cnn10H.CreateCommand();
             KampRekkKom10_7.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=8";
@@ -421,8 +421,8 @@ namespace SolvaNix {
                 KampRekke[36].HomeTeamNumber = int.Parse(KampReader10_7["Nr"].ToString());
                 KampRekke[41].AwayTeam = KampReader10_7["Lag"].ToString();
                 KampRekke[41].AwayTeamNumber = int.Parse(KampReader10_7["Nr"].ToString());
-                KampReader10_7.Close();
             }
+            KampReader10_7.Close();
 
             OleDbCommand KampRekkKom10_8 = cnn10H.CreateCommand();
             KampRekkKom10_8.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=9";
@@ -448,8 +448,8 @@ namespace SolvaNix {
                 KampRekke[38].HomeTeamNumber = int.Parse(KampReader10_8["Nr"].ToString());
                 KampRekke[42].AwayTeam = KampReader10_8["Lag"].ToString();
                 KampRekke[42].AwayTeamNumber = int.Parse(KampReader10_8["Nr"].ToString());
-                KampReader10_8.Close();
             }
+            KampReader10_8.Close();
 
             OleDbCommand KampRekkKom10_9 = cnn10H.CreateCommand();
             KampRekkKom10_9.CommandText = "Select Lag, Nr from SerieTabell where Pulje=? And Nr=10";
@@ -477,8 +477,8 @@ namespace SolvaNix {
                 KampRekke[39].HomeTeamNumber = int.Parse(KampReader10_9["Nr"].ToString());
                 KampRekke[45].AwayTeam = KampReader10_9["Lag"].ToString();
                 KampRekke[45].AwayTeamNumber = int.Parse(KampReader10_9["Nr"].ToString());
-                KampReader10_9.Close();
             }
+            KampReader10_9.Close();
             // On five courts these four pairwise swaps move matches between positions in the list.
             // Matches 5 and 24, 10 and 40, 38 and 20, and 28 and 11 trade places. A swap moves the
             // whole entry, so team names, seed numbers and home or away sides travel together.
