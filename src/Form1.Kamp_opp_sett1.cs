@@ -36,7 +36,9 @@ namespace SolvaNix
 			String A_min = "";
 			String M_time = "";
 			String R_time = "";
-			string B_time = "";
+			// An empty pause start (textBox30) means no pause: -1 lies before any start time,
+			// so the pause check below never adds numericUpDown4.
+			string B_time = "-1";
 			string NewTime = "";
 
 
@@ -666,9 +668,10 @@ namespace SolvaNix
 					{
 						int Hours = int.Parse(StrLeft(textBox30.Text, 2));
 						int Mins = int.Parse(StrRight(textBox30.Text, 2));
-						// B_time is the latest start: the end time in textBox30 minus one
-						// interval. For example, end "1800" with an interval of 20 gives 1080 - 20
-						// = 1060. textBox30 must hold four digits, HHMM.
+						// B_time is the pause start in textBox30 minus one interval: once the
+						// running start time reaches it, the numericUpDown4 pause is added once to
+						// the times that follow. For example, pause "1200" with an interval of 20
+						// gives 720 - 20 = 700. textBox30 must hold four digits, HHMM.
 						B_time = ((Hours * 60 + Mins) - int.Parse(numericUpDown2.Value.ToString())).ToString();
 					}
 					// minus pauseintervall
@@ -708,8 +711,9 @@ namespace SolvaNix
 						{
 							IsSecondDay = true;
 
-							// In the two-day layout textBox34 is raised to at least 1000.
-							if (int.Parse(textBox34.Text.ToString()) < 1000)
+							// In the two-day layout textBox34 is raised to at least 1000. Left
+							// empty, it means no pause on day 2 and stays empty.
+							if (textBox34.Text != "" && int.Parse(textBox34.Text.ToString()) < 1000)
 							{
 								textBox34.Text = "1000";
 							}
