@@ -203,6 +203,30 @@ namespace SolvaNix.Tests
             }
         }
 
+        [Theory]
+        [InlineData("textBox30", 1)]
+        [InlineData("textBox34", 2)]
+        public void A_pause_start_left_empty_builds_that_day_with_no_pause(string box, int day)
+        {
+            string file = Group(10, "A,B,C");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "radioButton37"));
+                TextBox pause = (TextBox)Screen.Reveal(form, box);
+                pause.Text = "";
+                Screen.Answer(DialogResult.OK, () => Screen.Call(pause, "OnLeave", System.EventArgs.Empty));
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44")));
+                // Each court's matches that day follow one another every 30 minutes, no pause between.
+                foreach (var bane in Stored(file).Where(k => k.Dag == day).GroupBy(k => k.Bane))
+                {
+                    var min = bane.Select(k => int.Parse(k.Tid) / 100 * 60 + int.Parse(k.Tid) % 100).OrderBy(x => x).ToList();
+                    Assert.All(min.Skip(1).Zip(min, (a, b) => a - b), d => Assert.Equal(30, d));
+                }
+            }
+        }
+
         [Fact]
         public void Reopening_the_tournament_keeps_the_two_days_and_the_second_day_start()
         {
