@@ -401,13 +401,14 @@ namespace SolvaNix
                     Reader.Close();
 
                     // KampTid is expected as HHMM. For example, "1430" gives 14 * 60 + 30 = 870
-                    // minutes, and the pause from numericUpDown6 is added to that. This throws
-                    // unless at least one listed row had a time.
+                    // minutes, and the pause from numericUpDown6 is added to that. When no listed
+                    // row had a time (a start time of 0000 gives none), KampTid stays empty and
+                    // the return leg gets no times either.
                     KampTid = StartKampTidTemp;
                     string h = StrLeft(KampTid, 2);
-                    int MyInteger = int.Parse(h.ToString());
+                    int MyInteger = KampTid == "" ? 0 : int.Parse(h.ToString());
                     string StrRight2 = StrRight(KampTid, 2);
-                    int MyInteger2 = int.Parse(StrRight2.ToString());
+                    int MyInteger2 = KampTid == "" ? 0 : int.Parse(StrRight2.ToString());
                     int SumMin = (MyInteger * 60);
                     SumMin = SumMin + MyInteger2 + (int.Parse(numericUpDown6.Value.ToString()));
 
@@ -422,11 +423,12 @@ namespace SolvaNix
                         try  // Try 4
                         {
                          // Only a court-1 row moves the clock forward by the match length in
-                         // numericUpDown2. Rows on other courts reuse the time of the last court-1
-                         // row, so matches across courts start together. Rows read before the
-                         // first court-1 row keep the unshifted last time.
+                         // numericUpDown2, and only when the first leg had a time. Rows on other
+                         // courts reuse the time of the last court-1 row, so matches across courts
+                         // start together. Rows read before the first court-1 row keep the
+                         // unshifted last time.
                          int BaneNrTemp = int.Parse(OleDbDataReader10["BaneNr"].ToString());
-                          if (BaneNrTemp == 1 )
+                          if (BaneNrTemp == 1 && StartKampTidTemp != "")
                           {
                             SumMin = SumMin + (int.Parse(numericUpDown2.Value.ToString()));
 
