@@ -162,6 +162,26 @@ namespace SolvaNix.Tests
         }
 
         [Fact]
+        public void Normalt_Retur_from_the_start_time_0000_lists_both_legs_without_times()
+        {
+            string file = Group(6, "A,B,C");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                // A start of 0000 gives the matches no time.
+                ((TextBox)Screen.Reveal(form, "textBox29")).Text = "0000";
+                Screen.Click(form, "checkBox21");
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44")));
+                Assert.All(Stored(file), k => Assert.Equal("", k.Tid));
+                // Both legs are listed, court by court, the return leg under its separator row.
+                var rows = Screen.Get<ListView>(form, "listView19").Items.Cast<ListViewItem>().ToList();
+                Assert.Equal(2 * (15 + 2) + 1, rows.Count);
+                Assert.All(rows.Skip(15 + 2 + 1).Where(i => i.SubItems.Count > 6), i => Assert.Equal("", i.SubItems[6].Text));
+            }
+        }
+
+        [Fact]
         public void Two_days_chosen_on_the_screen_store_the_matches_over_day_1_and_day_2()
         {
             string file = Group(10, "A,B,C");
