@@ -45,7 +45,7 @@ namespace SolvaNix
             // value is what Beregn_NesteKamp receives.
             string Temp_Kamptid = "0000";
             // Four courts: three matches are moved. They go to court 2 after the latest court-2
-            // match, then to court 2 after the latest court-3 match, then to court 4.
+            // match, then to court 3 after the latest court-3 match, then to court 4.
             if (Antall_Baner == 4)
             {
                 // The reset is needed because Temp_Kamptid still holds the result of any earlier
@@ -106,9 +106,8 @@ namespace SolvaNix
                 {
                     MessageBox.Show(FEIL.Message, "Obs, noe gikk feil!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                // Second step: the scan uses court 3, but the update below writes BaneNr=2 with
-                // the court-2 name. The new time therefore follows court 3's latest match, while
-                // the match itself is placed on court 2.
+                // Second step: the scan uses court 3, and the update below writes BaneNr=3 with
+                // the court-3 name, so the new time follows court 3's latest match.
                 Temp_Kamptid = "0000";
                 OleDbCommand SQLkommando87 = ForbindelseDB.CreateCommand();
                 SQLkommando87.CommandText = "Select KampTid" + " from Kampoppsett_FlereBaner " + "where Pulje=" + Pulje.ToString() + " And Banenr=3";
@@ -129,11 +128,11 @@ namespace SolvaNix
                 try
                 {
                     OleDbCommand SQLkommando216 = ForbindelseDB.CreateCommand();
-                    // Kampnr 98 is moved to court 2 here. Match 93, moved in the step above, is
-                    // now on court 2 as well.
-                    SQLkommando216.CommandText = "Update Kampoppsett_FlereBaner " + "SET " + "KampTid = ?, " + "BaneNr=2 " + " , Banenavn= ?" + " Where Pulje=" + Pulje.ToString() + " And Kampnr=98";
+                    // Kampnr 98 is moved to court 3 here. Match 93, moved in the step above, is
+                    // on court 2.
+                    SQLkommando216.CommandText = "Update Kampoppsett_FlereBaner " + "SET " + "KampTid = ?, " + "BaneNr=3 " + " , Banenavn= ?" + " Where Pulje=" + Pulje.ToString() + " And Kampnr=98";
                     SQLkommando216.Parameters.AddWithValue("@KampTid", Convert.ToString(NyKampTid) ?? "");
-                    SQLkommando216.Parameters.AddWithValue("@Banenavn", Convert.ToString(Andre_Bane) ?? "");
+                    SQLkommando216.Parameters.AddWithValue("@Banenavn", Convert.ToString(Tredje_Bane) ?? "");
                     SQLkommando216.ExecuteNonQuery();
                 }
                 catch (Exception FEIL)
