@@ -438,6 +438,12 @@ namespace SolvaNix.Tests
                 Assert.Equal(Enumerable.Range(1, 105), kamper.OrderBy(k => k.Dag).ThenBy(k => k.Tid).ThenBy(k => k.Bane).Select(k => k.Nr));
                 Assert.Equal(new[] { 1, 2 }, kamper.Select(k => k.Dag).Distinct().OrderBy(x => x));
                 Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47")));
+
+                // Built again, the last round's moved matches still get a court of their own.
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
+                kamper = Stored(file);
+                Assert.All(kamper, k => Assert.InRange(k.Bane, 1, 4));
+                Assert.Equal(105, kamper.Select(k => k.Dag + " " + k.Tid + " " + k.Bane).Distinct().Count());
             }
         }
     }
