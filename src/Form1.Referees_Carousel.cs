@@ -8,8 +8,8 @@ namespace SolvaNix
     public partial class Form1 : Form
     {
         /// <summary>
-        /// The existing referee table is emptied before the file dialog opens. If the user then
-        /// cancels the dialog, the method returns with the table still empty.
+        /// The existing referee table is emptied only once a file is chosen. If the user cancels
+        /// the dialog, the method returns with the table as it was.
         /// </summary>
         private void button32_Click(object sender, EventArgs e)
         {
@@ -30,18 +30,6 @@ namespace SolvaNix
             }
             else
             {
-                try
-                {
-                    OleDbCommand oleDbCommand = oleDbConnection.CreateCommand();
-                    // A failed delete is reported, but the import still goes ahead. New rows can
-                    // then meet any referees that were not removed.
-                    oleDbCommand.CommandText = "Delete * FROM Dommere";
-                    oleDbCommand.ExecuteNonQuery();
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(ex.ToString() + " Feilmelding ved sletting av Dommere", "Sletting av Dommere", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                }
                 OpenFileDialog openFileDialog = new OpenFileDialog();
                 openFileDialog.InitialDirectory = "C:\\SolvaNix";
                 openFileDialog.FileName = "*.rst";
@@ -54,6 +42,18 @@ namespace SolvaNix
                 {
                     this.Cursor = Cursors.Default;
                     return;
+                }
+                try
+                {
+                    OleDbCommand oleDbCommand = oleDbConnection.CreateCommand();
+                    // A failed delete is reported, but the import still goes ahead. New rows can
+                    // then meet any referees that were not removed.
+                    oleDbCommand.CommandText = "Delete * FROM Dommere";
+                    oleDbCommand.ExecuteNonQuery();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.ToString() + " Feilmelding ved sletting av Dommere", "Sletting av Dommere", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
 
                 // The chosen .rst file is opened as a Jet database through its own connection
