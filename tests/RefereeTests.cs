@@ -40,6 +40,10 @@ namespace SolvaNix.Tests
                 Screen.Click(form, "button30");
                 Assert.Equal(2, list.Items.Count);
 
+                // Yes and then Cancel in the file dialog leaves the referees as they were.
+                Screen.Answer(DialogResult.Yes, () => Screen.Click(form, "button32"));
+                Assert.Equal("2", ResultEntryTests.Value(file, "SELECT count(*) FROM Dommere"));
+
                 var shown = Screen.Answer(DialogResult.Yes, () => Screen.Click(form, "button32"), import);
                 Assert.Equal("Innlesing av Dommere fullført!", shown.Last());
                 Assert.Equal(new[] { "1 Jon Dommer 0", "3 Siri Sand 0" }, Rows());

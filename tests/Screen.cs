@@ -220,7 +220,8 @@ namespace SolvaNix.Tests
 
         /// <summary>
         /// Runs the action and answers each message box it opens; each file dialog it opens gets
-        /// the next of the files, chosen with OK. Returns the texts of the message boxes.
+        /// the next of the files, chosen with OK, or Cancel when none is left. Returns the texts
+        /// of the message boxes.
         /// </summary>
         public static List<string> Answer(DialogResult answer, Action action, params string[] files)
         {
@@ -250,8 +251,10 @@ namespace SolvaNix.Tests
                         if (DateTime.Now - seen[f] < TimeSpan.FromMilliseconds(600))
                             continue;
                         typeof(FileDialog).GetField("disable_form_closed_event", All).SetValue(dialog, true);
-                        dialog.FileName = chosen.Dequeue();
-                        f.DialogResult = DialogResult.OK;
+                        string name = chosen.Count > 0 ? chosen.Dequeue() : null;
+                        if (name != null)
+                            dialog.FileName = name;
+                        f.DialogResult = name != null ? DialogResult.OK : DialogResult.Cancel;
                     }
                 }
             };
