@@ -118,11 +118,9 @@ namespace SolvaNix
                     listView3.Items.Add(item1);
                     t += 1;
                 }
-                // The reader and connection are closed only when rows were found. With an empty
-                // pool both stay open.
-                dr.Close();
-                leDataConnection.Close();
             }
+            dr.Close();
+            leDataConnection.Close();
         }
 		private void PopulateListView30()
 		{
@@ -217,6 +215,8 @@ namespace SolvaNix
 				// away teams.
 				textBox17.Text = f.ToString() + " [" + int.Parse(dr["Nr"].ToString()).ToString() + "] " + dr["HLag"].ToString() + " " + dr["BLag"].ToString();
 			}
+			dr.Close();
+			DataConnection.Close();
 
 		}
 
@@ -284,6 +284,8 @@ namespace SolvaNix
 
 				listView5.View = View.Details;
 			}		
+			dr.Close();
+			DataConnection.Close();
 		}
 		private void PopulateListView6()
 		{
@@ -351,6 +353,8 @@ namespace SolvaNix
 
 				listView6.View = View.Details;
 			}		
+			dr.Close();
+			DataConnection.Close();
 		}
 
 		private void button33_Click(object sender, System.EventArgs e)
@@ -514,6 +518,7 @@ namespace SolvaNix
 					checkBox7.Checked = false;
 				}
 			}
+			dr.Close();
 
 			// Hent kamper....
 			queryString = "SELECT * from Resultater where Dommer_Nr = ? Order By Nr asc";
@@ -544,8 +549,9 @@ namespace SolvaNix
 					listView6.Items.Add(item1);
 					t += 1;
 				}
-				dt.Close();
 			}
+			dt.Close();
+			DataConnection.Close();
 		}
 
 		private void button29_Click(object sender, System.EventArgs e)
