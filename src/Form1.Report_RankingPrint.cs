@@ -225,7 +225,7 @@ namespace SolvaNix
                 return;
             }
             // RapportStatus is set by Legg_Inn_Data_Forbundet, which sets it false when Resultater
-            // has no rows.
+            // has no rows or a match row fails.
             if (RapportStatus.Equals(false))
             {
                 MessageBox.Show("Det ble ikke funnet kampresultater for turneringen!", "Feilmelding", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -312,7 +312,7 @@ namespace SolvaNix
         /// <summary>
         /// Copies every row of Resultater into DommerData in the report database, adding the
         /// referee's name and team and the game type of the match's pool. Treff counts the rows,
-        /// and RapportStatus is false only when Resultater has none.
+        /// and RapportStatus is false when Resultater has none or a row fails.
         /// </summary>
         private void Legg_Inn_Data_Forbundet()
         {
@@ -344,7 +344,8 @@ namespace SolvaNix
                     Hlag = myReader["HLag"].ToString();
                     Blag = myReader["BLag"].ToString();
                     // int.Parse throws on an empty or non-numeric score, pool or number. That ends
-                    // the whole loop in the catch below, and any rows already inserted are kept.
+                    // the whole loop in the catch below, which marks the report as failed; any
+                    // rows already inserted are kept.
                     HLPoeng = int.Parse(myReader["HPoeng"].ToString());
                     BLPoeng = int.Parse(myReader["BPoeng"].ToString());
                     Pulje = int.Parse(myReader["Pulje"].ToString());
@@ -419,6 +420,7 @@ namespace SolvaNix
             }
             catch
             {
+                RapportStatus = false;
                 MessageBox.Show("Legg inn data til Forbundet", "Feilmelding", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);                
             }
         }
