@@ -36,6 +36,11 @@ namespace SolvaNix.Tests
                     shown = Screen.Answer(DialogResult.No, () => Screen.Click(form, "lagreTurneringsRapportPåDeskTopToolStripMenuItem"));
                     Assert.StartsWith("Turneringsrapport lagret OK!", shown[0]);
                     Assert.Equal("2", ResultEntryTests.Value(Path.Combine(desktop, "Vinterturnering.drs"), "SELECT count(*) FROM DommerData"));
+
+                    // A match without a score fails the report, which is then not reported saved.
+                    ResultEntryTests.Value(file, "INSERT INTO Resultater (Nr, HLag, BLag, Pulje, Dommer_Nr, Tiebreak) VALUES (3, 'Lag E', 'Lag F', 1, 2, ' ')");
+                    shown = Screen.Answer(DialogResult.No, () => Screen.Click(form, "lagreTurneringsrapportSomToolStripMenuItem"));
+                    Assert.Equal(new[] { "Legg inn data til Forbundet", "Det ble ikke funnet kampresultater for turneringen!" }, shown);
                 }
             }
             finally
