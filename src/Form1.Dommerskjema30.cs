@@ -86,12 +86,12 @@ namespace SolvaNix
 
                     string HL_Sp1 = "", HL_Sp2 = "", HL_Sp3 = "";
                     string BL_Sp1 = "", BL_Sp2 = "", BL_Sp3 = "";
-                    // HLag and BLag come from a separate query on KampNr alone. If several rows
-                    // match, the last row read wins.
+                    // HLag and BLag come from the first row of the page's match query, the row
+                    // whose match the header shows.
                     System.Data.OleDb.OleDbCommand myCommand3 = myConnection.CreateCommand();
-                    myCommand3.CommandText = "SELECT * FROM KampOppsett1 Where KampNr=" + I;
+                    myCommand3.CommandText = QueryString1;
                     System.Data.OleDb.OleDbDataReader myReader3 = myCommand3.ExecuteReader(System.Data.CommandBehavior.Default);
-                    while (myReader3.Read())
+                    if (myReader3.Read())
                     {
                         Hjemmelag = myReader3["HLag"].ToString();
                         Bortelag = myReader3["BLag"].ToString();
@@ -377,7 +377,9 @@ namespace SolvaNix
                         else
                         {
                             e1.HasMorePages = true;
-                            I = I + 1;
+                            // The next page looks from the match after the one printed, so a
+                            // missing match number does not print a match twice.
+                            I = int.Parse(myReader1["KampNr"].ToString()) + 1;
                         }
                     }
 

@@ -92,12 +92,12 @@ namespace SolvaNix
                     string SpillerB2 = "";
                     string SpillerB3 = "";
                     OleDbCommand oleDbCommand = myConnection.CreateCommand();
-                    // If several rows share this KampNr, the loop keeps the last one's team names.
-                    // This query does not filter on PuljeNr. If no row matches, the names from the
-                    // previous page remain, because the variables live outside the handler.
-                    oleDbCommand.CommandText = "SELECT * FROM KampOppsett1 Where KampNr=" + I;
+                    // The team names come from the first row of the page's own match query, the
+                    // row whose match the header shows. If no row matches, the names from the
+                    // previous page remain, but nothing is drawn for the match then.
+                    oleDbCommand.CommandText = QueryString;
                     OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
-                    while (oleDbDataReader.Read())
+                    if (oleDbDataReader.Read())
                     {
                         Hjemmelag = oleDbDataReader["HLag"].ToString();
                         Bortelag = oleDbDataReader["BLag"].ToString();
@@ -332,7 +332,8 @@ namespace SolvaNix
                         e1.Graphics.DrawString("Dommernummer: .............................                          Sign. : ......................................", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y5 + 350f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                         e1.Graphics.DrawString("Kampstart: .............................                          Kampslutt : ......................................", new Font("Arial", 12f), new SolidBrush(Color.Black), new RectangleF(x1 + 25f, y5 + 420f, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                         // The page count is compared to Til, so a page is printed for every step
-                        // from Fra to Til, even when the queries return the same row.
+                        // from Fra to Til. The next page looks from the match after the one
+                        // printed, so a missing match number does not print a match twice.
                         Teller3 = Teller3+1;
                         if (Teller3 == Til)
                         {
@@ -341,7 +342,7 @@ namespace SolvaNix
                         else
                         {
                             e1.HasMorePages = true;
-                            I = I+1;
+                            I = int.Parse(oleDbDataReader4["KampNr"].ToString())+1;
                         }
                     }
                     // The free-text note is drawn on every page when checkBox20 is checked, even

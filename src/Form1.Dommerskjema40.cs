@@ -96,11 +96,11 @@ namespace SolvaNix
                     string Deltaker1_1 = "", Deltaker1_2 = "", Deltaker1_3 = "", Deltaker2_1 = "", Deltaker2_2 = "", Deltaker2_3 = "";
 
                     OleDbCommand myCommand1 = myConnection.CreateCommand();
-                    // Only the team names are taken from here. When several rows match, the last
-                    // row read supplies them.
-                    myCommand1.CommandText = "SELECT * FROM KampOppsett1 Where KampNr=" + I;
+                    // Only the team names are taken from here: the first row of the page's match
+                    // query, the row whose match the header shows.
+                    myCommand1.CommandText = QueryString1;
                     OleDbDataReader myReader1 = myCommand1.ExecuteReader();
-                    while (myReader1.Read())
+                    if (myReader1.Read())
                     {
                         Hjemmelag = myReader1["HLag"].ToString();
                         Bortelag = myReader1["BLag"].ToString();
@@ -370,12 +370,13 @@ namespace SolvaNix
                         e1.Graphics.DrawString("Kampstart: .............................                          Kampslutt : ......................................", new Font("Arial", 12), new System.Drawing.SolidBrush(System.Drawing.Color.Black), new RectangleF(x1 + 25, y5 + 420, p.DefaultPageSettings.PrintableArea.Width, p.DefaultPageSettings.PrintableArea.Height));
                         // The page counter only moves when a match was found.
                         Teller1 = Teller1 + 1;
-                        // Reaching Til ends the job. Otherwise the next page prints match I+1.
+                        // Reaching Til ends the job. Otherwise the next page prints the first
+                        // match after the one printed.
                         if (Teller1 == Til) e1.HasMorePages = false;
                         else
                         {
                             e1.HasMorePages = true;
-                            I = I + 1;
+                            I = int.Parse(myReader["KampNr"].ToString()) + 1;
                         }
                     }
 
