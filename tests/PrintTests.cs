@@ -165,6 +165,42 @@ namespace SolvaNix.Tests
             }
         }
 
+        [Fact]
+        public void Referee_forms_with_player_names_print_each_match_once_with_its_own_players_when_a_match_number_is_missing()
+        {
+            Screen.NewFolder();
+            string file = Screen.Tournament();
+            // Group 1 grown to sixteen teams takes the four-day layout, where a court is chosen.
+            for (int n = 7; n <= 16; n++)
+                ResultEntryTests.Value(file, "INSERT INTO SerieTabell (Nr, Lag, Kamper, Seire, Uavgjort, Tap, HPoeng, BPoeng, Pulje, Poeng) VALUES (" + n + ", 'Lag " + n + "', 0, 0, 0, 0, 0, 0, 1, 0)");
+            using (var form = new Form1())
+            {
+                Screen.Open(form, file);
+                Screen.Click(form, "checkBox9"); // the players' names
+                // Group 2's matches 1-6 less match 2: pages 1-4 are matches 1, 3, 4 and 5.
+                var matches = new[] { "Lag J Lag G", "Lag H Lag I", "Lag I Lag J", "Lag G Lag I" };
+                void PrintsMatches()
+                {
+                    Screen.Get<ComboBox>(form, "comboBox1").SelectedIndex = 1;
+                    Screen.Click(form, "button4");
+                    Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button44")));
+                    ResultEntryTests.Value(file, "DELETE FROM Kampoppsett_FlereBaner WHERE Pulje = 2 AND KampNr = 2");
+                    Screen.Get<TextBox>(form, "textBox40").Text = "1";
+                    Screen.Get<TextBox>(form, "textBox41").Text = "4";
+                    var pages = Screen.Print(() => Screen.Click(form, "button54"));
+                    Assert.Equal(matches, pages.Select(p => Regex.Replace(Regex.Match(p, @"Lag \w+\s+Lag \w+").Value, @"\s+", " ")));
+                    // Lag G's player stands on the forms of Lag G's matches only.
+                    Assert.Equal(matches.Select(m => m.Contains("Lag G")), pages.Select(p => p.Contains("Anne Berg")));
+                }
+                PrintsMatches();
+                // With a court chosen in group 1, group 2 prints its forms by the court's handler.
+                Screen.Get<ComboBox>(form, "comboBox1").SelectedIndex = 0;
+                Screen.Click(form, "button4");
+                Screen.Click(form, "radioButton82");
+                PrintsMatches();
+            }
+        }
+
         /// <summary>Enters Lag G 4 - Lag H 2 in group 2 on the result screen.</summary>
         private static void EnterResultInGroup2(Form1 form)
         {
