@@ -217,8 +217,8 @@ namespace SolvaNix
 			PuljeValg = textBox51.Text;
 			Set_PuljeValg2();
 			T_Puljer = T_Pulje2 - T_Pulje1 + 1;
-			// The count comes only from the range bounds, so for a comma list it reflects whatever
-			// T_Pulje1 and T_Pulje2 last held.
+			// The count comes only from the range bounds. For a comma list T_Pulje2 is the list's
+			// length, and T_Pulje1 whatever it last held.
 			if (T_Puljer > 18)
 			{
 				MessageBox.Show("Obs at kun de 18 første puljene vil inngå i visningen!");

@@ -552,12 +552,12 @@ namespace SolvaNix
                         E_Valg[antall_spredte_puljer].Valg = int.Parse(s.ToString());
                         E_Pulje[E_Valg[antall_spredte_puljer].Valg].PuljeNr = true;
                         n = v;
-                        // T_Pulje2 follows the latest parsed entry minus 1. For "2,5,7," it ends
-                        // at 6.
-                        T_Pulje2 = E_Valg[antall_spredte_puljer].Valg - 1;
                     }
                 }
             }
+            // T_Pulje2 is the number of entries, so E_Valg[T_Pulje2] is the last one. For "2,5,7,"
+            // it is 3.
+            T_Pulje2 = antall_spredte_puljer;
         }
 
         /// <summary>
