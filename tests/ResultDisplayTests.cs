@@ -83,6 +83,14 @@ namespace SolvaNix.Tests
                     Screen.Call(window, "timer1_Tick", window, EventArgs.Empty);
                     Assert.Equal(new[] { "Lag G", "Lag 3", "Lag 5", "" }, FirstTeams(window, "listView4", "listView5", "listView6", "listView1"));
                 }
+
+                // A list of the two last of 20 groups is two groups: no warning about the first 18.
+                Screen.Click(form, "grunndataForTurneringToolStripMenuItem");
+                Screen.Get<TextBox>(form, "textBox12").Text = "20";
+                Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
+                Screen.Get<TextBox>(form, "textBox51").Text = "19,20";
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button82")));
+                Screen.Click(form, "button77");
             }
         }
 
