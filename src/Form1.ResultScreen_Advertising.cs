@@ -516,7 +516,7 @@ namespace SolvaNix
             string s = "";
             // All marks are cleared first, so groups from an earlier selection do not remain
             // selected.
-            for (int i = 0; i < Puljer; i++)
+            for (int i = 0; i < Puljer + 1; i++)
             {
                 E_Pulje[i].PuljeNr = false;
             }
@@ -629,11 +629,11 @@ namespace SolvaNix
             Teller4 = 0;
             // Both arrays are reset before parsing, so a shorter new selection does not keep
             // entries left over from a longer one.
-            for (int n = 0; n < Puljer; n++)
+            for (int n = 0; n < Puljer + 1; n++)
             {
                 E_Pulje[n].PuljeNr = false;
             }
-            for (int n = 0; n < Puljer; n++)
+            for (int n = 0; n < Puljer + 1; n++)
             {
                 E_Valg[n].Valg = 0;
             }
