@@ -37,8 +37,9 @@ namespace SolvaNix
 					{
 						textBox49.Text = reader["Memo3"].ToString();
 					}
-					reader.Close();
 				}
+				reader.Close();
+				connection.Close();
 			}
 			catch
 			{

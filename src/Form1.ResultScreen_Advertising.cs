@@ -1028,8 +1028,9 @@ namespace SolvaNix
                     {
                         textBox49.Text = myReader1["Memo1"].ToString();
                     }
-                    myReader1.Close();
                 }
+                myReader1.Close();
+                myConnection1.Close();
             }
             catch
             {
@@ -1059,8 +1060,9 @@ namespace SolvaNix
                     {
                         textBox49.Text = myReader1["Memo2"].ToString();
                     }
-                    myReader1.Close();
                 }
+                myReader1.Close();
+                myConnection1.Close();
             }
             catch
             {
