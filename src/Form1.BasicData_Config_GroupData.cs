@@ -38,6 +38,7 @@ namespace SolvaNix
                 Turnerings_Sted = textBox11.Text;
                 TurneringsNavn = textBox9.Text;
                 Last_Grunndata();
+                MessageBox.Show("Nye turneringsdata ble lagret", "Ny Turnering", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception f)
             {
@@ -63,9 +64,6 @@ namespace SolvaNix
                 }
 
             }
-            // This confirmation is outside the try block, so it also appears after a failed save,
-            // and always in Norwegian.
-            MessageBox.Show("Nye turneringsdata ble lagret", "Ny Turnering", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             groupBox45.Visible = false;
             groupBox3.Visible = false;
         }
