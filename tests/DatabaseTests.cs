@@ -132,6 +132,13 @@ namespace SolvaNix.Tests
                 Assert.Equal("14.12.2026", Screen.Get<TextBox>(form, "textBox10").Text);
                 Assert.Equal("Oslo", Screen.Get<TextBox>(form, "textBox11").Text);
                 Assert.Equal("2", Screen.Get<TextBox>(form, "textBox12").Text);
+                // A group count that is no number is refused, and no save is confirmed.
+                Screen.Get<TextBox>(form, "textBox12").Text = "tre";
+                var refused = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
+                Assert.Single(refused);
+                Assert.DoesNotContain("Nye turneringsdata ble lagret", refused);
+                Screen.Click(form, "grunndataForTurneringToolStripMenuItem");
+                Assert.Equal("2", Screen.Get<TextBox>(form, "textBox12").Text);
 
                 Screen.Get<TextBox>(form, "textBox9").Text = "Juleturnering";
                 Screen.Get<TextBox>(form, "textBox12").Text = "3";
