@@ -20,9 +20,6 @@ namespace SolvaNix
 
                 tbl.Name = "Test1";
                 cat.ActiveConnection = connect;
-                // The table is appended before it has any columns, so the column below is added to
-                // a table that already exists in the database.
-                cat.Tables.Append(tbl);
 
                 ADOX.Column cl = new ADOX.Column();
                 cl = new ADOX.Column();
@@ -31,6 +28,9 @@ namespace SolvaNix
                 // The column accepts nulls, so rows need no value for it.
                 cl.Attributes = ADOX.ColumnAttributesEnum.adColNullable;
                 tbl.Columns.Append(cl, ADOX.DataTypeEnum.adVarWChar, 0);
+                // The table is appended once it has its column, since the engine refuses a table
+                // without columns.
+                cat.Tables.Append(tbl);
             }
         }
     }
