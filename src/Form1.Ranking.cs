@@ -37,6 +37,8 @@ namespace SolvaNix
                                 if (int.Parse(dr["RankingNr"].ToString()).Equals(int.Parse(TextBox54.Text)))
                                 {
                                     MessageBox.Show("Det angitte ranking nr finnes fra før - velg et annet nummer!", "Registrere ny spiller", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    dr.Close();
+                                    cnAccess.Close();
                                     return;
                                 }
                             }
@@ -61,6 +63,8 @@ namespace SolvaNix
                                     if (dr["Trukket"].ToString().Equals(TextBox53.Text))
                                     {
                                         MessageBox.Show("Det angitte Trukket Nr finnes fra før - velg et annet nummer!", "Registrere ny spiller", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                        dr.Close();
+                                        cnAccess.Close();
                                         return;
                                     }
                                 }
@@ -75,6 +79,7 @@ namespace SolvaNix
                         else
                         {
                             MessageBox.Show("Både Rank og Trukket mangler - kun et av feltene må være utfyllt!", "Registrere/Endre ny spiller", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            cnAccess.Close();
                             return;
                         }
                     }
@@ -82,12 +87,14 @@ namespace SolvaNix
                 else
                 {
                     MessageBox.Show("Etternavn mangler - må være utfyllt!", "Registrere ny spiller", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    cnAccess.Close();
                     return;
                 }
             }
             else
             {
                 MessageBox.Show("Fornavn mangler - må være utfyllt!", "Registrere ny spiller", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                cnAccess.Close();
                 return;
             }
 
@@ -114,6 +121,7 @@ namespace SolvaNix
                 if (!TextBox53.Text.Equals(""))
                 {
                     MessageBox.Show("Både Rank Nr og Trukket Nr er angitt - kun et av feltene må være utfyllt!", "Registrere/Endre ny spiller", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    cnAccess.Close();
                     return;
                 }
                 else
@@ -240,6 +248,7 @@ namespace SolvaNix
             cmd0.Parameters.AddWithValue("@KlasseNavn", TextBox58.Text);
             cmd0.Parameters.AddWithValue("@KlasseNr", TextBox59.Text);
             cmd0.ExecuteNonQuery();
+            cnAccess.Close();
 
             Hent_RankingListe(int.Parse(TextBox59.Text.ToString()));
             this.Cursor = Cursors.Default;
