@@ -483,8 +483,9 @@ namespace SolvaNix
                     this.textBox32.Text = oleDbDataReader["Baner1"].ToString();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Obs, noe gikk feil!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             try
             {
@@ -502,8 +503,9 @@ namespace SolvaNix
                     Form1.SharedTournament = this.Turnering;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Obs, noe gikk feil!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             if (this.Språk_Valg == "Norsk")
             {
