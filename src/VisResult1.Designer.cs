@@ -1480,7 +1480,7 @@ namespace SolvaNix
                     int n = 0; while (E_Valg[n + 1].Valg > 0) n++;
                     Teller4 = n - 5;
                     Karusell(E_Valg[n].Valg, 1);
-                    if (n < 12)
+                    if (n < 13)
                     {
                         timer1.Stop();
                         timer2.Start();
