@@ -90,7 +90,25 @@ namespace SolvaNix.Tests
                 Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button17"));
                 Screen.Get<TextBox>(form, "textBox51").Text = "19,20";
                 Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button82")));
+                // A list of twelve starts over at its first page after its second.
+                Screen.Get<TextBox>(form, "textBox51").Text = "1,2,3,4,5,6,7,8,9,10,11,12";
+                Screen.Click(form, "button82");
+                Screen.Call(form, "timer1_Tick", form, EventArgs.Empty);
+                Assert.Contains("Lag 7", FirstTeams(form, tables));
+                Screen.Call(form, Screen.Get<System.Windows.Forms.Timer>(form, "timer2").Enabled ? "timer2_Tick" : "timer1_Tick", form, EventArgs.Empty);
+                Screen.Call(form, "timer1_Tick", form, EventArgs.Empty);
+                Assert.Equal(six, FirstTeams(form, tables));
                 Screen.Click(form, "button77");
+                Screen.Get<TextBox>(form, "textBox47").Text = "1,2,3,4,5,6,7,8,9,10,11,12";
+                using (VisResult1 window = Opened(() => Screen.Click(form, "button62")))
+                {
+                    string[] views = { "listView4", "listView5", "listView6", "listView1", "listView2", "listView3" };
+                    Screen.Call(window, "timer1_Tick", window, EventArgs.Empty);
+                    Assert.Contains("Lag 7", FirstTeams(window, views));
+                    Screen.Call(window, Screen.Get<System.Windows.Forms.Timer>(window, "timer2").Enabled ? "timer2_Tick" : "timer1_Tick", window, EventArgs.Empty);
+                    Screen.Call(window, "timer1_Tick", window, EventArgs.Empty);
+                    Assert.Equal(six, FirstTeams(window, views));
+                }
             }
         }
 
