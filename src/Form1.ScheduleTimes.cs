@@ -50,17 +50,17 @@ namespace SolvaNix
             IntervallI = int.Parse(Intervall2.ToString());
             
             TotMinutt = TotMinutt + IntervallI;
-            // The pause is added only once, on the first computed time that passes the pause
-            // start. PauseDag2 then stays true, so later calls add no more pause until something
-            // resets the flag. A time exactly equal to the pause start does not trigger it.
+            // The pause is added only when this step crosses the pause start: the time given lies
+            // before it and the computed time after it. A time given at or after the pause start
+            // already lies after the pause the schedule holds, so it gets no pause again. A
+            // computed time exactly equal to the pause start does not trigger it.
             if (Start_Pause != "" && TotMinutt > int.Parse(Start_Pause.ToString()))
             {
-                if (PauseDag2.Equals(false))
+                if (TotMinutt - IntervallI < int.Parse(Start_Pause.ToString()))
                 {
                     // numericUpDown8 gives the length of the pause in minutes. For example, 610 +
                     // 30 = 640, which is "1040".
                     TotMinutt = TotMinutt + int.Parse(numericUpDown8.Text.ToString());
-                    PauseDag2 = true;
                 }
             }
             // Hours are not wrapped at 24. 1430 minutes comes out as "2350", and 1450 as "2410".
@@ -157,8 +157,9 @@ namespace SolvaNix
         }
         /// <summary>
         /// Same calculation as Beregn_NesteKamp, but for day 2. The pause start comes from
-        /// textBox34 instead of textBox30. The pause length and the once-only PauseDag2 flag are
-        /// the same ones used above.
+        /// textBox34 instead of textBox30. The pause length is the same one used above; the pause
+        /// is added once, on the first computed time past the pause start, and the PauseDag2 flag
+        /// then blocks it until Beregn_Dag2Start resets the flag.
         /// </summary>
         public void Beregn_NesteKampDag2(String HKampTid)
         {
