@@ -104,6 +104,8 @@ namespace SolvaNix.Tests
         [InlineData(16, "A,B,C,D", "checkBox24", 3)]
         [InlineData(15, "A,B,C", "button108", 4)]
         [InlineData(14, "A,B,C,D", "button108", 4)]
+        [InlineData(13, "A,B,C,D,E,F", "", 1)]
+        [InlineData(10, "A,B,C,D,E", "", 1)]
         public void Large_groups_are_stored_over_their_days_on_their_courts_with_no_team_twice_at_one_time(int teams, string courts, string choice, int days)
         {
             string file = Group(teams, courts);
@@ -438,12 +440,15 @@ namespace SolvaNix.Tests
                 Assert.Equal(Enumerable.Range(1, 105), kamper.OrderBy(k => k.Dag).ThenBy(k => k.Tid).ThenBy(k => k.Bane).Select(k => k.Nr));
                 Assert.Equal(new[] { 1, 2 }, kamper.Select(k => k.Dag).Distinct().OrderBy(x => x));
                 Assert.Equal(new[] { NoCollision }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button47")));
+                var first = kamper.Select(k => k.Nr + " " + Pair(k) + " " + k.Dag + " " + k.Tid + " " + k.Bane).OrderBy(x => x).ToList();
 
                 // Built again, the last round's moved matches still get a court of their own.
                 Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button4"));
                 kamper = Stored(file);
                 Assert.All(kamper, k => Assert.InRange(k.Bane, 1, 4));
                 Assert.Equal(105, kamper.Select(k => k.Dag + " " + k.Tid + " " + k.Bane).Distinct().Count());
+                // The same group built again gets the same schedule as at first.
+                Assert.Equal(first, kamper.Select(k => k.Nr + " " + Pair(k) + " " + k.Dag + " " + k.Tid + " " + k.Bane).OrderBy(x => x));
             }
         }
     }
