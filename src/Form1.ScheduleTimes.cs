@@ -61,6 +61,7 @@ namespace SolvaNix
                     // numericUpDown8 gives the length of the pause in minutes. For example, 610 +
                     // 30 = 640, which is "1040".
                     TotMinutt = TotMinutt + int.Parse(numericUpDown8.Text.ToString());
+                    PauseDag2 = true;
                 }
             }
             // Hours are not wrapped at 24. 1430 minutes comes out as "2350", and 1450 as "2410".
@@ -157,9 +158,8 @@ namespace SolvaNix
         }
         /// <summary>
         /// Same calculation as Beregn_NesteKamp, but for day 2. The pause start comes from
-        /// textBox34 instead of textBox30. The pause length is the same one used above; the pause
-        /// is added once, on the first computed time past the pause start, and the PauseDag2 flag
-        /// then blocks it until Beregn_Dag2Start resets the flag.
+        /// textBox34 instead of textBox30. The pause length and the PauseDag2 flag are the same
+        /// ones used above; here the flag lets the pause be added only once.
         /// </summary>
         public void Beregn_NesteKampDag2(String HKampTid)
         {
