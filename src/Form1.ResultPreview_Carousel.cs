@@ -115,9 +115,10 @@ namespace SolvaNix
 				else
 				{
 					VisPulje_Type = 1;
-					// A second dash after the first one is also not accepted.
+					// A second dash after the first one is also not accepted, nor a part that is
+					// no number, such as "3-" or "a-5".
 					Instr2 = Instr(Instr1 + 1, textBox51.Text, "-", 1);
-					if (Instr2 > 0)
+					if (Instr2 > 0 || !int.TryParse(textBox51.Text.Substring(0, Instr1), out _) || !int.TryParse(textBox51.Text.Substring(Instr1 + 1), out _))
 					{
 						MessageBox.Show("Ugyldig format på pulje valg - Automatisk valg foretatt!");
 						T_Pulje1 = 1;
@@ -127,10 +128,11 @@ namespace SolvaNix
 					}
 					else
 					{
-						// Splits PuljeValg at the first dash. For "3-7", Instr1 is 1, so T_Pulje1
+						// Splits the range at the first dash. For "3-7", Instr1 is 1, so T_Pulje1
 						// is 3 and the rest has length 3 - (1 + 1) = 1, which gives T_Pulje2 = 7.
-						// int.Parse throws FormatException on a part that is not a number, and
-						// this method does not catch it.
+						// PuljeValg is read again from textBox51, as a timer2 tick comes here
+						// without button82.
+						PuljeValg = textBox51.Text;
 						string StrMid4 = StrMid(PuljeValg, 0, Instr1);
 						T_Pulje1 = int.Parse(StrMid4.ToString());
 						StrMid4 = T_Pulje1.ToString();
@@ -180,6 +182,9 @@ namespace SolvaNix
 				// by a separator.
 				PuljeValg = textBox51.Text + ",";
 				Instr1 = Instr(0, PuljeValg, ",", 1);
+				// An entry that is no group number from 1 to Puljer fails the parse as well.
+				foreach (string Valg in textBox51.Text.Split(','))
+					if (!int.TryParse(Valg, out int Nr) || Nr < 1 || Nr > Puljer) Instr1 = 0;
 				if (Instr1 > 0)
 				{
 					VisPulje_Type = 2;
@@ -208,8 +213,7 @@ namespace SolvaNix
 		}
 
 		/// <summary>
-		/// PuljeValg must be set from textBox51 before Set_PuljeValg2 runs, because the range
-		/// branch parses PuljeValg.
+		/// Set_PuljeValg2 reads the groups from textBox51.
 		/// </summary>
 		private void button82_Click(object sender, System.EventArgs e)
 		{

@@ -525,8 +525,7 @@ namespace SolvaNix
             // Finn  første komma//
             v = Instr(0, PuljeValg, ",", 1);
             s = StrMid(PuljeValg, 0, v);
-            // int.Parse throws on text that is not a number, such as "a,3". No handler is set up
-            // here, so the exception goes back to the caller.
+            // The callers hand on only lists of group numbers from 1 to Puljer.
             E_Valg[antall_spredte_puljer].Valg = int.Parse(s.ToString());
             E_Pulje[E_Valg[antall_spredte_puljer].Valg].PuljeNr = true;
 
@@ -581,8 +580,9 @@ namespace SolvaNix
             Antall_Puljer2 = StrMid(PuljeValg, i + 1, p);
 
             B = int.Parse(Antall_Puljer2.ToString());
-            // The range includes both ends. If A is greater than B, nothing is marked.
-            for (int k = A; k < B + 1; k++)
+            // The range includes both ends, up to the last group. If A is greater than B, nothing
+            // is marked.
+            for (int k = A; k < B + 1 && k <= Puljer; k++)
             {
                 E_Pulje[k].PuljeNr = true;
             }
@@ -657,7 +657,8 @@ namespace SolvaNix
                 }
                 VisPulje_Type = 1;
                 j = Instr((i + 1), textBox47.Text, "-", 1);
-                if (j > 0)
+                // So is a part that is no number, such as "3-" or "a-5".
+                if (j > 0 || !int.TryParse(textBox47.Text.Substring(0, i), out _) || !int.TryParse(textBox47.Text.Substring(i + 1), out _))
                 {
                     MessageBox.Show("Ugyldig format på pulje valg - Automatisk valg foretatt!");
                     T_Pulje1 = 1;
@@ -711,6 +712,9 @@ namespace SolvaNix
                 // list.
                 PuljeValg = textBox47.Text + ",";
                 i = Instr(0, PuljeValg, ",", 1);
+                // An entry that is no group number from 1 to Puljer fails the parse as well.
+                foreach (string Valg in textBox47.Text.Split(','))
+                    if (!int.TryParse(Valg, out int Nr) || Nr < 1 || Nr > Puljer) i = 0;
                 if (i > 0)
                 {
                     VisPulje_Type = 2;

@@ -1676,7 +1676,7 @@ namespace SolvaNix
                 }
                 VisPulje_Type = 1;
                 num = Form1.Instr(width + 1, PuljeValg, "-", 1);
-                if (num > 0)
+                if (num > 0 || !int.TryParse(PuljeValg.Substring(0, width), out _) || !int.TryParse(PuljeValg.Substring(width + 1), out _))
                 {
                     MessageBox.Show("Ugyldig format på pulje valg - Automatisk valg foretatt!");
                     T_Pulje1 = 1;
@@ -1719,6 +1719,8 @@ namespace SolvaNix
                 VisPulje_Type = 2;
                 PuljeValg += ",";
                 width = Form1.Instr(0, PuljeValg, ",", 1);
+                foreach (string Valg in PuljeValg.Split(','))
+                    if (Valg != "" && (!int.TryParse(Valg, out int Nr) || Nr < 1 || Nr > Puljer)) width = 0;
                 if (width > 0)
                 {
                     VisPulje_Type = 2;
@@ -1813,7 +1815,7 @@ namespace SolvaNix
             length -= width + 1;
             stringToTest2 = Form1.StrMid(PuljeValg, width + 1, length);
             num2 = int.Parse(stringToTest2.ToString());
-            for (int i = num; i < num2 + 1; i++)
+            for (int i = num; i < num2 + 1 && i <= Puljer; i++)
             {
                 E_Pulje[i].PuljeNr = true;
             }

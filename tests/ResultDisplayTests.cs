@@ -113,6 +113,43 @@ namespace SolvaNix.Tests
         }
 
         [Fact]
+        public void A_group_choice_that_names_no_group_falls_back_to_every_group()
+        {
+            Screen.NewFolder();
+            using (var form = new Form1())
+            {
+                Screen.Call(form, "Languages");
+                Screen.Open(form, Screen.Tournament());
+                Screen.Click(form, "radioButton53");
+                const string refused = "Ugyldig format på pulje valg - Automatisk valg foretatt!";
+                // A range with a part missing or no number, a list with no number or a group
+                // above the two there are; a range past them ends at the last.
+                var choice = Screen.Get<TextBox>(form, "textBox51");
+                foreach (string groups in new[] { "3-", "a-2", "a,2", "1,60", "1-60" })
+                {
+                    choice.Text = groups;
+                    string shown = Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button82")).Single();
+                    Assert.Equal(groups == "1-60" ? "Høyeste pulje kan ikke være større enn antall puljer (2)" : refused, shown);
+                    Assert.Equal("1-2", choice.Text);
+                }
+                // A range changed while the carousel runs is read when it starts over.
+                Screen.Click(form, "button82");
+                Screen.Get<TextBox>(form, "textBox51").Text = "2-2";
+                Assert.Empty(Screen.Answer(DialogResult.OK, () => Screen.Call(form, "timer2_Tick", form, EventArgs.Empty)));
+                Screen.Call(form, "timer1_Tick", form, EventArgs.Empty);
+                Assert.Equal(new[] { "Lag G", "" }, FirstTeams(form, "listView9", "listView11"));
+                Screen.Click(form, "button77");
+
+                foreach (string groups in new[] { "3-", "1,60" })
+                {
+                    Screen.Get<TextBox>(form, "textBox47").Text = groups;
+                    Assert.Equal(new[] { refused }, Screen.Answer(DialogResult.OK, () => Screen.Click(form, "button62")));
+                    Application.OpenForms.OfType<VisResult1>().Single().Dispose();
+                }
+            }
+        }
+
+        [Fact]
         public void Advertising_texts_are_saved_fetched_and_shown_until_stopped()
         {
             Screen.NewFolder();
