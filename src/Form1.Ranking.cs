@@ -354,6 +354,7 @@ namespace SolvaNix
 
         private void button86_Click(object sender, EventArgs e)
         {
+            if (ListView20.SelectedItems.Count.Equals(0)) return;
             ListViewItem lvi = ListView20.SelectedItems[0];
 
             ListViewItem item = new ListViewItem();
@@ -491,7 +492,8 @@ namespace SolvaNix
                 RankingKlasse = ComboBox10.SelectedIndex;
                 ComboBox7.SelectedIndex = RankingKlasse;
             }
-            NumericUpDown11.Value = int.Parse(TextBox59.Text.ToString());
+            if (!TextBox59.Text.Equals(""))
+                NumericUpDown11.Value = int.Parse(TextBox59.Text.ToString());
         }
 
         private void ComboBox11_SelectedIndexChanged(object sender, EventArgs e)
@@ -506,7 +508,8 @@ namespace SolvaNix
                 RankingKlasse = ComboBox11.SelectedIndex + 4;
                 ComboBox7.SelectedIndex = RankingKlasse;
             }
-            NumericUpDown11.Value = int.Parse(TextBox59.Text.ToString());
+            if (!TextBox59.Text.Equals(""))
+                NumericUpDown11.Value = int.Parse(TextBox59.Text.ToString());
         }
 
         private void radioButton66_CheckedChanged_1(object sender, EventArgs e)
@@ -534,7 +537,8 @@ namespace SolvaNix
             if (ComboBox5.Text.ToUpper().Equals("CURLING"))
             {
             }
-            NumericUpDown11.Value = int.Parse(TextBox59.Text.ToString());
+            if (!TextBox59.Text.Equals(""))
+                NumericUpDown11.Value = int.Parse(TextBox59.Text.ToString());
         }
 
         private void Importer_Ranking_Forbundet(int Opsjon)

@@ -444,8 +444,9 @@ namespace SolvaNix
                     ComboBox7.SelectedIndex = RankingKlasse;
                 }
             }
-            // TextBox59 must hold a number here.
-            NumericUpDown11.Value = int.Parse(TextBox59.Text.ToString());
+            // TextBox59 is empty when the class has no class data row and the box was emptied.
+            if (!TextBox59.Text.Equals(""))
+                NumericUpDown11.Value = int.Parse(TextBox59.Text.ToString());
         }
 
         private void ComboBox7_SelectedIndexChanged(object sender, EventArgs e) //Velg klasse (Senior) til listevisning  20
@@ -463,8 +464,9 @@ namespace SolvaNix
                 if (ComboBox5.Text.ToUpper().Equals("CURLING")) { iClassCode = ComboBox7.SelectedIndex + 20; } 
             }
             Hent_RankingListe(iClassCode + 1); RankingKlasse = iClassCode + 1;
-            // TextBox59 was just set by Hent_RankingListe from the class data row.
-            NumericUpDown11.Value = int.Parse(TextBox59.Text.ToString());
+            // TextBox59 was just set by Hent_RankingListe from the class data row, if it has one.
+            if (!TextBox59.Text.Equals(""))
+                NumericUpDown11.Value = int.Parse(TextBox59.Text.ToString());
         }
 
         /// <summary>
@@ -524,6 +526,7 @@ namespace SolvaNix
                         Flytt_Spiller_Til_LV20();
                     }
                     reader6.Close();
+                    con6.Close();
                 }
                 else if (radioButton71.Checked == true)
                 {

@@ -152,6 +152,14 @@ namespace SolvaNix.Tests
                 var shown = Import(form, "button83", Federation());
                 Assert.Equal("Import av rankingliste fra forbundet ferdig!!", shown.Last());
                 Assert.Equal(new[] { "Per Hansen  2", "Ola Nordmann 1 ", "Kari Nordmann 2 ", "Anne Berg 3 " }, Rows(form));
+
+                // The file holds class 1 only: with the class number box emptied, another class
+                // in the list of all classes or of the juniors is shown, empty.
+                Screen.Click(form, "radioButton65");
+                Screen.Get<TextBox>(form, "TextBox59").Text = "";
+                Screen.Answer(DialogResult.OK, () => Screen.Get<ComboBox>(form, "ComboBox9").SelectedIndex = 1);
+                Class(form, 2);
+                Assert.Empty(Rows(form));
             }
         }
 
@@ -253,8 +261,11 @@ namespace SolvaNix.Tests
                 for (int i = 0; i < 4; i++)
                     Assert.Empty(Pick(form, 0));
                 Assert.Empty(Screen.Get<ListView>(form, "ListView21").Items);
-                // Sent back, Per leaves the setup and is placed in no group.
+                // Sent back with no row chosen, nothing moves.
                 var setup = Screen.Get<ListView>(form, "ListView20");
+                Screen.Click(form, "button86");
+                Assert.Equal(4, setup.Items.Count);
+                // Sent back, Per leaves the setup and is placed in no group.
                 Screen.Pick(form, "ListView20", setup.Items.Cast<ListViewItem>().ToList().FindIndex(i => i.SubItems[2].Text == "Per"));
                 Screen.Click(form, "button86");
                 Assert.Equal(3, setup.Items.Count);
