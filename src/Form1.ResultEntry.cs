@@ -502,12 +502,12 @@ namespace SolvaNix
 					while(dr.Read())
 					{
 						Nr_temp = tellbackup; Nr = Nr_temp.ToString();  
-
+						// Each row starts from empty names and zero counts, so a field that reads
+						// as empty does not show the previous row's value.
+						Lag = ""; Lag2 = ""; Kamper = "0"; Seire = "0"; Uavgjort = "0"; Tap = "0"; HPoeng = "0"; BPoeng = "0"; puljeTekst = ""; Poeng = "0";
 
 						// Fjerne problemer med tomme felt
 						bool b1 = String.IsNullOrEmpty(dr["Lag"].ToString());
-						// A field that reads as empty keeps the value the same variable had for
-						// the previous row; only the tiebreak and Sortering2 fields reset to "".
 						if(b1.Equals(false))
 						{
 							Lag = dr["Lag"].ToString();

@@ -39,6 +39,7 @@ namespace SolvaNix.Tests
         {
             Screen.NewFolder();
             string file = Screen.Tournament();
+            Value(file, "UPDATE SerieTabell SET Lag2 = 'Oslo BK' WHERE Lag = 'Lag A'");
             using (var form = new Form1())
             {
                 Screen.Open(form, file);
@@ -64,6 +65,8 @@ namespace SolvaNix.Tests
 
                 var table = Screen.Get<ListView>(form, "listView1");
                 Assert.Equal(new[] { "Lag A", "1", "1", "0", "0", "3" }, new[] { 2, 4, 5, 6, 7, 11 }.Select(i => table.Items[0].SubItems[i].Text));
+                // A club is shown for the team that has one only, not carried to the rows below.
+                Assert.Equal(new[] { "Oslo BK", "", "" }, table.Items.Cast<ListViewItem>().Take(3).Select(i => i.SubItems[3].Text));
 
                 // The next draw asks for its own tie-break, and with no referee picked, or the
                 // picked one cleared, no referee is booked.
