@@ -325,7 +325,7 @@ namespace SolvaNix
             checkBox7.Checked = false;
             checkBox8.Checked = false;
             listView6.Items.Clear();
-            listView5.CheckedItems.Equals(false);
+            listView5.SelectedItems.Clear();
         }
         #endregion
         #region "button99"

@@ -53,6 +53,10 @@ namespace SolvaNix.Tests
                 Assert.Equal("1", list.Items[0].SubItems[4].Text);
                 Screen.Pick(form, "listView5", 0);
                 Assert.Equal("1 Lag A Lag B 5 - 3", string.Join(" ", Screen.Get<ListView>(form, "listView6").Items.Cast<ListViewItem>().Single().SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(2).Select(s => s.Text)));
+                // "Nullstill" empties what the click filled, and the row is no longer chosen.
+                Screen.Click(form, "button98");
+                Assert.Equal("", Screen.Get<TextBox>(form, "textBox22").Text);
+                Assert.Empty(list.SelectedItems);
 
                 // The curling referees only, with their count.
                 Screen.Click(form, "radioButton81");
